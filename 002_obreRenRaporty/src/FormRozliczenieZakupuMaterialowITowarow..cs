@@ -1,0 +1,232 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using obreRen.DAL;
+using obreRen.Slowniki;
+using obreRen.Raporty.Raporty;
+using obreRen.DAL.Raporty;
+using DevExpress.XtraReports.UI;
+
+namespace obreRen.Raporty
+{
+    /// <summary>
+    /// Parameter dialog for the purchase settlement of materials and goods: it reads the controls
+    /// into one parameter object, runs the query and fills the report.
+    /// </summary>
+    public class FormRozliczenieZakupuMaterialowITowarow : FormRaport
+    {
+        private RapRozliczenieZakupuMaterialowiTowarowDAL _RaportDAL;
+
+        public FormRozliczenieZakupuMaterialowITowarow()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Creates the data access object used later by UtworzRaport. Both lists are bound by Key
+        /// as the value and Value as the shown text.
+        /// </summary>
+        protected override void Konfiguruj()
+        {
+            _RaportDAL = new RapRozliczenieZakupuMaterialowiTowarowDAL(ParametryFK);
+
+            cmbFiltrTransakcji.DataSource = _RaportDAL.FiltrTransakcji();
+            cmbRodzajeWartosci.DataSource = _RaportDAL.RodzajeWartosci();
+        }
+
+        public override DevExpress.XtraReports.UI.XtraReport UtworzRaport()
+        {
+            RozliczenieZakupuMaterialowiTowarowParametry parametry = new RozliczenieZakupuMaterialowiTowarowParametry
+            {
+                Rok = ucLataPodatkowe.Rok,
+                Miesiac = ucMiesiace.Miesiac,
+                Konto = ucKontaWybor.Konto,
+                SYNORIX = ucKontrahenciWybor.SYNORIX,
+                TylkoRoznice = (string)cmbFiltrTransakcji.SelectedValue,
+                IdPozDrzewo = ucGrupyKthWybor.GrupaKth == null ? null : ucGrupyKthWybor.GrupaKth.IdPozDrzewoStr(),
+                RodzajWartosci = (char)cmbRodzajeWartosci.SelectedValue,
+                MpzLista = ucMpzWybor.MpzLista,
+                DrukujKomentarz = cbxDrukujKomentarz.Checked,
+            };
+
+            // An empty Konto means all accounts; otherwise it is a prefix of the account number.
+            parametry.ParametryOpis.Add(string.IsNullOrEmpty(parametry.Konto) ? "Wszystkie konta" : ("Konto o początku: " + parametry.Konto));
+            parametry.ParametryOpis.Add(string.IsNullOrEmpty(parametry.SYNORIX) ? "Wszyscy kontrahenci" : ("Wybrany kontrahent: " + parametry.SYNORIX));
+            parametry.ParametryOpis.Add(ucMpzWybor.Opis);
+            // Uses the shown text of the filter, not its Key.
+            parametry.ParametryOpis.Add(cmbFiltrTransakcji.Text);
+            parametry.ParametryOpis.Add(string.IsNullOrEmpty(parametry.IdPozDrzewo) ? "Bez wyboru grupy kontrahentów" : ("Z wyborem grupy kontrahentów: " + ucGrupyKthWybor.Opis));
+
+            var res = _RaportDAL.Wykonaj(parametry);
+
+            var rap = new RapRozliczenieZakupuMaterialowITowarow();
+            rap.WypelnijRaport(res, parametry);
+            return rap;
+        }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ucGrupyKthWybor = new obreRen.Slowniki.UCGrupyKthWybor();
+            this.cbxDrukujKomentarz = new System.Windows.Forms.CheckBox();
+            this.cmbRodzajeWartosci = new System.Windows.Forms.ComboBox();
+            this.cmbFiltrTransakcji = new System.Windows.Forms.ComboBox();
+            this.ucKontaWybor = new obreRen.Slowniki.UCKontaWybor();
+            this.ucMiesiace = new obreRen.Slowniki.UCMiesiace();
+            this.ucMpzWybor = new obreRen.Slowniki.UCMpzWybor();
+            this.ucLataPodatkowe = new obreRen.Slowniki.UCLataPodatkowe();
+            this.ucKontrahenciWybor = new obreRen.Slowniki.UCKontrahenciWybor();
+            System.Windows.Forms.GroupBox gbxParametry = new System.Windows.Forms.GroupBox();
+            System.Windows.Forms.Label labMiesiac = new System.Windows.Forms.Label();
+            gbxParametry.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gbxParametry
+            // 
+            gbxParametry.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            gbxParametry.Controls.Add(this.ucGrupyKthWybor);
+            gbxParametry.Controls.Add(this.cbxDrukujKomentarz);
+            gbxParametry.Controls.Add(this.cmbRodzajeWartosci);
+            gbxParametry.Controls.Add(this.cmbFiltrTransakcji);
+            gbxParametry.Controls.Add(this.ucKontaWybor);
+            gbxParametry.Controls.Add(labMiesiac);
+            gbxParametry.Controls.Add(this.ucMiesiace);
+            gbxParametry.Controls.Add(this.ucMpzWybor);
+            gbxParametry.Controls.Add(this.ucLataPodatkowe);
+            gbxParametry.Controls.Add(this.ucKontrahenciWybor);
+            gbxParametry.Location = new System.Drawing.Point(12, 5);
+            gbxParametry.Name = "gbxParametry";
+            gbxParametry.Size = new System.Drawing.Size(460, 310);
+            gbxParametry.TabIndex = 1;
+            gbxParametry.TabStop = false;
+            // 
+            // ucGrupyKthWybor
+            // 
+            this.ucGrupyKthWybor.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ucGrupyKthWybor.Location = new System.Drawing.Point(31, 156);
+            this.ucGrupyKthWybor.MultiSelect = false;
+            this.ucGrupyKthWybor.Name = "ucGrupyKthWybor";
+            this.ucGrupyKthWybor.Size = new System.Drawing.Size(388, 23);
+            this.ucGrupyKthWybor.TabIndex = 6;
+            // 
+            // cbxDrukujKomentarz
+            // 
+            this.cbxDrukujKomentarz.AutoSize = true;
+            this.cbxDrukujKomentarz.Checked = true;
+            this.cbxDrukujKomentarz.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbxDrukujKomentarz.Location = new System.Drawing.Point(31, 260);
+            this.cbxDrukujKomentarz.Name = "cbxDrukujKomentarz";
+            this.cbxDrukujKomentarz.Size = new System.Drawing.Size(109, 17);
+            this.cbxDrukujKomentarz.TabIndex = 9;
+            this.cbxDrukujKomentarz.Text = "Drukuj komentarz";
+            this.cbxDrukujKomentarz.UseVisualStyleBackColor = true;
+            // 
+            // cmbRodzajeWartosci
+            // 
+            this.cmbRodzajeWartosci.DisplayMember = "Value";
+            this.cmbRodzajeWartosci.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRodzajeWartosci.FormattingEnabled = true;
+            this.cmbRodzajeWartosci.Location = new System.Drawing.Point(31, 214);
+            this.cmbRodzajeWartosci.Name = "cmbRodzajeWartosci";
+            this.cmbRodzajeWartosci.Size = new System.Drawing.Size(175, 21);
+            this.cmbRodzajeWartosci.TabIndex = 8;
+            this.cmbRodzajeWartosci.ValueMember = "Key";
+            // 
+            // cmbFiltrTransakcji
+            // 
+            this.cmbFiltrTransakcji.DisplayMember = "Value";
+            this.cmbFiltrTransakcji.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbFiltrTransakcji.FormattingEnabled = true;
+            this.cmbFiltrTransakcji.Location = new System.Drawing.Point(31, 185);
+            this.cmbFiltrTransakcji.Name = "cmbFiltrTransakcji";
+            this.cmbFiltrTransakcji.Size = new System.Drawing.Size(308, 21);
+            this.cmbFiltrTransakcji.TabIndex = 7;
+            this.cmbFiltrTransakcji.ValueMember = "Key";
+            // 
+            // ucKontaWybor
+            // 
+            this.ucKontaWybor.Konto = "";
+            this.ucKontaWybor.Location = new System.Drawing.Point(31, 71);
+            this.ucKontaWybor.Name = "ucKontaWybor";
+            this.ucKontaWybor.Size = new System.Drawing.Size(388, 23);
+            this.ucKontaWybor.TabIndex = 3;
+            // 
+            // labMiesiac
+            // 
+            labMiesiac.AutoSize = true;
+            labMiesiac.Location = new System.Drawing.Point(31, 25);
+            labMiesiac.Name = "labMiesiac";
+            labMiesiac.Size = new System.Drawing.Size(61, 13);
+            labMiesiac.TabIndex = 0;
+            labMiesiac.Text = "Za miesiąc:";
+            // 
+            // ucMiesiace
+            // 
+            this.ucMiesiace.Location = new System.Drawing.Point(31, 44);
+            this.ucMiesiace.Name = "ucMiesiace";
+            this.ucMiesiace.Size = new System.Drawing.Size(175, 21);
+            this.ucMiesiace.TabIndex = 1;
+            // 
+            // ucMpzWybor
+            // 
+            this.ucMpzWybor.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ucMpzWybor.Location = new System.Drawing.Point(31, 98);
+            this.ucMpzWybor.MultiSelect = true;
+            this.ucMpzWybor.Name = "ucMpzWybor";
+            this.ucMpzWybor.Size = new System.Drawing.Size(388, 23);
+            this.ucMpzWybor.TabIndex = 4;
+            // 
+            // ucLataPodatkowe
+            // 
+            this.ucLataPodatkowe.Location = new System.Drawing.Point(212, 44);
+            this.ucLataPodatkowe.Name = "ucLataPodatkowe";
+            this.ucLataPodatkowe.Size = new System.Drawing.Size(127, 21);
+            this.ucLataPodatkowe.TabIndex = 2;
+            // 
+            // ucKontrahenciWybor
+            // 
+            this.ucKontrahenciWybor.SYNORIX = "";
+            this.ucKontrahenciWybor.Location = new System.Drawing.Point(31, 127);
+            this.ucKontrahenciWybor.Name = "ucKontrahenciWybor";
+            this.ucKontrahenciWybor.Size = new System.Drawing.Size(255, 23);
+            this.ucKontrahenciWybor.TabIndex = 5;
+            // 
+            // FormRozliczenieZakupuMaterialowITowarow
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(484, 361);
+            this.Controls.Add(gbxParametry);
+            this.MinimumSize = new System.Drawing.Size(500, 400);
+            this.Name = "FormRozliczenieZakupuMaterialowITowarow";
+            this.Text = "Rozliczenie zakupu materiałów i towarów";
+            this.Controls.SetChildIndex(gbxParametry, 0);
+            gbxParametry.ResumeLayout(false);
+            gbxParametry.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private UCMpzWybor ucMpzWybor;
+        private UCKontrahenciWybor ucKontrahenciWybor;
+        private UCLataPodatkowe ucLataPodatkowe;
+        private UCMiesiace ucMiesiace;
+        private UCKontaWybor ucKontaWybor;
+        private System.Windows.Forms.ComboBox cmbRodzajeWartosci;
+        private System.Windows.Forms.ComboBox cmbFiltrTransakcji;
+        private System.Windows.Forms.CheckBox cbxDrukujKomentarz;
+        private UCGrupyKthWybor ucGrupyKthWybor;
+    }
+}

@@ -1,0 +1,10 @@
+namespace obreRen.Sprawozdania.BOL
+{
+    /// <summary>
+    /// Carries a cell formula for a report field.
+    /// </summary>
+    public class PoleSprawozdania
+    {
+        public string Formula { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaLorlarelWykonaj
+{
+  /// <summary>
+  /// Input for an XML command. Clients resolve it by this Guid.
+  /// </summary>
+  [ComVisibleAttribute(true)]
+  [Guid("E553703A-3E7A-4B1E-8317-E49643CEB1C9")]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+  public interface MetodaLorlarelWykonajIntf
+  {
+        
+    #region Deklaracje Atrybutow
+    /// <summary>
+    /// The XML request passed as one string.
+    /// </summary>
+    [DispId(1)]
+    string MetodaXml { get; set; }
+    #endregion;
+  }
+  /// <summary>
+  /// Result interface. Clients resolve it by this Guid and DispId 1.
+  /// </summary>
+  [ComVisibleAttribute(true)]
+  [Guid("FAE07813-F446-438F-8684-25C51F440560")]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+  public interface MetodaLorlarelWykonajWynikIntf
+  {
+    #region Deklaracje Atrybutow
+    /// <summary>
+    /// The XML answer returned to the caller.
+    /// </summary>
+    [DispId(1)]
+    string WynikXml { get; set; }
+    #endregion;
+  }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Xml.Serialization;
+
+// 
+// Ten kod źródłowy został automatycznie wygenerowany przez xsd, Version=4.6.1055.0.
+// 
+
+
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jed" +
+        "nostkaInnaStruktury")]
+    public partial class BilansJednostkaInnaPasywaPasywa_BPasywa_B_II : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania pasywa_B_II_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania pasywa_B_II_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        
+        private BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIPasywa_B_II_3 pasywa_B_II_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_B_II_1 {
+            get {
+                return this.pasywa_B_II_1Field;
+            }
+            set {
+                this.pasywa_B_II_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_B_II_2 {
+            get {
+                return this.pasywa_B_II_2Field;
+            }
+            set {
+                this.pasywa_B_II_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public BilansJednostkaInnaPasywaPasywa_BPasywa_B_IIPasywa_B_II_3 Pasywa_B_II_3 {
+            get {
+                return this.pasywa_B_II_3Field;
+            }
+            set {
+                this.pasywa_B_II_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,552 @@
+using Dravodor.ESprawozdania.InstytucjaGarazowa;
+
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
+{
+    partial class JednostkaInnaRZiSPorownawczy
+    {
+        void InitializeComponentPart2()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_AKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_AKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem305)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem306)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem304)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BG_I_B_1KwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BG_I_B_1KwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem308)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem309)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem310)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem307)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIG_II_JKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIIG_III_JKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIIG_III_JKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem312)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem313)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem314)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem315)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem311)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_VKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_VKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IH_I_JKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IH_I_JKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem317)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem318)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem319)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem320)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem321)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem316)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IIH_II_JKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IIH_II_JKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem53)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IVKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IVKwotaB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem55)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem322)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem56)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem59)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem60)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem61)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem62)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem63)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem201)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem202)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem203)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForAA_IIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForAA_IVKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem204)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem205)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem206)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_IIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_IVB_IV_1KwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_IVKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_VKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_VIB_VI_1KwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_VIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_VIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForBB_VIIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem207)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem208)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForDD_IKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForDD_IIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForDD_IIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForDD_IVKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem209)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForEE_IKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForEE_IIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForEE_IIIKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem210)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem211)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_AG_I_A_1KwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_AKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BG_I_B_1KwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IG_I_BKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem212)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIG_II_JKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem213)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIIG_III_JKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem214)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem215)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_VKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem216)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IH_I_JKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem217)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IIH_II_JKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForHH_IVKwotaB1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem218)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem221)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem220)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem219)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem224)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem223)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem222)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem505)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kwotaALabel10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kwotaBLabel10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem508)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem509)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem290)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemForGG_IIG_II_JKwotaA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup238)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup241)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup193)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup204)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup227)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // rzisPorownawczyDataLayoutControl
+            // 
+            this.rzisPorownawczyDataLayoutControl.AllowGeneratingCollectionProperties = DevExpress.Utils.DefaultBoolean.True;
+            this.rzisPorownawczyDataLayoutControl.AllowGeneratingNestedGroups = DevExpress.Utils.DefaultBoolean.True;
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit15);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit16);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit17);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit18);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit19);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit20);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IVKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IVKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit21);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit22);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit23);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit24);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit25);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit26);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVB_IV_1KwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVB_IV_1KwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIB_VI_1KwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIB_VI_1KwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit27);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit28);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit29);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit30);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IVKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IVKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit31);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit32);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIIKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIIKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit33);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit34);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit35);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit36);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AG_I_A_1KwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AG_I_A_1KwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BG_I_B_1KwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BG_I_B_1KwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit37);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit38);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIG_II_JKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIG_II_JKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit39);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit40);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIIG_III_JKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIIG_III_JKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit41);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit42);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit43);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit44);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_VKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_VKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit45);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit46);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IH_I_JKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IH_I_JKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit47);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit48);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IIH_II_JKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IIH_II_JKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit49);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit50);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit51);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit52);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IVKwotaATextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IVKwotaBTextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit53);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit54);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit55);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit56);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit57);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit58);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit59);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit60);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit61);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit62);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit200);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit201);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit202);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.AA_IVKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit203);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit204);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit205);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVB_IV_1KwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_IVKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIB_VI_1KwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.BB_VIIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit206);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit207);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.DD_IVKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit208);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.EE_IIIKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit209);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit210);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AG_I_A_1KwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_AKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BG_I_B_1KwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IG_I_BKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit211);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIG_II_JKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit212);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_IIIG_III_JKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit213);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit214);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.GG_VKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit215);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IH_I_JKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit216);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IIH_II_JKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.HH_IVKwotaB1TextEdit);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit217);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit218);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit219);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit220);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit221);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit222);
+            this.rzisPorownawczyDataLayoutControl.Controls.Add(this.textEdit223);
+            this.rzisPorownawczyDataLayoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rzisPorownawczyDataLayoutControl.Location = new System.Drawing.Point(0, 0);
+            this.rzisPorownawczyDataLayoutControl.Name = "rzisPorownawczyDataLayoutControl";
+            this.rzisPorownawczyDataLayoutControl.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(-650, 329, 650, 400);
+            this.rzisPorownawczyDataLayoutControl.Root = this.layoutControlGroup113;
+            this.rzisPorownawczyDataLayoutControl.Size = new System.Drawing.Size(1216, 444);
+            this.rzisPorownawczyDataLayoutControl.TabIndex = 1;
+            this.rzisPorownawczyDataLayoutControl.Text = "dataLayoutControl3";
+
+            // 
+            // textEdit15
+            // 
+            this.textEdit15.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_J.KwotaA", true));
+            this.textEdit15.Location = new System.Drawing.Point(759, -427);
+            this.textEdit15.Name = "textEdit15";
+            this.textEdit15.Properties.AllowMouseWheel = false;
+            this.textEdit15.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit15.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit15.Properties.Mask.EditMask = "G";
+            this.textEdit15.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit15.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit15.Size = new System.Drawing.Size(136, 20);
+            this.textEdit15.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit15.TabIndex = 4;
+            // 
+            // rZiSJednostkaInnaRZiSPorBindingSource
+            // 
+            this.rZiSJednostkaInnaRZiSPorBindingSource.DataSource = typeof(RZiSJednostkaInnaRZiSPor);
+            // 
+            // textEdit16
+            // 
+            this.textEdit16.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_J.KwotaB", true));
+            this.textEdit16.Location = new System.Drawing.Point(899, -427);
+            this.textEdit16.Name = "textEdit16";
+            this.textEdit16.Properties.AllowMouseWheel = false;
+            this.textEdit16.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit16.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit16.Properties.Mask.EditMask = "G";
+            this.textEdit16.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit16.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit16.Size = new System.Drawing.Size(136, 20);
+            this.textEdit16.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit16.TabIndex = 5;
+            // 
+            // textEdit17
+            // 
+            this.textEdit17.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_I.KwotaA", true));
+            this.textEdit17.Location = new System.Drawing.Point(759, -401);
+            this.textEdit17.Name = "textEdit17";
+            this.textEdit17.Properties.AllowMouseWheel = false;
+            this.textEdit17.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit17.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit17.Properties.Mask.EditMask = "G";
+            this.textEdit17.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit17.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit17.Size = new System.Drawing.Size(136, 20);
+            this.textEdit17.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit17.TabIndex = 6;
+            this.textEdit17.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // textEdit18
+            // 
+            this.textEdit18.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_I.KwotaB", true));
+            this.textEdit18.Location = new System.Drawing.Point(899, -401);
+            this.textEdit18.Name = "textEdit18";
+            this.textEdit18.Properties.AllowMouseWheel = false;
+            this.textEdit18.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit18.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit18.Properties.Mask.EditMask = "G";
+            this.textEdit18.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit18.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit18.Size = new System.Drawing.Size(136, 20);
+            this.textEdit18.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit18.TabIndex = 7;
+            this.textEdit18.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // textEdit19
+            // 
+            this.textEdit19.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_II.KwotaA", true));
+            this.textEdit19.Location = new System.Drawing.Point(759, -375);
+            this.textEdit19.Name = "textEdit19";
+            this.textEdit19.Properties.AllowMouseWheel = false;
+            this.textEdit19.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit19.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit19.Properties.Mask.EditMask = "G";
+            this.textEdit19.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit19.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit19.Size = new System.Drawing.Size(136, 20);
+            this.textEdit19.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit19.TabIndex = 8;
+            this.textEdit19.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // textEdit20
+            // 
+            this.textEdit20.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_II.KwotaB", true));
+            this.textEdit20.Location = new System.Drawing.Point(899, -375);
+            this.textEdit20.Name = "textEdit20";
+            this.textEdit20.Properties.AllowMouseWheel = false;
+            this.textEdit20.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit20.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit20.Properties.Mask.EditMask = "G";
+            this.textEdit20.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit20.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit20.Size = new System.Drawing.Size(136, 20);
+            this.textEdit20.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit20.TabIndex = 9;
+            this.textEdit20.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // AA_IIIKwotaATextEdit
+            // 
+            this.AA_IIIKwotaATextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_III.KwotaA", true));
+            this.AA_IIIKwotaATextEdit.Location = new System.Drawing.Point(759, -349);
+            this.AA_IIIKwotaATextEdit.Name = "AA_IIIKwotaATextEdit";
+            this.AA_IIIKwotaATextEdit.Properties.AllowMouseWheel = false;
+            this.AA_IIIKwotaATextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.AA_IIIKwotaATextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.AA_IIIKwotaATextEdit.Properties.Mask.EditMask = "G";
+            this.AA_IIIKwotaATextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.AA_IIIKwotaATextEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.AA_IIIKwotaATextEdit.Size = new System.Drawing.Size(136, 20);
+            this.AA_IIIKwotaATextEdit.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.AA_IIIKwotaATextEdit.TabIndex = 10;
+            this.AA_IIIKwotaATextEdit.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // AA_IIIKwotaBTextEdit
+            // 
+            this.AA_IIIKwotaBTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_III.KwotaB", true));
+            this.AA_IIIKwotaBTextEdit.Location = new System.Drawing.Point(899, -349);
+            this.AA_IIIKwotaBTextEdit.Name = "AA_IIIKwotaBTextEdit";
+            this.AA_IIIKwotaBTextEdit.Properties.AllowMouseWheel = false;
+            this.AA_IIIKwotaBTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.AA_IIIKwotaBTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.AA_IIIKwotaBTextEdit.Properties.Mask.EditMask = "G";
+            this.AA_IIIKwotaBTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.AA_IIIKwotaBTextEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.AA_IIIKwotaBTextEdit.Size = new System.Drawing.Size(136, 20);
+            this.AA_IIIKwotaBTextEdit.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.AA_IIIKwotaBTextEdit.TabIndex = 11;
+            this.AA_IIIKwotaBTextEdit.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // AA_IVKwotaATextEdit
+            // 
+            this.AA_IVKwotaATextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_IV.KwotaA", true));
+            this.AA_IVKwotaATextEdit.Location = new System.Drawing.Point(759, -323);
+            this.AA_IVKwotaATextEdit.Name = "AA_IVKwotaATextEdit";
+            this.AA_IVKwotaATextEdit.Properties.AllowMouseWheel = false;
+            this.AA_IVKwotaATextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.AA_IVKwotaATextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.AA_IVKwotaATextEdit.Properties.Mask.EditMask = "G";
+            this.AA_IVKwotaATextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.AA_IVKwotaATextEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.AA_IVKwotaATextEdit.Size = new System.Drawing.Size(136, 20);
+            this.AA_IVKwotaATextEdit.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.AA_IVKwotaATextEdit.TabIndex = 12;
+            this.AA_IVKwotaATextEdit.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // AA_IVKwotaBTextEdit
+            // 
+            this.AA_IVKwotaBTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.A_IV.KwotaB", true));
+            this.AA_IVKwotaBTextEdit.Location = new System.Drawing.Point(899, -323);
+            this.AA_IVKwotaBTextEdit.Name = "AA_IVKwotaBTextEdit";
+            this.AA_IVKwotaBTextEdit.Properties.AllowMouseWheel = false;
+            this.AA_IVKwotaBTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.AA_IVKwotaBTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.AA_IVKwotaBTextEdit.Properties.Mask.EditMask = "G";
+            this.AA_IVKwotaBTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.AA_IVKwotaBTextEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.AA_IVKwotaBTextEdit.Size = new System.Drawing.Size(136, 20);
+            this.AA_IVKwotaBTextEdit.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.AA_IVKwotaBTextEdit.TabIndex = 13;
+            this.AA_IVKwotaBTextEdit.EditValueChanged += new System.EventHandler(this.RZiS_Porownawczy_A_EditValueChanged);
+            // 
+            // textEdit21
+            // 
+            this.textEdit21.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.KwotaA", true));
+            this.textEdit21.Enabled = false;
+            this.textEdit21.Location = new System.Drawing.Point(759, -453);
+            this.textEdit21.Name = "textEdit21";
+            this.textEdit21.Properties.AllowMouseWheel = false;
+            this.textEdit21.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit21.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit21.Properties.Mask.EditMask = "G";
+            this.textEdit21.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit21.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit21.Size = new System.Drawing.Size(136, 20);
+            this.textEdit21.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit21.TabIndex = 14;
+
+            // 
+            // textEdit22
+            // 
+            this.textEdit22.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rZiSJednostkaInnaRZiSPorBindingSource, "A.KwotaB", true));
+            this.textEdit22.Enabled = false;
+            this.textEdit22.Location = new System.Drawing.Point(899, -453);
+            this.textEdit22.Name = "textEdit22";
+            this.textEdit22.Properties.AllowMouseWheel = false;
+            this.textEdit22.Properties.Appearance.Options.UseTextOptions = true;
+            this.textEdit22.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.textEdit22.Properties.Mask.EditMask = "G";
+            this.textEdit22.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEdit22.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.textEdit22.Size = new System.Drawing.Size(136, 20);
+            this.textEdit22.StyleController = this.rzisPorownawczyDataLayoutControl;
+            this.textEdit22.TabIndex = 15;
+        }
+    }
+}

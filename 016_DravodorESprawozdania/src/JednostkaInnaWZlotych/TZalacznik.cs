@@ -1,0 +1,37 @@
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
+    
+    
+    // Kod źródłowy został automatycznie wygenerowany przez xsd w wersji 4.6.1055.0.
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySpr" +
+        "awozdaniaFinansowe/")]
+    public partial class TZalacznik {
+        
+        private string nazwaField;
+        
+        private byte[] zawartoscField;
+        
+        public string Nazwa {
+            get {
+                return this.nazwaField;
+            }
+            set {
+                this.nazwaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Zawartosc {
+            get {
+                return this.zawartoscField;
+            }
+            set {
+                this.zawartoscField = value;
+            }
+        }
+    }
+}

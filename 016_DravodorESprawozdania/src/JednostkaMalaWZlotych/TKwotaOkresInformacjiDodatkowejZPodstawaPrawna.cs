@@ -1,0 +1,38 @@
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySpr" +
+        "awozdaniaFinansowe/")]
+    public class TKwotaOkresInformacjiDodatkowejZPodstawaPrawna {
+        
+        private TKwotaInformacjiDodatkowejZPodstawaPrawna rbField;
+        
+        private TKwotaInformacjiDodatkowej rpField;
+        
+        /// <remarks/>
+        public TKwotaInformacjiDodatkowejZPodstawaPrawna RB {
+            get {
+                return this.rbField;
+            }
+            set {
+                this.rbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TKwotaInformacjiDodatkowej RP {
+            get {
+                return this.rpField;
+            }
+            set {
+                this.rpField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
+    public class TKwotaOkresTys
+    {
+        private string rbField;
+
+        private string rpField;
+
+        /// <uwagi/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
+        public string RB
+        {
+            get
+            {
+                return this.rbField;
+            }
+            set
+            {
+                this.rbField = value;
+            }
+        }
+
+        /// <uwagi/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
+        public string RP
+        {
+            get
+            {
+                return this.rpField;
+            }
+            set
+            {
+                this.rpField = value;
+            }
+        }
+    }
+}

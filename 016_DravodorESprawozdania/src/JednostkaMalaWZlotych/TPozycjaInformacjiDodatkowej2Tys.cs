@@ -1,0 +1,42 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
+    public class TPozycjaInformacjiDodatkowej2Tys
+    {
+        private TKwotaOkresInformacjiDodatkowejTys kwotaField;
+        private TKwotaOkresUzytkownikaInformacjiDodatkowejTys[] pozycjaUzytkownikaField;
+        /// <uwagi/>
+        public TKwotaOkresInformacjiDodatkowejTys Kwota
+        {
+            get
+            {
+                return this.kwotaField;
+            }
+            set
+            {
+                this.kwotaField = value;
+            }
+        }
+
+        /// <uwagi/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUzytkownika")]
+        public TKwotaOkresUzytkownikaInformacjiDodatkowejTys[] PozycjaUzytkownika
+        {
+            get
+            {
+                return this.pozycjaUzytkownikaField;
+            }
+            set
+            {
+                this.pozycjaUzytkownikaField = value;
+            }
+        }
+    }
+}

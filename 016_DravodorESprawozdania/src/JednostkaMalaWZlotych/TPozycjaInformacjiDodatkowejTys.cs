@@ -1,0 +1,56 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
+    public class TPozycjaInformacjiDodatkowejTys
+    {
+        private TKwotaOkresInformacjiDodatkowejTys kwotaField;
+        private TPozycjaUzytkownikaInformacjiDodatkowejTys[] pozycjaUzytkownikaField;
+        private TKwotaOkresInformacjiDodatkowejTys pozostaleField;
+        /// <uwagi/>
+        public TKwotaOkresInformacjiDodatkowejTys Kwota
+        {
+            get
+            {
+                return this.kwotaField;
+            }
+            set
+            {
+                this.kwotaField = value;
+            }
+        }
+
+        /// <uwagi/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUzytkownika")]
+        public TPozycjaUzytkownikaInformacjiDodatkowejTys[] PozycjaUzytkownika
+        {
+            get
+            {
+                return this.pozycjaUzytkownikaField;
+            }
+            set
+            {
+                this.pozycjaUzytkownikaField = value;
+            }
+        }
+
+        /// <uwagi/>
+        public TKwotaOkresInformacjiDodatkowejTys Pozostale
+        {
+            get
+            {
+                return this.pozostaleField;
+            }
+            set
+            {
+                this.pozostaleField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,185 @@
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+    public partial class ZestZmianWKapitaleJednostkaInnaIAIA_5 : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        
+        private ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_1 iA_5_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        
+        private ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_2 iA_5_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdania iA_5_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+        
+        private ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_4 iA_5_4Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+        
+        private ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_5 iA_5_5Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+        
+        private TPozycjaSprawozdania iA_5_6Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_7Field;
+        
+        private TPozycjaSprawozdania iA_5_7Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_8Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_1 IA_5_1 {
+            get {
+                return this.iA_5_1Field;
+            }
+            set {
+                this.iA_5_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_2 IA_5_2 {
+            get {
+                return this.iA_5_2Field;
+            }
+            set {
+                this.iA_5_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_5_3 {
+            get {
+                return this.iA_5_3Field;
+            }
+            set {
+                this.iA_5_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_4 IA_5_4 {
+            get {
+                return this.iA_5_4Field;
+            }
+            set {
+                this.iA_5_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_5 IA_5_5 {
+            get {
+                return this.iA_5_5Field;
+            }
+            set {
+                this.iA_5_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
+            get {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_5_6 {
+            get {
+                return this.iA_5_6Field;
+            }
+            set {
+                this.iA_5_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_7 {
+            get {
+                return this.pozycjaUszczegolawiajaca_7Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_7Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_5_7 {
+            get {
+                return this.iA_5_7Field;
+            }
+            set {
+                this.iA_5_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_8 {
+            get {
+                return this.pozycjaUszczegolawiajaca_8Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_8Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jednostk" +
+        "aInnaStruktury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class BilansJednostkaInnaAktywaAktywa_AAktywa_A_V : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania aktywa_A_V_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania aktywa_A_V_2Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_V_1 {
+            get {
+                return this.aktywa_A_V_1Field;
+            }
+            set {
+                this.aktywa_A_V_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_V_2 {
+            get {
+                return this.aktywa_A_V_2Field;
+            }
+            set {
+                this.aktywa_A_V_2Field = value;
+            }
+        }
+    }
+}

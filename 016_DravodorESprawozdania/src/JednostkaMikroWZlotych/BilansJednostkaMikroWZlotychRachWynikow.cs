@@ -1,0 +1,5 @@
+namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
+    using System.Xml.Serialization;
+
+
+}

@@ -1,0 +1,1159 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_A : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_A_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaAktywaAktywa_AAktywa_A_II aktywa_A_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private TPozycjaSprawozdania aktywa_A_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        private BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV aktywa_A_IVField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+        private TPozycjaSprawozdania aktywa_A_VField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_I
+        {
+            get
+            {
+                return this.aktywa_A_IField;
+            }
+            set
+            {
+                this.aktywa_A_IField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_AAktywa_A_II Aktywa_A_II
+        {
+            get
+            {
+                return this.aktywa_A_IIField;
+            }
+            set
+            {
+                this.aktywa_A_IIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_III
+        {
+            get
+            {
+                return this.aktywa_A_IIIField;
+            }
+            set
+            {
+                this.aktywa_A_IIIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV Aktywa_A_IV
+        {
+            get
+            {
+                return this.aktywa_A_IVField;
+            }
+            set
+            {
+                this.aktywa_A_IVField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_V
+        {
+            get
+            {
+                return this.aktywa_A_VField;
+            }
+            set
+            {
+                this.aktywa_A_VField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_AAktywa_A_II : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_A_II_1Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private TPozycjaSprawozdania aktywa_A_II_2Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_II_1
+        {
+            get
+            {
+                return this.aktywa_A_II_1Field;
+            }
+            set
+            {
+                this.aktywa_A_II_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_II_2
+        {
+            get
+            {
+                return this.aktywa_A_II_2Field;
+            }
+            set
+            {
+                this.aktywa_A_II_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_AAktywa_A_IV : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_A_IV_1Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private TPozycjaSprawozdania aktywa_A_IV_2Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_IV_1
+        {
+            get
+            {
+                return this.aktywa_A_IV_1Field;
+            }
+            set
+            {
+                this.aktywa_A_IV_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_A_IV_2
+        {
+            get
+            {
+                return this.aktywa_A_IV_2Field;
+            }
+            set
+            {
+                this.aktywa_A_IV_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_B : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_B_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_II aktywa_B_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_III aktywa_B_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        private TPozycjaSprawozdania aktywa_B_IVField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_I
+        {
+            get
+            {
+                return this.aktywa_B_IField;
+            }
+            set
+            {
+                this.aktywa_B_IField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_II Aktywa_B_II
+        {
+            get
+            {
+                return this.aktywa_B_IIField;
+            }
+            set
+            {
+                this.aktywa_B_IIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_III Aktywa_B_III
+        {
+            get
+            {
+                return this.aktywa_B_IIIField;
+            }
+            set
+            {
+                this.aktywa_B_IIIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_IV
+        {
+            get
+            {
+                return this.aktywa_B_IVField;
+            }
+            set
+            {
+                this.aktywa_B_IVField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_BAktywa_B_II : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIAktywa_B_II_A aktywa_B_II_AField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIAktywa_B_II_A Aktywa_B_II_A
+        {
+            get
+            {
+                return this.aktywa_B_II_AField;
+            }
+            set
+            {
+                this.aktywa_B_II_AField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIAktywa_B_II_A : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_B_II_A_1Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private TPozycjaSprawozdania aktywa_B_II_A_2Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_II_A_1
+        {
+            get
+            {
+                return this.aktywa_B_II_A_1Field;
+            }
+            set
+            {
+                this.aktywa_B_II_A_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_II_A_2
+        {
+            get
+            {
+                return this.aktywa_B_II_A_2Field;
+            }
+            set
+            {
+                this.aktywa_B_II_A_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_BAktywa_B_III : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_A aktywa_B_III_AField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_A Aktywa_B_III_A
+        {
+            get
+            {
+                return this.aktywa_B_III_AField;
+            }
+            set
+            {
+                this.aktywa_B_III_AField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaAktywaAktywa_BAktywa_B_IIIAktywa_B_III_A : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania aktywa_B_III_A_1Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Aktywa_B_III_A_1
+        {
+            get
+            {
+                return this.aktywa_B_III_A_1Field;
+            }
+            set
+            {
+                this.aktywa_B_III_A_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaPasywa : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private BilansJednostkaMalaPasywaPasywa_A pasywa_AField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaPasywaPasywa_B pasywa_BField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaPasywaPasywa_A Pasywa_A
+        {
+            get
+            {
+                return this.pasywa_AField;
+            }
+            set
+            {
+                this.pasywa_AField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaPasywaPasywa_B Pasywa_B
+        {
+            get
+            {
+                return this.pasywa_BField;
+            }
+            set
+            {
+                this.pasywa_BField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaPasywaPasywa_A : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania pasywa_A_IField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        private BilansJednostkaMalaPasywaPasywa_APasywa_A_II pasywa_A_IIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+
+        private BilansJednostkaMalaPasywaPasywa_APasywa_A_III pasywa_A_IIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+
+        private TPozycjaSprawozdania pasywa_A_IVField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+
+        private TPozycjaSprawozdania pasywa_A_VField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+
+        private TPozycjaSprawozdania pasywa_A_VIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_7Field;
+
+        private TPozycjaSprawozdania pasywa_A_VIIField;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_8Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_I
+        {
+            get
+            {
+                return this.pasywa_A_IField;
+            }
+            set
+            {
+                this.pasywa_A_IField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaPasywaPasywa_APasywa_A_II Pasywa_A_II
+        {
+            get
+            {
+                return this.pasywa_A_IIField;
+            }
+            set
+            {
+                this.pasywa_A_IIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public BilansJednostkaMalaPasywaPasywa_APasywa_A_III Pasywa_A_III
+        {
+            get
+            {
+                return this.pasywa_A_IIIField;
+            }
+            set
+            {
+                this.pasywa_A_IIIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_IV
+        {
+            get
+            {
+                return this.pasywa_A_IVField;
+            }
+            set
+            {
+                this.pasywa_A_IVField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_V
+        {
+            get
+            {
+                return this.pasywa_A_VField;
+            }
+            set
+            {
+                this.pasywa_A_VField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_VI
+        {
+            get
+            {
+                return this.pasywa_A_VIField;
+            }
+            set
+            {
+                this.pasywa_A_VIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_7
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_7Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_7Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_VII
+        {
+            get
+            {
+                return this.pasywa_A_VIIField;
+            }
+            set
+            {
+                this.pasywa_A_VIIField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_8
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_8Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_8Field = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaMalaStruk" +
+        "tury")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BilansJednostkaMalaPasywaPasywa_APasywa_A_II : TKwotyPozycji
+    {
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania pasywa_A_II_1Field;
+
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania Pasywa_A_II_1
+        {
+            get
+            {
+                return this.pasywa_A_II_1Field;
+            }
+            set
+            {
+                this.pasywa_A_II_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+    }
+}

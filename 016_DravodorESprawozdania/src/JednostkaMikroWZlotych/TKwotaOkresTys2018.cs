@@ -1,0 +1,39 @@
+namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySpra" +
+        "wozdaniaFinansowe/")]
+    public partial class TKwotaOkresTys {
+        
+        private string rbField;
+        
+        private string rpField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string RB {
+            get {
+                return this.rbField;
+            }
+            set {
+                this.rbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string RP {
+            get {
+                return this.rpField;
+            }
+            set {
+                this.rpField = value;
+            }
+        }
+    }
+
+}

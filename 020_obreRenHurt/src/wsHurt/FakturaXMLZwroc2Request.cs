@@ -1,0 +1,64 @@
+namespace obreRen.Hurt.wsHurt
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FakturaXMLZwroc2", WrapperNamespace="urn:KHSerwerIntf-IKHSerwer", IsWrapped=true)]
+    public partial class FakturaXMLZwroc2Request
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public string serwer;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string baza;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        public string uzytkownik;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=3)]
+        public string haslo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=4)]
+        public int wersja_protokolu;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=5)]
+        public string alt_key_fak;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=6)]
+        public bool czy_grupowane_pozycje;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=7)]
+        public string xml;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=8)]
+        public string komunikat;
+
+        public FakturaXMLZwroc2Request()
+        {
+            this.serwer = default(string);
+            this.baza = default(string);
+            this.uzytkownik = default(string);
+            this.haslo = default(string);
+            this.wersja_protokolu = default(int);
+            this.alt_key_fak = default(string);
+            this.czy_grupowane_pozycje = default(bool);
+            this.xml = default(string);
+            this.komunikat = default(string);
+        }
+
+        public FakturaXMLZwroc2Request(string serwer, string baza, string uzytkownik, string haslo, int wersja_protokolu, string alt_key_fak, bool czy_grupowane_pozycje, string xml, string komunikat)
+        {
+            this.serwer = serwer;
+            this.baza = baza;
+            this.uzytkownik = uzytkownik;
+            this.haslo = haslo;
+            this.wersja_protokolu = wersja_protokolu;
+            this.alt_key_fak = alt_key_fak;
+            this.czy_grupowane_pozycje = czy_grupowane_pozycje;
+            this.xml = xml;
+            this.komunikat = komunikat;
+        }
+    }
+}

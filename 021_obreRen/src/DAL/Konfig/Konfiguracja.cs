@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using obreRen.Utils.Wezly;
+
+namespace obreRen.DAL.Konfig
+{
+    /// <summary>
+    /// Configuration root listing databases and e-mail addresses.
+    /// </summary>
+    public class Konfiguracja
+    {
+   
+        public List<Serwer> Serwery { get; set; }
+        public String AdresyEMail { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace obreRen.DAL.Raporty.BOL
+{
+    /// <summary>
+    /// Empty type; it carries no data.
+    /// </summary>
+    public class FakturyWewnetrzneDoNabyciaWUEDTO
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:swift:xsd:camt.004.001.04")]
+	public class Accounts4
+	{
+		private AccountReport10[] acctRptField;
+
+		[XmlElement("AcctRpt")]
+		public AccountReport10[] AcctRpt
+		{
+			get
+			{
+				return acctRptField;
+			}
+			set
+			{
+				acctRptField = value;
+			}
+		}
+	}
+}

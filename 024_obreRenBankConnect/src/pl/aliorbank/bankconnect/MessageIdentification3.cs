@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(TypeName = "MessageIdentification", Namespace = "urn:swift:xsd:camt.008.001.04")]
+	public class MessageIdentification3
+	{
+		private string idField;
+
+		public string Id
+		{
+			get
+			{
+				return idField;
+			}
+			set
+			{
+				idField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(TypeName = "MessageIdentification", Namespace = "nbp.Receipt.camt.025.001.02")]
+	public class MessageIdentification4
+	{
+		private string idField;
+
+		public string Id
+		{
+			get
+			{
+				return idField;
+			}
+			set
+			{
+				idField = value;
+			}
+		}
+	}
+}

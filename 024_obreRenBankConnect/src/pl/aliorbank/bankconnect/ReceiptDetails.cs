@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "nbp.Receipt.camt.025.001.02")]
+	public class ReceiptDetails
+	{
+		private AdditionalReferences rltdRefField;
+
+		private RequestHandling reqHdlgField;
+
+		public AdditionalReferences RltdRef
+		{
+			get
+			{
+				return rltdRefField;
+			}
+			set
+			{
+				rltdRefField = value;
+			}
+		}
+
+		public RequestHandling ReqHdlg
+		{
+			get
+			{
+				return reqHdlgField;
+			}
+			set
+			{
+				reqHdlgField = value;
+			}
+		}
+	}
+}

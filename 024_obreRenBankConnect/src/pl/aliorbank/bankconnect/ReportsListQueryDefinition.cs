@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "urn:bph:cp:businessnet:bankconnect:GetDocuments.01")]
+	public class ReportsListQueryDefinition
+	{
+		private ReportsListCriteria rptLstCritField;
+
+		public ReportsListCriteria RptLstCrit
+		{
+			get
+			{
+				return rptLstCritField;
+			}
+			set
+			{
+				rptLstCritField = value;
+			}
+		}
+	}
+}

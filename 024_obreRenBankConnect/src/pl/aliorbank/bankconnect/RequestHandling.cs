@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace obreRen.BankConnect.pl.aliorbank.bankconnect
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.9037.0")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "nbp.Receipt.camt.025.001.02")]
+	public class RequestHandling
+	{
+		private string stsCdField;
+
+		private string descField;
+
+		public string StsCd
+		{
+			get
+			{
+				return stsCdField;
+			}
+			set
+			{
+				stsCdField = value;
+			}
+		}
+
+		public string Desc
+		{
+			get
+			{
+				return descField;
+			}
+			set
+			{
+				descField = value;
+			}
+		}
+	}
+}

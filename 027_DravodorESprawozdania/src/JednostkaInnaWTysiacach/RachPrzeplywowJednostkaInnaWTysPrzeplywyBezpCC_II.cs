@@ -1,0 +1,232 @@
+namespace Dravodor.ESprawozdania.JednostkaInnaWTysiacach
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/J" +
+        "ednostkaInnaStruktury")]
+    public partial class RachPrzeplywowJednostkaInnaWTysPrzeplywyBezpCC_II : TKwotyPozycjiTys {
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_1Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_2Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_3Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_4Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_5Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_5Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_6Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_6Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_7Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_7Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_8Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_8Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_9Field;
+        
+        private TPozycjaSprawozdaniaTys c_II_9Field;
+        
+        private TKwotyPozycjiSprawozdaniaTys[] pozycjaUszczegolawiajaca_10Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_1 {
+            get {
+                return this.c_II_1Field;
+            }
+            set {
+                this.c_II_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_2 {
+            get {
+                return this.c_II_2Field;
+            }
+            set {
+                this.c_II_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_3 {
+            get {
+                return this.c_II_3Field;
+            }
+            set {
+                this.c_II_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_4 {
+            get {
+                return this.c_II_4Field;
+            }
+            set {
+                this.c_II_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_5 {
+            get {
+                return this.c_II_5Field;
+            }
+            set {
+                this.c_II_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_6 {
+            get {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_6 {
+            get {
+                return this.c_II_6Field;
+            }
+            set {
+                this.c_II_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_7 {
+            get {
+                return this.pozycjaUszczegolawiajaca_7Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_7Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_7 {
+            get {
+                return this.c_II_7Field;
+            }
+            set {
+                this.c_II_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_8 {
+            get {
+                return this.pozycjaUszczegolawiajaca_8Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_8Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_8 {
+            get {
+                return this.c_II_8Field;
+            }
+            set {
+                this.c_II_8Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_9")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_9 {
+            get {
+                return this.pozycjaUszczegolawiajaca_9Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_9Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys C_II_9 {
+            get {
+                return this.c_II_9Field;
+            }
+            set {
+                this.c_II_9Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_10")]
+        public TKwotyPozycjiSprawozdaniaTys[] PozycjaUszczegolawiajaca_10 {
+            get {
+                return this.pozycjaUszczegolawiajaca_10Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_10Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
+using System.Xml.Serialization;
+
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/Jednost" +
+    "kaInnaStruktury")]
+public class BilansJednostkaInnaPasywaPasywa_APasywa_A_II : TKwotyPozycji {
+    
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+    
+    private TPozycjaSprawozdania pasywa_A_II_1Field;
+
+    private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+        get {
+            return this.pozycjaUszczegolawiajaca_1Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_1Field = value;
+        }
+    }
+    
+    public TPozycjaSprawozdania Pasywa_A_II_1 {
+        get {
+            return this.pasywa_A_II_1Field;
+        }
+        set {
+            this.pasywa_A_II_1Field = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+    public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+        get {
+            return this.pozycjaUszczegolawiajaca_2Field;
+        }
+        set {
+            this.pozycjaUszczegolawiajaca_2Field = value;
+        }
+    }
+}
+}

@@ -1,0 +1,6 @@
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
+{
+	partial class JednostkaInnaBilansPasywaB 
+	{
+	}
+}

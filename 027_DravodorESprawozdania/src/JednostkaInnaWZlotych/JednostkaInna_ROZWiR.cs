@@ -1,0 +1,2 @@
+namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
+}

@@ -1,0 +1,40 @@
+using Dravodor.ESprawozdania.Common;
+using Dravodor.ESprawozdania.Common.KryteriaDO;
+
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
+{
+    /// <summary>
+    /// Records which profit-and-loss variant the statement uses, under a property name exposed as a
+    /// constant.
+    /// </summary>
+    sealed class RZiSJednostkaInnaKryteriaDO
+    {
+        #region Definicja właściwości
+        public const string Property_RZiSWariant = nameof(RZiSWariant);
+        #endregion
+
+        #region Pola zwykłe i właściwości
+        public RZiSWariant RZiSWariant { get; set; }
+        #endregion
+
+        #region Metody publiczne
+        public void SetValues(RZiSJednostkaInna rZiSJednostkaInna)
+        {
+            this.RZiSWariant = SetRZiSWariant(rZiSJednostkaInna);
+        }
+        #endregion //Metody publiczne
+
+        #region Metody prywatne
+        /// <summary>
+        /// Only a comparative-variant Item gives Por; a null statement or any other Item falls back
+        /// to Kalk.
+        /// </summary>
+        private RZiSWariant SetRZiSWariant(RZiSJednostkaInna rZiSJednostkaInna)
+        {
+            if (rZiSJednostkaInna != null && rZiSJednostkaInna.Item is RZiSJednostkaInnaRZiSPor)
+                return RZiSWariant.Por;
+            return RZiSWariant.Kalk;
+        }
+        #endregion //Metody prywatne
+    }
+}

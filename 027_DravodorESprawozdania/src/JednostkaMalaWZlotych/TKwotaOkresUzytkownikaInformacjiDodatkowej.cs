@@ -1,0 +1,48 @@
+namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/")]
+    public class TKwotaOkresUzytkownikaInformacjiDodatkowej {
+        
+        private string nazwaPozycjiField;
+        
+        private TKwotaOkresInformacjiDodatkowej kwotyField;
+        
+        private TKwotaOkresUzytkownikaInformacjiDodatkowej[] podpozycjaField;
+
+        /// <remarks/>
+        public string NazwaPozycji {
+            get {
+                return this.nazwaPozycjiField;
+            }
+            set {
+                this.nazwaPozycjiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TKwotaOkresInformacjiDodatkowej Kwoty {
+            get {
+                return this.kwotyField;
+            }
+            set {
+                this.kwotyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Podpozycja")]
+        public TKwotaOkresUzytkownikaInformacjiDodatkowej[] Podpozycja {
+            get {
+                return this.podpozycjaField;
+            }
+            set {
+                this.podpozycjaField = value;
+            }
+        }
+    }
+}

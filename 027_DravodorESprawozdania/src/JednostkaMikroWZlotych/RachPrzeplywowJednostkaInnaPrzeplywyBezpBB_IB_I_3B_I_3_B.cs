@@ -1,0 +1,141 @@
+namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInn" +
+        "aStruktury")]
+    public partial class RachPrzeplywowJednostkaInnaPrzeplywyBezpBB_IB_I_3B_I_3_B : TKwotyPozycji {
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_1Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_2Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_3Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_4Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_4Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_5Field;
+        
+        private TPozycjaSprawozdania b_I_3_B_5Field;
+        
+        private TKwotyPozycjiSprawozdania[] pozycjaUszczegolawiajaca_6Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_1 {
+            get {
+                return this.b_I_3_B_1Field;
+            }
+            set {
+                this.b_I_3_B_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_2 {
+            get {
+                return this.b_I_3_B_2Field;
+            }
+            set {
+                this.b_I_3_B_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_3 {
+            get {
+                return this.b_I_3_B_3Field;
+            }
+            set {
+                this.b_I_3_B_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_4 {
+            get {
+                return this.b_I_3_B_4Field;
+            }
+            set {
+                this.b_I_3_B_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_5 {
+            get {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania B_I_3_B_5 {
+            get {
+                return this.b_I_3_B_5Field;
+            }
+            set {
+                this.b_I_3_B_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public TKwotyPozycjiSprawozdania[] PozycjaUszczegolawiajaca_6 {
+            get {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+    }
+}

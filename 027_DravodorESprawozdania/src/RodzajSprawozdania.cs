@@ -1,0 +1,39 @@
+namespace Dravodor.ESprawozdania
+{
+    /// <summary>
+    /// The numeric values are fixed, so they can be passed through COM or stored; the validator
+    /// picks the schema for each value.
+    /// </summary>
+    public enum RodzajSprawozdania
+    {
+        /// <summary>
+        /// Jednostka inna w zlotych
+        /// </summary>
+        JednostkaInnaWZlotych = 0,
+
+        /// <summary>
+        /// Jednostka mała w zlotych
+        /// </summary>
+        JednostkaMalaWZlotych = 1,
+
+        /// <summary>
+        /// Jednostka mikro w zlotych
+        /// </summary>
+        JednostkaMikroWZlotych = 2,
+
+        /// <summary>
+        /// Jednostka inna w tysiącach zlotych
+        /// </summary>
+        JednostkaInnaWTysiacach = 3,
+
+        /// <summary>
+        /// Jednostka mała w tysiącach zlotych
+        /// </summary>
+        JednostkaMalaWTysiacach = 4,
+
+        /// <summary>
+        /// Jednostka mikro w tysiącach zlotych
+        /// </summary>
+        JednostkaMikroWTysiacach = 5
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Dravodor.ESprawozdania
+{    
+    /// <summary>
+    /// Thrown for validation failures; the serialization constructor lets it cross serialization
+    /// boundaries.
+    /// </summary>
+    public class ValidationException : Exception
+    {
+        public ValidationException()
+        {
+        }
+
+        public ValidationException(string message)
+            : base(message)
+        {
+        }
+
+        public ValidationException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
+        public ValidationException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
+}
