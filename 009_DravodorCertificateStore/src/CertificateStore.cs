@@ -92,7 +92,7 @@ namespace Dravodor.CertificateStore
 
                     // Re-import with proper flags for Windows cert store
                     X509Certificate2 storeCert = new X509Certificate2(
-                        cert.Export(X509ContentType.Pfx), (string)null, flags);
+                        cert.Export(X509ContentType.Pfx, string.Empty), string.Empty, flags);
 
                     using (X509Store store = new X509Store(StoreName.My, storeLocation))
                     {
