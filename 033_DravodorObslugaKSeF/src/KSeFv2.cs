@@ -6,7 +6,6 @@ using KSeF.Client.Core.Models.RateLimits;
 using KSeF.Client.Core.Models.Sessions;
 using KSeF.Client.Core.Models.Sessions.BatchSession;
 using KSeF.Client.Core.Models.Sessions.OnlineSession;
-using KSeF.Client.Core.Models.TestData;
 using Dravodor.KsefClient.Wspolne.Klasy;
 using Dravodor.ObslugaKSeF.ObslugaKSeFClientDll;
 using Dravodor.ObslugaKSeF.Units;

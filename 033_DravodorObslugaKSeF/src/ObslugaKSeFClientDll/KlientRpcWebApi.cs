@@ -7,8 +7,6 @@ using System.Net.Http;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Dravodor.KsefClient.Wspolne.Services;
-using Dravodor.KsefClient.Wspolne.Contracts;
 
 namespace Dravodor.ObslugaKSeF.ObslugaKSeFClientDll
 {

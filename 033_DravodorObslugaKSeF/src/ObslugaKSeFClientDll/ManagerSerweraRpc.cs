@@ -1,6 +1,4 @@
-using Dravodor.Tools.Konfiguracje;
 using Dravodor.Tools.Klasy.Rpc;
-using Dravodor.Tools.Logowanie;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;

@@ -9,7 +9,6 @@ using KSeF.Client.Core.Models.RateLimits;
 using KSeF.Client.Core.Models.Sessions;
 using KSeF.Client.Core.Models.Sessions.BatchSession;
 using KSeF.Client.Core.Models.Sessions.OnlineSession;
-using KSeF.Client.Core.Models.TestData;
 using System;
 using System.Collections.Generic;
 using System.Linq;

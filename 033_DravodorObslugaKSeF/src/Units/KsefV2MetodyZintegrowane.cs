@@ -1,4 +1,3 @@
-using Dravodor.KsefClient.Wspolne.Wrappery;
 using Dravodor.Tools;
 using KSeF.Client.Core.Models.Sessions;
 using KSeF.Client.Core.Models.Sessions.BatchSession;
