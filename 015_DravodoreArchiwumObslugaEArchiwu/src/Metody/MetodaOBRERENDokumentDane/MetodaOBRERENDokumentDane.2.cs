@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Dravodor.NarzedziaWspolneB.Units.Narzedzia;
 
 namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaOBRERENDokumentDane
 {
