@@ -281,6 +281,11 @@ namespace obreRen.Utils
         }
         #endregion
 
+        /// <summary>
+        /// A setting common to all companies (id_firmy 0), as the proxy and e-mail settings are read.
+        /// </summary>
+        public string PobierzWD(string nazwa) => PobierzWD(nazwa, 0);
+
         public string PobierzWD(string nazwa, decimal id_firmy)
         {
             SqlParameter pWartosc = db.OutParameter("@wartosc", SqlDbType.VarChar, 200);

@@ -22,6 +22,34 @@ namespace obreRen.Utils
 
     }
 
+    /// <summary>
+    /// ISO 8601 week numbers (System.Globalization.ISOWeek is not in .NET Framework 4.8).
+    /// </summary>
+    internal static class ISOWeek
+    {
+        public static int GetWeekOfYear(DateTime date)
+        {
+            // Monday is day 1 and Sunday day 7; the week holding the year's first Thursday is week 1.
+            int dzienTygodnia = date.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)date.DayOfWeek;
+            int tydzien = (date.DayOfYear - dzienTygodnia + 10) / 7;
+            if (tydzien < 1)
+                return GetWeeksInYear(date.Year - 1);
+            if (tydzien > GetWeeksInYear(date.Year))
+                return 1;
+            return tydzien;
+        }
+
+        public static int GetWeeksInYear(int year)
+        {
+            if (year < GregorianCalendar_obreRen_Helper.MinYear - 1 || year > GregorianCalendar_obreRen_Helper.MaxYear)
+                throw new ArgumentOutOfRangeException(nameof(year), SR_obreRen_Helper.ArgumentOutOfRange_Year);
+            // A year has 53 weeks when it starts on a Thursday, or on a Wednesday in a leap year:
+            // then 31 December falls on a Thursday, or the year before ends on a Wednesday.
+            int P(int y) => (y + y / 4 - y / 100 + y / 400) % 7;
+            return P(year) == 4 || P(year - 1) == 3 ? 53 : 52;
+        }
+    }
+
     internal class GregorianCalendar_obreRen_Helper
     {
         internal const int MinYear = 1;

@@ -7,6 +7,12 @@ namespace obreRen.Utils
     {
         Modal,
         Modeless,
-        MDI
+        MDI,
+        /// <summary>Modal, as Modal.</summary>
+        Normal = Modal,
+        /// <summary>Own window with its own message loop (WindowService's thread path).</summary>
+        ModalMaximizeBox,
+        /// <summary>The "N_M:" prefix of BramkaFK: a standalone window on its own thread.</summary>
+        N_M = ModalMaximizeBox
     }
 }

@@ -35,5 +35,9 @@ namespace obreRen.Utils
         public static readonly string ID_FIRMY_ALT_GALDEREL_DP = "{99A9A514-CA2F-4B8E-AED8-B8D5523C4CD4}";
         public static readonly string ID_FIRMY_ALT_GALDEREL_SA_NOWE = "{96866E00-B165-477F-B950-361AC56977E4}";
         public static readonly string ID_FIRMY_ALT_FMCG = "{79491C6B-B292-493C-8C3B-96B41A9B6926}";
+        // The same three companies under the names FP's notes use.
+        public static readonly string ID_FIRMY_ALT_KOLPORTER_SA = ID_FIRMY_ALT_GALDEREL_SA;
+        public static readonly string ID_FIRMY_ALT_KOLPORTER_EXPRESS = ID_FIRMY_ALT_GALDEREL_EXPRESS;
+        public static readonly string ID_FIRMY_ALT_KOLPORTER_DP = ID_FIRMY_ALT_GALDEREL_DP;
     }
 }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using obreRen.Utils.DB;
+using obreRen.Utils.Services;
 
 namespace obreRen.Utils
 {

@@ -8,7 +8,7 @@ namespace obreRen.Utils
     /// </summary>
     public class Identyfikator
     {
-        public enum Rodzaj { PESEL, NIP, REGON, NRB };
+        public enum Rodzaj { PESEL, NIP, REGON, NRB, Bank = NRB };
 
         public static bool Sprawdz(Rodzaj rodzaj, string identyfikator)
         {

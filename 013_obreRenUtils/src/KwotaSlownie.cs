@@ -99,7 +99,7 @@ namespace obreRen.Utils
             if (setne >= 1)
             {
                 setneTekst = Zamien(setne);
-                setneSlownie = " " + setneTekst;
+                setneSlownie = setneTekst;
             }
             else
                 setneSlownie = "";

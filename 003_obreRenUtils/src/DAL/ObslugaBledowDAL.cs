@@ -1,6 +1,5 @@
 using obreRen.Utils.BOL;
 using obreRen.Utils.DB;
-using obreRen.Utils.Logging;
 using System;
 using System.Data;
 using System.Data.SqlClient;

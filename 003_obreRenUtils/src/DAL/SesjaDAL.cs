@@ -1,5 +1,4 @@
 using obreRen.Utils.DB;
-using obreRen.Utils.Logging;
 using System;
 using System.Data;
 

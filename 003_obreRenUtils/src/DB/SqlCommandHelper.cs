@@ -158,7 +158,7 @@ namespace obreRen.Utils.DB
                 {
                     // Reusing the context's connection lets the wrapper translate rows through
                     // that same context.
-                    dbCommand.Connection = dbContext.Database.Connection;
+                    dbCommand.Connection = (SqlConnection)dbContext.Database.Connection;
 
                     using (var reader = dbCommand.ExecuteReader())
                     {

@@ -1,5 +1,4 @@
 using System;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -7,6 +6,7 @@ using System.Reflection;
 using obreRen.Utils;
 using obreRen.Utils.Views;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace obreRen.Utils.Services
 {
@@ -197,5 +197,29 @@ namespace obreRen.Utils.Services
             }
         }
 
+
+        /// <summary>
+        /// Shows the window as Show does, on a thread of its own (STA, as WinForms needs); the task
+        /// ends when Show returns.
+        /// </summary>
+        public Task ShowAsync(string target, object param)
+        {
+            var tcs = new TaskCompletionSource<object>();
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    Show(target, param);
+                    tcs.SetResult(null);
+                }
+                catch (Exception ex)
+                {
+                    tcs.SetException(ex);
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return tcs.Task;
+        }
     }
 }
