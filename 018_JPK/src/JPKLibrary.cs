@@ -5,11 +5,62 @@ using ICSharpCode.SharpZipLib.Zip;
 namespace JPK
 {
     /// <summary>
-    /// Local file work on JPK packages: the parts of a package are joined into one zip, and the JPK XML is unpacked
-    /// from it. As in IJPKLibrary, each method reports success through its bool return and its message through ResultStr.
+    /// Local file work on JPK packages: the JPK XML is packed into a zip and the zip cut into parts; the parts are joined
+    /// into one zip again, and the XML unpacked from it. As in IJPKLibrary, each method reports success through its bool
+    /// return and its message through ResultStr.
     /// </summary>
     public class JPKLibrary
     {
+        public bool CompressFile(string fileName, string archiveName, ref string ResultStr)
+        {
+            try
+            {
+                using (ZipOutputStream zip = new ZipOutputStream(File.Create(archiveName)))
+                using (FileStream dane = File.OpenRead(fileName))
+                {
+                    zip.PutNextEntry(new ZipEntry(Path.GetFileName(fileName)));
+                    dane.CopyTo(zip);
+                }
+                ResultStr = string.Empty;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ResultStr = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>Cuts the file into parts of chunkSize bytes named file.001, file.002, ...; ResultStr lists them, one a line.</summary>
+        public bool SplitFile(string fileName, int chunkSize, ref string ResultStr)
+        {
+            try
+            {
+                var czesci = new System.Collections.Generic.List<string>();
+                byte[] bufor = new byte[chunkSize];
+                using (FileStream dane = File.OpenRead(fileName))
+                {
+                    int ile;
+                    while ((ile = dane.Read(bufor, 0, chunkSize)) > 0)
+                    {
+                        string czesc = fileName + "." + (czesci.Count + 1).ToString("000");
+                        using (FileStream wynik = File.Create(czesc))
+                        {
+                            wynik.Write(bufor, 0, ile);
+                        }
+                        czesci.Add(czesc);
+                    }
+                }
+                ResultStr = string.Join("\n", czesci);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ResultStr = ex.Message;
+                return false;
+            }
+        }
+
         public bool JoinFiles(string[] fileNames, string outFileName, ref string ResultStr)
         {
             try
