@@ -30,7 +30,6 @@ namespace DevExpress.XtraReports.UI
             report.OnBeforePrint(e);
             if (e.Cancel) return;
             RenderReportBase(report, RowsOf(report.DataSource, report.DataMember, report.DataSource == null && string.IsNullOrEmpty(report.DataMember)));
-            report.OnAfterPrint(EventArgs.Empty);
         }
 
         /// <summary>The rows of a data source: lists, IListSource, DataSet/DataTable, a DataMember property path; null without data.</summary>
@@ -179,15 +178,17 @@ namespace DevExpress.XtraReports.UI
             foreach (var line in items.GroupBy(i => Math.Round(i.Y, 3)).OrderBy(g => g.Key))
                 _Ps.Rows.Add(line.OrderBy(i => i.X).SelectMany(i => i.Cells).ToList());
             if (band.PageBreak == PageBreak.AfterBand || band.PageBreak == PageBreak.AfterBandExceptLastEntry) _Ps.InsertPageBreak(0);
-            band.OnAfterPrint(EventArgs.Empty);
         }
 
         /// <summary>Binds and raises BeforePrint; false when the control is cancelled or hidden.</summary>
         private bool Prepare(XRControl c, Scope scope)
         {
             ApplyBindings(c, scope);
+            string bound = c.Text;
             var e = new CancelEventArgs();
             c.OnBeforePrint(e);
+            // A handler that rewrites the text makes it the cell's value too.
+            if (c.Text != bound) c.Value = null;
             return !e.Cancel && c.Visible;
         }
 
@@ -207,7 +208,6 @@ namespace DevExpress.XtraReports.UI
                         {
                             bool shown = Prepare(cell, scope);
                             cells.Add(shown ? new PlainCell(cell.Text, cell.Value) : new PlainCell(""));
-                            cell.OnAfterPrint(EventArgs.Empty);
                         }
                         items.Add(new Item { Y = y + 0.001f * n++, X = x, Cells = cells });
                     }
@@ -241,7 +241,6 @@ namespace DevExpress.XtraReports.UI
                     foreach (var ch in c.Controls) Collect(ch, x, y, items, scope);
                     break;
             }
-            c.OnAfterPrint(EventArgs.Empty);
         }
 
         private static void ApplyBindings(XRControl c, Scope scope)

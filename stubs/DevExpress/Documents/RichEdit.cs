@@ -1,21 +1,23 @@
 // Stand-in for DevExpress (DevExpress.XtraRichEdit, .API.Native, .Layout): written from this tree's callers; not DevExpress code.
 // The rich text editor is a WinForms RichTextBox; its Document inserts text at the caret.
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Doc }
-
     public class RichEditControl : RichTextBox
     {
         public RichEditControl() { Document = new API.Native.Document(this); }
         public API.Native.Document Document { get; }
         public string RtfText { get => Rtf; set => Rtf = string.IsNullOrEmpty(value) ? @"{\rtf1 }" : value; }
-        /// <summary>HTML is kept as given; the box shows its text without tags.</summary>
-        public string HtmlText { get => _Html ?? System.Net.WebUtility.HtmlEncode(Text).Replace("\n", "<br>"); set { _Html = value; Text = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(value ?? "", "<br\\s*/?>", "\n").Replace("\r", "")).Replace("<", "<"); Text = System.Text.RegularExpressions.Regex.Replace(Text, "<[^>]*>", ""); } }
-        private string _Html;
-        protected override void OnTextChanged(System.EventArgs e) { base.OnTextChanged(e); }
-        public void LoadDocument(string path, DocumentFormat format) { if (format == DocumentFormat.Rtf) LoadFile(path, RichTextBoxStreamType.RichText); else LoadFile(path, RichTextBoxStreamType.PlainText); }
+        /// <summary>HTML given is shown as its text; it is handed back as given while that text is unchanged.</summary>
+        public string HtmlText
+        {
+            get => _Html != null && Text == _HtmlShown ? _Html : "<p>" + WebUtility.HtmlEncode(Text).Replace("\n", "<br>") + "</p>";
+            set { _Html = value; Text = _HtmlShown = WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(value ?? "", @"<br\s*/?>|</p>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", "")).Trim(); }
+        }
+        private string _Html, _HtmlShown;
     }
 }
 
@@ -24,8 +26,9 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class DocumentPosition
     {
         private readonly RichEditControl _Box;
-        internal DocumentPosition(RichEditControl box) { _Box = box; }
-        public int ToInt() => _Box.SelectionStart;
+        private readonly int _Pos;
+        internal DocumentPosition(RichEditControl box) { _Box = box; _Pos = box.SelectionStart; }
+        public int ToInt() => _Pos;
         public SubDocument BeginUpdateDocument() => _Box.Document;
         public void EndUpdateDocument(SubDocument document) { }
     }
@@ -34,14 +37,11 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal readonly RichEditControl Box;
         internal SubDocument(RichEditControl box) { Box = box; }
         public void InsertText(DocumentPosition pos, string text) { Box.SelectionStart = pos.ToInt(); Box.SelectionLength = 0; Box.SelectedText = text ?? ""; }
-        public string GetText() => Box.Text;
     }
     public class Document : SubDocument
     {
         internal Document(RichEditControl box) : base(box) { }
         public DocumentPosition CaretPosition => new DocumentPosition(Box);
-        public string Text { get => Box.Text; set => Box.Text = value; }
-        public string RtfText { get => Box.RtfText; set => Box.RtfText = value; }
     }
 }
 

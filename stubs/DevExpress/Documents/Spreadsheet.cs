@@ -35,15 +35,9 @@ namespace DevExpress.Spreadsheet
         public bool IsEmpty => _V == null;
         public bool IsNumeric => _V is double || _V is DateTime;
         public bool IsText => _V is string;
-        public bool IsBoolean => _V is bool;
-        public bool IsDateTime => _V is DateTime;
         public bool IsError => _V is ErrorValue;
         public double NumericValue => _V is DateTime d ? d.ToOADate() : _V is double v ? v : 0;
         public string TextValue => _V as string;
-        public bool BooleanValue => _V is bool b && b;
-        public DateTime DateTimeValue => _V is DateTime d ? d : DateTime.FromOADate(NumericValue);
-        public ErrorValue ErrorValue => _V as ErrorValue;
-        public object ToObject() => _V;
         internal object Raw => _V;
         public override string ToString() => _V is double d ? d.ToString(CultureInfo.CurrentCulture) : Convert.ToString(_V, CultureInfo.CurrentCulture) ?? "";
         public static implicit operator CellValue(double v) => new CellValue(v);
@@ -52,7 +46,6 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(string v) => new CellValue(v);
         public static implicit operator CellValue(bool v) => new CellValue(v);
         public static implicit operator CellValue(DateTime v) => new CellValue(v);
-        public static CellValue FromObject(object v) => new CellValue(v);
     }
     public class ErrorValue
     {
@@ -67,10 +60,6 @@ namespace DevExpress.Spreadsheet
         private readonly IXLFont _F;
         internal SpreadsheetFont(IXLFont f) { _F = f; }
         public bool Bold { get => _F.Bold; set => _F.Bold = value; }
-        public bool Italic { get => _F.Italic; set => _F.Italic = value; }
-        public double Size { get => _F.FontSize; set => _F.FontSize = value; }
-        public string Name { get => _F.FontName; set => _F.FontName = value; }
-        public System.Drawing.Color Color { get => System.Drawing.Color.Black; set => _F.FontColor = XLColor.FromColor(value); }
     }
 
     /// <summary>A rectangular block of cells on one worksheet (0-based indexes).</summary>
@@ -85,18 +74,13 @@ namespace DevExpress.Spreadsheet
         public int RowCount => BottomRowIndex - TopRowIndex + 1;
         public int ColumnCount => RightColumnIndex - LeftColumnIndex + 1;
         public Cell this[int row, int column] => Worksheet.Cells[TopRowIndex + row, LeftColumnIndex + column];
-        public Cell this[int index] => this[index / ColumnCount, index % ColumnCount];
         public IList<CellRange> Areas => new[] { this };
         public virtual CellValue Value { get => this[0, 0].Value; set { foreach (var c in this) c.Value = value; } }
         public virtual string Formula { get => this[0, 0].Formula; set { foreach (var c in this) c.Formula = value; } }
         public SpreadsheetFont Font => new SpreadsheetFont(XlRange.Style.Font);
         public System.Drawing.Color FillColor { get => System.Drawing.Color.Empty; set => XlRange.Style.Fill.BackgroundColor = XLColor.FromColor(value); }
-        public string NumberFormat { get => XlRange.Style.NumberFormat.Format; set => XlRange.Style.NumberFormat.Format = value; }
         internal IXLRange XlRange => Worksheet.Xl.Range(TopRowIndex + 1, LeftColumnIndex + 1, BottomRowIndex + 1, RightColumnIndex + 1);
         public void AutoFitColumns() => XlRange.Worksheet.Columns(LeftColumnIndex + 1, RightColumnIndex + 1).AdjustToContents();
-        public void AutoFitRows() => XlRange.Worksheet.Rows(TopRowIndex + 1, BottomRowIndex + 1).AdjustToContents();
-        public void Clear() { XlRange.Clear(); Worksheet.Workbook.Invalidate(); }
-        public void ClearContents() { XlRange.Clear(XLClearOptions.Contents); Worksheet.Workbook.Invalidate(); }
 
         public string GetReferenceA1() => GetReferenceA1(ReferenceElement.Relative);
         public string GetReferenceA1(ReferenceElement options)
@@ -152,7 +136,6 @@ namespace DevExpress.Spreadsheet
                 Worksheet.Workbook.Invalidate();
             }
         }
-        public string DisplayText => Value.ToString();
     }
 
     public class CellCollection
@@ -167,7 +150,6 @@ namespace DevExpress.Spreadsheet
         private readonly Worksheet _Ws;
         internal RangeProvider(Worksheet ws) { _Ws = ws; }
         public CellRange this[string reference] => FormulaEngine.ParseRange(_Ws, reference) ?? throw new ArgumentException("Invalid reference: " + reference);
-        public CellRange FromLTRB(int left, int top, int right, int bottom) => new CellRange(_Ws, top, left, bottom, right);
     }
     public class ColumnCollection
     {
@@ -182,13 +164,9 @@ namespace DevExpress.Spreadsheet
         internal IXLWorksheet Xl { get; private set; }
         public Workbook Workbook { get; }
         public string Name { get => Xl.Name; set => Xl.Name = value; }
-        public int Index => Workbook.Worksheets.IndexOf(this);
-        public bool Visible { get => Xl.Visibility == XLWorksheetVisibility.Visible; set => Xl.Visibility = value ? XLWorksheetVisibility.Visible : XLWorksheetVisibility.Hidden; }
         public CellCollection Cells { get; }
         public RangeProvider Range { get; }
         public ColumnCollection Columns { get; }
-        public Cell this[int row, int column] => Cells[row, column];
-        public CellRange this[string reference] => Range[reference];
         private CellRange _Selection;
         public CellRange Selection { get => _Selection ?? Cells[0, 0]; set => _Selection = value; }
         public CellRange GetUsedRange()
@@ -234,7 +212,6 @@ namespace DevExpress.Spreadsheet
         public bool Contains(string name) => FindByName(name) != null;
         public Worksheet Add() { int n = Count + 1; while (Contains("Sheet" + n)) n++; return Add("Sheet" + n); }
         public Worksheet Add(string name) { var ws = new Worksheet(_Wb, _Wb.Xl.AddWorksheet(name)); base.InsertItem(Count, ws); return ws; }
-        public Worksheet Insert(int index, string name) { var ws = new Worksheet(_Wb, _Wb.Xl.AddWorksheet(name, index + 1)); base.InsertItem(index, ws); return ws; }
         public void Remove(string name) => Remove(this[name]);
         protected override void RemoveItem(int index) { string name = this[index].Name; this[index].Xl.Delete(); base.RemoveItem(index); _Wb.RaiseSheetRemoved(name); }
         internal void Reset(IEnumerable<Worksheet> sheets) { base.ClearItems(); foreach (var s in sheets) base.InsertItem(Count, s); _Active = null; }
@@ -277,7 +254,7 @@ namespace DevExpress.Spreadsheet
     public class WorkbookFunctions { public CustomFunctionCollection CustomFunctions { get; } = new CustomFunctionCollection(); }
     /// <summary>Functions every workbook knows besides its own.</summary>
     public static class GlobalCustomFunctions { public static CustomFunctionCollection Instance { get; } = new CustomFunctionCollection(); public static void Add(ICustomFunction f) => Instance.Add(f); }
-    public class CalculationOptions { public bool EnableMultiThreading { get; set; } = true; public int MaxIterationCount { get; set; } = 100; }
+    public class CalculationOptions { public bool EnableMultiThreading { get; set; } = true; }
     public class DocumentSettings { public CalculationOptions Calculation { get; } = new CalculationOptions(); }
 
     public interface IWorkbook : IServiceProvider, IDisposable
@@ -287,13 +264,10 @@ namespace DevExpress.Spreadsheet
         WorkbookFunctions Functions { get; }
         DocumentSettings DocumentSettings { get; }
         void CalculateFull();
-        void Calculate();
         bool LoadDocument(byte[] buffer, DocumentFormat format);
         bool LoadDocument(Stream stream, DocumentFormat format);
-        bool LoadDocument(string fileName);
         byte[] SaveDocument(DocumentFormat format);
         void SaveDocument(Stream stream, DocumentFormat format);
-        void SaveDocument(string fileName);
         void BeginUpdate();
         void EndUpdate();
     }
@@ -321,10 +295,8 @@ namespace DevExpress.Spreadsheet
         }
         public bool LoadDocument(byte[] buffer, DocumentFormat format) => LoadDocument(new MemoryStream(buffer), format);
         public bool LoadDocument(Stream stream, DocumentFormat format) { Open(new XLWorkbook(stream)); return true; }
-        public bool LoadDocument(string fileName) { using (var fs = File.OpenRead(fileName)) return LoadDocument(fs, DocumentFormat.Xlsx); }
         public byte[] SaveDocument(DocumentFormat format) { var ms = new MemoryStream(); SaveDocument(ms, format); return ms.ToArray(); }
         public void SaveDocument(Stream stream, DocumentFormat format) => Xl.SaveAs(stream, new SaveOptions { EvaluateFormulasBeforeSaving = false, ValidatePackage = false });
-        public void SaveDocument(string fileName) { using (var fs = File.Create(fileName)) SaveDocument(fs, DocumentFormat.Xlsx); }
         public void BeginUpdate() { }
         public void EndUpdate() => ContentChanged?.Invoke(this, EventArgs.Empty);
         public object GetService(Type serviceType) => serviceType.IsInstanceOfType(this) ? this : null;
@@ -334,7 +306,6 @@ namespace DevExpress.Spreadsheet
         private readonly Dictionary<string, object> _Values = new Dictionary<string, object>();
         private readonly HashSet<string> _Busy = new HashSet<string>();
         internal void Invalidate() { _Values.Clear(); }
-        public void Calculate() { Invalidate(); ContentChanged?.Invoke(this, EventArgs.Empty); }
         public void CalculateFull()
         {
             Invalidate();
@@ -392,23 +363,15 @@ namespace DevExpress.Spreadsheet.Functions
         internal ParameterValue(object v) { V = v is decimal || v is int || v is long || v is float ? Convert.ToDouble(v) : v; }
         public static ParameterValue Empty { get; } = new ParameterValue(null);
         public static ParameterValue ErrorInvalidValueInFunction { get; } = new ParameterValue(ErrorValue.Value);
-        public static ParameterValue ErrorDivisionByZero { get; } = new ParameterValue(ErrorValue.Div0);
-        public static ParameterValue ErrorReference { get; } = new ParameterValue(ErrorValue.Ref);
-        public static ParameterValue ErrorName { get; } = new ParameterValue(ErrorValue.NameErr);
-        public static ParameterValue ErrorNumber { get; } = new ParameterValue(ErrorValue.Num);
-        public static ParameterValue ErrorValueNotAvailable { get; } = new ParameterValue(ErrorValue.NA);
         public bool IsEmpty => V == null;
         public bool IsError => V is ErrorValue;
         public bool IsText => V is string;
         public bool IsNumeric => V is double || V is DateTime;
-        public bool IsBoolean => V is bool;
         public bool IsRange => V is CellRange;
         public string TextValue => V as string;
         public double NumericValue => V is DateTime d ? d.ToOADate() : V is double x ? x : 0;
-        public bool BooleanValue => V is bool b && b;
         public CellRange RangeValue => V as CellRange;
         public IList<CellRange> RangeAreas => RangeValue?.Areas ?? new CellRange[0];
-        public ErrorValue ErrorValue => V as ErrorValue;
         public static implicit operator ParameterValue(double v) => new ParameterValue(v);
         public static implicit operator ParameterValue(decimal v) => new ParameterValue(v);
         public static implicit operator ParameterValue(int v) => new ParameterValue(v);

@@ -189,14 +189,12 @@ namespace DevExpress.XtraReports.UI
         public XRControl Parent { get; internal set; }
         public XtraReportBase Report { get { XRControl c = Parent; while (c != null && !(c is XtraReportBase)) c = c.Parent; return (c as XtraReportBase) ?? this as XtraReportBase; } }
         /// <summary>The value behind Text after the last binding (the unformatted result).</summary>
-        public object Value { get; set; }
+        internal object Value { get; set; }
 
         public event BeforePrintEventHandler BeforePrint;
-        public event EventHandler AfterPrint;
         public event PreviewMouseEventHandler PreviewMouseDown;
         internal bool HasPreviewHandlers => PreviewMouseDown != null;
         protected internal virtual void OnBeforePrint(CancelEventArgs e) => BeforePrint?.Invoke(this, e);
-        protected internal virtual void OnAfterPrint(EventArgs e) => AfterPrint?.Invoke(this, e);
         /// <summary>Lets a preview pass a click on this control to the report's handlers.</summary>
         public void RaisePreviewMouseDown(PreviewMouseEventArgs e) => PreviewMouseDown?.Invoke(this, e);
 
@@ -230,7 +228,6 @@ namespace DevExpress.XtraReports.UI
             get => _Rtf == null ? null : Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(_Rtf));
             set => Rtf = value == null || value.StartsWith("{\\rtf") ? value : System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(value));
         }
-        public void LoadFile(string path) => Rtf = File.ReadAllText(path);
     }
     public class XRTableCell : XRLabel
     {
@@ -363,7 +360,6 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>Renders the bound data into the printing system as plain rows (see ReportRenderer).</summary>
         public void CreateDocument() { PrintingSystem.ClearContent(); PrintingSystem.PageSettings.Landscape = Landscape; PrintingSystem.PageSettings.PaperKind = PaperKind; new ReportRenderer(PrintingSystem).Render(this); DocumentCreated = true; }
-        public void CreateDocument(bool buildPagesInBackground) => CreateDocument();
         private void EnsureDocument() { if (!DocumentCreated) CreateDocument(); }
         public void ExportToPdf(string path, PdfExportOptions options = null) { EnsureDocument(); PrintingSystem.ExportToPdf(path, options); }
         public void ExportToPdf(Stream stream, PdfExportOptions options = null) { EnsureDocument(); PrintingSystem.ExportToPdf(stream, options); }
@@ -377,9 +373,7 @@ namespace DevExpress.XtraReports.UI
         public void ExportToText(Stream stream, TextExportOptions options = null) { EnsureDocument(); PrintingSystem.ExportToText(stream, options); }
         public void ShowPreview() => new ReportPrintTool(this).ShowPreview();
         public void ShowPreviewDialog() => new ReportPrintTool(this).ShowPreviewDialog();
-        public void ShowRibbonPreviewDialog() => ShowPreviewDialog();
         public void Print() => new ReportPrintTool(this).Print();
-        public void Print(string printerName) => new ReportPrintTool(this).Print(printerName);
         public bool? PrintDialog() => new ReportPrintTool(this).PrintDialog();
     }
 
@@ -392,9 +386,7 @@ namespace DevExpress.XtraReports.UI
         private void Ensure() { if (!(Report is XtraReport r) || !r.DocumentCreated) Report.CreateDocument(); }
         public void ShowPreview() { Ensure(); CreateForm().Show(); }
         public void ShowPreviewDialog() { Ensure(); using (var f = CreateForm()) f.ShowDialog(); }
-        public void ShowRibbonPreviewDialog() => ShowPreviewDialog();
         public void Print() { Ensure(); PrintingSystem.Print(); }
-        public void Print(string printerName) { Ensure(); PrintingSystem.Print(printerName); }
         public bool? PrintDialog() { Ensure(); return PrintingSystem.PrintDialog(); }
         public void Dispose() { }
 

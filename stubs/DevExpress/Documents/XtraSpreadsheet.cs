@@ -92,13 +92,11 @@ namespace DevExpress.XtraSpreadsheet
             RefreshView();
             return true;
         }
-        public bool LoadDocument(string fileName) => LoadDocument(System.IO.File.ReadAllBytes(fileName), DocumentFormat.Xlsx);
         public byte[] SaveDocument(DocumentFormat format)
         {
             BeforeExport?.Invoke(this, new SpreadsheetBeforeExportEventArgs { DocumentFormat = format });
             return _Workbook.SaveDocument(format);
         }
-        public void SaveDocument(string fileName, DocumentFormat format) => System.IO.File.WriteAllBytes(fileName, SaveDocument(format));
 
         /// <summary>Shows the active sheet's used range (at least 30 rows by 10 columns).</summary>
         private void RefreshView()

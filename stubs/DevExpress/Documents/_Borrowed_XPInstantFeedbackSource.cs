@@ -6,6 +6,5 @@ namespace DevExpress.Xpo
     {
         public XPInstantFeedbackSource() { }
         public XPInstantFeedbackSource(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public System.Type ObjectType { get; set; }
     }
 }

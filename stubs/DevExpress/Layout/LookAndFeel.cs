@@ -28,11 +28,11 @@ namespace DevExpress.LookAndFeel
 }
 
 // Namespaces the tree names only in using lines.
-namespace DevExpress.Skins { }
-namespace DevExpress.UserSkins { }
+namespace DevExpress.Skins { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.UserSkins { internal static class NazwaPrzestrzeni { } }
 
-namespace DevExpress.Internal { }
-namespace DevExpress.XtraDialogs { }
+namespace DevExpress.Internal { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.XtraDialogs { internal static class NazwaPrzestrzeni { } }
 
 namespace DevExpress.XtraWaitForm
 {

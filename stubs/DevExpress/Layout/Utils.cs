@@ -231,11 +231,11 @@ namespace DevExpress.Utils.Layout
     }
 }
 
-// Namespaces the tree names only in using lines.
-namespace DevExpress.Utils.MVVM.UI { }
-namespace DevExpress.Utils.Extensions { }
-namespace DevExpress.Utils.Gallery { }
-namespace DevExpress.Utils.Serializing { }
-namespace DevExpress.XtraLayout.Customization.Controls { }
-namespace DevExpress.XtraLayout.Helpers { }
-namespace DevExpress.XtraLayout.Printing { }
+// Namespaces the tree names only in using lines; an internal class makes each exist in the assembly.
+namespace DevExpress.Utils.MVVM.UI { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.Utils.Extensions { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.Utils.Gallery { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.Utils.Serializing { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.XtraLayout.Customization.Controls { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.XtraLayout.Helpers { internal static class NazwaPrzestrzeni { } }
+namespace DevExpress.XtraLayout.Printing { internal static class NazwaPrzestrzeni { } }

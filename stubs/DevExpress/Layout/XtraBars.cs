@@ -119,4 +119,4 @@ namespace DevExpress.XtraBars.Ribbon
     }
 }
 
-namespace DevExpress.XtraBars.Ribbon.Customization { }
+namespace DevExpress.XtraBars.Ribbon.Customization { internal static class NazwaPrzestrzeni { } }
