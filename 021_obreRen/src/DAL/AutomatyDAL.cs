@@ -1,8 +1,5 @@
-using DevExpress.Xpo.DB;
 using obreRen.Utils;
-using obreRen.Utils.Common;
 using obreRen.Utils.DB;
-using obreRen.Utils.Log;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Collections.Generic;

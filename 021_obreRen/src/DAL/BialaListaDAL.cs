@@ -1,7 +1,5 @@
 using obreRen.Utils;
-using obreRen.Utils.Common;
 using obreRen.Utils.DB;
-using obreRen.Utils.WykazVAT.Model;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -11,9 +11,6 @@ using System.Data.SqlClient;
 
 using obreRen.Utils.DB;
 using DevExpress.Data.Filtering;
-using obreRen.DAL.WartosciESprawozdania.BOL;
-using DokWykVatDr.BOL;
-using obreRen.DAL.Interwencje;
 
 namespace obreRen.DAL
 {

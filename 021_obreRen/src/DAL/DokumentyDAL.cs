@@ -383,6 +383,19 @@ namespace obreRen.DAL
         }
 
         /// <summary>
+        /// The same for an invoice of the given kind (see EwidencjaFakturDAL.TabelaFaktur).
+        /// </summary>
+        public void FakturySprzedazyUzupelnijIdDokumentuEArchiwum(String idFaktury, Guid idDokEarch, Int32 timestampInt, String rodzajFaktury)
+        {
+            SqlCommandHelper sql = db.StoredProc("FA_FAKTURA_UZUPELNIJ_ID_DOK_EARCH",
+                                                 Parameter("@P_ID_FAKTURY", idFaktury),
+                                                 Parameter("@P_ID_DOK_EARCH", idDokEarch),
+                                                 Parameter("@P_TS_INT", timestampInt),
+                                                 Parameter("@P_RODZAJ_FAKTURY", rodzajFaktury));
+            sql.Execute();
+        }
+
+        /// <summary>
         /// Looks up the archive entry for a purchase invoice through the EFAKT_KANCELARIA table;
         /// null when there is no row or no archive id.
         /// </summary>

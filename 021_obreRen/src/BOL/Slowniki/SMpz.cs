@@ -1,4 +1,3 @@
-using obreRen.BOL.Tabele;
 using System;
 
 namespace obreRen.BOL.Slowniki

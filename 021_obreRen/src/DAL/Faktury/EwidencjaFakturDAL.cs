@@ -234,5 +234,199 @@ namespace obreRen.DAL.Faktury
             return Convert.ToInt32(p_Wynik.Value);
         }
 
+        /// <summary>
+        /// Table of the invoice kind as WYGENERUJ_KSEF takes it: "E" export, "RSW" EU, any other the domestic one.
+        /// </summary>
+        internal static string TabelaFaktur(string rodzajFaktury)
+        {
+            switch (rodzajFaktury)
+            {
+                case "E": return "FAKT_SPRZEDAZY_EXP";
+                case "RSW": return "FAKT_SPRZEDAZY_UE";
+                default: return "FAKT_SPRZEDAZY";
+            }
+        }
+
+        /// <summary>
+        /// Stored KSeF XML of an invoice of the given kind; empty when there is none.
+        /// </summary>
+        public string ZwrocZapisanaFaktureWFormacieKSEF(Guid p_Alt_Key_Fak, string rodzajFaktury)
+        {
+            string result = String.Empty;
+            this.db.Query("SELECT FSK_FAKTURA_KSEF FROM " + TabelaFaktur(rodzajFaktury) + " F WHERE F.ALT_KEY_FAK = @P_ALT_KEY_FAK",
+                    new SqlParameter("@P_ALT_KEY_FAK", p_Alt_Key_Fak))
+                .ReadAll(record => { result = record.GetString("FSK_FAKTURA_KSEF"); });
+            return result;
+        }
+
+        /// <summary>
+        /// KSeF (FA(3)) XML of the invoice for a preview; nothing is stored.
+        /// </summary>
+        public string FakturaWygenerujDoKSeF_3_Podglad(Guid AltKeyFak, bool usunDaneWystawcy, string rodzajFaktury)
+        {
+            return FakturaWygenerujDoKSeF_3(AltKeyFak, usunDaneWystawcy, false, rodzajFaktury, 0, out _);
+        }
+
+        /// <summary>
+        /// KSeF (FA(3)) XML of the invoice; with zapisz the XML is stored on the invoice, checked against the
+        /// timestamp the caller read, and the new timestamp comes back.
+        /// </summary>
+        public string FakturaWygenerujDoKSeF_3(Guid AltKeyFak, bool usunDaneWystawcy, bool zapisz, string rodzajFaktury, int timestampInt, out int nowyTimestamp)
+        {
+            IOutParameter pXml, pTsNowy;
+            SqlCommandHelper cmd = this.db.StoredProc("WYGENERUJ_KSEF_3",
+                    this.Parameter("@P_ALT_KEY_FAK", AltKeyFak, SqlDbType.UniqueIdentifier),
+                    this.Parameter("@P_XML", null, SqlDbType.NVarChar, -1, out pXml),
+                    this.Parameter("@P_USUN_DANE_WYSTAWCY", usunDaneWystawcy, SqlDbType.Bit),
+                    this.Parameter("@P_RODZAJ_FAKTURY", rodzajFaktury),
+                    this.Parameter("@P_ZAPISZ", zapisz, SqlDbType.Bit),
+                    this.Parameter("@P_TS_INT", timestampInt, SqlDbType.Int),
+                    this.Parameter("@P_TS_INT_NOWY", null, SqlDbType.Int, out pTsNowy));
+            cmd.Execute();
+            nowyTimestamp = pTsNowy.Value == DBNull.Value ? 0 : Convert.ToInt32(pTsNowy.Value);
+            return pXml.Value.ToString();
+        }
+
+        /// <summary>
+        /// Before a resend: gives the invoice a new timestamp if it still has the one the caller read.
+        /// </summary>
+        public void FakturaKSEFPonownaWysylkaZmienTimestamp(Guid p_Alt_Key_Fak, string rodzajFaktury, int statusAktualnyTimestamp, out int statusNowyTimestamp)
+        {
+            IOutParameter p_TsStatusNowy;
+            SqlCommandHelper cmd = this.db.StoredProc("FA_FAKTURA_KSEF_PONOWNA_WYSYLKA_ZMIEN_TIMESTAMP",
+                    this.Parameter("@P_ID_FAKTURY", p_Alt_Key_Fak, SqlDbType.UniqueIdentifier),
+                    this.Parameter("@P_RODZAJ_FAKTURY", rodzajFaktury),
+                    this.Parameter("@P_TS_STATUS_AKTUALNY", statusAktualnyTimestamp, SqlDbType.Int),
+                    this.Parameter("@P_TS_STATUS_NOWY", null, SqlDbType.Int, out p_TsStatusNowy));
+            cmd.Execute();
+            statusNowyTimestamp = Convert.ToInt32(p_TsStatusNowy.Value);
+        }
+
+        /// <summary>
+        /// Writes the KSeF number and the session-invoice row id to the invoice of the given kind.
+        /// </summary>
+        public void FakturySprzedazyUzupelnijNumerKSeF(Guid idFaktury, int timestampInt, string rodzajFaktury, string numerKSeF, int idKSeFSessionInvoice)
+        {
+            this.db.StoredProc("FA_FAKTURA_UZUPELNIJ_NUMER_KSEF",
+                    this.Parameter("@P_ID_FAKTURY", idFaktury, SqlDbType.UniqueIdentifier),
+                    this.Parameter("@P_TS_INT", timestampInt, SqlDbType.Int),
+                    this.Parameter("@P_RODZAJ_FAKTURY", rodzajFaktury),
+                    this.Parameter("@P_NUMER_KSEF", numerKSeF, SqlDbType.VarChar, 35),
+                    this.Parameter("@P_ID_KSEF_SESSION_INVOICE", idKSeFSessionInvoice, SqlDbType.Int)).Execute();
+        }
+
+        /// <summary>
+        /// Company a scheduler trigger works for; null when the trigger names none.
+        /// </summary>
+        public decimal? ZwrocIdFirmyDlaWyzwalacza(int idWyzwalacza)
+        {
+            IOutParameter pIdFirmy;
+            this.db.StoredProc("ZWROC_ID_FIRMY_DLA_WYZWALACZA",
+                    this.Parameter("@P_ID_WYZWALACZA", idWyzwalacza, SqlDbType.Int),
+                    this.Parameter("@P_ID_FIRMY", null, SqlDbType.Decimal, 10, 0, out pIdFirmy)).Execute();
+            return AsNullable<decimal>(pIdFirmy.Value);
+        }
+
+        /// <summary>
+        /// Invoices of the current company that the scheduler sends to KSeF and the archive.
+        /// </summary>
+        public List<WysylanieFakturKsefDoEarchiwumDTO> AutomatZwrocFakturyDoWyslania()
+        {
+            return this.db.StoredProc("FA__AUTOMAT_ZWROC_FAKTURY_DO_WYSLANIA",
+                    this.Parameter("@P_ID_FIRMY", this.ParametryFK.IdFirmy)).GetListEF<WysylanieFakturKsefDoEarchiwumDTO>();
+        }
+
+        /// <summary>
+        /// Invoices of the current company whose KSeF number is still to be read from the archive.
+        /// </summary>
+        public List<EwidencjaFakturWszystkieDTO> AutomatListaNrKSeFDoPobraniaZEArchiwum()
+        {
+            return this.db.StoredProc("FA__AUTOMAT_LISTA_NR_KSEF_DO_POBRANIA_Z_EARCHIWUM",
+                    this.Parameter("@P_ID_FIRMY", this.ParametryFK.IdFirmy)).GetListEF<EwidencjaFakturWszystkieDTO>();
+        }
+
+        /// <summary>
+        /// Stores the UPO of the invoice with this invoice and KSeF number.
+        /// </summary>
+        public void InvoiceUpoProc(string invoiceNumber, string ksefNumber, byte[] upo)
+        {
+            this.db.StoredProc("InvoiceUpoProc",
+                    this.Parameter("@IdFirmy", this.ParametryFK.IdFirmy),
+                    this.Parameter("@InvoiceNumber", invoiceNumber),
+                    this.Parameter("@KsefNumber", ksefNumber),
+                    this.Parameter("@Upo", upo, SqlDbType.VarBinary, -1)).Execute();
+        }
+
+        /// <summary>
+        /// Adds or updates the FakturyKSeF row of the invoice in a KSeF session.
+        /// </summary>
+        public void FakturyKSeFProc(Guid invoiceId, string sessionReferenceNumber, string invoiceNumber, string ksefNumber, string referenceNumber,
+            string invoiceHash, string invoiceFileName, string acquisitionDate, string invoicingDate, string permanentStorageDate,
+            string upoDownloadUrl, int statusCode, string statusDescription, string invoicingMode)
+        {
+            this.db.StoredProc("FakturyKSeFProc",
+                    this.Parameter("@IdFirmy", this.ParametryFK.IdFirmy),
+                    this.Parameter("@InvoiceId", invoiceId, SqlDbType.UniqueIdentifier),
+                    this.Parameter("@SessionReferenceNumber", sessionReferenceNumber),
+                    this.Parameter("@InvoiceNumber", invoiceNumber),
+                    this.Parameter("@KsefNumber", ksefNumber),
+                    this.Parameter("@ReferenceNumber", referenceNumber),
+                    this.Parameter("@InvoiceHash", invoiceHash),
+                    this.Parameter("@InvoiceFileName", invoiceFileName),
+                    this.Parameter("@AcquisitionDate", acquisitionDate),
+                    this.Parameter("@InvoicingDate", invoicingDate),
+                    this.Parameter("@PermanentStorageDate", permanentStorageDate),
+                    this.Parameter("@UpoDownloadUrl", upoDownloadUrl),
+                    this.Parameter("@StatusCode", statusCode, SqlDbType.Int),
+                    this.Parameter("@StatusDescription", statusDescription),
+                    this.Parameter("@InvoicingMode", invoicingMode)).Execute();
+        }
+
+        public void KSeFOnlineSessionProc(string referenceNumber, string validUntil, Guid invoiceId)
+        {
+            this.db.StoredProc("KSeFOnlineSessionProc",
+                    this.Parameter("@IdFirmy", this.ParametryFK.IdFirmy),
+                    this.Parameter("@ReferenceNumber", referenceNumber),
+                    this.Parameter("@ValidUntil", validUntil),
+                    this.Parameter("@InvoiceId", invoiceId, SqlDbType.UniqueIdentifier)).Execute();
+        }
+
+        public void KSeFSendInvoiceProc(string sessionReferenceNumber, string referenceNumber, string validUntil)
+        {
+            this.db.StoredProc("KSeFSendInvoiceProc",
+                    this.Parameter("@IdFirmy", this.ParametryFK.IdFirmy),
+                    this.Parameter("@SessionReferenceNumber", sessionReferenceNumber),
+                    this.Parameter("@ReferenceNumber", referenceNumber),
+                    this.Parameter("@ValidUntil", validUntil)).Execute();
+        }
+
+        /// <summary>
+        /// Logs one invoice of a KSeF session and returns the id of the row.
+        /// </summary>
+        public int KSeFSessionInvoiceProc(Guid invoiceId, int ordinalNumber, string invoiceNumber, string ksefNumber, string referenceNumber,
+            string invoiceHash, string invoiceFileName, string acquisitionDate, string invoicingDate, string permanentStorageDate,
+            string upoDownloadUrl, int statusCode, string statusDescription, string invoicingMode)
+        {
+            IOutParameter pId;
+            this.db.StoredProc("KSeFSessionInvoiceProc",
+                    this.Parameter("@IdFirmy", this.ParametryFK.IdFirmy),
+                    this.Parameter("@InvoiceId", invoiceId, SqlDbType.UniqueIdentifier),
+                    this.Parameter("@OrdinalNumber", ordinalNumber, SqlDbType.Int),
+                    this.Parameter("@InvoiceNumber", invoiceNumber),
+                    this.Parameter("@KsefNumber", ksefNumber),
+                    this.Parameter("@ReferenceNumber", referenceNumber),
+                    this.Parameter("@InvoiceHash", invoiceHash),
+                    this.Parameter("@InvoiceFileName", invoiceFileName),
+                    this.Parameter("@AcquisitionDate", acquisitionDate),
+                    this.Parameter("@InvoicingDate", invoicingDate),
+                    this.Parameter("@PermanentStorageDate", permanentStorageDate),
+                    this.Parameter("@UpoDownloadUrl", upoDownloadUrl),
+                    this.Parameter("@StatusCode", statusCode, SqlDbType.Int),
+                    this.Parameter("@StatusDescription", statusDescription),
+                    this.Parameter("@InvoicingMode", invoicingMode),
+                    this.Parameter("@Id", null, SqlDbType.Int, out pId)).Execute();
+            return Convert.ToInt32(pId.Value);
+        }
+
     }
 }

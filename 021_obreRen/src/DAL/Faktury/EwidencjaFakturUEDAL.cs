@@ -50,6 +50,27 @@ namespace obreRen.DAL.Faktury
         }
 
         /// <summary>
+        /// Key and print, cancellation and correction flags of one invoice of the current company; null when
+        /// not found.
+        /// </summary>
+        public EwidencjaFakturUEDTO ZwrocDaneOrgFaktury(Guid p_Alt_Key_Fak)
+        {
+            SqlCommandHelper cmd = this.db.Query(@"SELECT F.CZY_WYDRUKOWANA, F.CZY_ANULOWANA, F.CZY_KORYGUJACA
+                    FROM FAKT_SPRZEDAZY_UE F
+                    WHERE F.ALT_KEY_FAK = @P_ALT_KEY_FAK AND F.ID_FIRMY = @P_ID_FIRMY",
+                    new SqlParameter("@P_ID_FIRMY", this.ParametryFK.IdFirmy),
+                    new SqlParameter("@P_ALT_KEY_FAK", p_Alt_Key_Fak));
+            var lst = cmd.GetList(record => new EwidencjaFakturUEDTO
+            {
+                Alt_Key_Fak = p_Alt_Key_Fak,
+                Czy_Wydrukowana = Convert.ToBoolean(record["CZY_WYDRUKOWANA"]),
+                Czy_Anulowana = Convert.ToBoolean(record["CZY_ANULOWANA"]),
+                Czy_Korygujaca = record["CZY_KORYGUJACA"] as string
+            });
+            return lst.Count > 0 ? lst[0] : null;
+        }
+
+        /// <summary>
         /// Same generator as for domestic invoices, with invoice kind "RSW" added.
         /// </summary>
         public string FakturaUEWygenerujDoKSeF(Guid AltKeyFak, bool usunDaneWystawcy)

@@ -135,6 +135,26 @@ namespace obreRen.DAL.Harmonogram
             return new DateTime(year, month, 1);
         }
 
+        /// <summary>
+        /// Highest row version of the triggers table: it changes whenever a trigger is added or edited.
+        /// Empty when there are no triggers.
+        /// </summary>
+        public byte[] WyzwalaczeMaxWersjaWiersza()
+        {
+            return db.Query("SELECT MAX(QFT_Wersja_Wiersza) FROM Quartz_FkTriggers").ExecuteScalar() as byte[] ?? new byte[0];
+        }
+
+        /// <summary>
+        /// Highest trigger log id; 0 when the log is empty.
+        /// </summary>
+        public int WyzwalaczeLogMaxWersjaWiersza()
+        {
+            using (ContextEF<Quartz_FkTrigger_Log> context = this.db.Context<Quartz_FkTrigger_Log>())
+            {
+                return context.EntityList.Max(l => (int?)l.ID_LOG) ?? 0;
+            }
+        }
+
 
 
     }

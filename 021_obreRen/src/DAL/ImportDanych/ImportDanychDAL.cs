@@ -4,10 +4,8 @@ using System;
 
 using obreRen.Utils;
 using obreRen.DAL.ImportDanych.BOL;
-using obreRen.DAL.Logistyka.BOL;
 using System.Data;
-using obreRen.Utils.Extensions;
-using obreRen.DAL.Raporty.ExcelToDbDAL;
+using static obreRen.DAL.Raporty.ExcelToDbDAL;
 using System.Data.SqlClient;
 
 namespace obreRen.DAL.ImportDanych

@@ -8,6 +8,7 @@ using obreRen.DAL.KSeF.BOL;
 using System.Data;
 using obreRen.Utils;
 using Microsoft.SqlServer.Server;
+using System.Data.Entity;
 
 namespace obreRen.DAL.KSeF
 {
@@ -259,6 +260,77 @@ namespace obreRen.DAL.KSeF
                     FROM KSEF_KONFIGURACJA 
                    WHERE ID_FIRMY=@P_ID_FIRMY",
                     new SqlParameter("@P_ID_FIRMY", ParametryFK.IdFirmy)).GetListEF<byte[]>().SingleOrDefault();
+        }
+
+
+        /// <summary>
+        /// Whether the company has a stored certificate thumbprint of the kind ("Authentication" or "Offline").
+        /// </summary>
+        public bool SprawdzCertyfikatOdcisk(string rodzaj)
+        {
+            return !string.IsNullOrEmpty(PobierzCertyfikatOdcisk(rodzaj));
+        }
+
+        public void PobierzCertyfikatOdciskAuthentication(out string odcisk) => odcisk = PobierzCertyfikatOdcisk("Authentication");
+
+        public void PobierzCertyfikatOdciskOffline(out string odcisk) => odcisk = PobierzCertyfikatOdcisk("Offline");
+
+        public void DodajCertyfikatOdciskAuthentication(string odcisk) => DodajCertyfikatOdcisk("Authentication", odcisk);
+
+        public void DodajCertyfikatOdciskOffline(string odcisk) => DodajCertyfikatOdcisk("Offline", odcisk);
+
+        /// <summary>
+        /// The company's thumbprint of the kind; null when there is none.
+        /// </summary>
+        private string PobierzCertyfikatOdcisk(string rodzaj)
+        {
+            return db.Query(@"SELECT ODCISK
+                    FROM KSEF_CERTYFIKATY
+                   WHERE ID_FIRMY=@P_ID_FIRMY AND RODZAJ=@P_RODZAJ",
+                    new SqlParameter("@P_ID_FIRMY", ParametryFK.IdFirmy),
+                    new SqlParameter("@P_RODZAJ", rodzaj)).GetListEF<string>().SingleOrDefault();
+        }
+
+        /// <summary>
+        /// Inserts or replaces the company's thumbprint of the kind, as DodajAktualizujTokenKlucz does for the token.
+        /// </summary>
+        private void DodajCertyfikatOdcisk(string rodzaj, string odcisk)
+        {
+            db.Query(@"IF NOT EXISTS(SELECT 1 FROM KSEF_CERTYFIKATY WHERE ID_FIRMY=@P_ID_FIRMY AND RODZAJ=@P_RODZAJ)
+                    INSERT INTO KSEF_CERTYFIKATY(ID_FIRMY, RODZAJ, ODCISK, ID_UTWORZYL)
+                    VALUES(@P_ID_FIRMY, @P_RODZAJ, @P_ODCISK, @P_ID_UZYTKOWNIKA)
+                  ELSE
+                    UPDATE KSEF_CERTYFIKATY
+                       SET ODCISK = @P_ODCISK,
+                           ID_MODYFIKOWAL = @P_ID_UZYTKOWNIKA,
+                           DATA_MODYFIKACJI = GETDATE()
+                     WHERE ID_FIRMY=@P_ID_FIRMY AND RODZAJ=@P_RODZAJ",
+             new SqlParameter("@P_ID_FIRMY", ParametryFK.IdFirmy),
+             new SqlParameter("@P_RODZAJ", rodzaj),
+             new SqlParameter("@P_ODCISK", odcisk),
+             new SqlParameter("@P_ID_UZYTKOWNIKA", ParametryFK.IdUzytkownikaFK)).Execute();
+        }
+
+        public void UsunCertyfikatOdcisk(string rodzaj)
+        {
+            db.Query("DELETE FROM KSEF_CERTYFIKATY WHERE ID_FIRMY=@P_ID_FIRMY AND RODZAJ=@P_RODZAJ",
+             new SqlParameter("@P_ID_FIRMY", ParametryFK.IdFirmy),
+             new SqlParameter("@P_RODZAJ", rodzaj)).Execute();
+        }
+
+        /// <summary>
+        /// Latest FakturyKSeF row of the invoice (of the current company when biezacaFirma); null when none.
+        /// </summary>
+        public FakturyKSeFDTO FakturyKSeFRekord(Guid invoiceId, bool biezacaFirma)
+        {
+            using (var context = db.Context<FakturyKSeFDTO>())
+            {
+                decimal idFirmy = ParametryFK.IdFirmy;
+                return context.EntityList.AsNoTracking()
+                    .Where(f => f.InvoiceId == invoiceId && (!biezacaFirma || f.IdFirmy == idFirmy))
+                    .OrderByDescending(f => f.Id)
+                    .FirstOrDefault();
+            }
         }
     }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using obreRen.Utils.Wezly;
 
 namespace obreRen.DAL.Konfig
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using obreRen.Utils.Wezly;
 
 namespace obreRen.DAL.Konfig
 {

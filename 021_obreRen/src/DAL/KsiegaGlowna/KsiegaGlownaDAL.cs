@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using obreRen.Utils;
 using System.Data;
-using obreRen.BOL.KsiegaGlowna;
 using obreRen.DAL.KsiegaGlowna.BOL;
 
 namespace obreRen.DAL.KsiegaGlowna

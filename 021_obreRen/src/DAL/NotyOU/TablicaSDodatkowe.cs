@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using obreRen.BOL;
 using obreRen.Utils;
-using obreRen.BOL.Deklaracje;
 using Microsoft.SqlServer.Server;
 
 namespace obreRen.DAL.NotyOU

@@ -1,5 +1,4 @@
 using obreRen.DAL;
-using obreRen.DAL.Slowniki.DaneKontrahenta;
 using obreRen.Utils;
 using System;
 using System.Data;

@@ -4,10 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using obreRen.Utils;
-using DAL.Utils;
 using Microsoft.SqlServer.Server;
 using System.Runtime.Remoting.Messaging;
-using obreRen.DAL.Deklaracje_JPK.BOL;
 using System.Data.Entity;
 
 namespace obreRen.DAL.OdsetkiOdZobowiazanINaleznosci

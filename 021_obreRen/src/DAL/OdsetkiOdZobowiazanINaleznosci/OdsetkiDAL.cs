@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using obreRen.Utils;
-using obreRen.DAL.Sprzedaz;
 using obreRen.Utils.DB;
 using System.Data.SqlClient;
 using obreRen.DAL.OdsetkiOdZobowiazanINaleznosci.BOL;

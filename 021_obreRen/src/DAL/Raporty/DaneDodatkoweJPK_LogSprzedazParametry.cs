@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using obreRen.BOL.DB;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils.DB;
 

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
-using obreRen.Utils.Blf;
-using obreRen.Utils.Localization;
 using CommandType = System.Data.CommandType;
 
 namespace obreRen.DAL.Raporty

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using obreRen.BOL.Raporty;
 using obreRen.Utils;
-using obreRen.Utils.Model;
 using System.Collections.Generic;
 using obreRen.DAL.Raporty.BOL;
-using obreRen.Utils.NET;
 
 namespace obreRen.DAL.Raporty
 {

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
-using obreRen.BOL.Raporty;
 
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;
 
 using obreRen.Utils;
-using obreRen.Utils.Model;
 
 namespace obreRen.DAL.Raporty
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using obreRen.BOL.Raporty;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
-using obreRen.Utils.Model;
 
 namespace obreRen.DAL.Raporty
 {

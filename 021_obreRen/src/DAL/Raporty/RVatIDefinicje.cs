@@ -1,5 +1,3 @@
-using obreRen.DAL.Enums;
-using obreRen.DAL.Finanse.BOL;
 using obreRen.DAL.Raporty;
 
 namespace obreRen.DAL.Raporty

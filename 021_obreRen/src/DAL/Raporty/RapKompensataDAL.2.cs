@@ -1,6 +1,5 @@
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
-using obreRen.Utils.Blf;
 using obreRen.Utils.DB;
 using System;
 using System.Collections.Generic;

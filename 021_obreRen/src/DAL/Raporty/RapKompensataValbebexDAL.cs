@@ -6,7 +6,6 @@ using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;
 using System.Data.SqlClient;
-using obreRen.Utils.Blf;
 using System.Data;
 using static obreRen.BOL.Slowniki.Mpz;
 

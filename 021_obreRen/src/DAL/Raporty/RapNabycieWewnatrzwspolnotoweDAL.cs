@@ -1,4 +1,3 @@
-using obreRen.BLL.Kadry.Raporty;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Text;
-using obreRen.BLL.Kadry.Raporty;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;

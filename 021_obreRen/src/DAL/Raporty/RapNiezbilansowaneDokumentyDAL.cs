@@ -1,4 +1,3 @@
-using obreRen.BLL.Kadry.Raporty;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;

@@ -1,4 +1,3 @@
-using obreRen.BOL.Raporty;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;

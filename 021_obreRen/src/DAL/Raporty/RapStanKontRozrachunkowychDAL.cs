@@ -5,7 +5,6 @@ using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
 using obreRen.Utils.DB;
-using obreRen.BOL.SystemFK;
 using System.Linq;
 
 namespace obreRen.DAL.Raporty

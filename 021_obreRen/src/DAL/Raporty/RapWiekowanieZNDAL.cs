@@ -1,4 +1,3 @@
-using obreRen.BOL.Raporty;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;

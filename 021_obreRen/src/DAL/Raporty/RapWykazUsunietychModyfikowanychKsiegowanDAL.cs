@@ -6,7 +6,6 @@ using obreRen.DAL.Raporty.BOL;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
 using obreRen.Utils.DB;
-using obreRen.BOL.SystemFK;
 
 namespace obreRen.DAL.Raporty
 {

@@ -133,11 +133,11 @@ namespace obreRen.DAL.Raporty
             // W_TRANS as all unsettled and differs only in what else the screen passes.
             return new List<object>
             {
-                new b<string, string>("*", "Transakcje rozliczone i nierozliczone"),
-                new b<string, string>("ROZL", "Transakcje rozliczone"),
-                new b<string, string>("NROZ", "Wszystkie transakcje nierozliczone"),
-                new b<string, string>("NROZ", "Transakcje nierozliczone, przeterminowane o min."),
-                new b<string, string>("ZAPL", "Zapłaty nie powiązane z fakturami")
+                new IDName<string, string>("*", "Transakcje rozliczone i nierozliczone"),
+                new IDName<string, string>("ROZL", "Transakcje rozliczone"),
+                new IDName<string, string>("NROZ", "Wszystkie transakcje nierozliczone"),
+                new IDName<string, string>("NROZ", "Transakcje nierozliczone, przeterminowane o min."),
+                new IDName<string, string>("ZAPL", "Zapłaty nie powiązane z fakturami")
 
 
             };
@@ -150,9 +150,9 @@ namespace obreRen.DAL.Raporty
         {
             return new List<object>
             {
-                new b<string, string>("*", "Zobowiązania i należności"),
-                new b<string, string>("ZOB", "Tylko zobowiązania"),
-                new b<string, string>("NAL", "Tylko należności")
+                new IDName<string, string>("*", "Zobowiązania i należności"),
+                new IDName<string, string>("ZOB", "Tylko zobowiązania"),
+                new IDName<string, string>("NAL", "Tylko należności")
             };
         }
 
@@ -163,8 +163,8 @@ namespace obreRen.DAL.Raporty
         {
             return new List<object>
             {
-                new b<string, string>("MIES", "Stan na koniec podanego miesiąca"),
-                new b<string, string>("DNIA", "Stan na koniec podanego dnia")
+                new IDName<string, string>("MIES", "Stan na koniec podanego miesiąca"),
+                new IDName<string, string>("DNIA", "Stan na koniec podanego dnia")
             };
         }
 

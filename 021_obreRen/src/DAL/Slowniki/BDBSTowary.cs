@@ -41,7 +41,7 @@ namespace obreRen.DAL.Slowniki
         {
         }
 
-        public List<BOL.Slowniki.STowar> ZwrocListe(ListujSTowaryParametry parametryProcedury)
+        public List<obreRen.BOL.Slowniki.STowar> ZwrocListe(ListujSTowaryParametry parametryProcedury)
         {
             var dc = db.StoredProc("LIST_S_TOWARY",
                 new SqlParameter("@P_INDEKS", parametryProcedury.Indeks),
@@ -51,10 +51,10 @@ namespace obreRen.DAL.Slowniki
                 new SqlParameter("@P_NAZWA_PELNA", parametryProcedury.Nazwa_Pelna)
             );
 
-            return dc.GetListEF<BOL.Slowniki.STowar>();
+            return dc.GetListEF<obreRen.BOL.Slowniki.STowar>();
         }
 
-        public void Wykonaj(OperacjaDB operacjaDB, BOL.Slowniki.STowar sTowar)
+        public void Wykonaj(OperacjaDB operacjaDB, obreRen.BOL.Slowniki.STowar sTowar)
         {
             var wykonajOperacjeNaSTowaryParametry = new WykonajOperacjeNaSTowaryParametry
             {

@@ -18,8 +18,8 @@ namespace obreRen.DAL.Slowniki
         public List<GrupaKth> GrupaKthLista(int? idGrupy, int? przodekIdPozDrzewo)
         {
             var db = this.db.StoredProc("KONTRAHENCI_GRUPY_LISTA",
-                     Parameter("@P_ID_GRUPY", idGrupy, 10),
-                     Parameter("@P_PRZODEK_ID_POZ_DRZEWO", przodekIdPozDrzewo, 10));
+                     Parameter("@P_ID_GRUPY", idGrupy, SqlDbType.Decimal, 10, 0),
+                     Parameter("@P_PRZODEK_ID_POZ_DRZEWO", przodekIdPozDrzewo, SqlDbType.Decimal, 10, 0));
 
             return db.GetList(record =>
                 new GrupaKth

@@ -55,8 +55,8 @@ namespace obreRen.DAL.Slowniki
         public void DodajKonto(int? idPlanuKont, string konto, out int idKonta, out string nazwaKonta)
         {
             var db = this.db.StoredProc("DODAJ_KONTO_RZECZYWISTE_NET",
-                        Parameter("@P_ID_FIRMY", this.ParametryFK.IdFirmy, 10, 0),
-                        Parameter("@P_ID_PLANU_KONT", idPlanuKont, 10, 0),
+                        Parameter("@P_ID_FIRMY", this.ParametryFK.IdFirmy, SqlDbType.Decimal, 10, 0),
+                        Parameter("@P_ID_PLANU_KONT", idPlanuKont, SqlDbType.Decimal, 10, 0),
                         Parameter("@P_KONTO", konto, SqlDbType.VarChar, 25),
                         Parameter("@P_ID_KONTA", null, SqlDbType.Int, out var vIdKonta),
                         Parameter("@P_NAZWA_KONTA", string.Empty, SqlDbType.VarChar, 200, out var vNazwaKonta));

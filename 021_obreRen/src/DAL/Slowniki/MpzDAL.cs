@@ -27,7 +27,7 @@ namespace obreRen.DAL.Slowniki
                                       new SqlParameter("@P_ID_MPZ", DBNullable<decimal>(idMpz)) { SqlDbType = SqlDbType.Decimal, Precision = 10, Scale = 0 },
                                       new SqlParameter("@P_TYLKO_AKTYWNE", tylkoAktywne) { SqlDbType = SqlDbType.Bit },
                                       new SqlParameter("@P_TYLKO_DOZWOLONE_KSIEGOWANIE", tylkoDozwoloneKsiegowanie) { SqlDbType = SqlDbType.Bit },
-                                      new SqlParameter("@P_UWZGLEDNIONE_UKRYTE", uwzglednioneUkryte) { SqlDbType = SqlDbType.Bit }).GetList(record=>new Mpz{ IdMpz=(int)record.GetDecimal("ID_MPZ"),IdMpzPrzodka=(int?)record.GetNullable<decimal>("ID_MPZ_PRZODKA"),IdFirmy=(int)record.GetDecimal("ID_FIRMY"),Kod=(string)record["KOD"],Nazwa=(string)record["NAZWA"],Aktywny=((string)record["AKTYWNY"]).ToBool(),KsiegowanieDozwolone=((string)record["KSIEGOWANIE_DOZWOLONE"]).ToBool(),UkrytyNaLiscieWyboru=record.GetBoolean("CZY_UKRYTY_NA_L_WYBORU")}
+                                      new SqlParameter("@P_UWZGLEDNIONE_UKRYTE", uwzglednioneUkryte) { SqlDbType = SqlDbType.Bit }).GetList(record=>new Mpz{ IdMpz=(int)record.GetDecimal("ID_MPZ"),IdMpzPrzodka=(int?)record.GetNullable<decimal>("ID_MPZ_PRZODKA"),IdFirmy=(int)record.GetDecimal("ID_FIRMY"),Kod=(string)record["KOD"],Nazwa=(string)record["NAZWA"],Aktywny=WyroznikTN.ToBool((string)record["AKTYWNY"]),KsiegowanieDozwolone=WyroznikTN.ToBool((string)record["KSIEGOWANIE_DOZWOLONE"]),UkrytyNaLiscieWyboru=record.GetBoolean("CZY_UKRYTY_NA_L_WYBORU")}
                         ); 
             return wynik;
         }

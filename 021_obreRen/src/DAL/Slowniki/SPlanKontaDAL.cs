@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 using obreRen.BOL.Slowniki;
 using obreRen.Utils.DB;
-using obreRen.BOL.Kontrahenci;
 
 namespace obreRen.DAL.Slowniki
 {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using obreRen.BOL.Slowniki;
 using obreRen.Utils;
 using obreRen.Utils.DB;
-using static obreRen.DAL.Dokument.SDokumentDAL;
+using static obreRen.DAL.Slowniki.SDokumentDAL;
 
 namespace obreRen.DAL.Slowniki
 {

@@ -19,6 +19,7 @@ namespace obreRen.DAL.Slowniki
     public class SSciezkiDAL : BaseDAL
     {
         public SSciezkiDAL(ParametryFK parametry) : base(parametry) { }
+        private static readonly string Tak = Wyroznik.T;
 
         /// <summary>
         /// Returns the templates of the current company taken from ParametryFK, so templates of

@@ -1,4 +1,3 @@
-using obreRen.BOL.Kontrahenci;
 using obreRen.BOL.Slowniki;
 using obreRen.Utils;
 using System;

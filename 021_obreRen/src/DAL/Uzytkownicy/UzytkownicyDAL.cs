@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using obreRen.DAL.Uzytkownicy.BOL;
+using UUzytkownikMpkMpz = obreRen.DAL.Uzytkownicy.DTO.UUzytkownikMpkMpz;
 using obreRen.Utils;
 using obreRen.Utils.DB;
 using System.Data.Entity;

@@ -1,5 +1,4 @@
 using obreRen.BOL.Slowniki;
-using obreRen.DAL.ZajeciaKomornicze.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;
 

@@ -1,4 +1,3 @@
-using obreRen.DAL.ZajeciaKomornicze.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;
 

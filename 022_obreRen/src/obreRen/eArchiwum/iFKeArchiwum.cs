@@ -13,7 +13,6 @@ using Dravodor.eArchiwum.ObslugaEArchiwumWersje;
 using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units;
 using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaOBRERENDokumentDane;
 using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaDokumentOknoPodglad2;
-using obreRen.Utils.NET;
 
 namespace obreRen.eArchiwum
 {

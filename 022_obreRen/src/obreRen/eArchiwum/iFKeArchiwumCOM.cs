@@ -13,7 +13,6 @@ using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaDokumentOknoP
 using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaDokumentOknoPodglad3;
 using Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaDokumentZmienStatus;
 using Microsoft.Win32;
-using obreRen.Utils.NET;
 
 namespace obreRen.eArchiwum
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using obreRen.DAL.Logistyka.BOL;
 
 namespace obreRen.DAL.ImportWBElixir.BOL
 {

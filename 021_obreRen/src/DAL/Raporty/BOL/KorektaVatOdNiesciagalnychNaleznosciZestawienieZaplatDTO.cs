@@ -1,5 +1,4 @@
 using System;
-using obreRen.DAL.Models;
 
 namespace obreRen.DAL.Raporty.BOL
 {

@@ -1,4 +1,3 @@
-using obreRen.DAL.Models;
 
 namespace obreRen.DAL.Raporty.BOL
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using obreRen.DAL.Models;
 
 namespace obreRen.DAL.Raporty.BOL
 {

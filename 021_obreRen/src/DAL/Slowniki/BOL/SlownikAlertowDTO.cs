@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using obreRen.Utils;
-using obreRen.BOL.DB;
 
 namespace obreRen.DAL.Slowniki.BOL
 {

@@ -1,4 +1,3 @@
-using obreRen.BOL.DB;
 using System.ComponentModel.DataAnnotations;
 
 namespace obreRen.DAL.Slowniki.BOL
