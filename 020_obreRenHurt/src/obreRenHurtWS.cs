@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using obreRen.DAL;
 using System.IO;
-using obreRen.BOL.eObieg;
 using obreRen.Hurt.wsHurt;
 
 namespace obreRen.Hurt

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
-using obreRen.Utils.Kontrolki;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,10 +1,8 @@
 using DevExpress.XtraGrid.Views.Grid;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
-using obreRen.Slowniki.Enums;
 using obreRen.Utils;
 using obreRen.Utils.DAL;
-using obreRen.Utils.Enumy;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -24,7 +24,7 @@ namespace obreRen.Slowniki
 
         private void btnGrupaKth_Click(object sender, EventArgs e)
         {
-            using (FormGrupyKthWyborV2 form = new FormGrupyKthWyborV2(true))
+            using (FormGrupyKthWyborV2 form = new FormGrupyKthWyborV2(MultiSelect))
             {
                 form.Konfiguruj(base.ParametryFK);
                 form.GrupyKth = _GrupyKth;
@@ -54,6 +54,26 @@ namespace obreRen.Slowniki
 
             }
 
+        }
+
+        /// <summary>
+        /// Several groups may be chosen.
+        /// </summary>
+        [DefaultValue(true)]
+        public bool MultiSelect { get; set; } = true;
+
+        /// <summary>
+        /// The chosen group when exactly one is chosen, else null.
+        /// </summary>
+        [Browsable(false)]
+        public GrupaKth GrupaKth => _GrupyKth.Count == 1 ? _GrupyKth[0] : null;
+
+        /// <summary>
+        /// Chooses the one group with the given IdPozDrzewo.
+        /// </summary>
+        public void UstawGrupe(int idPozDrzewo)
+        {
+            GrupyKthListaPrzecinkowa = idPozDrzewo.ToString();
         }
 
         [Browsable(false)]

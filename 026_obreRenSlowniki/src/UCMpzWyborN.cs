@@ -65,7 +65,7 @@ namespace obreRen.Slowniki
                 {
                     // _MpzDAL is created only in Konfiguruj, so this setter needs Konfiguruj to
                     // have run. An id that returns no rows leaves the current selection unchanged.
-                    var mpzLista = _MpzDAL.MpzLista((int?)value, allProperties: false, includeDeleted: false, checkReadAccess: true);
+                    var mpzLista = _MpzDAL.MpzLista((int?)value, tylkoAktywne: true, tylkoDozwoloneKsiegowanie: false, uwzglednioneUkryte: false);
                     if (mpzLista != null && mpzLista.Count != 0)
                     {
                         MpzLista = mpzLista;
@@ -200,6 +200,9 @@ namespace obreRen.Slowniki
             ZalogowanyMPZ,
             WszystkieMPZ,
             BrakMPZ,
+            // The caller fills the list itself (IMpzLista, MpzLista); like BrakMPZ.
+            UCMpz,
+            Wiele,
         }
         #endregion
 
@@ -213,12 +216,12 @@ namespace obreRen.Slowniki
             switch (KonfigWybraneMPZ)
             {
                 case EnumKonfigWybraneMPZ.WszystkieMPZ:
-                    // Unlike ZalogowanyMPZ, this includes deleted entries and skips the
-                    // read-access check.
-                    MpzLista = _MpzDAL.MpzLista(null, allProperties: true, includeDeleted: true, checkReadAccess: false);
+                    // Unlike ZalogowanyMPZ, this includes inactive entries and those hidden on
+                    // the selection list.
+                    MpzLista = _MpzDAL.MpzLista(null, tylkoAktywne: false, tylkoDozwoloneKsiegowanie: false, uwzglednioneUkryte: true);
                     break;
                 case EnumKonfigWybraneMPZ.ZalogowanyMPZ:
-                    MpzLista = _MpzDAL.MpzLista(ParametryFK.IdMpz, allProperties: false, includeDeleted: false, checkReadAccess: true);
+                    MpzLista = _MpzDAL.MpzLista(ParametryFK.IdMpz, tylkoAktywne: true, tylkoDozwoloneKsiegowanie: false, uwzglednioneUkryte: false);
                     break;
             }
         }

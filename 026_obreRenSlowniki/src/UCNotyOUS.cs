@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using obreRen.DAL.NotyOU.BOL;
 using obreRen.DAL.NotyOU;
 using DevExpress.XtraEditors.Controls;
-using obreRen.Utils.Kontrolki;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 

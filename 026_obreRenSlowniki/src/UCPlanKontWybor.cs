@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
-using obreRen.Slowniki.Enums;
 using obreRen.Slowniki.Services;
 using obreRen.Utils;
 using obreRen.Utils.DAL;

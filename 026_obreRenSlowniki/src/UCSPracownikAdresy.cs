@@ -15,9 +15,6 @@ using DevExpress.XtraTreeList.StyleFormatConditions;
 
 
 using obreRen.Utils;
-using obreRen.Utils.Enums;
-using obreRen.Utils.Json;
-using obreRen.Utils.Struktury;
 
 using obreRen.DAL;
 using obreRen.DAL.Slowniki;

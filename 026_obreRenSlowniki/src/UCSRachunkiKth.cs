@@ -6,9 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using obreRen.BOL;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL;
-using obreRen.DAL.Cechy;
 using obreRen.DAL.Slowniki;
-using DevExpress.Utils.Extensions;
 
 
 using obreRen.Utils;

@@ -4,8 +4,6 @@ namespace obreRen.Hurt.wsHurt {
     using System.ServiceModel;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class KHSerwerClient : System.ServiceModel.ClientBase<obreRen.Hurt.wsHurt.IKHSerwer>, obreRen.Hurt.wsHurt.IKHSerwer {
 
         public int KlasyTowZewnZwrocXML(string serwer, string baza, string uzytkownik, string haslo, ref byte[] xml_klasy, ref byte[] xml_towary, ref string komunikat) {

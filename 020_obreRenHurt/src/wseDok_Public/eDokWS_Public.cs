@@ -6,7 +6,7 @@ namespace obreRen.Hurt.wseDok_Public {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ParametryLogowaniaWSPublic : object, System.ComponentModel.INotifyPropertyChanged {
         
@@ -100,25 +100,25 @@ namespace obreRen.Hurt.wseDok_Public {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentsList", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentsList", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class GetDocumentsListRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
         public obreRen.Hurt.wseDok_Public.ParametryLogowaniaWSPublic ParametryLogowaniaWSPublic;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string password;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string docType;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=3)]
         public string parameters;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> maxCount;
         
@@ -137,16 +137,16 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentsListResponse", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentsListResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class GetDocumentsListResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public bool GetDocumentsListResult;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string documentsList;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string errorMessage;
         
         public GetDocumentsListResponse() {
@@ -161,22 +161,22 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentContent", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentContent", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class GetDocumentContentRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
         public obreRen.Hurt.wseDok_Public.ParametryLogowaniaWSPublic ParametryLogowaniaWSPublic;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string password;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string documentId;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=3)]
         public string parameters;
         
         public GetDocumentContentRequest() {
@@ -193,17 +193,17 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentContentResponse", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentContentResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class GetDocumentContentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public bool GetDocumentContentResult;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] documentContent;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string errorMessage;
         
         public GetDocumentContentResponse() {
@@ -218,28 +218,28 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentState", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentState", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class SetDocumentStateRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
         public obreRen.Hurt.wseDok_Public.ParametryLogowaniaWSPublic ParametryLogowaniaWSPublic;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string password;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string documentId;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=3)]
         public string state;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=4)]
         public string comment;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=5)]
         public string parameters;
         
         public SetDocumentStateRequest() {
@@ -258,13 +258,13 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentStateResponse", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentStateResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class SetDocumentStateResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public bool SetDocumentStateResult;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string errorMessage;
         
         public SetDocumentStateResponse() {
@@ -278,30 +278,30 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="PutDocument", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PutDocument", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class PutDocumentRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
         public obreRen.Hurt.wseDok_Public.ParametryLogowaniaWSPublic ParametryLogowaniaWSPublic;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string password;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string docType;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] documentContent;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] key;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=5)]
         public string parameters;
         
         public PutDocumentRequest() {
@@ -320,16 +320,16 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="PutDocumentResponse", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PutDocumentResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class PutDocumentResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public bool PutDocumentResult;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string documentId;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string errorMessage;
         
         public PutDocumentResponse() {
@@ -344,22 +344,22 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="Execute", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Execute", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class ExecuteRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/")]
         public obreRen.Hurt.wseDok_Public.ParametryLogowaniaWSPublic ParametryLogowaniaWSPublic;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string password;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string methodId;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=3)]
         public string methodData;
         
         public ExecuteRequest() {
@@ -376,16 +376,16 @@ namespace obreRen.Hurt.wseDok_Public {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteResponse", WrapperNamespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", IsWrapped=true)]
     public partial class ExecuteResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=0)]
         public bool ExecuteResult;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=1)]
         public string result;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edokumenty.example/eDokumenty/eDokWS_Public/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokWS_Public/", Order=2)]
         public string errorMessage;
         
         public ExecuteResponse() {

@@ -11,14 +11,14 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="UzytkownicyWwwListaXML", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="UzytkownicyWwwListaXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class UzytkownicyWwwListaXMLRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmy;
         
         public UzytkownicyWwwListaXMLRequest()
@@ -35,47 +35,47 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="UzytkownikWwwDodaj", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="UzytkownikWwwDodaj", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class UzytkownikWwwDodajRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string login;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string nazwisko;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string imie;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string uwagi;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public bool czyAktywny;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public string email;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public bool prawoWwwKancelaria;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         public bool prawoWwwEObieg;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         public bool prawoWwwKontrole;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=10)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=10)]
         public bool prawoWwwEWyslane;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=11)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=11)]
         public bool prawoWwwEObiegZapisFaktur;
         
         public UzytkownikWwwDodajRequest()
@@ -103,50 +103,50 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="UzytkownikWwwZmien", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="UzytkownikWwwZmien", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class UzytkownikWwwZmienRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idUzytkownika;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string login;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string nazwisko;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string imie;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string uwagi;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public bool czyAktywny;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public string email;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         public bool prawoWwwKancelaria;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         public bool prawoWwwEObieg;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=10)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=10)]
         public bool prawoWwwKontrole;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=11)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=11)]
         public bool prawoWwwEWyslane;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=12)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=12)]
         public bool prawoWwwEObiegZapisFaktur;
         
         public UzytkownikWwwZmienRequest()
@@ -175,17 +175,17 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="UzytkownikWwwZwrocDaneXML", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="UzytkownikWwwZwrocDaneXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class UzytkownikWwwZwrocDaneXMLRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idUzytkownika;
         
         public UzytkownikWwwZwrocDaneXMLRequest()
@@ -203,32 +203,32 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="FakturyListaPelnaDlaFiltrowWgNipXML", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="FakturyListaPelnaDlaFiltrowWgNipXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class FakturyListaPelnaDlaFiltrowWgNipXMLRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string nipFirmyNadawcy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string nipFirmyOdbiorcy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public System.DateTime dataOd;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public System.DateTime dataDo;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public int typDaty;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string statusObiegu;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public string nrDok;
         
         public FakturyListaPelnaDlaFiltrowWgNipXMLRequest()
@@ -251,17 +251,17 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="DokPowiazaneListaPelnaPowiazanychWgNipXML", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="DokPowiazaneListaPelnaPowiazanychWgNipXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokPowiazaneListaPelnaPowiazanychWgNipXMLRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string nipFirmy;
         
         public DokPowiazaneListaPelnaPowiazanychWgNipXMLRequest()
@@ -279,20 +279,20 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="ZalacznikiListaPelnaDlaPaczkiFakturyWgNipXML", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="ZalacznikiListaPelnaDlaPaczkiFakturyWgNipXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class ZalacznikiListaPelnaDlaPaczkiFakturyWgNipXMLRequest
     {
 
-        [MessageHeader(Namespace = "http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace = "http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string nipFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string typZalacznika;
         
         public ZalacznikiListaPelnaDlaPaczkiFakturyWgNipXMLRequest()
@@ -311,32 +311,32 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="ZalacznikDodajWgNip", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="ZalacznikDodajWgNip", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class ZalacznikDodajWgNipRequest
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public int idZalacznikaNadrz;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string nazwaPliku;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string typZalacznika;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string nipFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string typKompresji;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] trescZalacznika;
         
@@ -360,32 +360,32 @@ namespace obreRen.Hurt.wseDokumenty
     [DebuggerStepThrough()]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    [MessageContract(WrapperName="ZalacznikDodajWgNip_v2", WrapperNamespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [MessageContract(WrapperName="ZalacznikDodajWgNip_v2", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class ZalacznikDodajWgNip_v2Request
     {
         
-        [MessageHeader(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/")]
+        [MessageHeader(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idZalacznikaAltNadrz;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string nazwaPliku;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string typZalacznika;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string nipFirmy;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string typKompresji;
         
-        [MessageBodyMember(Namespace="http://www.docs-provider.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] trescZalacznika;
         

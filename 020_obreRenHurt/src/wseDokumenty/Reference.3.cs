@@ -2,12 +2,12 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentLogZwrocWwwEWyslaneXML", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentLogZwrocWwwEWyslaneXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentLogZwrocWwwEWyslaneXMLRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
         public DokumentLogZwrocWwwEWyslaneXMLRequest() {
@@ -22,9 +22,9 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentLogZwrocWwwEWyslaneXMLResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentLogZwrocWwwEWyslaneXMLResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentLogZwrocWwwEWyslaneXMLResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string DokumentLogZwrocWwwEWyslaneXMLResult;
         
         public DokumentLogZwrocWwwEWyslaneXMLResponse() {
@@ -38,18 +38,18 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZmienUwagiStatusuObiegu", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZmienUwagiStatusuObiegu", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentZmienUwagiStatusuObieguRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idEtapuObiegu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string uwagi;
         
         public DokumentZmienUwagiStatusuObieguRequest() {
@@ -66,7 +66,7 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZmienUwagiStatusuObieguResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZmienUwagiStatusuObieguResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentZmienUwagiStatusuObieguResponse {
         
         public DokumentZmienUwagiStatusuObieguResponse() {
@@ -75,12 +75,12 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwPrzegladDokumentowEksport", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwPrzegladDokumentowEksport", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwPrzegladDokumentowEksportRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string filtryXml;
         
         public DokumentyListaWwwPrzegladDokumentowEksportRequest() {
@@ -94,13 +94,13 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwPrzegladDokumentowEksportResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwPrzegladDokumentowEksportResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwPrzegladDokumentowEksportResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] wynik;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string nazwaPliku;
         
         public DokumentyListaWwwPrzegladDokumentowEksportResponse() {
@@ -114,68 +114,68 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwEObiegXML", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwEObiegXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwEObiegXMLRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string statusyObiegu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataUzgodnieniaKorektyOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=10)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=10)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataUzgodnieniaKorektyDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=11)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=11)]
         public string nrDok;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=12)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=12)]
         public string typDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=13)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=13)]
         public string cechaDokSymbol;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=14)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=14)]
         public string cechaDokWartosc;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=15)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=15)]
         public int numerStrony;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=16)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=16)]
         public int liczbaWierszy;
         
         public DokumentyListaWwwEObiegXMLRequest() {
@@ -205,12 +205,12 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwEObiegXMLResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwEObiegXMLResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwEObiegXMLResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public int liczbaWszystkichRekordow;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string listaPelnaFakturXML;
         
         public DokumentyListaWwwEObiegXMLResponse() {
@@ -224,68 +224,68 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwKancelariaXML", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwKancelariaXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwKancelariaXMLRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string statusyObiegu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataUzgodnieniaKorektyOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=10)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=10)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataUzgodnieniaKorektyDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=11)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=11)]
         public string nrDok;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=12)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=12)]
         public string typDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=13)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=13)]
         public string cechaDokSymbol;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=14)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=14)]
         public string cechaDokWartosc;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=15)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=15)]
         public int numerStrony;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=16)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=16)]
         public int liczbaWierszy;
         
         public DokumentyListaWwwKancelariaXMLRequest() {
@@ -315,12 +315,12 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwKancelariaXMLResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaWwwKancelariaXMLResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaWwwKancelariaXMLResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public int liczbaWszystkichRekordow;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string listaPelnaFakturXML;
         
         public DokumentyListaWwwKancelariaXMLResponse() {
@@ -334,15 +334,15 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocTrescZTranslacja_v2", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocTrescZTranslacja_v2", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentZwrocTrescZTranslacja_v2Request {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idTranslacji;
         
         public DokumentZwrocTrescZTranslacja_v2Request() {
@@ -357,16 +357,16 @@ namespace obreRen.Hurt.wseDokumenty {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocTrescZTranslacja_v2Response", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocTrescZTranslacja_v2Response", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentZwrocTrescZTranslacja_v2Response {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string nazwaPliku;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] trescDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string typKompresji;
         
         public DokumentZwrocTrescZTranslacja_v2Response() {
@@ -382,25 +382,25 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="IHurt_ZamowieniaListaXml", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IHurt_ZamowieniaListaXml", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class IHurt_ZamowieniaListaXmlRequest {
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public obreRen.Hurt.wseDokumenty.ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string nipFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string nipFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string listaStatusowGospMag;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWpisuOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWpisuDo;
         
@@ -420,9 +420,9 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="IHurt_ZamowieniaListaXmlResponse", WrapperNamespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="IHurt_ZamowieniaListaXmlResponse", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class IHurt_ZamowieniaListaXmlResponse {
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edok-serwis.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string listaPelnaZamowienXML;
         
         public IHurt_ZamowieniaListaXmlResponse() {

@@ -5,13 +5,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FakturaHistoriaStatusowObieguListaXML", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FakturaHistoriaStatusowObieguListaXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class FakturaHistoriaStatusowObieguListaXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFaktury;
         
         public FakturaHistoriaStatusowObieguListaXMLRequest() {
@@ -26,13 +26,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaSprawdzCzyIstnieje", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaSprawdzCzyIstnieje", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class FirmaSprawdzCzyIstniejeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmySynorix;
         
         public FirmaSprawdzCzyIstniejeRequest() {
@@ -47,32 +47,32 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSDodaj", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSDodaj", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class UzytkownikPSDodajRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idUzytkownika;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string login;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] haslo;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string nazwisko;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string imie;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string uwagi;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public string email;
         
         public UzytkownikPSDodajRequest() {
@@ -93,19 +93,19 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSDodajFirme", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSDodajFirme", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class UzytkownikPSDodajFirmeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idUzytkownika;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmySynorix;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<bool> czyPartner;
         
@@ -123,16 +123,16 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSSprawdzFirme", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikPSSprawdzFirme", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class UzytkownikPSSprawdzFirmeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idUzytkownika;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmySynorix;
         
         public UzytkownikPSSprawdzFirmeRequest() {
@@ -148,40 +148,40 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaDodaj", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaDodaj", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class FirmaDodajRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmy;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmySynorix;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string nazwaPelna1;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string nazwaPelna2;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string nazwaSkrocona;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string nip;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public string adres1;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public string adres2;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         public string kodPoczt;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         public string miasto;
         
         public FirmaDodajRequest() {
@@ -205,13 +205,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikSprawdzCzyIstnieje", WrapperNamespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UzytkownikSprawdzCzyIstnieje", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public partial class UzytkownikSprawdzCzyIstniejeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMember(Namespace="http://www.distributor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMember(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idUzytkownika;
         
         public UzytkownikSprawdzCzyIstniejeRequest() {

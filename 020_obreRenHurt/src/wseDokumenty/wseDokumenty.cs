@@ -8,13 +8,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentSprawdzPodpis", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentSprawdzPodpis", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentSprawdzPodpisRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
         public DokumentSprawdzPodpisRequest() {
@@ -29,35 +29,35 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaDodajAkceptacje", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaDodajAkceptacje", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class FirmaDodajAkceptacjeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idAkceptacji;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idSynorixFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string idSynorixFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public System.DateTime dataOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string uwagi;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public bool czyPapier;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public string idAplikacji;
         
         public FirmaDodajAkceptacjeRequest() {
@@ -79,35 +79,35 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaZmienAkceptacje", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FirmaZmienAkceptacje", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class FirmaZmienAkceptacjeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idAkceptacji;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idSynorixFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string idSynorixFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public System.DateTime dataOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public string uwagi;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public bool czyPapier;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public string idAplikacji;
         
         public FirmaZmienAkceptacjeRequest() {
@@ -129,26 +129,26 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentDodajIgnorujacBladWeryfikacjiPodpisu", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentDodajIgnorujacBladWeryfikacjiPodpisu", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentDodajIgnorujacBladWeryfikacjiPodpisuRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] trescDokumentu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmyNadawcySYNORIX;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string idFirmyOdbiorcySYNORIX;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string idOdbiorcySYNORIX;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public string typKompresji;
         
         public DokumentDodajIgnorujacBladWeryfikacjiPodpisuRequest() {
@@ -167,40 +167,40 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaPelnaDlaFiltrowXML", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaPelnaDlaFiltrowXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaPelnaDlaFiltrowXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idFirmyNadawcySYNORIX;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idOdbiorcySYNORIX;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string nipFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         public string nipFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         public System.DateTime dataOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         public System.DateTime dataDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         public int typDaty;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         public string statusObiegu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         public string nrDok;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         public string typyDokumentow;
         
         public DokumentyListaPelnaDlaFiltrowXMLRequest() {
@@ -224,13 +224,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentHistoriaStatusowObieguListaXML", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentHistoriaStatusowObieguListaXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentHistoriaStatusowObieguListaXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
         public DokumentHistoriaStatusowObieguListaXMLRequest() {
@@ -245,13 +245,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocDaneXML", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentZwrocDaneXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentZwrocDaneXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string idDokumentu;
         
         public DokumentZwrocDaneXMLRequest() {
@@ -266,13 +266,13 @@ namespace obreRen.Hurt.wseDokumenty {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyZwrocDaneXML", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyZwrocDaneXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyZwrocDaneXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string listaIdDok;
         
         public DokumentyZwrocDaneXMLRequest() {
@@ -286,55 +286,55 @@ namespace obreRen.Hurt.wseDokumenty {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaPelnaStronicowanaXML", WrapperNamespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DokumentyListaPelnaStronicowanaXML", WrapperNamespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", IsWrapped=true)]
     public class DokumentyListaPelnaStronicowanaXMLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/")]
         public ParametryLogowania ParametryLogowania;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=0)]
         public string typyDokumentow;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=1)]
         public string idFirmyOdbiorcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=2)]
         public string idFirmyNadawcy;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataWystawieniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=5)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataSprzedazyDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=7)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaOd;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=8)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=8)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<System.DateTime> dataPierwszegoPobraniaDo;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=9)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=9)]
         public string nrDok;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=10)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=10)]
         public string idStatusuObiegu;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=11)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=11)]
         public int numerStrony;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.dystrybutor.example/eDokumenty/eDokumentyWS/", Order=12)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.edocs-service.example/eDokumenty/eDokumentyWS/", Order=12)]
         public int liczbaWierszy;
         
         public DokumentyListaPelnaStronicowanaXMLRequest() {

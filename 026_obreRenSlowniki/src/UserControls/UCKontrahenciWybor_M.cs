@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
+using obreRen.Slowniki.Services;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using DevExpress.XtraGrid;
