@@ -7,12 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using obreRen.DAL;
-using obreRen.DAL.Konfiguracje;
 using obreRen.DAL.Raporty;
 using obreRen.DAL.Raporty.BOL;
-using obreRen.DAL.Wzorce;
 using obreRen.Utils;
-using obreRen.Utils.Statyczne;
 
 namespace obreRen.Raporty
 {

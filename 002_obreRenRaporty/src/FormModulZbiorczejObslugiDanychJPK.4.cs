@@ -8,16 +8,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.Localization;
-using obreRen.DAL.Archiwum.BOL;
-using obreRen.DAL.BankiSrodki.BOL;
-using obreRen.DAL.Firma.BOL;
 using obreRen.DAL.Raporty.BOL;
-using obreRen.DAL.Raporty.BOL.eJPKvat;
 using obreRen.DAL.Slowniki.BOL;
 using obreRen.Utils;
-using obreRen.Utils.Formatters;
 using Dravodor.ObslugaKSeF;
-using Dravodor.ObslugaKSeF.Struct;
 using Microsoft.Win32;
 using System;
 using System.Data.SqlClient;
@@ -27,7 +21,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
-using static obreRen.DAL.Archiwum.DAL_Archiwum;
 using XmlSerializer = System.Xml.Serialization.XmlSerializer;
 
 namespace obreRen.Raporty

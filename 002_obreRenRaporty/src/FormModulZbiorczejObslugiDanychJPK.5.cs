@@ -10,10 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using obreRen.DAL.Events.Archiwizacja;
-using obreRen.DAL.Raporty.BLL;
 using obreRen.DAL.Raporty.BOL;
-using obreRen.Slowniki.BLL;
 using obreRen.Utils;
 
 namespace obreRen.Raporty

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using obreRen.BOL.Klasy;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Raporty;
 using obreRen.Utils;

@@ -5,10 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using obreRen.Utils.GUI;
 using obreRen.Utils;
 using DevExpress.XtraReports.UI;
-using obreRen.Raporty.App;
 using Dravodor.ObslugaKSeF;
 using DevExpress.XtraEditors;
 

@@ -4,10 +4,7 @@ using obreRen.DAL;
 using obreRen.DAL.Raporty;
 using obreRen.Raporty.Raporty;
 using DevExpress.XtraReports.UI;
-using obreRen.BW;
-using BW;
 using obreRen.Utils;
-using BW.Interface;
 
 namespace obreRen.Raporty
 {

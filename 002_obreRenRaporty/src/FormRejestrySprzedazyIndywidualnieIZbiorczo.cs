@@ -1,13 +1,11 @@
 using Dravodor.ObslugaKSeF;
 using obreRen.DAL;
 using obreRen.DAL.Raporty;
-using obreRen.e;
 using obreRen.eArchiwum;
 using obreRen.Raporty;
 using obreRen.Raporty.Raporty;
 using obreRen.Slowniki;
 using obreRen.Utils;
-using SignerPdfLibrary;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using obreRen.DAL;
 using obreRen.DAL.Raporty;
-using obreRen.DAL.Ustawienia;
 using Microsoft.Win32;
 using System;
 using System.Linq;

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Slowniki;
-using obreRen.DAL.Interface;
 using obreRen.DAL.Raporty;
-using obreRen.DAL.BOL;
 using obreRen.Utils;
 using DevExpress.XtraReports.UI;
 

@@ -8,7 +8,6 @@ using obreRen.Utils;
 using obreRen.DAL.Raporty;
 using obreRen.DAL.Slowniki;
 using obreRen.Raporty.Raporty;
-using obreRen.Services.DeklaracjeJPKV7Service;
 
 namespace obreRen.Raporty
 {
@@ -80,7 +79,7 @@ namespace obreRen.Raporty
 
             var parametry = new RejestryVatSprzedazKrajowaRaportZbiorczyParametry
             {
-                TekstNaglowka = "ZESTAWIENIE REJESTRÓW SPRZEDAŻY za miesiąc " + Utils.zwrocMiesiac(miesiac) + " " + rok.ToString(),
+                TekstNaglowka = "ZESTAWIENIE REJESTRÓW SPRZEDAŻY za miesiąc " + FormRaport.Utils.zwrocMiesiac(miesiac) + " " + rok.ToString(),
                 DataWystawieniaOd = null,
                 Kwartalny = false
 
@@ -144,7 +143,7 @@ namespace obreRen.Raporty
 
             var parametry = new RejestryVatZakupyKrajoweRaportZbiorczyParametry
             {
-                TekstNaglowka = "ZESTAWIENIE REJESTRÓW ZAKUPÓW KRAJOWYCH za miesiąc " + Utils.zwrocMiesiac(miesiac) + " " + rok.ToString(),
+                TekstNaglowka = "ZESTAWIENIE REJESTRÓW ZAKUPÓW KRAJOWYCH za miesiąc " + FormRaport.Utils.zwrocMiesiac(miesiac) + " " + rok.ToString(),
                 DataWystawieniaOd = null,
                 Kwartalny = false,
                 RokMiesiacOdliczenia = "T",
@@ -315,7 +314,7 @@ namespace obreRen.Raporty
             var parametry = new RejestryVatSprzedazKrajowaParametry
             {
                 TekstNaglowka = genParameter.Symbol + " - " + _RejestryVatDAL.NazwaRejestru(genParameter.Id_Rejestru) + " za miesiąc " +
-                    Utils.zwrocMiesiac((int)genParameter.Miesiac) + " " + ((int)genParameter.Rok).ToString(),
+                    FormRaport.Utils.zwrocMiesiac((int)genParameter.Miesiac) + " " + ((int)genParameter.Rok).ToString(),
                 DataWystawieniaOd = null,
                 Kwartalny = false,
                 WyswietlNumerDok = "N",
@@ -374,7 +373,7 @@ namespace obreRen.Raporty
             var parametry = new RejestryVatZakupyKrajoweParametry
             {
                 TekstNaglowka = genParameter.Symbol + " - " + _RejestryVatDAL.NazwaRejestru(genParameter.Id_Rejestru) + " za miesiąc " +
-                    Utils.zwrocMiesiac((int)genParameter.Miesiac) + " " + ((int)genParameter.Rok).ToString(),
+                    FormRaport.Utils.zwrocMiesiac((int)genParameter.Miesiac) + " " + ((int)genParameter.Rok).ToString(),
                 DataWystawieniaOd = null,
                 Kwartalny = false,
                 WyswietlNumerDok = "N",

@@ -3,17 +3,12 @@ using obreRen.DAL;
 using obreRen.DAL.Faktury;
 using obreRen.DAL.Faktury.BOL;
 using obreRen.Utils;
-using obreRen.Utils.CommonForms;
-using obreRen.Utils.Data;
-using obreRen.Utils.Exceptions;
 using obreRen.Raporty;
-using obreRen.Utils.Reports;
 using System;
 using System.Windows.Forms;
 using obreRen.Raporty.Raporty;
 using obreRen.DAL.NotyOU;
 using DevExpress.Xpo;
-using DevExpress.XtraPdfViewer;
 
 namespace obreRen.Raporty
 {

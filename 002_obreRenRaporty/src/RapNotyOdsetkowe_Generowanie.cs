@@ -243,7 +243,7 @@ namespace obreRen.Raporty
                 System.IO.MemoryStream inne2 = new System.IO.MemoryStream();
 
                 string nazwaPlikuZPodpisem = string.Empty;
-                podpis.PodpiszPdfZeStemplem(cert, inne1, inne2, fStempel, nazwaPliku, ref nazwaPlikuZPodpisem);
+                podpis.PodpiszPdfZeStemplem(cert, inne1, inne2, fStempel, nazwaPliku, out nazwaPlikuZPodpisem);
 
                 // The signed copy is also written to disk, under the name returned by the signer.
                 fileName = nazwaPlikuZPodpisem;

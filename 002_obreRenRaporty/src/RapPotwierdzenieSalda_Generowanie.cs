@@ -122,7 +122,7 @@ namespace obreRen.Raporty
 
                 System.IO.MemoryStream inne2 = new System.IO.MemoryStream();
                 string nazwaPlikuZPodpisem = string.Empty;
-                podpis.PodpiszPdfZeStemplem(cert, inne1, inne2, fStempel, nazwaPliku, ref nazwaPlikuZPodpisem);
+                podpis.PodpiszPdfZeStemplem(cert, inne1, inne2, fStempel, nazwaPliku, out nazwaPlikuZPodpisem);
 
 
                 fileName = nazwaPlikuZPodpisem;

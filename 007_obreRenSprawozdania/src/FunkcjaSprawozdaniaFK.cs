@@ -2,7 +2,6 @@ using DevExpress.Spreadsheet.Functions;
 using obreRen.BOL.Slowniki;
 using obreRen.Sprawozdania.DAL;
 using obreRen.Sprawozdania.Services;
-using obreRen.Utils.Services.Slowniki;
 using System;
 using System.Collections.Generic;
 

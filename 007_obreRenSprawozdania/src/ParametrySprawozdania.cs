@@ -1,4 +1,3 @@
-using obreRen.Slowniki.BLL;
 using obreRen.BOL.Slowniki;
 using obreRen.Utils;
 using System.Collections.Generic;

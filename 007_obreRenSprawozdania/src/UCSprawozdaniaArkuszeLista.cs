@@ -87,6 +87,15 @@ namespace obreRen.Sprawozdania
         }
 
         /// <summary>
+        /// Makes the given sheet the current row of the list; a sheet not on the list is ignored.
+        /// </summary>
+        public void Locate(SprawozdanieArkusz arkusz)
+        {
+            int i = bsLista.IndexOf(arkusz);
+            if (i >= 0) bsLista.Position = i;
+        }
+
+        /// <summary>
         /// True when the workbook has a sheet with the record's name. Otherwise blad holds the
         /// message to show.
         /// </summary>

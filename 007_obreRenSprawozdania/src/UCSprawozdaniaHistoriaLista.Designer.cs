@@ -4,6 +4,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using obreRen.Sprawozdania.BOL;
 using obreRen.Sprawozdania.Properties;
 
 namespace obreRen.Sprawozdania

@@ -4,7 +4,6 @@ using obreRen.Sprawozdania.BOL;
 using obreRen.Sprawozdania.DAL;
 using obreRen.Utils;
 using obreRen.Utils.DB;
-using obreRen.Utils.NET;
 
 namespace obreRen.Sprawozdania
 {

@@ -7,14 +7,9 @@ using System.Linq;
 using obreRen.eObieg.BOL;
 using obreRen.eObieg.DAL;
 using System.Collections.Generic;
-using obreRen.BOL.eObieg;
-using obreRen.BOL.Slowniki.Interfaces;
 using obreRen.DAL;
-using obreRen.eArchiwum.BOL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using obreRen.eFaktura;
-using obreRen.eFaktura.BOL;
 using DevExpress.XtraEditors.Controls;
 
 namespace obreRen.eObieg

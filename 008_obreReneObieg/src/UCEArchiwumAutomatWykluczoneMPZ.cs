@@ -5,7 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using obreRen.Utils.UCElementy;
 using obreRen.eObieg.BOL;
 using obreRen.eObieg.Properties;
 

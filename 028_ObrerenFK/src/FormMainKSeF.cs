@@ -673,9 +673,9 @@ namespace obreRen.FK
             }
 
             lueOdliczenieVAT.EditValue = rVAT.Odliczenie_Vat;
-            // Setting FUstInd to true for "INNY" lets the grid take a deduction period entered per
+            // Setting ShowIndexSettings to true for "INNY" lets the grid take a deduction period entered per
             // line.
-            ucListaPozycjiRejestru.FUstInd = rVAT.Odliczenie_Vat == "INNY";
+            ucListaPozycjiRejestru.ShowIndexSettings = rVAT.Odliczenie_Vat == "INNY";
             _RejestrZakupuKSeFParametry.IdRejestruSlownik = rVAT.IdRejestru;// ustawimy Id rejestru, ale nie tylko rejestru zarejestrowanego
             listaPozycjiRVat = _KSeFDAL.ListaPozycjiRVat(rVAT.IdRejestru);
 
@@ -744,7 +744,7 @@ namespace obreRen.FK
             {
                 UzupelnijDatyOdliczeniaPozycjeRVat(_RejestrZakupuKSeFParametry.ListaPozycjiRejestru, (string)lueOdliczenieVAT.EditValue);
                 ucListaPozycjiRejestru.UzupelnijListe(_RejestrZakupuKSeFParametry.ListaPozycjiRejestru);
-                ucListaPozycjiRejestru.FUstInd = ((string)lueOdliczenieVAT.EditValue == "INNY");
+                ucListaPozycjiRejestru.ShowIndexSettings = ((string)lueOdliczenieVAT.EditValue == "INNY");
             }
         }
 

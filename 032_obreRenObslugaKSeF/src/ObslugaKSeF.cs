@@ -6,7 +6,6 @@ using obreRen.DAL.Faktury;
 using obreRen.DAL.Faktury.BOL;
 using obreRen.DAL.KSeF;
 using obreRen.Utils;
-using obreRen.Utils.Polaczenia;
 using System;
 using System.IO;
 using System.Net;

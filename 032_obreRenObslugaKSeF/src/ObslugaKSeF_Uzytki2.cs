@@ -10,7 +10,6 @@ using obreRen.DAL.Faktury;
 using obreRen.DAL.Faktury.BOL;
 using obreRen.DAL.KSeF;
 using obreRen.Utils;
-using obreRen.Utils.Polaczenia;
 using KSeF.Client.Core.Models.Sessions;
 using KSeF.Client.Core.Models.Sessions.OnlineSession;
 using System;

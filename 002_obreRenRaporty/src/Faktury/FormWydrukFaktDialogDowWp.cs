@@ -164,8 +164,7 @@ namespace obreRen.Raporty.Faktury
         /// </summary>
         public void ZapiszFaktDrukowania()
         {
-            // The kind is always "S", even when a correction invoice was printed.
-            new EwidencjaFakturDAL(ParametryFK).ZapiszFaktDrukowania(_AltKeyFak, "S");
+            new EwidencjaFakturDAL(ParametryFK).ZapiszFaktDrukowania(_AltKeyFak);
         }
 
         /// <summary>

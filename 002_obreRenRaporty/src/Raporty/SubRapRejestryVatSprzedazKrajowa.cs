@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using obreRen.DAL.Interfejs.Klienci;
-using obreRen.DAL.Repozytorium.Konkrety;
 using obreRen.Utils;
 using obreRen.DAL.Raporty.BOL;
 using obreRen.Raporty.Raporty;

@@ -5,8 +5,6 @@ using obreRen.DAL;
 using obreRen.DAL.Raporty;
 using obreRen.Raporty.Raporty;
 using obreRen.Raporty.Services;
-using obreRen.RejestryZakupSprzedazy;
-using obreRen.RejestryZakupSprzedazy.RejestrSprzedazy;
 using obreRen.Utils;
 
 namespace obreRen.Raporty.Services

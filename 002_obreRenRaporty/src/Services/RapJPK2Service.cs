@@ -1,7 +1,6 @@
 using obreRen.DAL;
 using obreRen.DAL.Raporty;
 using obreRen.DAL.Raporty.BOL;
-using obreRen.Raporty.BOL;
 using obreRen.Raporty.Raporty;
 using obreRen.Utils;
 

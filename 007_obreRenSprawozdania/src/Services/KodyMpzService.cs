@@ -1,7 +1,6 @@
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
-using obreRen.Utils.Services.Slowniki;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -3,7 +3,6 @@ using obreRen.Sprawozdania.BOL;
 using obreRen.Sprawozdania.DAL;
 using obreRen.Utils;
 using obreRen.Utils.Services;
-using obreRen.Utils.Services.SprawozdaniaFK;
 using System;
 using System.Collections.Generic;
 using System.Linq;

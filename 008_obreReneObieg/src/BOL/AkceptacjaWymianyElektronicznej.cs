@@ -1,6 +1,5 @@
 using obreRen.BOL.Slowniki;
 using obreRen.Utils;
-using obreRen.Utils.Extensions;
 
 using System;
 using System.ComponentModel.DataAnnotations;

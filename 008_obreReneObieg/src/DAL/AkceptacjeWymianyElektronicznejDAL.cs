@@ -1,7 +1,6 @@
 using obreRen.eObieg.BOL;
 using obreRen.Utils;
 using obreRen.Utils.DB;
-using obreRen.Utils.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using obreRen.Utils;
-using obreRen.Utils.Exceptions;
 using System.Data;
 using System.Data.SqlClient;
-using obreRen.Utils.Types;
 using obreRen.eObieg.BOL;
 using obreRen.Utils.DB;
 

@@ -2,7 +2,6 @@ using obreRen.BOL.Slowniki;
 using obreRen.DAL;
 using obreRen.DAL.Slowniki;
 using obreRen.eObieg.BOL;
-using obreRen.eObieg.ZwrocDane;
 using obreRen.Utils;
 using obreRen.Utils.DB;
 

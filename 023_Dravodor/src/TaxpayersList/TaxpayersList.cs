@@ -46,7 +46,8 @@ namespace Dravodor.TaxpayersList {
             if (!File.Exists(sciezkaPlikuLokalnago))
                 throw new Exception("Nie odnaleziono pliku");
 
-            
+            // Temp may not exist yet: Run_OtworzPlikZapiszDoBazyAsync prepares it only after the copy.
+            Directory.CreateDirectory(Path.GetDirectoryName(archiveFilePath));
             if (File.Exists(archiveFilePath))
                 File.Delete(archiveFilePath);
 

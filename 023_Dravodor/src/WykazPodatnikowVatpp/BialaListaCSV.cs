@@ -21,7 +21,7 @@ namespace Dravodor.WykazPodatnikowVatpp {
             // also being loaded; only "T" in any letter case turns the proxy on.
             string obslugaProxy = dal.PobierzWD("OBSLUGA_PROXY", 0);
 
-            TaxpayersList.TaxpayersList plik = new TaxpayersList.TaxpayersList(cs, data);
+            TaxpayersList.TaxpayersList plik = NowyPlik(dal, cs, data);
 
             if (obslugaProxy.ToUpper() == "T") {
                 string autoryzacjaUzytkownik = dal.PobierzWD("EMAIL_AUTENTYKACJA_LOGIN", 0);
@@ -33,6 +33,17 @@ namespace Dravodor.WykazPodatnikowVatpp {
             // exceptions from Run still reach the caller.
             plik.OnFKErrorReached += a_OnFKErrorReached;
             plik.Run();
+        }
+
+        /// <summary>
+        /// The day's file from the ministry's address, or from PLIK_PLASKI_ADRES when the settings hold one (PobierzWD
+        /// throws on a setting the database lacks).
+        /// </summary>
+        internal static TaxpayersList.TaxpayersList NowyPlik(obreRenDAL dal, string cs, DateTime data) {
+            string adres = null;
+            try { adres = dal.PobierzWD("PLIK_PLASKI_ADRES", 0); } catch (InvalidCastException) { }
+            return string.IsNullOrEmpty(adres) ? new TaxpayersList.TaxpayersList(cs, data)
+                : new TaxpayersList.TaxpayersList(cs, data, new System.Collections.Generic.List<string>(), adres);
         }
 
         public void a_OnFKErrorReached(object sender, FKErrorEventArgs e) {

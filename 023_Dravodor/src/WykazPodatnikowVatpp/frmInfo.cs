@@ -108,7 +108,7 @@ namespace Dravodor.WykazPodatnikowVatpp {
             btnStart.Enabled = false;
             btnImportujPlik.Enabled = false;
 
-            TaxpayersList.TaxpayersList tp = new TaxpayersList.TaxpayersList(cs, data);
+            TaxpayersList.TaxpayersList tp = BialaListaCSV.NowyPlik(fkdal, cs, data);
 
             // The proxy is configured only when the setting equals "T", compared
             // case-insensitively. Any other value connects without credentials.

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Menu;
 
-using obreRen.Utils.DevExpress;
 using obreRen.BOL.Slowniki;
 using obreRen.FK.ModulAWindykacji.BOL;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using obreRen.DAL;
 using obreRen.DAL.KSeF;
 using Dravodor.ObslugaKSeF.Units;
-using Dravodor.Tools.String;
 using System.Windows.Forms;
 using System.IO;
 

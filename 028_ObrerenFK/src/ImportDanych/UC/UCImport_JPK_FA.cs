@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using obreRen.DAL.ImportDanych;
 using obreRen.DAL.ImportDanych.BOL;
 using obreRen.Utils;
-using JPK_FA_1_04;
 using jpkV;
 using testSerialize;
 using DevExpress.DataAccess.Excel;
 using System.IO;
-using obreRen.DAL.ImportDanych.BOL.Import;
-using XmlData;
 
 namespace obreRen.FK.ImportDanych.UC
 {

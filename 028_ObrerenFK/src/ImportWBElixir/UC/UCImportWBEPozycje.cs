@@ -36,10 +36,10 @@ namespace obreRen.FK.ImportWBElixir.UC
         {
             _ImportWBElixirDAL = new ImportWBElixirDAL(ParametryFK);
             // Only the delete button stays visible; the other actions use the extra buttons.
-            UstawPrzyciski(btnDodaj_visible: false,
-                btnEdytuj_visible: false,
-                btnPrzegladaj_visible: false,
-                btnUsun_visible: true
+            UstawPrzyciski(btnDodaj: false,
+                btnEdytuj: false,
+                btnPrzegladaj: false,
+                btnUsun: true
             );
         }
 
@@ -48,7 +48,7 @@ namespace obreRen.FK.ImportWBElixir.UC
             // Only deletion is handled; the add, edit and view buttons are hidden in Konfiguruj.
             if (operacjaDB == OperacjaDB.del)
                 _ImportWBElixirDAL.Wykonaj(operacjaDB,
-                    ((PlikElixirDTO)Master).Id_Importu, ((PlikElixirPozycjaDTO)rekord).Id_Zaplaty);
+                    ((PlikElixirDTO)Master).Id_Importu, ((PlikElixirPozycjaDTO)rekord).Id_Zaplaty, null);
         }
 
         protected override IList Details(object master)

@@ -102,7 +102,7 @@ namespace obreRen.FK.KSeF.UC
             this.colTowarUsluga = new GridColumn();
             this.colTypOdliczeniaVatN = new GridColumn();
             this.colRodzajPozycjiRejestruN = new GridColumn();
-            this.bsLista.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsLista)).BeginInit();
             this.pnlPrzyciski.BeginInit();
             this.pnlPrzyciski.SuspendLayout();
             this.gridControlM.BeginInit();
@@ -241,7 +241,7 @@ namespace obreRen.FK.KSeF.UC
             base.Size = new System.Drawing.Size(0x34d, 0x18b);
             base.Controls.SetChildIndex(this.pnlPrzyciski, 0);
             base.Controls.SetChildIndex(this.gridControlM, 0);
-            this.bsLista.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsLista)).EndInit();
             this.pnlPrzyciski.EndInit();
             this.pnlPrzyciski.ResumeLayout(false);
             this.gridControlM.EndInit();

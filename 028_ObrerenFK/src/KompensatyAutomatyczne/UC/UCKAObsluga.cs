@@ -180,7 +180,7 @@ namespace obreRen.FK.KompensatyAutomatyczne.UC
                 {
                     using (var f = new FormKursWaluty())
                     {
-                        f.SW = ((KompensataKontrahenciA)bsTMain.Current).Symbol_Waluty;
+                        f.CurrencyCode = ((KompensataKontrahenciA)bsTMain.Current).Symbol_Waluty;
                         f.Konfiguruj(ParametryFK);
                         if (f.ShowDialog() == DialogResult.OK)
                         {

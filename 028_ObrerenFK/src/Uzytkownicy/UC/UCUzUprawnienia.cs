@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using obreRen.DAL.Uzytkownicy;
 using obreRen.DAL.Uzytkownicy.BOL;
 using obreRen.DAL;
-using obreRen.DAL.Dekrety.BOL;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 

@@ -1,0 +1,126 @@
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using obreRen.Utils;
+using obreRen.eObieg.BOL;
+using obreRen.eObieg.DAL;
+using System;
+using System.ComponentModel;
+
+namespace obreRen.eObieg
+{
+    /// <summary>
+    /// List of the company's active e-invoice paths (EFAKT_SCIEZKI_LISTA), shown by
+    /// FormEFakturySciezki for choosing one.
+    /// </summary>
+    public class UCEFaktSciezkiLista : UCWzorzecLista
+    {
+        private GridControl gcSciezki;
+        private GridView gvSciezki;
+
+        public UCEFaktSciezkiLista()
+        {
+            InitializeComponent();
+        }
+
+        public override void Konfiguruj()
+        {
+            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true);
+        }
+
+        /// <summary>
+        /// Makes the first row meeting the condition the current one; without such a row the
+        /// position stays.
+        /// </summary>
+        public void Locate<T>(Func<T, bool> warunek)
+        {
+            for (int i = 0; i < bsLista.Count; i++)
+            {
+                if (bsLista[i] is T rekord && warunek(rekord))
+                {
+                    bsLista.Position = i;
+                    return;
+                }
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.gcSciezki = new GridControl();
+            this.gvSciezki = new GridView();
+            GridColumn colNazwa = new GridColumn();
+            GridColumn colOpis = new GridColumn();
+            GridColumn colSymbolRejestru = new GridColumn();
+            GridColumn colSymbolDokumentu = new GridColumn();
+            ((ISupportInitialize)(this.bsLista)).BeginInit();
+            ((ISupportInitialize)(this.gcSciezki)).BeginInit();
+            ((ISupportInitialize)(this.gvSciezki)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnPrzegladaj
+            // 
+            this.btnPrzegladaj.ImageOptions.Image = global::obreRen.eObieg.Properties.Resources.apply_16x16;
+            // 
+            // bsLista
+            // 
+            this.bsLista.DataSource = typeof(EFaktSciezka);
+            // 
+            // columns
+            // 
+            colNazwa.Caption = "Nazwa";
+            colNazwa.FieldName = "Nazwa";
+            colNazwa.Name = "colNazwa";
+            colNazwa.Visible = true;
+            colNazwa.VisibleIndex = 0;
+            colNazwa.Width = 200;
+            colOpis.Caption = "Opis";
+            colOpis.FieldName = "Opis";
+            colOpis.Name = "colOpis";
+            colOpis.Visible = true;
+            colOpis.VisibleIndex = 1;
+            colOpis.Width = 200;
+            colSymbolRejestru.Caption = "Rejestr VAT";
+            colSymbolRejestru.FieldName = "Symbol_Rejestru";
+            colSymbolRejestru.Name = "colSymbolRejestru";
+            colSymbolRejestru.Visible = true;
+            colSymbolRejestru.VisibleIndex = 2;
+            colSymbolRejestru.Width = 80;
+            colSymbolDokumentu.Caption = "Symbol dokumentu";
+            colSymbolDokumentu.FieldName = "Symbol_Dokumentu";
+            colSymbolDokumentu.Name = "colSymbolDokumentu";
+            colSymbolDokumentu.Visible = true;
+            colSymbolDokumentu.VisibleIndex = 3;
+            colSymbolDokumentu.Width = 80;
+            // 
+            // gcSciezki
+            // 
+            this.gcSciezki.DataSource = this.bsLista;
+            this.gcSciezki.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcSciezki.MainView = this.gvSciezki;
+            this.gcSciezki.Name = "gcSciezki";
+            this.gcSciezki.TabIndex = 0;
+            this.gcSciezki.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvSciezki });
+            // 
+            // gvSciezki
+            // 
+            this.gvSciezki.Columns.AddRange(new GridColumn[] { colNazwa, colOpis, colSymbolRejestru, colSymbolDokumentu });
+            this.gvSciezki.GridControl = this.gcSciezki;
+            this.gvSciezki.Name = "gvSciezki";
+            this.gvSciezki.OptionsBehavior.Editable = false;
+            this.gvSciezki.OptionsBehavior.ReadOnly = true;
+            this.gvSciezki.OptionsView.ShowGroupPanel = false;
+            // 
+            // UCEFaktSciezkiLista
+            // 
+            this.Controls.Add(this.gcSciezki);
+            this.Name = "UCEFaktSciezkiLista";
+            this.Size = new System.Drawing.Size(636, 519);
+            this.UCLista = this.gcSciezki;
+            this.Controls.SetChildIndex(this.gcSciezki, 0);
+            ((ISupportInitialize)(this.bsLista)).EndInit();
+            ((ISupportInitialize)(this.gcSciezki)).EndInit();
+            ((ISupportInitialize)(this.gvSciezki)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
