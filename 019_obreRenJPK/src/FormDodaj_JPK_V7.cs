@@ -89,7 +89,7 @@ namespace obreRen.JPK
             }
             // General data validation runs before anything is written. On failure the DAL fills
             // xMessage, which is shown as given.
-            if (!_JpkDAL.CzyPoprawneDaneJPK(ref xMessage))
+            if (!_JpkDAL.CzyPoprawneDaneJPK(out xMessage))
             {
                 this.MessageBoxService.ShowInformation(xMessage);
                 return;
@@ -136,7 +136,7 @@ namespace obreRen.JPK
             aIdPakietu = _JpkDAL.DodajPakiet((int)nudRok.Value, aMCPoczatek, aMCKoniec, aTypJPK, aNotification, aTytulKorekty, rbKorekta.Checked, false, false, "", ceEwidencjaJPK.Checked);
             if (ceDeklaracjaJPK.Checked)
             {
-                _JpkDAL.PrzygotujDeklaracje((int)nudRok.Value, aMCPoczatek, aMCKoniec, aKorekta, ref aJakDeklaracja);
+                _JpkDAL.PrzygotujDeklaracje((int)nudRok.Value, aMCPoczatek, aMCKoniec, aKorekta, out aJakDeklaracja);
                 _JpkDAL.ModyfikujPakiet(aIdPakietu, "D", "", "", "", "", "", "", aJakDeklaracja, "", false, false);
                 if (aIdPakietu > 0)
                 {
@@ -156,7 +156,7 @@ namespace obreRen.JPK
             // The DAL looks up the schema version that applies to this type and date. Only version
             // 2 opens the editor; version 1 shows an error, and any other version returns without
             // a message.
-            _JpkDAL.ZnajdzWersjeJPK(typ, aData, ref aID_JPK, ref aTypeJPK, ref aScheme, ref aVersion);
+            _JpkDAL.ZnajdzWersjeJPK(typ, aData, out aID_JPK, out aTypeJPK, out aScheme, out aVersion);
             if (aVersion == 1)
             {
                 this.MessageBoxService.ShowError("Formatka do wersji 1 brak",null);
