@@ -145,7 +145,7 @@ namespace obreRen.ObslugaSYNORIX2COM
                 {
                     // The returned XML must have a Kontrahent root with no namespace, which
                     // matches the XmlRoot attribute on that class.
-                    SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent kontrahent = (SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent) SYNORIX.Klient.WebService.Uzytki.XmlDoObiekt(typeof (SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent), zwroconeDane);
+                    global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent kontrahent = (global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent) global::SYNORIX.Klient.WebService.Uzytki.XmlDoObiekt(typeof (global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent), zwroconeDane);
 
                     // A predecessor id of "" counts as no predecessor, and kthXmlPrzodek then
                     // stays empty.
@@ -158,7 +158,7 @@ namespace obreRen.ObslugaSYNORIX2COM
                         // Parsing the predecessor XML checks that it is a valid Kontrahent
                         // document before it is returned. A parse error ends up in the catch block
                         // below.
-                        SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent kontrahentPrzodek = (SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent) SYNORIX.Klient.WebService.Uzytki.XmlDoObiekt(typeof(SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent), dane);
+                        global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent kontrahentPrzodek = (global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent) global::SYNORIX.Klient.WebService.Uzytki.XmlDoObiekt(typeof(global::SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent), dane);
 
                         // The raw XML is returned, not the parsed object.
                         kthXmlPrzodek = dane;

@@ -14,7 +14,7 @@ namespace obreRen.ObslugaLDAP
         /// <param name="liczbaDni">liczba dni do wygaśniecia hasła</param>
         /// <param name="bezterminowe">bez terminu</param>
         /// <param name="komunikat">błąd</param>
-        public static bool LDAPLogowanie(string ldapAdresWs, string ldapIpSerwer, string login, string haslo, out int liczbaDni, out bool bezterminowe, out string komunikat)
+        public static bool LDAPLogowanie(string ldapAdresWs, string ldapIpSerwer, string login, string haslo, ref int liczbaDni, ref bool bezterminowe, ref string komunikat)
         {
             LDAP_WebService.LDAPWebService s = new LDAP_WebService.LDAPWebService();
 
@@ -74,7 +74,7 @@ namespace obreRen.ObslugaLDAP
             return ret;
         }
         public static bool LDAPZatrudnienieWJednostkachCITST(string ldapAdresWs, string IdAplikacji,
-            string HasloAplikacji, string idKthAlt, DateTime naDzien, out string dane, out string komunikat)
+            string HasloAplikacji, string idKthAlt, DateTime naDzien, ref string dane, ref string komunikat)
         {
             LDAP_WebService.LDAPWebService s = new LDAP_WebService.LDAPWebService();
 

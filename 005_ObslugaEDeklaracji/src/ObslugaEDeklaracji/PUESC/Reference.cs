@@ -42,95 +42,95 @@ namespace ObslugaEDeklaracji.PUESC {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1 ObslugaEDeklaracji.PUESC.DocumentHandlingPort.AcceptDocument(ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 request) {
+        global::ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1 global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.AcceptDocument(global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 request) {
             return base.Channel.AcceptDocument(request);
         }
         
-        public ObslugaEDeklaracji.PUESC.AcceptDocumentResponse AcceptDocument(ObslugaEDeklaracji.PUESC.AcceptDocumentRequest AcceptDocumentRequest) {
-            ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 inValue = new ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1();
+        public global::ObslugaEDeklaracji.PUESC.AcceptDocumentResponse AcceptDocument(global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest AcceptDocumentRequest) {
+            global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1();
             inValue.AcceptDocumentRequest = AcceptDocumentRequest;
-            ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1 retVal = ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).AcceptDocument(inValue);
+            global::ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1 retVal = ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).AcceptDocument(inValue);
             return retVal.AcceptDocumentResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1> ObslugaEDeklaracji.PUESC.DocumentHandlingPort.AcceptDocumentAsync(ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 request) {
+        System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1> global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.AcceptDocumentAsync(global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 request) {
             return base.Channel.AcceptDocumentAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1> AcceptDocumentAsync(ObslugaEDeklaracji.PUESC.AcceptDocumentRequest AcceptDocumentRequest) {
-            ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 inValue = new ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1();
+        public System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.AcceptDocumentResponse1> AcceptDocumentAsync(global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest AcceptDocumentRequest) {
+            global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.AcceptDocumentRequest1();
             inValue.AcceptDocumentRequest = AcceptDocumentRequest;
-            return ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).AcceptDocumentAsync(inValue);
+            return ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).AcceptDocumentAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocument(ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 request) {
+        global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocument(global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 request) {
             return base.Channel.GetNextDocument(request);
         }
         
-        public ObslugaEDeklaracji.PUESC.GetNextDocumentResponse GetNextDocument(ObslugaEDeklaracji.PUESC.GetNextDocumentRequest GetNextDocumentRequest) {
-            ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1();
+        public global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse GetNextDocument(global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest GetNextDocumentRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1();
             inValue.GetNextDocumentRequest = GetNextDocumentRequest;
-            ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 retVal = ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocument(inValue);
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 retVal = ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocument(inValue);
             return retVal.GetNextDocumentResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentAsync(ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 request) {
+        System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentAsync(global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 request) {
             return base.Channel.GetNextDocumentAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> GetNextDocumentAsync(ObslugaEDeklaracji.PUESC.GetNextDocumentRequest GetNextDocumentRequest) {
-            ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1();
+        public System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> GetNextDocumentAsync(global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest GetNextDocumentRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetNextDocumentRequest1();
             inValue.GetNextDocumentRequest = GetNextDocumentRequest;
-            return ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentAsync(inValue);
+            return ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentSisc(ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 request) {
+        global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentSisc(global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 request) {
             return base.Channel.GetNextDocumentSisc(request);
         }
         
-        public ObslugaEDeklaracji.PUESC.GetNextDocumentResponse GetNextDocumentSisc(ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest GetNextDocumentSiscRequest) {
-            ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1();
+        public global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse GetNextDocumentSisc(global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest GetNextDocumentSiscRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1();
             inValue.GetNextDocumentSiscRequest = GetNextDocumentSiscRequest;
-            ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 retVal = ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentSisc(inValue);
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1 retVal = ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentSisc(inValue);
             return retVal.GetNextDocumentResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentSiscAsync(ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 request) {
+        System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetNextDocumentSiscAsync(global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 request) {
             return base.Channel.GetNextDocumentSiscAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> GetNextDocumentSiscAsync(ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest GetNextDocumentSiscRequest) {
-            ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1();
+        public System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetNextDocumentResponse1> GetNextDocumentSiscAsync(global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest GetNextDocumentSiscRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetNextDocumentSiscRequest1();
             inValue.GetNextDocumentSiscRequest = GetNextDocumentSiscRequest;
-            return ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentSiscAsync(inValue);
+            return ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetNextDocumentSiscAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ObslugaEDeklaracji.PUESC.GetDocumentsResponse1 ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetDocuments(ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 request) {
+        global::ObslugaEDeklaracji.PUESC.GetDocumentsResponse1 global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetDocuments(global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 request) {
             return base.Channel.GetDocuments(request);
         }
         
-        public ObslugaEDeklaracji.PUESC.GetDocumentsResponse GetDocuments(ObslugaEDeklaracji.PUESC.GetDocumentsRequest GetDocumentsRequest) {
-            ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetDocumentsRequest1();
+        public global::ObslugaEDeklaracji.PUESC.GetDocumentsResponse GetDocuments(global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest GetDocumentsRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1();
             inValue.GetDocumentsRequest = GetDocumentsRequest;
-            ObslugaEDeklaracji.PUESC.GetDocumentsResponse1 retVal = ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetDocuments(inValue);
+            global::ObslugaEDeklaracji.PUESC.GetDocumentsResponse1 retVal = ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetDocuments(inValue);
             return retVal.GetDocumentsResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetDocumentsResponse1> ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetDocumentsAsync(ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 request) {
+        System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetDocumentsResponse1> global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort.GetDocumentsAsync(global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 request) {
             return base.Channel.GetDocumentsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ObslugaEDeklaracji.PUESC.GetDocumentsResponse1> GetDocumentsAsync(ObslugaEDeklaracji.PUESC.GetDocumentsRequest GetDocumentsRequest) {
-            ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 inValue = new ObslugaEDeklaracji.PUESC.GetDocumentsRequest1();
+        public System.Threading.Tasks.Task<global::ObslugaEDeklaracji.PUESC.GetDocumentsResponse1> GetDocumentsAsync(global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest GetDocumentsRequest) {
+            global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1 inValue = new global::ObslugaEDeklaracji.PUESC.GetDocumentsRequest1();
             inValue.GetDocumentsRequest = GetDocumentsRequest;
-            return ((ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetDocumentsAsync(inValue);
+            return ((global::ObslugaEDeklaracji.PUESC.DocumentHandlingPort)(this)).GetDocumentsAsync(inValue);
         }
     }
 }
