@@ -137,7 +137,7 @@ namespace obreRen.BankConnect
                 // The VAT and plain statement paths save through different tables and parameters;
                 // only the VAT path can set niezgodneDaty.
                 if (wyciagVAT)
-                    db.ZapiszWyciagBankowyVAT(idDokumentu, xmlReq, rodzajOU, bawId, iwbId, ref niezgodneDaty);
+                    db.ZapiszWyciagBankowyVAT(idDokumentu, xmlReq, rodzajOU, bawId, iwbId, out niezgodneDaty);
                 else
                     db.ZapiszWyciagBankowy(idFirmy, idMpz, xmlReq, bawId, iwbId);
                 return true;

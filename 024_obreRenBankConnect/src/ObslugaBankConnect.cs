@@ -9,9 +9,7 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Net.Security;
 using System.Linq;
-using Xades;
 using obreRen.BankConnect.Alior;
-using obreRen.Utils.NET;
 using obreRen.DAL;
 
 

@@ -149,7 +149,7 @@ namespace obreRen.BankConnect
         /// </summary>
         public string ObiektDoString<T>(T obiekt)
         {
-            return Uzytki.ObiektDoXml(typeof(T), obiekt, false);
+            return SYNORIX.Klient.WebService.Uzytki.ObiektDoXml(typeof(T), obiekt, false);
         }
 
         public BI.GetStatementResponseType WyciagResponse(BI.GetStatementRequestType req)

@@ -537,7 +537,7 @@ namespace obreRen.BankConnect
                     // VAT statements go to the document's VAT record and can set niezgodneDaty.
                     // Ordinary ones are saved against the company.
                     if (wyciagVAT)
-                        this.db.ZapiszWyciagBankowyVAT(idDokumentu, tresc, rodzajOU, this.bawId, iwbId, ref niezgodneDaty);
+                        this.db.ZapiszWyciagBankowyVAT(idDokumentu, tresc, rodzajOU, this.bawId, iwbId, out niezgodneDaty);
                     else
                         this.db.ZapiszWyciagBankowy(idFirmy, idMpz, tresc, this.bawId, iwbId);
                 }
@@ -663,13 +663,13 @@ namespace obreRen.BankConnect
                 var request = this.obslugaApiBank.PrzelewyRequest(idZestawienia, przelewy, zleceniodawcaCIF, uzytkownikFK);
                 s = this.obslugaApiBank.ObiektDoString(request);
                 // Transfer logs are tied to the set id, so they can be found per set.
-                logId = this.db.LogApiBankDodaj(this.bawId, typ, s, idZestawienia);
+                logId = this.db.LogApiBankDodaj(this.bawId, typ, s, idZestawienia, null, null);
 
                 // 2 - odpowiedz
                 typ = "GetPaymentStatusReportResponseType";
                 var response = this.obslugaApiBank.PrzelewyResponse(request);
                 s = this.obslugaApiBank.ObiektDoString(response);
-                logId = this.db.LogApiBankDodaj(this.bawId, typ, s, idZestawienia);
+                logId = this.db.LogApiBankDodaj(this.bawId, typ, s, idZestawienia, null, null);
                 // The set is marked as sent only after a response has been logged, and it points
                 // to that response's log entry. A failed call leaves it unmarked.
                 db.ZestawieniaWyslaneAktualizuj(idZestawienia, logId);
@@ -723,13 +723,13 @@ namespace obreRen.BankConnect
                 var request = this.obslugaApiBank.SaldoRequest(rachunek);
                 tresc = this.obslugaApiBank.ObiektDoString(request);
                 // Balance logs carry no dates and no set id.
-                logId = this.db.LogApiBankDodaj(this.bawId, typ, tresc);
+                logId = this.db.LogApiBankDodaj(this.bawId, typ, tresc, null, null, null);
 
                 // 2 - odpowiedz
                 typ = "GetAccountBalanceResponseType";
                 var response = this.obslugaApiBank.SaldoResponse(request);
                 tresc = this.obslugaApiBank.ObiektDoString(response);
-                logId = this.db.LogApiBankDodaj(this.bawId, typ, tresc);
+                logId = this.db.LogApiBankDodaj(this.bawId, typ, tresc, null, null, null);
 
                 return logId;
             }
