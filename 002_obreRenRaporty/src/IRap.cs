@@ -27,5 +27,6 @@ namespace obreRen.Raporty
         void ShowPreview();
         void PrintDialog();
         void ExportToXls();
+        int Identyfikator { get; set; }
     }
 }

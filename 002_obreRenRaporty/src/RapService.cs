@@ -18,6 +18,7 @@ namespace obreRen.Raporty
 
         protected ParametryFK ParametryFK { get; private set; }
         protected obreRenDAL FkDAL { get; private set; }
+        public abstract int Identyfikator { get; set; }
 
         /// <summary>
         /// Each service builds its own DAL, wait window and error handler; RapObsluga calls back

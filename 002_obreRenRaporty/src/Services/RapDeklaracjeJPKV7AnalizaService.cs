@@ -18,7 +18,7 @@ namespace obreRen.Raporty.Services
         /// <summary>
         /// Package id passed to the DAL as IdPakietu; set it before the report is built.
         /// </summary>
-        public int Identyfikator { get; set; }
+        public override int Identyfikator { get; set; }
         public override XtraReport UtworzRaport()
         {
             RapDeklaracjeJPKV7AnalizaDAL dal = new RapDeklaracjeJPKV7AnalizaDAL(this.ParametryFK);

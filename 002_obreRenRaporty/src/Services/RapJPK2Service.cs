@@ -10,7 +10,7 @@ namespace obreRen.Raporty.Services
     {
         public RapJPK2Service(ParametryFK parametry) : base(parametry) { }
 
-        public int Identyfikator { get; set; }
+        public override int Identyfikator { get; set; }
 
         /// <summary>
         /// Identyfikator must be set before this call, because both the declaration and its schema
