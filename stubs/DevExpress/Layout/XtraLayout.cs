@@ -78,6 +78,7 @@ namespace DevExpress.XtraLayout
     public class DefinitionCollection<T> : List<T>
     {
         public void AddRange(T[] items) => base.AddRange(items);
+        public void Insert(int index, T item, bool updateLayout) => base.Insert(index, item);
     }
 
     public class OptionsTableLayoutGroup
@@ -251,7 +252,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
     public class OptionsPrintControl

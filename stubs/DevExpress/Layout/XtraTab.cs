@@ -66,6 +66,7 @@ namespace DevExpress.XtraTab
         XtraTabPage shown;
         readonly List<XtraTabPage> all = new List<XtraTabPage>();
         public XtraTabControl() { CustomHeaderButtons = new CustomHeaderButtonCollection(); }
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
         internal IEnumerable<XtraTabPage> AllPages => all;
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
