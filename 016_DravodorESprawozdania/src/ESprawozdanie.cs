@@ -16,13 +16,13 @@ namespace Dravodor.ESprawozdania
 		/// </summary>
 		/// <param name="rodzaj">Rodzaj sprawozdania</param>
 		/// <param name="xml">Dane sprawozdania w postaci XML (w przypadku nowego sprawozdania powinien to być null lub pusty string)</param>
-		public void UruchomESprawozdanie(RodzajSprawozdania rodzaj, string xml)
+		public void UruchomESprawozdanie(RodzajSprawozdania rodzaj, string xml, bool ReadOnly = false)
 		{
 			System.Windows.Forms.Form form = null;
 
 			// The thousands variants reuse the whole-unit forms with inWTysiacach set. An unlisted
 			// value leaves form null, so nothing is shown.
-			switch (rodzaj)
+			switch (ESprawozdanie_v2.RodzajWgKodu(rodzaj))
 			{
 				case RodzajSprawozdania.JednostkaInnaWZlotych:
 					JednostkaInnaWZlotychForm jednostkaInna = new JednostkaInnaWZlotychForm(xml);
@@ -43,18 +43,18 @@ namespace Dravodor.ESprawozdania
 					form = jednostkaMikro;
 					break;
 				case RodzajSprawozdania.JednostkaInnaWTysiacach:
-					JednostkaInnaWZlotychForm jednostkaInnaTys = new JednostkaInnaWZlotychForm(xml, inWTysiacach: true);
+					JednostkaInnaWZlotychForm jednostkaInnaTys = new JednostkaInnaWZlotychForm(xml, czyWTysiacach: true);
 					jednostkaInnaTys.XmlSaved += form_XmlSaved;
 					form = jednostkaInnaTys;
 					break;
 				case RodzajSprawozdania.JednostkaMalaWTysiacach:
 					JednostkaMalaWZlotychForm jednostkaMalaTys = new JednostkaMalaWZlotychForm();
-					jednostkaMalaTys.LoadData(xml, inWTysiacach: true);
+					jednostkaMalaTys.LoadData(xml, czyWTysiacach: true);
 					jednostkaMalaTys.XmlSaved += form_XmlSaved;
 					form = jednostkaMalaTys;
 					break;
 				case RodzajSprawozdania.JednostkaMikroWTysiacach:
-					JednostkaMikroWZlotychForm jednostkaMikroTys = new JednostkaMikroWZlotychForm(xml, inWTysiacach: true);
+					JednostkaMikroWZlotychForm jednostkaMikroTys = new JednostkaMikroWZlotychForm(xml, czyWTysiacach: true);
 					jednostkaMikroTys.XmlSaved += form_XmlSaved;
 					form = jednostkaMikroTys;
 					break;

@@ -1,6 +1,5 @@
 using Dravodor.ESprawozdania.JednostkaInnaWZlotych;
 using Dravodor.ESprawozdania.Common;
-using Dravodor.ESprawozdania.Interfaces;
 using System;
 using DevExpress.XtraEditors;
 
@@ -18,7 +17,7 @@ namespace Dravodor.ESprawozdania
 		{
 			XtraForm frm = null;
 
-			switch (rodzaj)
+			switch (ESprawozdanie_v2.RodzajWgKodu(rodzaj))
 			{
 				case RodzajSprawozdania.JednostkaInnaWZlotych:
 					var jednostkaInnaWZlotychForm = new JednostkaInnaWZlotychForm(xml, false, ReadOnly);

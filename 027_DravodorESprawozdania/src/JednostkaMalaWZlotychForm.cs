@@ -790,7 +790,7 @@ namespace Dravodor.ESprawozdania
 
         private void ShowKapitalControl()
         {
-            var data = JednostkaMala.ZestZmianWKapitaleJednostkaInna;
+            object data = JednostkaMala.ZestZmianWKapitaleJednostkaInna;
 
             kapitalLayoutPanel.Cursor = Cursors.WaitCursor;
             kapitalLayoutPanel.SuspendLayout();
@@ -871,7 +871,7 @@ namespace Dravodor.ESprawozdania
 
         private void ShowPrzeplywyControl()
         {
-            var data = JednostkaMala.RachPrzeplywowJednostkaInna;
+            object data = JednostkaMala.RachPrzeplywowJednostkaInna;
 
             przeplywyLayoutPanel.Cursor = Cursors.WaitCursor;
             przeplywyLayoutPanel.SuspendLayout();

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using Dravodor.Esprawozdania.Splash;
 using System;
 
 namespace Dravodor.Esprawozdania {

@@ -59,7 +59,7 @@ namespace Dravodor.ESprawozdania
         /// <param name="o">Obiekt, dla którego ustawia cechę</param>
         /// <param name="propertyName">Nazwa cechy</param>
         /// <param name="value">Wartość cechy</param>
-        public static void SetPropertySpecifiedRecursive(object o, string propertyName, object value)
+        public static void SetPropertySpecifiedRecursive(this object o, string propertyName, object value)
         {
             if (o == null)
                 return;
@@ -197,7 +197,7 @@ namespace Dravodor.ESprawozdania
         /// Calls the named parameterless method on o and every nested object implementing T; the
         /// name must belong to T or ArgumentException is thrown before any work.
         /// </summary>
-        public static void RunMethodFromInterfaceRecursive<T>(object o, string methodName)
+        public static void RunMethodFromInterfaceRecursive<T>(this object o, string methodName)
         {
             if (o == null)
                 return;

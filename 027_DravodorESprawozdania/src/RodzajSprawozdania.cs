@@ -34,6 +34,33 @@ namespace Dravodor.ESprawozdania
         /// <summary>
         /// Jednostka mikro w tysiącach zlotych
         /// </summary>
-        JednostkaMikroWTysiacach = 5
+        JednostkaMikroWTysiacach = 5,
+
+        // The statement codes the FK database stores (eSprawozdania kod), which ESprawozdanie_v2 opens.
+
+        /// <summary>
+        /// Jednostka inna (w złotych)
+        /// </summary>
+        JednostkaInna = 6,
+
+        /// <summary>
+        /// Jednostka inna w tysiącach złotych
+        /// </summary>
+        JednostkaInnaWTys = 7,
+
+        /// <summary>
+        /// Jednostka mała (w złotych)
+        /// </summary>
+        JednostkaMala = 8,
+
+        /// <summary>
+        /// Jednostka mikro (w złotych)
+        /// </summary>
+        JednostkaMikro = 9,
+
+        /// <summary>
+        /// Jednostka mikro w tysiącach złotych
+        /// </summary>
+        JednostkaMikroWTys = 10
     }
 }

@@ -22,7 +22,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWTysiacach
 
 		private RachPrzeplywowJednostkaInnaWTys rachPrzeplywowField;
 
-		private JednostkaInnaWTysDodatkoweInformacjeIObjasnieniaJednstkaInna dodatkoweInformacjeIObjasnieniaJednstkaInnaField;
+		private JednostkaInnaWTysDodatkoweInformacjeIObjasnieniaJednostkaInna dodatkoweInformacjeIObjasnieniaJednstkaInnaField;
 
 		public TNaglowekSprawozdaniaFinansowegoJednostkaInnaWTysiacach Naglowek
 		{
@@ -96,7 +96,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWTysiacach
 			}
 		}
 
-		public JednostkaInnaWTysDodatkoweInformacjeIObjasnieniaJednstkaInna DodatkoweInformacjeIObjasnieniaJednstkaInna
+		public JednostkaInnaWTysDodatkoweInformacjeIObjasnieniaJednostkaInna DodatkoweInformacjeIObjasnieniaJednstkaInna
 		{
 			get
 			{

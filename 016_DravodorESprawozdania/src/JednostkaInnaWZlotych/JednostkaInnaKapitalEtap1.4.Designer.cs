@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.DataLayerControls.Models;
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
     public partial class JednostkaInnaKapitalEtap1 : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.Kontrolki;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Dravodor.ESprawozdania.Sprawozdania;
-using Dravodor.ESprawozdania.DataModel;
-using Dravodor.DataModel.Model;
 using Dravodor.ESprawozdania.Services;
 using Dravodor.ESprawozdania.Controls;
-using Dravodor.Controls;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraPrinting;
 

@@ -2,10 +2,8 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.ESprawozdania.RiR;
 using DevExpress.XtraLayout;
 using Dravodor.ESprawozdania.Common;
-using DevExpress.XtraLayout.Customization.Controls;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -5,10 +5,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
-using Dravodor.ESprawozdania.Logic;
-using Dravodor.ESprawozdania.Logic.Dto;
-using Dravodor.ESprawozdania.Logic.Compilers;
-using Dravodor.ESprawozdania.Logic.Report;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {

@@ -1,5 +1,4 @@
 using Dravodor.ESprawozdania;
-using Dravodor.ESprawozdania.Model;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -14,14 +14,12 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
     using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraLayout.Utils;
-    using Dravodor.ESprawozdania.PomocneKlasy;
     
     /// <summary>
     ///JednostkaInnaPrzeplywyMetodaPosrednia
     /// </summary>
-    public partial class JednostkaInnaPrzeplywyMetodaPosrednia : DevExpress.XtraEditors.XtraUserControl, PomocneKlasy.IEsprawozdanieDataLayoutControl {
+    public partial class JednostkaInnaPrzeplywyMetodaPosrednia : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl {
         
         /// <summary>
         /// This is the one layout container for every editor, label and separator on the panel.

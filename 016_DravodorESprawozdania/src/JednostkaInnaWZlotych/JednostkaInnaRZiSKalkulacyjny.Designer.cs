@@ -2,11 +2,6 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
     partial class JednostkaInnaRZiSKalkulacyjny
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Component Designer generated code
 
         /// <summary> 

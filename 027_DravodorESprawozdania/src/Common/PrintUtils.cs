@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using Dravodor.ESprawozdania.Controls;

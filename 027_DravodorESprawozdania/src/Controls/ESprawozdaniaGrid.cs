@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Dravodor.ESprawozdania;
 using Dravodor.ESprawozdania.Common;
-using Dravodor.ESprawozdania.Interfaces;
 using System.Linq;
 using System.Collections.Generic;
 using DevExpress.Utils;

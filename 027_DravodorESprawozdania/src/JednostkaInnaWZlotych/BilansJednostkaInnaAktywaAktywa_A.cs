@@ -1,5 +1,4 @@
 using Dravodor.ESprawozdania;
-using Dravodor.ESprawozdania.UI;
 using DevExpress.Drawing;
 using DevExpress.Drawing.Internal;
 using DevExpress.XtraPrinting;
@@ -7,8 +6,6 @@ using DevExpress.XtraPrintingLinks;
 using System;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
-using static Dravodor.ESprawozdania.UI.TemplateProvider;
-using DevExpress.Internal;
 using Dravodor.ESprawozdania.JednostkaInnaWZlotych;
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

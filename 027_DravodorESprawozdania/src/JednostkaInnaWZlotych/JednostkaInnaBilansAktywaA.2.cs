@@ -1,10 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dravodor.DAL.EDeklaracje;
-using Dravodor.BAL;
-using Dravodor.DAL.EDeklaracje.Model;
-using Dravodor.DAL.EDeklaracje.Layouts;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

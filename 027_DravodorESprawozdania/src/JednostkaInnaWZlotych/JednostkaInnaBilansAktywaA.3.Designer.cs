@@ -7,7 +7,6 @@ using Dravodor.ESprawozdania.JednostkaInnaWZlotych;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Xml.Serialization;
-using DevExpress.XtraDialogs;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -9,13 +9,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.Utils.Drawing;
-using Dravodor.Helpers;
-using Dravodor.Zapytania;
 using DevExpress.XtraLayout;
-using Dravodor.ESprawozdania.Helpers;
-using Dravodor.QrCode;
 using System.Security.Cryptography;
-using Dravodor.XAdES;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.Jednostka121A.Model;
-using Dravodor.ESprawozdania.JednostkaInnaWZlotych.Model;
 using System;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

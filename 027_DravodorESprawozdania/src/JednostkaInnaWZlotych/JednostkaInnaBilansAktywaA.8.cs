@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using Dravodor.ESprawozdania.UI;
-using Dravodor.ESprawozdania.MVC;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Columns;
 using Dravodor.ESprawozdania;
-using Dravodor.MultiGrid;
 using DevExpress.XtraDataLayout;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

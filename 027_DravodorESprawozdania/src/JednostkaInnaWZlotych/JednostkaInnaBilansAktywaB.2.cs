@@ -8,6 +8,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
     public partial class JednostkaInnaBilansAktywaB : XtraUserControl, IEsprawozdanieDataLayoutControl
     {
+        private EventHandler at;
+
         public event EventHandler WartoscZmieniona
         {
             add { at += value; }

@@ -5,15 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using Dravodor.ESprawozdania.AdrIE;
-using Dravodor.ESprawozdania.KodyUS;
-using Dravodor.ESprawozdania.Ppob;
-using Dravodor.ESprawozdania.PPOWSS;
-using Dravodor.ESprawozdania.Rezydencja;
-using Dravodor.ESprawozdania.TPW;
-using Dravodor.ESprawozdania.WalutaWiodaca;
-using Dravodor.ESprawozdania.WymiarFinansowy;
-using Dravodor.JPK.BilansJednostkaInnaWZlotych;
 using System.Collections.Generic;
 using System.Drawing;
 

@@ -1,9 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.Logic;
 using System.Collections.Generic;
-using Dravodor.Logic.ModelSrodowiska;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

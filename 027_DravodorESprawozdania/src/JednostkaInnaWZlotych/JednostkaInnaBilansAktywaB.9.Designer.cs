@@ -1,8 +1,6 @@
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using Dravodor.ESprawozdania.Model;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.Entities.Jednostka_inna_w_zlotych;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,5 +1,4 @@
 using Dravodor.ESprawozdania;
-using Dravodor.ESprawozdania.Entities.Jednostka_inna_w_zlotych;
 using System.Windows.Forms;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

@@ -7,22 +7,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
     using DevExpress.Utils;
     using DevExpress.XtraEditors.Controls;
     using Dravodor.ESprawozdania.Controls;
-    using Dravodor.ESprawozdania.Entities;
-    using Dravodor.ESprawozdania.DataAccess.Utils;
-    using Dravodor.ESprawozdania.DataAccess.Services;
-    using Dravodor.StandardDataAccess.Services;
-    using Dravodor.ESprawozdania.Logic;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraGrid;
-    using CheckedComboBoxEdit = Dravodor.ESprawozdania.Controls.CheckedComboBoxEdit;
-    using Dravodor.ESprawozdania.Logic.Validation;
-    using static Dravodor.ESprawozdania.Logic.Validation.ValidationHelpers;
-    using Dravodor.ESprawozdania.DataAccess.Dtos;
-    using Dravodor.ESprawozdania.Logic.WyrazenieKB;
-    using static Dravodor.ESprawozdania.Logic.ServiceHelpers;
-    using DevExpress.XtraDialogs;
     using DevExpress.XtraTreeList;
-    using OfflineSaveResult = Logic.OfflineSaveResult;
 
     partial class JednostkaInnaBilansPasywaB
     {

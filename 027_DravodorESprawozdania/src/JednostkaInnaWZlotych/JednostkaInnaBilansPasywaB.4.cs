@@ -2,11 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using Dravodor.ESprawozdania.Classes;
 using Dravodor.ESprawozdania.Controls;
-using Dravodor.ESprawozdania.Dictionaries;
-using Dravodor.ESprawozdania.Forms;
-using Dravodor.ESprawozdania.SQL;
 using Newtonsoft.Json;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

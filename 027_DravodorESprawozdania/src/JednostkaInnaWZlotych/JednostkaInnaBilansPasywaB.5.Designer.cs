@@ -1,4 +1,3 @@
-using Dravodor.Properties;
 using DevExpress.XtraEditors;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Dravodor.ESprawozdania.Controls;
-using Dravodor.ESprawozdania.Data;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
 using DevExpress.Pdf;
-using Dravodor.ESprawozdania.JednostkaInnaWZlotych.Data;
 using System;
-using static Dravodor.ESprawozdania.JednostkaInnaWZlotych.Data.ExportDataElement;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

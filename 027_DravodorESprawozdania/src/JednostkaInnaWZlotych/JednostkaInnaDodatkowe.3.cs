@@ -5,7 +5,6 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
-    using Dravodor.ESprawozdania.EsprawozdaniaServis;
     using System.Windows.Forms;
     using DevExpress.XtraLayout;
     

@@ -1,20 +1,16 @@
 #pragma warning disable IDE1006
 using DevExpress.XtraLayout;
 using Dravodor.ESprawozdania.Controls;
-using Dravodor.ESprawozdania.DataAccess;
-using Dravodor.ESprawozdania.Logic.Models;
-using Dravodor.ESprawozdania.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Dravodor.ESprawozdania.Logic.Attributes;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
-    public partial class JednostkaInnaDodatkowe : XtraUserControl, IEsprawozdanieDataLayoutControl
+    public partial class JednostkaInnaDodatkowe : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl
     {
         /// <summary>
         /// RB amount fields sit in table column 3, RP fields in column 6; every P_ID grid raises

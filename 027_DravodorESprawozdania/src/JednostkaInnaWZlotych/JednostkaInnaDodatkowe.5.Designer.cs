@@ -1,5 +1,3 @@
-using Dravodor.ESprawozdania.JednostkaInnaWZlotych.BAL;
-using Dravodor.EsprawozdaniaBase.GUI;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

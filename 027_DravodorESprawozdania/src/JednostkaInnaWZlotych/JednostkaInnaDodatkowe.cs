@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.Models;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using Dravodor.ESprawozdania;
-using Dravodor.ESprawozdania.Entity;
 using System;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.Classic;
 using System;
 using System.Windows.Forms;
 using Dravodor.ESprawozdania.Common;

@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dravodor.ESprawozdania.STATNE;
-using Dravodor.NewDocumentProvider.Tools;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

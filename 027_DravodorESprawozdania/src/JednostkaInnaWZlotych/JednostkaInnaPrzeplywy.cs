@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Dravodor.ESprawozdania.EsprawozdaniaXSD;
 using System;
 using System.Windows.Forms;
 

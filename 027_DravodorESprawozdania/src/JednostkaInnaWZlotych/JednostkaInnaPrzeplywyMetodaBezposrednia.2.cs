@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.UI;
 using System;
 using System.Windows.Forms;
 
@@ -7,6 +6,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
     public partial class JednostkaInnaPrzeplywyMetodaBezposrednia : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl
     {
+        private EventHandler az;
+
         public event EventHandler WartoscZmieniona
         {
             add

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Dravodor.ESprawozdania.Model;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravodor.ESprawozdania.Interfaces.V2;
-using Dravodor.ESprawozdania.ObliczeniaRz;
 using Dravodor.ESprawozdania.Utils;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
-using Dravodor.ESprawozdania_V1;
 using Newtonsoft.Json.Linq;
-using Dravodor.ESprawozdanieDataLayoutControl;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.Logic;
-using Utils = Common.Utils;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,4 +1,3 @@
-using Dravodor.EDokumenty.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.CommonControls;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravodor.ESprawozdania.Controls.Layout;
 using System.Linq;
 using System;
 using DevExpress.XtraPrinting;
@@ -10,7 +9,7 @@ using DevExpress.XtraEditors;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
-    public partial class JednostkaInnaRZiSKalkulacyjny : XtraUserControl, Dravodor.ESprawozdania.Controls.Layout.IEsprawozdanieDataLayoutControl
+    public partial class JednostkaInnaRZiSKalkulacyjny : XtraUserControl, IEsprawozdanieDataLayoutControl
     {
         /// <summary>
         /// The handlers are kept in the bb delegate, and OnWartoscZmieniona raises them through bb.

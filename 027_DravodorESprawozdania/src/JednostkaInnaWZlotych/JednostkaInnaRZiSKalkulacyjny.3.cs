@@ -9,12 +9,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Dravodor.ESprawozdania.operacje;
 using DevExpress.XtraTreeList.Columns;
-using Dravodor.Slowniki;
 using Dravodor.ESprawozdania;
 using Newtonsoft.Json;
-using Dravodor.ESprawozdania.EraportMapper;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Windows.Forms;
-using Dravodor.ESprawozdania.CommonControltls;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {
@@ -11,6 +10,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
         /// <summary>
         /// Subscriptions are kept in bc, which OnWartoscZmieniona invokes.
         /// </summary>
+        private EventHandler bc;
+
         public event EventHandler WartoscZmieniona
         {
             add { bc += value; }

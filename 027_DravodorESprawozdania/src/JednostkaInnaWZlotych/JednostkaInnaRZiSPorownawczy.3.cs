@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views;
-using Dravodor.UserControls;
 using System.Linq.Expressions;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
-using DravodorProcess;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

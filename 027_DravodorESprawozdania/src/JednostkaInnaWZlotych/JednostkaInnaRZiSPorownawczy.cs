@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Dravodor.Bilans.AIS.FormBase;
-using Dravodor.Bilans.Common.BaseClasses;
-using Dravodor.ESprawozdania.Reports;
 
 namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 {

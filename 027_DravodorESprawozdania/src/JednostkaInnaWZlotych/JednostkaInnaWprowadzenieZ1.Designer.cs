@@ -204,7 +204,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             // 
             // jednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoBindingSource
             // 
-            this.jednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoBindingSource.DataSource = typeof(Dravodor.ESprawozdania.JednostkaInnaWprowadzenieDoSprawozdaniaFinansowego);
+            this.jednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoBindingSource.DataSource = typeof(Dravodor.ESprawozdania.JednostkaInnaWZlotych.JednostkaInnaWprowadzenieDoSprawozdaniaFinansowego);
             // 
             // P_1P_1ASiedzibaWojewodztwoTextEdit
             // 

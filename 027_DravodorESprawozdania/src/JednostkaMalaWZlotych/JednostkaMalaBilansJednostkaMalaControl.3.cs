@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.Forms.EsprReestr;
 using System;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych

@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.Komponenty.Contract;
 using DevExpress.XtraLayout;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych

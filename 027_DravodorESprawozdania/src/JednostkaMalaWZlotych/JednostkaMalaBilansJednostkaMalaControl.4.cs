@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.EsprawozdaniaDataAccess;
 using System;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych

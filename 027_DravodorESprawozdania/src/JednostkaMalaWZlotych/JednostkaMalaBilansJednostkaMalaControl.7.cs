@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
-using DevExpress.Utils.MVVM;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravodor.ESprawozdania.Logic;
 
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {

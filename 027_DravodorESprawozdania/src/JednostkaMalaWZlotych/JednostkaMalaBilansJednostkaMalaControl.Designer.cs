@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraDataLayout;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
-using Dravodor.ESprawozdania.Xml.Definitions;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {

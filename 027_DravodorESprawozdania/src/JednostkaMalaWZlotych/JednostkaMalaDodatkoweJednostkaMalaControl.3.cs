@@ -1,11 +1,6 @@
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {
-    using        ArchUI;
-    using Bilans.BilansUtilities;
     using DevExpress.XtraLayout.Utils;
-    using ESprawozdania.JednostkaMalaWZlotych.Services;
-    using Dravodor.ESprawozdania.JednostkaMalaWZlotych.Model;
-    using NotUsedCausedByCLS.SprawozdancieFinansowe;
 
     /// <summary>
     /// Dodatkowe informacje i objaśnienia

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.ESprawozdania.AdditionalSources;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {

@@ -2,7 +2,7 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {
     
     
-    public partial class JednostkaMalaDodatkoweJednostkaMalaControl : DevExpress.XtraEditors.XtraUserControl, Dravodor.ESprawozdania.JednostkaMalaWZlotych.IEsprawozdanieDataLayoutControl
+    public partial class JednostkaMalaDodatkoweJednostkaMalaControl : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl
     {
         private void InitializeComponentPart10()
         {

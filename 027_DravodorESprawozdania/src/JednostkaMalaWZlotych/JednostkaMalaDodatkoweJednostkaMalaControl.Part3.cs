@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dravodor.ESprawozdania.Helpers;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.Model;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {

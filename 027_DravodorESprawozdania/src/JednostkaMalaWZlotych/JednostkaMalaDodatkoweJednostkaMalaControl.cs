@@ -9,7 +9,6 @@ using Dravodor.ESprawozdania;
 using Dravodor.ESprawozdania.Controls;
 using System.ComponentModel;
 using Newtonsoft.Json;
-using Dravodor.ESprawozdania.MapowaniaSprawozdan;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraBars.Docking2010;

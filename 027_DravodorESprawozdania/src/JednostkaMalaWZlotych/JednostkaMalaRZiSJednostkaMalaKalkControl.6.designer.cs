@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraLayout;
 using Newtonsoft.Json;
-using Dravodor.ESprawozdania.Module;
-using Dravodor.ESprawozdania.Module.Data.Validators;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
     public partial class JednostkaMalaRZiSJednostkaMalaKalkControl : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl {

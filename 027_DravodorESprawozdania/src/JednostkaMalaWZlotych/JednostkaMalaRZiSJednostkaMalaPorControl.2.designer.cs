@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.Kontrolki.Abstrakcyjne;
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
 
     public partial class JednostkaMalaRZiSJednostkaMalaPorControl : DevExpress.XtraEditors.XtraUserControl, IEsprawozdanieDataLayoutControl {

@@ -1,14 +1,10 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Dravodor.ESprawozdania.POCO;
-using Dravodor.ESprawozdania.POCO.dictionaries;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using DevExpress.Utils;
-using Dravodor.ESprawozdania.Forms;
-using Dravodor.ESprawozdania.Helpers;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {

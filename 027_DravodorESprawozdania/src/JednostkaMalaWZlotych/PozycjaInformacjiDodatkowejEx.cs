@@ -1,4 +1,3 @@
-using Dravodor.ESprawozdania.Common.Serialization;
 using System.ComponentModel;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych

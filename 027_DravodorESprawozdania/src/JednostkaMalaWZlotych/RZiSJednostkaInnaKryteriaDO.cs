@@ -1,5 +1,4 @@
 using Dravodor.ESprawozdania.Common;
-using Dravodor.ESprawozdania.Common.KryteriaDO;
 
 namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 {

@@ -1696,7 +1696,7 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
             // 
             // bilansJednostkaMikroBindingSource
             // 
-            this.bilansJednostkaMikroBindingSource.DataSource = typeof(Dravodor.ESprawozdania.JednostkaMikroWZlotych.Model.Dto.BilansJednostkaMikro);
+            this.bilansJednostkaMikroBindingSource.DataSource = typeof(Dravodor.ESprawozdania.JednostkaMikroWZlotych.BilansJednostkaMikro);
             // 
             // JednostkaMikroBilansMikroControl
             // 

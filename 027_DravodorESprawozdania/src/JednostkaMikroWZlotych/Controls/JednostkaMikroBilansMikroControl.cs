@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Dravodor.ESprawozdania.JednostkaMikroWZlotych.Models;
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;

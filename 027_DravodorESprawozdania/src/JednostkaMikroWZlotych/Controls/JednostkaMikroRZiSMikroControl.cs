@@ -1,7 +1,5 @@
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Dravodor.ESprawozdania.Helpers.Controls;
-using Dravodor.ESprawozdania.Helpers.Xml;
 using System;
 using System.Windows.Forms;
 
