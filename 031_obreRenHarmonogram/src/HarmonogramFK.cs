@@ -105,7 +105,7 @@ namespace obreRen.Harmonogram
                 {
                     var ipaddress = LocalIPAddress.GetLocalIPAddress();
                     var assemblyVersion = VersionHelper.FileVersion(System.Reflection.Assembly.GetExecutingAssembly());
-                    AutomatyDAL _automatDal = new AutomatyDAL(_ParametryFK);
+                    AutomatyDAL _automatDal = new AutomatyDAL(BaseDAL.ZwrocCS(_ParametryFK));
                     _automatDal.LogWywolanDodaj("obreRen.Harmonogram", ipaddress, assemblyVersion);
                 }
                 catch (Exception ex)
@@ -192,7 +192,7 @@ namespace obreRen.Harmonogram
                         TriggerBuilder triggerBuilder = TriggerBuilder.Create()
                             .WithIdentity($"{zadanie.QFJ_Nazwa}_Trigger_{trig.QFT_QFTId}", "fk_triggers")
                             .UsingJobData(triggerDataMap)
-                            .WithCronSchedule(trig.CronExpression(), x => x.WithMisfireHandlingInstructionDoNothing());
+                            .WithCronSchedule(trig.CronExpression(null), x => x.WithMisfireHandlingInstructionDoNothing());
 
                         if (trig.QFT_Data_Rozpoczecia.HasValue)
                         {

@@ -3,7 +3,7 @@ using obreRen.BOL.Slowniki;
 using obreRen.DAL;
 using obreRen.DAL.Slowniki;
 using obreRen.Sprawozdania;
-using obreRen.Sprawozdania.Enums;
+using RodzajSprawozdania = Dravodor.ESprawozdania.RodzajSprawozdania;
 using obreRen.Sprawozdania.Services;
 using obreRen.Utils;
 using SignerLibrary;
@@ -109,14 +109,13 @@ namespace obreRen.FP.ModulESpr
 
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
 
-            // The new statement's id comes back through ref and stays 0 if the import does not set
-            // it.
-            db.ESprawozdaniaImportuj(ParametryFK.IdFirmy, _sciezka, ref _idSprawozdania);
+            // The new statement's id comes back through out; the import sets it.
+            db.ESprawozdaniaImportuj(ParametryFK.IdFirmy, _sciezka, out _idSprawozdania);
         }
 
         private string ZwrocNazweElementu(eSprawozdaniaDAL db, string kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             if (kod.ToUpper() != RodzajSprawozdania.JednostkaInna.ToString().ToUpper() &&
                 kod.ToUpper() != RodzajSprawozdania.JednostkaInnaWTys.ToString().ToUpper() &&
@@ -143,11 +142,11 @@ namespace obreRen.FP.ModulESpr
 
             string dane = string.Empty;
             string daneBezPodpisu = string.Empty;
-            db.ESprawozdaniaDanePobierz(_idSprawozdania, ref dane); //C4.0
+            db.ESprawozdaniaDanePobierz(_idSprawozdania, out dane); //C4.0
 
             string kod = string.Empty;
             string nazwaElementu = string.Empty;
-            db.ESprawozdaniaZwrocKod(_idSprawozdania, ref kod); //C5.0
+            db.ESprawozdaniaZwrocKod(_idSprawozdania, out kod); //C5.0
             // Throws for an unknown code before any dialog is shown, so a statement with an
             // invalid code never reaches signing.
             nazwaElementu = ZwrocNazweElementu(db, kod); //C6.0
@@ -179,19 +178,17 @@ namespace obreRen.FP.ModulESpr
 
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
 
-            db.ESprawozdaniaZalacznikDodaj(idSprawozdania, nazwaPliku, ref idZalacznika);
+            db.ESprawozdaniaZalacznikDodaj(idSprawozdania, nazwaPliku, out idZalacznika);
         }
 
         public void ESprawozdanieZalacznikZwroc(int idZalacznika, out string nazwaPliku, out byte[] dane)
         {
             nazwaPliku = string.Empty;
-            // Starts as the shared empty array, so the caller gets an empty array, not null, if
-            // the lookup leaves it unchanged.
             dane = tablicaPlik;
 
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
 
-            db.ESprawozdaniaZalacznikZwroc(idZalacznika, ref nazwaPliku, ref dane);
+            db.ESprawozdaniaZalacznikZwroc(idZalacznika, out nazwaPliku, out dane);
         }
 
         public void ESprawozdanieZalacznikUsun(int idZalacznika)
@@ -207,7 +204,7 @@ namespace obreRen.FP.ModulESpr
 
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
 
-            db.ESprawozdaniaZalacznikZwrocNazwe(idZalacznika, ref nazwaPliku);
+            db.ESprawozdaniaZalacznikZwrocNazwe(idZalacznika, out nazwaPliku);
         }
 
         public void ESprawozdanieZalacznikZapiszNaDysk(int idZalacznika, string nazwaPliku)

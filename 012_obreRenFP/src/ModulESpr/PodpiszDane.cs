@@ -31,7 +31,7 @@ namespace obreRen.FP.ModulESpr
             // II step - getting certificate
             System.Security.Cryptography.X509Certificates.X509Certificate2 cert = null;
             string errorMessage = string.Empty;
-            if (!wrapper.LetUserChooseCertificate(ref cert, ref errorMessage))
+            if (!wrapper.LetUserChooseCertificate(out cert, out errorMessage))
             {
                 MessageBox.Show(errorMessage);
                 return false;
@@ -41,7 +41,7 @@ namespace obreRen.FP.ModulESpr
             string filePath = openFileDialog.FileName;
             // On success the library returns the signature text through errorMessage; on failure
             // that variable holds the error text.
-            if (!wrapper.AddDetachedSignature(filePath, cert, ref errorMessage))
+            if (!wrapper.AddDetachedSignature(filePath, cert, out errorMessage))
             {
                 MessageBox.Show(errorMessage);
                 return false;

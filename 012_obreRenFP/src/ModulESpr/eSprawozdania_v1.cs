@@ -50,10 +50,10 @@ namespace obreRen.FP.ModulESpr
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
             DateTime rozpoczecieOkresuSprawozdawczego = DateTime.Now;
             DateTime zakonczenieOkresuSprawozdawczego = DateTime.Now;
-            // The first save inserts and stores the new id through ref, so later saves in the same
+            // The first save inserts and stores the new id through out, so later saves in the same
             // session modify that row instead of inserting duplicates.
             if (idSprawozdania == 0)
-                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)2019, e.Xml, ref idSprawozdania);
+                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)2019, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
 
@@ -63,7 +63,7 @@ namespace obreRen.FP.ModulESpr
         {
             // The kod argument is overwritten with the stored code for idSprawozdania, so the
             // value passed in does not affect the result.
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
 
             // Matching is case-insensitive against the enum member names; any other code,
@@ -84,7 +84,7 @@ namespace obreRen.FP.ModulESpr
 
         private string ZwrocNazweElementu(eSprawozdaniaDAL db, string kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             // Same check as ZwrocRodzajSprawozdania, but returns the stored code text rather than
             // the enum value.
@@ -107,10 +107,10 @@ namespace obreRen.FP.ModulESpr
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK); //C3.0
 
             string dane = string.Empty;
-            db.ESprawozdaniaDanePobierz(idSprawozdania, ref dane); //C4.0
+            db.ESprawozdaniaDanePobierz(idSprawozdania, out dane); //C4.0
 
             string kod = string.Empty;
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod); //C5.0
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod); //C5.0
 
             RodzajSprawozdania rodzajSprawozdania = ZwrocRodzajSprawozdania(db, kod); //C6.0
 

@@ -47,10 +47,10 @@ namespace obreRen.FP.ModulESpr
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
             DateTime rozpoczecieOkresuSprawozdawczego = DateTime.Now;
             DateTime zakonczenieOkresuSprawozdawczego = DateTime.Now;
-            // The first save inserts and stores the new id via ref; later saves in the same
+            // The first save inserts and stores the new id via out; later saves in the same
             // session modify that row.
             if (idSprawozdania == 0)
-                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)2019, e.Xml, ref idSprawozdania);
+                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)2019, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
 
@@ -60,7 +60,7 @@ namespace obreRen.FP.ModulESpr
         {
             // kod is replaced by the stored code for idSprawozdania, so the argument value is
             // ignored.
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
 
             // Case-insensitive match against enum member names; an unknown or empty code throws.
@@ -80,7 +80,7 @@ namespace obreRen.FP.ModulESpr
 
         private string ZwrocNazweElementu(eSprawozdaniaDAL db, string kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             // Validates the stored code the same way and returns it as text.
             if (kod.ToUpper() != RodzajSprawozdania.JednostkaInna.ToString().ToUpper() &&
@@ -104,10 +104,10 @@ namespace obreRen.FP.ModulESpr
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK); //C3.0
 
             string dane = string.Empty;
-            db.ESprawozdaniaDanePobierz(idSprawozdania, ref dane); //C4.0
+            db.ESprawozdaniaDanePobierz(idSprawozdania, out dane); //C4.0
 
             string kod = string.Empty;
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod); //C5.0
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod); //C5.0
 
             RodzajSprawozdania rodzajSprawozdania = ZwrocRodzajSprawozdania(db, kod); //C6.0
 

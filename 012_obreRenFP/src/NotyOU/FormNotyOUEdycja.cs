@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using obreRen.Raporty;
 using Dravodor.ESprawozdania;
 using obreRen.Sprawozdania;
-using Dravodor.ESprawozdania_v2;
+using obreRen.Slowniki.Services;
 
 namespace obreRen.FP.NotyOU
 {

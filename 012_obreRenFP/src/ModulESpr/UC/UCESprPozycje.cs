@@ -7,14 +7,12 @@ using System.Linq;
 using obreRen.Utils;
 using obreRen.DAL.ESprawozdaniaObs;
 using obreRen.DAL.ESprawozdaniaObs.BOL;
-using obreRen.ESprMigr;
 using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using obreRen.DAL.Magazyn.BOL;
 using obreRen.DAL;
 
 #endregion using

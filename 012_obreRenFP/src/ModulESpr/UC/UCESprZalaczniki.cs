@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using obreRen.DAL.ESprawozdaniaObs;
-using obreRen.DAL.ESprawozdaniaObs.ESprawozdaniaObs;
 using obreRen.DAL.ESprawozdaniaObs.BOL;
 using obreRen.Utils;
 
