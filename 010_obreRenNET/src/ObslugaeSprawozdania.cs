@@ -1,7 +1,5 @@
 using System;
 using Dravodor.ESprawozdania;
-using obreRen.Utils.NET.Exceptions;
-using obreRen.Utils.NET;
 using obreRen.Utils;
 
 namespace obreRen.NET
@@ -99,12 +97,12 @@ namespace obreRen.NET
         {
             _idSprawozdania = 0;
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
-            db.ESprawozdaniaImportuj(_idFirmy, _sciezka, ref _idSprawozdania);
+            db.ESprawozdaniaImportuj(_idFirmy, _sciezka, out _idSprawozdania);
         }
 
         private String ZwrocNazweElementu(obreRen.DAL.eSprawozdaniaDAL db, String kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             if (kod.ToUpper() != "JednostkaInna".ToUpper()
                 && kod.ToUpper() != "JednostkaInnaWTys".ToUpper()
@@ -131,11 +129,11 @@ namespace obreRen.NET
 
             string dane = string.Empty;
             string hash = string.Empty;
-            db.ESprawozdaniaDanePobierz(_idSprawozdania, ref dane);
+            db.ESprawozdaniaDanePobierz(_idSprawozdania, out dane);
 
             // Typ sprawozdania
             String kod = String.Empty;
-            db.ESprawozdaniaZwrocKod(_idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(_idSprawozdania, out kod);
             // Throws for an unknown statement code before any signing is attempted.
             String nazwaElementu = ZwrocNazweElementu(db, kod);
 
@@ -161,7 +159,7 @@ namespace obreRen.NET
         {
             idZalacznika = 0;
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
-            db.ESprawozdaniaZalacznikDodaj(idSprawozdania, nazwaPliku, ref idZalacznika);
+            db.ESprawozdaniaZalacznikDodaj(idSprawozdania, nazwaPliku, out idZalacznika);
         }
 
         public void ESprawozdanieZalacznikZwroc(Int32 idZalacznika, out String nazwaPliku, out Byte[] dane)
@@ -171,7 +169,7 @@ namespace obreRen.NET
             // if the data layer fills nothing.
             dane = tablicaPlik;
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
-            db.ESprawozdaniaZalacznikZwroc(idZalacznika, ref nazwaPliku, ref dane);
+            db.ESprawozdaniaZalacznikZwroc(idZalacznika, out nazwaPliku, out dane);
         }
 
         public void ESprawozdanieZalacznikUsun(Int32 idZalacznika)
@@ -184,7 +182,7 @@ namespace obreRen.NET
         {
             nazwaPliku = String.Empty;
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
-            db.ESprawozdaniaZalacznikZwrocNazwe(idZalacznika, ref nazwaPliku);
+            db.ESprawozdaniaZalacznikZwrocNazwe(idZalacznika, out nazwaPliku);
         }
         public void ESprawozdanieZalacznikZapiszNaDysk(Int32 idZalacznika, String nazwaPliku)
         {

@@ -1,5 +1,3 @@
-using obreRen.Utils.NET.Exceptions;
-using obreRen.Utils.NET;
 using System;
 
 namespace obreRen.NET
@@ -53,7 +51,7 @@ namespace obreRen.NET
         }
 
         /// <summary>
-        /// The first save inserts and writes the new id back into idSprawozdania through ref; later
+        /// The first save inserts and writes the new id back into idSprawozdania through out; later
         /// saves in the same session see a non-zero id and update that row instead of inserting
         /// duplicates.
         /// </summary>
@@ -65,7 +63,7 @@ namespace obreRen.NET
             DateTime dataModyfikacji = DateTime.Now;
 
             if (idSprawozdania == 0)
-                db.ESprawozdaniaDodaj(idFirmy, dataUtworzenia, dataModyfikacji, 2019, e.Xml, ref idSprawozdania);
+                db.ESprawozdaniaDodaj(idFirmy, dataUtworzenia, dataModyfikacji, 2019, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
         }
@@ -77,7 +75,7 @@ namespace obreRen.NET
         /// </summary>
         private Dravodor.ESprawozdania.RodzajSprawozdania ZwrocRodzajSprawozdania(obreRen.DAL.eSprawozdaniaDAL db, String kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
             if (kod.ToUpper() == "JednostkaInna".ToUpper())
                 return Dravodor.ESprawozdania.RodzajSprawozdania.JednostkaInna;
             else if (kod.ToUpper() == "JednostkaInnaWTys".ToUpper())
@@ -98,7 +96,7 @@ namespace obreRen.NET
         /// </summary>
         private String ZwrocNazweElementu(obreRen.DAL.eSprawozdaniaDAL db, String kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             if (kod.ToUpper() != "JednostkaInna".ToUpper()
                 && kod.ToUpper() != "JednostkaInnaWTys".ToUpper()
@@ -122,10 +120,10 @@ namespace obreRen.NET
 
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
             String dane = String.Empty;
-            db.ESprawozdaniaDanePobierz(idSprawozdania, ref dane);
+            db.ESprawozdaniaDanePobierz(idSprawozdania, out dane);
             // Typ sprawozdania
             String kod = String.Empty;
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
             Dravodor.ESprawozdania.RodzajSprawozdania rodzaj_sprawozdania = ZwrocRodzajSprawozdania(db, kod);
             UruchomESprawozdanie(rodzaj_sprawozdania, dane);
         }

@@ -1,5 +1,3 @@
-using obreRen.Utils.NET.Exceptions;
-using obreRen.Utils.NET;
 using System;
 
 namespace obreRen.NET
@@ -50,7 +48,7 @@ namespace obreRen.NET
         }
 
         /// <summary>
-        /// Insert on the first save, update afterwards; the insert fills idSprawozdania through ref
+        /// Insert on the first save, update afterwards; the insert fills idSprawozdania through out
         /// so that later saves in the same editor session modify that row.
         /// </summary>
         void es_XmlSaved(object sender, Dravodor.ESprawozdania.SaveXmlEventArgs e)
@@ -61,7 +59,7 @@ namespace obreRen.NET
             DateTime dataModyfikacji = DateTime.Now;
 
             if (idSprawozdania == 0)
-                db.ESprawozdaniaDodaj(idFirmy, dataUtworzenia, dataModyfikacji, 2019, e.Xml, ref idSprawozdania);
+                db.ESprawozdaniaDodaj(idFirmy, dataUtworzenia, dataModyfikacji, 2019, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
         }
@@ -72,7 +70,7 @@ namespace obreRen.NET
         /// </summary>
         private Dravodor.ESprawozdania.RodzajSprawozdania ZwrocRodzajSprawozdania(obreRen.DAL.eSprawozdaniaDAL db, String kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             if (kod.ToUpper() == "JednostkaInna".ToUpper())
                 return Dravodor.ESprawozdania.RodzajSprawozdania.JednostkaInna;
@@ -89,7 +87,7 @@ namespace obreRen.NET
         }
         private String ZwrocNazweElementu(obreRen.DAL.eSprawozdaniaDAL db, String kod)
         {
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
 
             if (kod.ToUpper() != "JednostkaInna".ToUpper()
                 && kod.ToUpper() != "JednostkaInnaWTys".ToUpper()
@@ -114,11 +112,11 @@ namespace obreRen.NET
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
 
             String dane = String.Empty;
-            db.ESprawozdaniaDanePobierz(idSprawozdania, ref dane);
+            db.ESprawozdaniaDanePobierz(idSprawozdania, out dane);
 
             // Typ sprawozdania
             String kod = String.Empty;
-            db.ESprawozdaniaZwrocKod(idSprawozdania, ref kod);
+            db.ESprawozdaniaZwrocKod(idSprawozdania, out kod);
             Dravodor.ESprawozdania.RodzajSprawozdania rodzaj_sprawozdania = ZwrocRodzajSprawozdania(db, kod);
             UruchomESprawozdanie(rodzaj_sprawozdania, dane, readOnly);
         }

@@ -233,13 +233,13 @@ namespace obreRen.NET
             string blad = string.Empty;
             string fileName = openFileDialog1.FileName;
             // On failure, blad holds the error text that is shown to the user.
-            if (!sl.LetUserChooseCertificate(ref cer, ref blad))
+            if (!sl.LetUserChooseCertificate(out cer, out blad))
             {
                 System.Windows.Forms.MessageBox.Show(blad);
             }
             else
             {
-                if (!sl.AddDetachedSignature(fileName, cer, ref blad))
+                if (!sl.AddDetachedSignature(fileName, cer, out blad))
                 {
                     System.Windows.Forms.MessageBox.Show(blad);
                 }
