@@ -8,8 +8,8 @@ namespace Dravodor.ESprawozdania
 {
     /// <summary>
     /// Reflection helpers that walk public instance properties of object trees; a property counts
-    /// as a nested object when its type is not declared in the core runtime library (ScopeName
-    /// "CommonLanguageRuntimeLibrary").
+    /// as a nested object when its type is not declared in the core runtime library (the module
+    /// of System.Object).
     /// </summary>
     public static class ReflectionUtils
     {
@@ -26,7 +26,7 @@ namespace Dravodor.ESprawozdania
             {
                 // Properties of non-core types are descended into instead of printed, so strings,
                 // numbers and dates become leaves.
-                if (p.PropertyType.Module.ScopeName != "CommonLanguageRuntimeLibrary")
+                if (p.PropertyType.Module.ScopeName != typeof(object).Module.ScopeName)
                 {
                     // obiekt
                     object value = p.GetValue(o, null);
@@ -95,7 +95,7 @@ namespace Dravodor.ESprawozdania
             // the pair gets the same value.
             foreach (var propertyInfo in propertyInfos)
             {
-                if (propertyInfo.PropertyType.Module.ScopeName != "CommonLanguageRuntimeLibrary")
+                if (propertyInfo.PropertyType.Module.ScopeName != typeof(object).Module.ScopeName)
                 {
                     object valueObj = propertyInfo.GetValue(o, null);
                     if (valueObj != null)
@@ -234,7 +234,7 @@ namespace Dravodor.ESprawozdania
             foreach (var propertyInfo in propertyInfos)
             {
                 // pierwsza cala lista 
-                if (propertyInfo.PropertyType.Module.ScopeName != "CommonLanguageRuntimeLibrary" || propertyInfo.PropertyType.Name == "Object")
+                if (propertyInfo.PropertyType.Module.ScopeName != typeof(object).Module.ScopeName || propertyInfo.PropertyType.Name == "Object")
                 {
                     object valueObj = propertyInfo.GetValue(o, null);
                     if (valueObj != null)
@@ -294,7 +294,7 @@ namespace Dravodor.ESprawozdania
 
             foreach (var propertyInfo in propertyInfos)
             {
-                if (propertyInfo.PropertyType.Module.ScopeName != "CommonLanguageRuntimeLibrary")
+                if (propertyInfo.PropertyType.Module.ScopeName != typeof(object).Module.ScopeName)
                 {
                     object valueObj = propertyInfo.GetValue(o, null);
                     if (valueObj != null)

@@ -64,7 +64,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             foreach (Binding b in control.DataBindings)
             {
-                if (!(b.BindingManagerBase?.Position >= 0 && b.BindingManagerBase.Current is IDXDataErrorInfo rec)) continue;
+                var cur = b.DataSource is PathValue pv ? pv.Owner(out _) : b.BindingManagerBase?.Position >= 0 ? b.BindingManagerBase.Current : null;
+                if (!(cur is IDXDataErrorInfo rec)) continue;
                 var info = new ErrorInfo();
                 rec.GetPropertyError(b.BindingMemberInfo.BindingField, info);
                 SetError(control, info.ErrorText);
@@ -80,7 +81,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             foreach (Control c in controls)
             {
-                foreach (Binding b in c.DataBindings) if (dataSource == null || b.DataSource == dataSource) { RefreshControl(c); break; }
+                foreach (Binding b in c.DataBindings) if (dataSource == null || b.DataSource == dataSource || (b.DataSource as PathValue)?.Source == dataSource) { RefreshControl(c); break; }
                 Refresh(c.Controls);
             }
         }

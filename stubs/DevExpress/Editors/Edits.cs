@@ -26,11 +26,106 @@ namespace DevExpress.XtraEditors
     /// <summary>Base of the stand-in's controls: a WinForms control that keeps the DevExpress-only settings.</summary>
     public class BaseControl : Control, ISupportInitialize
     {
-        public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+        public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); EditBindings.Field?.SetValue(this, new EditBindings(this)); }
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
+    }
+
+    /// <summary>
+    /// The stand-in controls' bindings. Mono's WinForms cannot bind a member path through nested objects ("A.B.KwotaA") on a
+    /// BindingSource: it throws while the designer adds it and finds no manager even once the source has data. Such a
+    /// binding is added as one to a <see cref="PathValue"/> on that path (by the path's last name); the rest go in unchanged.
+    /// </summary>
+    internal class EditBindings : ControlBindingsCollection
+    {
+        /// <summary>Control keeps its bindings in a field on Mono; BaseControl puts an EditBindings there.</summary>
+        public static readonly System.Reflection.FieldInfo Field = typeof(Control).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).FirstOrDefault(f => f.FieldType == typeof(ControlBindingsCollection));
+        public EditBindings(IBindableComponent control) : base(control) { }
+        protected override void AddCore(Binding b)
+        {
+            var m = b.BindingMemberInfo;
+            if (b.DataSource is BindingSource bs && m.BindingPath.Length > 0)
+                b = new Binding(b.PropertyName, new PathValue(bs, m.BindingMember), m.BindingField, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
+            base.AddCore(b);
+        }
+    }
+
+    /// <summary>
+    /// The end of a member path on a BindingSource's current item, shown to a Binding as one property named like the
+    /// path's last name (so BindingMemberInfo still names the field) with its "...Changed" event.
+    /// </summary>
+    internal class PathValue : CustomTypeDescriptor
+    {
+        internal readonly BindingSource Source;
+        readonly string[] path;
+        public PathValue(BindingSource source, string member)
+        {
+            Source = source;
+            path = member.Split('.');
+            source.CurrentItemChanged += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+        public event EventHandler ValueChanged;
+        /// <summary>The object holding the path's last member, or null while the path can't be followed.</summary>
+        internal object Owner(out PropertyDescriptor pd)
+        {
+            object o = Source.Current;
+            pd = null;
+            for (int i = 0; o != null; i++)
+            {
+                pd = TypeDescriptor.GetProperties(o).Find(path[i], true);
+                if (pd == null || i == path.Length - 1) return pd == null ? null : o;
+                o = pd.GetValue(o);
+            }
+            return null;
+        }
+        public object Value
+        {
+            get { var o = Owner(out var pd); return o == null ? null : pd.GetValue(o); }
+            set
+            {
+                var o = Owner(out var pd);
+                if (o == null || pd.IsReadOnly) return;
+                var t = Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+                if (value == null || value is DBNull || value is string s0 && s0.Length == 0 && t != typeof(string))
+                {
+                    if (t.IsValueType && t == pd.PropertyType) return;
+                    value = null;
+                }
+                else if (!t.IsInstanceOfType(value))
+                    value = value is string s ? pd.Converter.ConvertFromString(null, System.Globalization.CultureInfo.CurrentCulture, s)
+                        : t.IsEnum ? Enum.ToObject(t, value) : Convert.ChangeType(value, t, System.Globalization.CultureInfo.CurrentCulture);
+                pd.SetValue(o, value);
+            }
+        }
+        string Leaf => path[path.Length - 1];
+        public override PropertyDescriptorCollection GetProperties() => new PropertyDescriptorCollection(new PropertyDescriptor[] { new LeafProperty(Leaf) });
+        public override PropertyDescriptorCollection GetProperties(Attribute[] attributes) => GetProperties();
+        public override EventDescriptorCollection GetEvents() => new EventDescriptorCollection(new EventDescriptor[] { new LeafEvent(Leaf + "Changed") });
+        public override EventDescriptorCollection GetEvents(Attribute[] attributes) => GetEvents();
+
+        sealed class LeafProperty : PropertyDescriptor
+        {
+            public LeafProperty(string name) : base(name, null) { }
+            public override Type ComponentType => typeof(PathValue);
+            public override Type PropertyType => typeof(object);
+            public override bool IsReadOnly => false;
+            public override object GetValue(object c) => ((PathValue)c).Value;
+            public override void SetValue(object c, object v) => ((PathValue)c).Value = v;
+            public override bool CanResetValue(object c) => false;
+            public override void ResetValue(object c) { }
+            public override bool ShouldSerializeValue(object c) => false;
+        }
+        sealed class LeafEvent : EventDescriptor
+        {
+            public LeafEvent(string name) : base(name, null) { }
+            public override Type ComponentType => typeof(PathValue);
+            public override Type EventType => typeof(EventHandler);
+            public override bool IsMulticast => true;
+            public override void AddEventHandler(object c, Delegate h) => ((PathValue)c).ValueChanged += (EventHandler)h;
+            public override void RemoveEventHandler(object c, Delegate h) => ((PathValue)c).ValueChanged -= (EventHandler)h;
+        }
     }
 
     /// <summary>An editor: EditValue is the value, Text what is shown; both kept in step with the change events.</summary>
