@@ -52,3 +52,19 @@ $$SELECT CASE WHEN lower(part) IN ('year','yy','yyyy') THEN extract(year from d)
               WHEN lower(part) IN ('day','dd','d') THEN extract(day from d) WHEN lower(part) IN ('quarter','qq','q') THEN extract(quarter from d)
               WHEN lower(part) IN ('weekday','dw') THEN extract(dow from d) + 1 WHEN lower(part) IN ('hour','hh') THEN extract(hour from d)
               WHEN lower(part) IN ('minute','mi','n') THEN extract(minute from d) ELSE extract(second from d) END::int$$;
+
+-- T-SQL lets 0/1 stand for a bit: an integer is assigned to a boolean column (UPDATE .. SET CZY_WYDRUKOWANA = 1) and
+-- compared with one (WHERE CZY_EDYTOWALNE = 1).
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
+CREATE OR REPLACE FUNCTION tsql_bool_eq_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+CREATE OR REPLACE FUNCTION tsql_bool_ne_int(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
+DROP OPERATOR IF EXISTS = (boolean, integer);
+DROP OPERATOR IF EXISTS <> (boolean, integer);
+CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = tsql_bool_eq_int);
+CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = tsql_bool_ne_int);
+
+-- MAX over a binary row version (SELECT MAX(QFT_Wersja_Wiersza))
+CREATE OR REPLACE FUNCTION bytea_larger(bytea, bytea) RETURNS bytea LANGUAGE sql IMMUTABLE STRICT AS
+'SELECT CASE WHEN $1 >= $2 THEN $1 ELSE $2 END';
+DROP AGGREGATE IF EXISTS max(bytea);
+CREATE AGGREGATE max(bytea) (SFUNC = bytea_larger, STYPE = bytea);

@@ -110,7 +110,7 @@ namespace obreRen.Raporty
 			this.cmbZobowiazania.Name = "cmbZobowiazania";
 			this.cmbZobowiazania.Size = new System.Drawing.Size(315, 21);
 			this.cmbZobowiazania.TabIndex = 2;
-			this.cmbZobowiazania.ValueMember = "Key";
+			this.cmbZobowiazania.ValueMember = "value";
 			// 
 			// cmbKryteriumPrzeterminowania
 			// 
@@ -121,7 +121,7 @@ namespace obreRen.Raporty
 			this.cmbKryteriumPrzeterminowania.Name = "cmbKryteriumPrzeterminowania";
 			this.cmbKryteriumPrzeterminowania.Size = new System.Drawing.Size(315, 21);
 			this.cmbKryteriumPrzeterminowania.TabIndex = 3;
-			this.cmbKryteriumPrzeterminowania.ValueMember = "Key";
+			this.cmbKryteriumPrzeterminowania.ValueMember = "value";
 			// 
 			// cmbNaKoniec
 			// 
@@ -249,7 +249,7 @@ namespace obreRen.Raporty
 			this.cmbGrupuj.Name = "cmbGrupuj";
 			this.cmbGrupuj.Size = new System.Drawing.Size(315, 21);
 			this.cmbGrupuj.TabIndex = 68;
-			this.cmbGrupuj.ValueMember = "Key";
+			this.cmbGrupuj.ValueMember = "value";
 			this.cmbGrupuj.SelectedIndexChanged += new System.EventHandler(this.cmbGrupuj_SelectedIndexChanged);
 			// 
 			// tbKonta
@@ -305,7 +305,7 @@ namespace obreRen.Raporty
 			this.cmbRozliczanieDodatnich.Name = "cmbRozliczanieDodatnich";
 			this.cmbRozliczanieDodatnich.Size = new System.Drawing.Size(315, 21);
 			this.cmbRozliczanieDodatnich.TabIndex = 76;
-			this.cmbRozliczanieDodatnich.ValueMember = "Key";
+			this.cmbRozliczanieDodatnich.ValueMember = "value";
 			// 
 			// cmbRozliczanieUjemnych
 			// 
@@ -316,7 +316,7 @@ namespace obreRen.Raporty
 			this.cmbRozliczanieUjemnych.Name = "cmbRozliczanieUjemnych";
 			this.cmbRozliczanieUjemnych.Size = new System.Drawing.Size(315, 21);
 			this.cmbRozliczanieUjemnych.TabIndex = 77;
-			this.cmbRozliczanieUjemnych.ValueMember = "Key";
+			this.cmbRozliczanieUjemnych.ValueMember = "value";
 			// 
 			// cmbSortowanie
 			// 
@@ -327,7 +327,7 @@ namespace obreRen.Raporty
 			this.cmbSortowanie.Name = "cmbSortowanie";
 			this.cmbSortowanie.Size = new System.Drawing.Size(315, 21);
 			this.cmbSortowanie.TabIndex = 78;
-			this.cmbSortowanie.ValueMember = "Key";
+			this.cmbSortowanie.ValueMember = "value";
 			// 
 			// tb8
 			// 

@@ -2943,14 +2943,14 @@ namespace obreRen.Raporty
             // 
             // cmbTypDokumentu
             // 
-            this.cmbTypDokumentu.DisplayMember = "Value";
+            this.cmbTypDokumentu.DisplayMember = "Opis";
             this.cmbTypDokumentu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTypDokumentu.FormattingEnabled = true;
             this.cmbTypDokumentu.Location = new System.Drawing.Point(440, 7);
             this.cmbTypDokumentu.Name = "cmbTypDokumentu";
             this.cmbTypDokumentu.Size = new System.Drawing.Size(248, 21);
             this.cmbTypDokumentu.TabIndex = 53;
-            this.cmbTypDokumentu.ValueMember = "Key";
+            this.cmbTypDokumentu.ValueMember = "Wartosc";
             this.cmbTypDokumentu.SelectedIndexChanged += new System.EventHandler(this.cmbTypDokumentu_SelectedIndexChanged);
             // 
             // label5

@@ -21,6 +21,8 @@ namespace obreRen.Raporty {
             this.Id_Rok = idRok;
         }
 
+        public FormSlPlanKont(obreRen.Utils.ParametryCOM parametry) : this(int.TryParse(parametry.GetValueOrDefault("@P_ID_ROK"), out int idRok) ? idRok : (int?)null) { }
+
         /// <summary>
         /// The first entry of the account choice hides the account text box, and every other entry
         /// shows it.

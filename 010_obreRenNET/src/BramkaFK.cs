@@ -203,6 +203,8 @@ namespace obreRen.NET
             strona2 = plik2;
             iloscStron = 0;
 
+            if (wywolanaMetodaKonfiguruj)
+                ObslugaKolSkan.cObslugaKolSkan.AdresFileTransfer = new obreRenDAL(ParametryFK).PobierzWD("KOLSKAN_ADRES_WEBSERVICE_FILETRANSFER", ParametryFK.IdFirmy);
             ObslugaKolSkan.cObslugaKolSkan modul = new ObslugaKolSkan.cObslugaKolSkan();
             int StatusZwrot = modul.Skan(AdresArchiwum,
                                IuAplikacji,
@@ -1005,7 +1007,7 @@ namespace obreRen.NET
             }
             #endregion
 
-            else if (metoda.Equals("obreRen.Faktury.FormEwidencjaFaktur"))
+            else if (metoda.StartsWith("obreRen.Faktury.FormEwidencjaFaktur"))
             {
                 Uruchom(metoda, parametry, mode,
                     new obreRen.Raporty.Helpers.TypeResolver());

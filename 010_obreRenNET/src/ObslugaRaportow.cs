@@ -687,9 +687,9 @@ namespace obreRen.NET
             decimal numerSkanu = Convert.ToDecimal(parametr);
 
             cObslugaKolSkan cObslugaKolSkan = new cObslugaKolSkan();
-            string arg1 = "http://203.0.113.10:53602/ArchFileTransfer";
             string arg2 = "{00000000-0000-0000-0000-000000000000}";
             obreRenDAL fkDal = new obreRenDAL(this.ParametryFK);
+            string arg1 = fkDal.PobierzWD("KOLSKAN_ADRES_WEBSERVICE_ARCHFILETRANSFER", (Decimal)this.ParametryFK.IdFirmy);
             // The stored setting is read per company, using IdFirmy from the parsed parameters.
             string uzytkownikAdresPC = fkDal.PobierzWD("KOLSKAN_HASLO", (Decimal)this.ParametryFK.IdFirmy);
             string errorDescription = string.Empty;
@@ -717,9 +717,10 @@ namespace obreRen.NET
 
             obreRenDAL fkDal = new obreRenDAL(this.ParametryFK);
             string password = fkDal.PobierzWD("KOLSKAN_HASLO", (Decimal)this.ParametryFK.IdFirmy);
-            string host = "203.0.113.10";
+            string host = fkDal.PobierzWD("KOLSKAN_ADRES_SERWERA_ODDZIALU", (Decimal)this.ParametryFK.IdFirmy);
 
             cObslugaKolSkan cObslugaKolSkan = new cObslugaKolSkan();
+            cObslugaKolSkan.AdresFileTransfer = fkDal.PobierzWD("KOLSKAN_ADRES_WEBSERVICE_FILETRANSFER", (Decimal)this.ParametryFK.IdFirmy);
             // The result code is ignored.
             int num = cObslugaKolSkan.SkanZestawieniaKorekt__2(host, hasloKoldskan, password, adres_webservice, numerSkanu);
         }
@@ -741,6 +742,7 @@ namespace obreRen.NET
             string adres_webservice = fkDal.PobierzWD("KOLSKAN_ADRES_WEBSERVICE_ARCHIWUM", (Decimal)this.ParametryFK.IdFirmy);
 
             cObslugaKolSkan cObslugaKolSkan = new cObslugaKolSkan();
+            cObslugaKolSkan.AdresFileTransfer = fkDal.PobierzWD("KOLSKAN_ADRES_WEBSERVICE_FILETRANSFER", (Decimal)this.ParametryFK.IdFirmy);
             int num = cObslugaKolSkan.Skan__2(adres_webservice, hasloKoldskan, password, adres_webservice2, parSkanu);
         }
     }

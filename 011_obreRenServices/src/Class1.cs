@@ -28,7 +28,7 @@ namespace obreRen.Services
 	/// </summary>
 	public class ApiWykazPodatnikowVAT
 	{
-		private const string BaseUrl = "https://wl-api.mf.gov.pl/api/";
+		private readonly string BaseUrl = "https://wl-api.mf.gov.pl/api/";
 		private BialaListaDAL dbBL;
 		private obreRenDAL fkdal;
 		/// <summary>
@@ -39,6 +39,8 @@ namespace obreRen.Services
 		{
 			fkdal = new obreRenDAL(parametryFK);
 			dbBL = new BialaListaDAL(parametryFK);
+			// The address from BIALA_LISTA_ADRES_WEBSERVICE when the settings hold one (PobierzWD throws on a missing setting).
+			try { string adres = fkdal.PobierzWD("BIALA_LISTA_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adres)) BaseUrl = adres; } catch (InvalidCastException) { }
 		}
 
 		/// <summary>
@@ -355,6 +357,8 @@ namespace obreRen.Services
 			this.ParametryFK = ParametryFK;
 			adres = "https://sprawdz-status-vat.mf.gov.pl/";
 			obreRenDAL dal = new obreRenDAL(ParametryFK);
+			// The address from STATUS_VAT_ADRES_WEBSERVICE when the settings hold one (PobierzWD throws on a missing setting).
+			try { string adresWD = dal.PobierzWD("STATUS_VAT_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adresWD)) adres = adresWD; } catch (InvalidCastException) { }
 			string obslugaProxy = dal.PobierzWD("OBSLUGA_PROXY", ParametryFK.IdFirmy);
 			string login = string.Empty;
 			string haslo = string.Empty;

@@ -16,6 +16,11 @@ namespace obreRen.Hurt
     /// </summary>
     public class ApiNbp
     {
+        // The rate API's address: NBP_ADRES_API (settings, company 0) when the settings hold it, else NBP's own.
+        private string adresApi;
+        private string AdresApi => string.IsNullOrEmpty(adresApi) ? "http://api.nbp.pl/api/exchangerates/rates/a/" : adresApi;
+        private static string AdresZUstawien(obreRenDAL dal) { try { return dal.PobierzWD("NBP_ADRES_API", 0); } catch (InvalidCastException) { return null; } }
+
         /// <summary>
         /// Konstruktor klasy
         /// </summary>
@@ -26,6 +31,7 @@ namespace obreRen.Hurt
             // (any case) and ADRES_PROXY is non-empty.
             obreRenDAL ObrerenDal = new obreRenDAL(ParametryFK);
 
+            adresApi = AdresZUstawien(ObrerenDal);
             string ObslugaProxyApiNbp = ObrerenDal.PobierzWD("OBSLUGA_PROXY", (decimal)ParametryFK.IdFirmy);
             string EmailAutentykacjaLogin = string.Empty;
             string EmailAutentykacjaHaslo = string.Empty;
@@ -61,6 +67,7 @@ namespace obreRen.Hurt
             // of taken from the parameters object.
             obreRenDAL ObrerenDal = new obreRenDAL(connectionString);
 
+            adresApi = AdresZUstawien(ObrerenDal);
             string ObslugaProxyApiNbp = ObrerenDal.PobierzWD("OBSLUGA_PROXY", idFirmy);
             string EmailAutentykacjaLogin = string.Empty;
             string EmailAutentykacjaHaslo = string.Empty;
@@ -95,7 +102,7 @@ namespace obreRen.Hurt
                 // The date is always sent as yyyy-MM-dd, e.g. 2020-03-05. WebClient throws a
                 // WebException on an HTTP error status, so a date with no published table raises
                 // an exception rather than returning zero.
-                var s = w.DownloadString("http://api.nbp.pl/api/exchangerates/rates/a/" + symbolWaluty + "/" + dataKursu.ToString("yyyy-MM-dd") + "/?format=xml");
+                var s = w.DownloadString(AdresApi + symbolWaluty + "/" + dataKursu.ToString("yyyy-MM-dd") + "/?format=xml");
 
                 var doc = XDocument.Load(new MemoryStream(Encoding.UTF8.GetBytes(s ?? "")));
 
@@ -127,7 +134,7 @@ namespace obreRen.Hurt
             {
                 // Both range ends are inclusive in the URL as yyyy-MM-dd/yyyy-MM-dd; the list
                 // holds only the days the service returns.
-                string url = "http://api.nbp.pl/api/exchangerates/rates/a/" + symbolWaluty + "/" + dataKursuOd.ToString("yyyy-MM-dd") + "/" + dataKursuDo.ToString("yyyy-MM-dd") + "/?format=xml";
+                string url = AdresApi + symbolWaluty + "/" + dataKursuOd.ToString("yyyy-MM-dd") + "/" + dataKursuDo.ToString("yyyy-MM-dd") + "/?format=xml";
                 var s = w.DownloadString(url);
 
                 var doc = XDocument.Load(new MemoryStream(Encoding.UTF8.GetBytes(s ?? "")));

@@ -76,6 +76,7 @@ namespace obreRen.BankConnect
             // The URL read from configuration is checked above but not used. Requests always go to
             // this fixed address.
             urlSerwisuBankConnect = "https://bankconnect.aliorbank.pl/bankconnect/cdc00101/servicecdc01.wsdl";
+            try { string adres = dal.PobierzWD("ALIOR_CDC01_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adres)) urlSerwisuBankConnect = adres; } catch (InvalidCastException) { }
 
             // The proxy is chosen by the address alone. A login and password without an address
             // are ignored.

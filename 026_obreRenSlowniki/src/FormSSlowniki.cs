@@ -295,7 +295,7 @@ namespace obreRen.Slowniki
     /// </summary>
     public class FormSWyborProsty : FormWzorzec
     {
-        protected readonly ListBox lista = new ListBox { Name = "lista", Dock = DockStyle.Fill, IntegralHeight = false };
+        protected readonly ListBox lista = new ListBox { Name = "lista", Dock = DockStyle.Fill, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed };
         private Func<object, string> _Tekst = Convert.ToString;
 
         public FormSWyborProsty() : this(false) { }
@@ -303,7 +303,7 @@ namespace obreRen.Slowniki
         protected FormSWyborProsty(bool multi)
         {
             lista.SelectionMode = multi ? SelectionMode.MultiExtended : SelectionMode.One;
-            lista.Format += (s, e) => e.Value = _Tekst(e.ListItem);
+            lista.DrawItem += (s, e) => { e.DrawBackground(); if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, _Tekst(lista.Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left); };
             lista.DoubleClick += (s, e) => { if (lista.SelectedItem != null) DialogResult = DialogResult.OK; };
             var ok = new SimpleButton { Name = "btnWybierz", Text = "Wybierz", DialogResult = DialogResult.OK, Dock = DockStyle.Right, Width = 90 };
             var anuluj = new SimpleButton { Name = "btnAnuluj", Text = "Anuluj", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right, Width = 90 };

@@ -235,8 +235,8 @@ namespace obreRen.Slowniki
         /// <summary>Chooses "all registers" where allowed, else the first register.</summary>
         public void UstawNaPiewszyWybor()
         {
-            if (CzyDrukowacWszystkie || Lista.Count == 0) Wybierz(new object[0]);
-            else Wybierz(new[] { Lista[0] });
+            if (Lista.Count == 0) Wybierz(new object[0]);
+            else Wybierz(new[] { Lista[0] });   // the list starts with its "all registers" row
         }
 
         protected override string Tekst(object wiersz) => ((RejestrVat)wiersz).Symbol + " " + ((RejestrVat)wiersz).Nazwa;

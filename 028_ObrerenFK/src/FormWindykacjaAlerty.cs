@@ -137,7 +137,7 @@ namespace obreRen.FK
             switch (msg.Msg)
             {
                 // A posted WM_ODSWIEZ_WINDYKACJA_ALERTY reloads the list from another window.
-                case UtilsFK.WM_ODSWIEZ_WINDYKACJA_ALERTY:
+                case UtilsFK.WM_ODSWIEZ_WINDYKACJA_ALERTY when Type.GetType("Mono.Runtime") == null: // Mono uses WM_USER + 1 for mouse-enter
                     Odswiez();
                     break;
                 default:

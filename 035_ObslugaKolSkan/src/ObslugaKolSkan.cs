@@ -42,6 +42,9 @@ namespace ObslugaKolSkan
 
         private List<byte[]> listaStron = new List<byte[]>();
 
+        /// <summary>A branch server's FileTransfer address, {0} = the host the lookup names (setting KOLSKAN_ADRES_WEBSERVICE_FILETRANSFER).</summary>
+        public static string AdresFileTransfer = @"http://{0}:53602/FileTransfer";
+
         public cObslugaKolSkan()
         {
         }
@@ -592,7 +595,7 @@ namespace ObslugaKolSkan
                 // The CRM path allows 10,000,000.
                 binding.MaxReceivedMessageSize = 1_000_000;
 
-                Uri remoteAddress = new Uri(@"http://" + adres + ":53602/FileTransfer");
+                Uri remoteAddress = new Uri(string.Format(AdresFileTransfer, adres));
                 EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
                 // instancja klienta webserwisu
@@ -1029,7 +1032,7 @@ namespace ObslugaKolSkan
                 binding.MessageEncoding = WSMessageEncoding.Mtom;
                 binding.Name = "BasicHttpBinding_IArchKolSkanService_2";
                 binding.MaxReceivedMessageSize = 1_000_000;
-                Uri remoteAddress = new Uri(@"http://" + adres + ":53602/FileTransfer");
+                Uri remoteAddress = new Uri(string.Format(AdresFileTransfer, adres));
                 EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
                 // instancja klienta webserwisu

@@ -26,8 +26,24 @@ namespace obreRen.NET.Host
             bramka.UstawParametrInt("IdFirmy", int.Parse(args[6]));
             bramka.UstawParametrInt("RokEwidencji", int.Parse(args[7]));
             bramka.UstawParametrInt("MiesiacEwidencji", int.Parse(args[8]));
+            // The company's GUID, as the host keeps it: read from the company's row.
+            using (var c = new System.Data.SqlClient.SqlConnection($"Data Source={args[0]};Initial Catalog={args[1]};User ID={args[2]};Password={args[3]}"))
+            {
+                c.Open();
+                var cmd = new System.Data.SqlClient.SqlCommand("SELECT ID_FIRMY_ALT FROM FIRMY WHERE ID_FIRMY = @ID_FIRMY", c);
+                cmd.Parameters.AddWithValue("@ID_FIRMY", int.Parse(args[6]));
+                bramka.UstawParametrString("IdFirmyGuid", cmd.ExecuteScalar()?.ToString());
+            }
 
             string parametry = args.Length > 10 ? args[10] : string.Empty;
+            // The tax year and cost centre the host works in: those it passes in the parameters.
+            if (parametry.TrimStart().StartsWith("<"))
+                foreach (var p in System.Xml.Linq.XDocument.Parse(parametry).Descendants("Parametr"))
+                {
+                    string nazwa = ((string)p.Attribute("Nazwa")).ToUpperInvariant();
+                    if (nazwa == "@P_ID_ROK" || nazwa == "@P_ID_MPZ")
+                        bramka.UstawParametrInt(nazwa == "@P_ID_ROK" ? "IdRok" : "IdMpz", int.Parse((string)p.Attribute("Wartosc")));
+                }
             if (weWy)
             {
                 string wynik;
@@ -36,6 +52,9 @@ namespace obreRen.NET.Host
                 return kod;
             }
             bramka.WykonajMetode(args[9], parametry);
+            // A screen the start leaves open (non-modal) runs on the host's message loop until it is closed.
+            if (System.Windows.Forms.Application.OpenForms.Count > 0)
+                System.Windows.Forms.Application.Run(System.Windows.Forms.Application.OpenForms[0]);
             return 0;
         }
     }

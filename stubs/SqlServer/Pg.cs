@@ -7,7 +7,7 @@ using NpgsqlTypes;
 
 namespace SqlServerStandIn;
 
-sealed class Pg : IDisposable
+sealed partial class Pg : IDisposable
 {
     readonly NpgsqlConnection _c;
     readonly TdsOut _w;
@@ -84,6 +84,12 @@ sealed class Pg : IDisposable
 
     public void RunText(string sql, List<Param> ps, byte doneToken, bool last)
     {
+        if (ControlFlow.Is(sql))
+        {
+            bool done = Guarded(null, true, () => RunBlock(sql, ps));
+            _w.Done(doneToken, (ushort)((done ? 0 : 2) | (doneToken == 0xFE && !last ? 1 : 0)), 0);
+            return;
+        }
         var stmts = Rewriter.Split(sql, ps.Select(p => p.Key).ToHashSet());
         long total = 0;
         bool ok = true;

@@ -19,7 +19,7 @@ static class Rewriter
         "primary", "references", "returning", "select", "some", "table", "then", "to", "trailing", "true", "union", "unique", "user", "using",
         "when", "where", "window", "with"
     };
-    static readonly Dictionary<string, string> Types = new(StringComparer.OrdinalIgnoreCase)
+    internal static readonly Dictionary<string, string> Types = new(StringComparer.OrdinalIgnoreCase)
     {
         ["bit"] = "boolean", ["datetime"] = "timestamp", ["datetime2"] = "timestamp", ["smalldatetime"] = "timestamp",
         ["uniqueidentifier"] = "uuid", ["tinyint"] = "smallint", ["nvarchar"] = "varchar", ["varchar"] = "varchar", ["nchar"] = "char", ["ntext"] = "text",
@@ -38,9 +38,18 @@ static class Rewriter
         return "";
     }
 
+    internal static readonly Regex DropTemp = new(@"\bIF\s+EXISTS\s*\(\s*SELECT\s+1\s+FROM\s+tempdb\.\.sysobjects\s+WHERE\s+id\s*=\s*OBJECT_ID\s*\(\s*'tempdb\.\.#(\w+)'\s*\)\s*\)\s*DROP\s+TABLE\s+#\1\b", RegexOptions.IgnoreCase);
+    static readonly Regex ReadTemp = new(@"(?<=\S)\s+(SELECT\s+\*\s+FROM\s+#\w+\s*)$", RegexOptions.IgnoreCase);
+    static readonly Regex NextValue = new(@"\bNEXT\s+VALUE\s+FOR\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", RegexOptions.IgnoreCase);
+
     public static List<Stmt> Split(string sql, ISet<string> known)
     {
         sql = EfIdentity.Replace(sql, m => m.Groups[1].Value + " RETURNING " + m.Groups["cols"].Value);
+        // a batch that drops its temp table when it is there, fills it (SELECT .. INTO #t) and reads it, without ';'
+        sql = DropTemp.Replace(sql, "DROP TABLE IF EXISTS #$1;");
+        sql = ReadTemp.Replace(sql, ";\n$1");
+        // a sequence's next value
+        sql = NextValue.Replace(sql, m => "nextval('" + m.Groups[1].Value.ToLowerInvariant() + "')");
         var list = new List<Stmt>();
         var sb = new StringBuilder();
         var cur = new Stmt();

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server: one client connection. PRELOGIN (no encryption), LOGIN7, SQL batches,
-// RPC requests (stored procedures, sp_executesql), transaction manager requests, attention and connection reset.
+// RPC requests (stored procedures, sp_executesql), bulk loads, transaction manager requests, attention and connection reset.
 using System.Net.Sockets;
 using System.Text;
 
@@ -36,6 +36,7 @@ sealed class Session
                         case 0x10: if (!Login(m)) return; break;
                         case 0x01: Batch(m); break;
                         case 0x03: Rpc(m); break;
+                        case 0x07: _pg.BulkLoad(m); _w.Send(_s); break;
                         case 0x0E: Transaction(m); break;
                         case 0x06: _w.Done(0xFD, 0x20, 0); _w.Send(_s); break;
                         default: throw new NotSupportedException($"TDS message 0x{m.Type:X2}");
@@ -112,7 +113,7 @@ sealed class Session
     {
         m.SkipAllHeaders();
         string sql = Encoding.Unicode.GetString(m.Data, m.Pos, m.Data.Length - m.Pos);
-        _pg.RunText(sql, new List<Param>(), 0xFD, true);
+        if (!_pg.TryBulkBatch(sql)) _pg.RunText(sql, new List<Param>(), 0xFD, true);
         _w.Send(_s);
     }
 
@@ -202,5 +203,5 @@ sealed class Param
     public TdsType Type;
     public object Value;
     public int Ordinal;
-    public string Key => Name.TrimStart('@').ToLowerInvariant();
+    public string Key => Name.Trim().TrimStart('@').ToLowerInvariant();
 }

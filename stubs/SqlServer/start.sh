@@ -1,6 +1,6 @@
 #!/bin/bash
 # Stand-in for SQL Server: installs/starts a throw-away PostgreSQL cluster, creates the database from db/*.sql
-# (data.sql last) and starts the TDS server on 127.0.0.1:$OBREREN_SQL_PORT. Stop both with stop.sh.
+# (data.sql, then the areas' data_*.sql) and starts the TDS server on 127.0.0.1:$OBREREN_SQL_PORT. Stop both with stop.sh.
 # Env: OBREREN_SQL_PORT (14330), OBREREN_PG_PORT (54330), OBREREN_SQL_STATE (state dir, /tmp/obreren-sqlserver).
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
@@ -26,7 +26,7 @@ as_pg "$bin/pg_ctl" -D "$state/pg" -l "$state/pg.log" -w \
 export PGOPTIONS="-c client_min_messages=warning"
 psql=( "$bin/psql" -q -X -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$pgport" -U postgres )
 "${psql[@]}" -d postgres -c "CREATE DATABASE $db"
-for f in $(ls "$root"/db/*.sql | grep -v '/data\.sql$' | sort) "$root/db/data.sql"; do
+for f in $(ls "$root"/db/*.sql | grep -v '/data[^/]*\.sql$' | sort) "$root/db/data.sql" $(ls "$root"/db/data_*.sql 2>/dev/null | sort); do
     "${psql[@]}" -d "$db" -f "$f" >/dev/null
 done
 

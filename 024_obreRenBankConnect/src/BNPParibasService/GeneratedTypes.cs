@@ -43,7 +43,7 @@ namespace obreRen.BankConnect.BNPParibasService
     [XmlType(Namespace = "urn:iso:std:iso:20022:tech:xsd:camt.052.001.02")]
     public partial class AccountIdentification3Choice1
     {
-        [XmlElement("Dt", typeof(DateTime), DataType = "date", Order = 0)]
+        [XmlElement("IBAN", typeof(string), Order = 0)] [XmlChoiceIdentifier("ItemElementName")]
         public object Item { get; set; }
 
         [XmlIgnore]

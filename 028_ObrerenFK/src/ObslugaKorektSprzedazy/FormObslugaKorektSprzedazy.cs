@@ -730,14 +730,14 @@ namespace obreRen.FK.ObslugaKorektSprzedazy
             // 
             // cmbPorownanieDUK
             // 
-            this.cmbPorownanieDUK.DisplayMember = "Key";
+            this.cmbPorownanieDUK.DisplayMember = "Nazwa";
             this.cmbPorownanieDUK.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPorownanieDUK.FormattingEnabled = true;
             this.cmbPorownanieDUK.Location = new System.Drawing.Point(1056, 84);
             this.cmbPorownanieDUK.Name = "cmbPorownanieDUK";
             this.cmbPorownanieDUK.Size = new System.Drawing.Size(162, 21);
             this.cmbPorownanieDUK.TabIndex = 28;
-            this.cmbPorownanieDUK.ValueMember = "Value";
+            this.cmbPorownanieDUK.ValueMember = "Wartosc";
             this.cmbPorownanieDUK.Visible = false;
             // 
             // btnFiltruj
@@ -778,25 +778,25 @@ namespace obreRen.FK.ObslugaKorektSprzedazy
             // 
             // cmbSprawdzone
             // 
-            this.cmbSprawdzone.DisplayMember = "Key";
+            this.cmbSprawdzone.DisplayMember = "Nazwa";
             this.cmbSprawdzone.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbSprawdzone.FormattingEnabled = true;
             this.cmbSprawdzone.Location = new System.Drawing.Point(764, 84);
             this.cmbSprawdzone.Name = "cmbSprawdzone";
             this.cmbSprawdzone.Size = new System.Drawing.Size(206, 21);
             this.cmbSprawdzone.TabIndex = 23;
-            this.cmbSprawdzone.ValueMember = "Value";
+            this.cmbSprawdzone.ValueMember = "Wartosc";
             // 
             // cmbEArch
             // 
-            this.cmbEArch.DisplayMember = "Key";
+            this.cmbEArch.DisplayMember = "Nazwa";
             this.cmbEArch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbEArch.FormattingEnabled = true;
             this.cmbEArch.Location = new System.Drawing.Point(135, 87);
             this.cmbEArch.Name = "cmbEArch";
             this.cmbEArch.Size = new System.Drawing.Size(187, 21);
             this.cmbEArch.TabIndex = 22;
-            this.cmbEArch.ValueMember = "Value";
+            this.cmbEArch.ValueMember = "Wartosc";
             // 
             // label10
             // 

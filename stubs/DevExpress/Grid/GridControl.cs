@@ -107,7 +107,19 @@ namespace DevExpress.XtraGrid
             Controls.Add(footer);
         }
 
-        public new object DataSource { get => dataSource; set { dataSource = value; autoPopulate = true; Rebind(true); } }
+        public new object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= SourceListChanged;
+                dataSource = value; autoPopulate = true;
+                if (value is IBindingList bl) bl.ListChanged += SourceListChanged;
+                Rebind(true);
+            }
+        }
+        // A source that gets its list later (a BindingSource) gives the columns then.
+        void SourceListChanged(object sender, ListChangedEventArgs e) { if (autoPopulate && e.ListChangedType == ListChangedType.Reset) LayoutChangedLater(); }
         public new string DataMember { get => dataMember; set { dataMember = value; Rebind(true); } }
         public BaseView MainView
         {
@@ -145,7 +157,9 @@ namespace DevExpress.XtraGrid
             rebinding = true;
             try
             {
-                if (view != null && autoPopulate) { if (view.Columns.Count == 0 && dataSource != null) view.PopulateColumns(); autoPopulate = false; }
+                // Columns come from the list's item properties once it has them (a BindingSource may get its data later).
+                if (view != null && autoPopulate && dataSource != null && ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(dataSource, dataMember ?? "")).Count > 0)
+                { if (view.Columns.Count == 0) view.PopulateColumns(); autoPopulate = false; }
                 var wanted = view?.VisibleColumns ?? new List<GridColumn>();
                 // A column added to a bound grid gets no values (and a changed order is not shown), so such changes bind the data again.
                 var shownOrder = Columns.Cast<DataGridViewColumn>().OrderBy(d => d.DisplayIndex).Select(d => d.Tag as GridColumn).Where(wanted.Contains);

@@ -142,7 +142,7 @@ namespace obreRen.DAL.Raporty
         /// </summary>
         public List<object> Sortowanie()
         {
-            return new List<object>() { new {Value = "POZYCJA", Name = "Sortowanie wg pozycji rejestru"}, new {Value = "DATA_WYSTAWIENIA", Name = "Sortowanie wg daty wystawienia"}, new { Value = "TRANSAKCJA", Name = "Sortowanie wg transakcji"} };
+            return new List<object>() { new {Key = "POZYCJA", Value = "Sortowanie wg pozycji rejestru"}, new {Key = "DATA_WYSTAWIENIA", Value = "Sortowanie wg daty wystawienia"}, new { Key = "TRANSAKCJA", Value = "Sortowanie wg transakcji"} };
         }
 
         public List<object> WyliczenieVat()

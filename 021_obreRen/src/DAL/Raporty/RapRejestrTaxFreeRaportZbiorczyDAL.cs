@@ -120,9 +120,9 @@ namespace obreRen.DAL.Raporty
             // Three sort codes, passed on as the Sortowanie parameter of the detailed register.
             List<Object> lista = new List<Object>
             {
-                new { Id="POZYCJA", Nazwa = "Sortowanie wg pozycji rejestru"},
-                new { Id="DATA_WYSTAWIENIA", Nazwa = "Sortowanie wg daty wystawienia"},
-                new { Id="TRANSAKCJA", Nazwa = "Sortowanie wg transakcji"}
+                new { Key="POZYCJA", Value = "Sortowanie wg pozycji rejestru"},
+                new { Key="DATA_WYSTAWIENIA", Value = "Sortowanie wg daty wystawienia"},
+                new { Key="TRANSAKCJA", Value = "Sortowanie wg transakcji"}
             };
             return lista;
         }

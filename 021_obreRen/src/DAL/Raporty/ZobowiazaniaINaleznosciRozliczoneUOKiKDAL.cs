@@ -76,8 +76,8 @@ namespace obreRen.DAL.Raporty
         {
             return new List<object>
             {
-                (new { Id = "NAL", Nazwa = "Należności" }),
-                (new { Id = "ZOB" , Nazwa = "Zobowiązania" })
+                (new { Key = "NAL", Value = "Należności" }),
+                (new { Key = "ZOB", Value = "Zobowiązania" })
             };
         }
 
@@ -89,9 +89,9 @@ namespace obreRen.DAL.Raporty
         {
             return new List<object>
             {
-                (new { Id = "WYST_ZAP", Nazwa = " od „Daty wystawienia” do „Termin zapłaty”" }),
-                (new { Id = "WYST_UST", Nazwa = " od „Daty wystawienia” do „Ustawowego terminu zapłaty”" }),
-                (new { Id = "WPL_UST", Nazwa = " od „Daty wpływu” do „Ustawowego terminu zapłaty”" })
+                (new { Key = "WYST_ZAP", Value = " od „Daty wystawienia” do „Termin zapłaty”" }),
+                (new { Key = "WYST_UST", Value = " od „Daty wystawienia” do „Ustawowego terminu zapłaty”" }),
+                (new { Key = "WPL_UST", Value = " od „Daty wpływu” do „Ustawowego terminu zapłaty”" })
             };
         }
 
