@@ -126,8 +126,9 @@ CREATE TABLE mpz_partnerzy (
     FOREIGN KEY (id_firmy, id_mpz) REFERENCES mpz (id_firmy, id_mpz)
 );
 
--- balance confirmations sent to contractors (the PDF, its EAN-13 code) and the printouts of the balance report
-CREATE SEQUENCE seqkodean START 100000000001;
+-- balance confirmations sent to contractors (the PDF, its EAN-13 code: the sequence's int as 12 digits and a check digit) and
+-- the printouts of the balance report
+CREATE SEQUENCE seqkodean AS integer;
 CREATE TABLE potwierdzenie_sald (
     psa_psaid                   serial PRIMARY KEY,
     psa_id_alt                  uuid NOT NULL DEFAULT gen_random_uuid() UNIQUE,

@@ -96,10 +96,11 @@ namespace obreRen.Utils
         #region Konfiguracja
 
         /// <summary>
-        /// Makes this panel a detail of the master list: it follows the master's current row.
+        /// Configures this panel and makes it a detail of the master list: it follows the master's current row.
         /// </summary>
         public void Konfiguruj(UCWzorzecLista master)
         {
+            Konfiguruj();
             master._Detale.Add(this);
             master.SelectedEntityChanged += (sender, e) => Master = master.bsLista.Current;
         }

@@ -19,7 +19,6 @@ namespace obreRen.FK
             ucImportWBE.Konfiguruj();
             // The entries control receives the statement control, so configure the statement
             // control first.
-            ucImportWBEPozycje.Konfiguruj();
             ucImportWBEPozycje.Konfiguruj(ucImportWBE);
         }
 

@@ -49,8 +49,6 @@ namespace obreRen.NET.Tests
                 {
                     // "Zaznacz wszystkie" on the rights panel gives every named right
                     var uprawnienia = Kontrolki(f).OfType<obreRen.FK.Uzytkownicy.UC.UCUzUprawnienia>().First();
-                    // UCWzorzecLista.Konfiguruj(master) does not call the detail panel's own Konfiguruj (which makes its DAL)
-                    uprawnienia.Konfiguruj();
                     uprawnienia.Master = nowy;
                     Wywolaj(uprawnienia, "zaznaczWszystkieToolStripMenuItem_Click", null, EventArgs.Empty);
                     var prawa = Pole<BindingSource>(uprawnienia, "bsLista").List.Cast<USRPrawaUzytkownika>().ToList();

@@ -262,10 +262,14 @@ namespace obreRen.NET.Tests
                 Assert.Equal(24600m + 876.67m - 10000m, delta[0].Suma);
                 Assert.Contains(dane.ListWydrukowane, w => w.ID_KONTRAHENTA == "K0001");
                 var kth = dane.ListDaneKth.Single(k => k.Id_Kth == "K0004");
-                new obreRen.DAL.ModulPotwierdzeniaSald.PotwierdzeniaSaldDAL(Parametry(f)).DodajPotwierdzenieSald(new obreRen.DAL.ModulPotwierdzeniaSald.DodajPSParametry
+                var ps = new obreRen.DAL.ModulPotwierdzeniaSald.PotwierdzeniaSaldDAL(Parametry(f));
+                // the code of the next confirmation, as the screen's Generuj takes it (NEXT VALUE FOR dbo.SeqKodEAN)
+                string ean = ps.ZwrocEAN13zCK(new RapPotwierdzenieSaldDAL(Parametry(f)).PobierzNastepnyEAN().ToString("D12"));
+                Assert.Equal(13, ean.Length);
+                ps.DodajPotwierdzenieSald(new obreRen.DAL.ModulPotwierdzeniaSald.DodajPSParametry
                 {
                     KthId = kth.Kth_Kthid, StanNaMD = "D", StaNaDzien = new DateTime(Rok, 6, 30), Kwota = delta[0].Suma.Value, SymboleWalut = kth.Symbole_Walut, Pdf = new byte[] { 1 },
-                    KodEAN13 = "2" + DateTime.Now.Ticks.ToString().Substring(6, 12)
+                    KodEAN13 = ean
                 });
             });
             Assert.Equal(przed + 1, Convert.ToInt64(Start.Skalar(Ile)));
