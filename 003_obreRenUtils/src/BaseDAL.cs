@@ -286,6 +286,17 @@ namespace obreRen.Utils
         /// </summary>
         public string PobierzWD(string nazwa) => PobierzWD(nazwa, 0);
 
+        /// <summary>
+        /// A setting that may be absent: its value, or <paramref name="domyslna"/> when the settings lack it or hold an
+        /// empty one (as the addresses of outside services, which default to the service's own).
+        /// </summary>
+        public string PobierzWD(string nazwa, decimal id_firmy, string domyslna)
+        {
+            string wartosc = null;
+            try { wartosc = PobierzWD(nazwa, id_firmy); } catch (InvalidCastException) { }
+            return string.IsNullOrEmpty(wartosc) ? domyslna : wartosc;
+        }
+
         public string PobierzWD(string nazwa, decimal id_firmy)
         {
             SqlParameter pWartosc = db.OutParameter("@wartosc", SqlDbType.VarChar, 200);

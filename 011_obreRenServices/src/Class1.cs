@@ -28,7 +28,7 @@ namespace obreRen.Services
 	/// </summary>
 	public class ApiWykazPodatnikowVAT
 	{
-		private readonly string BaseUrl = "https://wl-api.mf.gov.pl/api/";
+		private readonly string BaseUrl;
 		private BialaListaDAL dbBL;
 		private obreRenDAL fkdal;
 		/// <summary>
@@ -39,8 +39,7 @@ namespace obreRen.Services
 		{
 			fkdal = new obreRenDAL(parametryFK);
 			dbBL = new BialaListaDAL(parametryFK);
-			// The address from BIALA_LISTA_ADRES_WEBSERVICE when the settings hold one (PobierzWD throws on a missing setting).
-			try { string adres = fkdal.PobierzWD("BIALA_LISTA_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adres)) BaseUrl = adres; } catch (InvalidCastException) { }
+			BaseUrl = fkdal.PobierzWD("BIALA_LISTA_ADRES_WEBSERVICE", 0, "https://wl-api.mf.gov.pl/api/");
 		}
 
 		/// <summary>
@@ -355,10 +354,8 @@ namespace obreRen.Services
 		public obreRenSprawdzStatusVAT(ParametryFK ParametryFK)
 		{
 			this.ParametryFK = ParametryFK;
-			adres = "https://sprawdz-status-vat.mf.gov.pl/";
 			obreRenDAL dal = new obreRenDAL(ParametryFK);
-			// The address from STATUS_VAT_ADRES_WEBSERVICE when the settings hold one (PobierzWD throws on a missing setting).
-			try { string adresWD = dal.PobierzWD("STATUS_VAT_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adresWD)) adres = adresWD; } catch (InvalidCastException) { }
+			adres = dal.PobierzWD("STATUS_VAT_ADRES_WEBSERVICE", 0, "https://sprawdz-status-vat.mf.gov.pl/");
 			string obslugaProxy = dal.PobierzWD("OBSLUGA_PROXY", ParametryFK.IdFirmy);
 			string login = string.Empty;
 			string haslo = string.Empty;

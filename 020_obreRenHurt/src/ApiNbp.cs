@@ -18,8 +18,8 @@ namespace obreRen.Hurt
     {
         // The rate API's address: NBP_ADRES_API (settings, company 0) when the settings hold it, else NBP's own.
         private string adresApi;
-        private string AdresApi => string.IsNullOrEmpty(adresApi) ? "http://api.nbp.pl/api/exchangerates/rates/a/" : adresApi;
-        private static string AdresZUstawien(obreRenDAL dal) { try { return dal.PobierzWD("NBP_ADRES_API", 0); } catch (InvalidCastException) { return null; } }
+        private string AdresApi => adresApi ?? "http://api.nbp.pl/api/exchangerates/rates/a/";
+        private static string AdresZUstawien(obreRenDAL dal) => dal.PobierzWD("NBP_ADRES_API", 0, null);
 
         /// <summary>
         /// Konstruktor klasy

@@ -73,10 +73,9 @@ namespace obreRen.BankConnect
                 || cifNaglowek == string.Empty
             ) throw new Exception("Niepoprawna konfiguracja Api");
 
-            // The URL read from configuration is checked above but not used. Requests always go to
-            // this fixed address.
-            urlSerwisuBankConnect = "https://bankconnect.aliorbank.pl/bankconnect/cdc00101/servicecdc01.wsdl";
-            try { string adres = dal.PobierzWD("ALIOR_CDC01_ADRES_WEBSERVICE", 0); if (!string.IsNullOrEmpty(adres)) urlSerwisuBankConnect = adres; } catch (InvalidCastException) { }
+            // The URL read from configuration is checked above but not used. Requests go to the
+            // statements' own address, from ALIOR_CDC01_ADRES_WEBSERVICE where the settings hold one.
+            urlSerwisuBankConnect = dal.PobierzWD("ALIOR_CDC01_ADRES_WEBSERVICE", 0, "https://bankconnect.aliorbank.pl/bankconnect/cdc00101/servicecdc01.wsdl");
 
             // The proxy is chosen by the address alone. A login and password without an address
             // are ignored.

@@ -40,8 +40,7 @@ namespace Dravodor.WykazPodatnikowVatpp {
         /// throws on a setting the database lacks).
         /// </summary>
         internal static TaxpayersList.TaxpayersList NowyPlik(obreRenDAL dal, string cs, DateTime data) {
-            string adres = null;
-            try { adres = dal.PobierzWD("PLIK_PLASKI_ADRES", 0); } catch (InvalidCastException) { }
+            string adres = dal.PobierzWD("PLIK_PLASKI_ADRES", 0, null);
             return string.IsNullOrEmpty(adres) ? new TaxpayersList.TaxpayersList(cs, data)
                 : new TaxpayersList.TaxpayersList(cs, data, new System.Collections.Generic.List<string>(), adres);
         }
