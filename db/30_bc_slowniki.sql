@@ -419,17 +419,20 @@ BEGIN
 END $$;
 
 -- ---------------------------------------------------------------------------------------------------------------
--- impairment statuses (OdpisAktualizacyjnyDAL): p_wszystkie lists the inactive ones too
+-- impairment statuses (OdpisAktualizacyjnyDAL): p_wszystkie lists the inactive ones too, after a first entry
+-- 'Wszystkie odpisy' (all statuses) that the single-choice picker's screens test for
 
 CREATE PROCEDURE rap_s_odpisow_aktualizacyjnych(p_id_firmy numeric DEFAULT NULL, p_wszystkie boolean DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN rs1 FOR
-        SELECT o.status, o.nazwa
+        SELECT 'Wszystkie odpisy'::varchar AS status, 'Wszystkie odpisy'::varchar AS nazwa WHERE coalesce(p_wszystkie, true)
+        UNION ALL
+        (SELECT o.status, o.nazwa
           FROM s_odpisow_aktualizacyjnych o
          WHERE o.id_firmy = p_id_firmy AND (coalesce(p_wszystkie, true) OR o.aktywny = 'T')
-         ORDER BY o.status;
+         ORDER BY o.status);
     return_value := 0;
 END $$;
 

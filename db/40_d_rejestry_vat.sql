@@ -284,7 +284,7 @@ SELECT v.* FROM v_d28_sprzedaz v
  WHERE v.id_firmy = p_id_firmy AND d28_w_okresie(p_rok, p_miesiac, p_kwartalny, v.rok, v.miesiac)
    AND (p_rodzaje IS NULL OR v.rodzaj = ANY (p_rodzaje)) AND d28_rejestr_ok(p_id_rejestru, v.id_rejestru_slownik)
    AND (p_data_od IS NULL OR v.data_wystawienia >= p_data_od::date) AND (p_data_do IS NULL OR v.data_wystawienia < p_data_do::date + 1)
-   AND (coalesce(p_symbol_dokumentu, '') = '' OR v.symbol_dokumentu = p_symbol_dokumentu)
+   AND (upper(coalesce(p_symbol_dokumentu, '')) IN ('', 'WSZYSTKIE SYMBOLE') OR v.symbol_dokumentu = p_symbol_dokumentu)
    AND (coalesce(p_typ_dokumentu, '') = '' OR v.typ_dokumentu = p_typ_dokumentu)
    AND (coalesce(p_numer_dokumentu, '') = '' OR v.numer_faktury ILIKE '%' || p_numer_dokumentu || '%')
    AND (coalesce(p_id_kontrahenta, '') = '' OR v.id_kontrahenta = p_id_kontrahenta)
@@ -298,7 +298,7 @@ SELECT v.* FROM v_d28_zakup v
  WHERE v.id_firmy = p_id_firmy AND d28_w_okresie(p_rok, p_miesiac, p_kwartalny, v.rok, v.miesiac)
    AND (p_rodzaje IS NULL OR v.rodzaj = ANY (p_rodzaje)) AND d28_rejestr_ok(p_id_rejestru, v.id_rejestru_slownik)
    AND (p_data_od IS NULL OR v.data_wystawienia >= p_data_od::date) AND (p_data_do IS NULL OR v.data_wystawienia < p_data_do::date + 1)
-   AND (coalesce(p_symbol_dokumentu, '') = '' OR v.symbol_dokumentu = p_symbol_dokumentu)
+   AND (upper(coalesce(p_symbol_dokumentu, '')) IN ('', 'WSZYSTKIE SYMBOLE') OR v.symbol_dokumentu = p_symbol_dokumentu)
    AND (coalesce(p_typ_dokumentu, '') = '' OR v.typ_dokumentu = p_typ_dokumentu)
    AND (coalesce(p_numer_dokumentu, '') = '' OR v.numer_faktury ILIKE '%' || p_numer_dokumentu || '%')
    AND (coalesce(p_id_kontrahenta, '') = '' OR v.id_kontrahenta = p_id_kontrahenta)
@@ -321,7 +321,8 @@ BEGIN
     CREATE TEMP TABLE IF NOT EXISTS d28_rs (LIKE v_d28_sprzedaz) ON COMMIT DROP;
     DELETE FROM d28_rs;
     INSERT INTO d28_rs SELECT * FROM d28_sprzedaz_filtr(p_id_firmy, p_rok, p_miesiac, p_kwartalny, ARRAY['S']::varchar[], p_id_rejestru_slownik,
-        p_data_wystawienia_od, p_data_wystawienia_do, p_symbol_dokumentu, p_typ_dokumentu, p_numer_dokumentu, p_id_kontrahenta, p_id_poz_drzewo, p_mpztvp);
+        p_data_wystawienia_od, p_data_wystawienia_do, p_symbol_dokumentu, p_typ_dokumentu, p_numer_dokumentu, p_id_kontrahenta, p_id_poz_drzewo,
+        CASE WHEN p_id_mpz = 'WSZYSTKIE MPZ' THEN NULL ELSE p_mpztvp END);
     OPEN rs1 FOR
         SELECT v.numer_rejestru, v.transakcja, v.data_wystawienia,
                (CASE WHEN p_wyswietl_numer_dok = 'T' AND v.numer_dokumentu_ks IS NOT NULL THEN v.numer_faktury || ' (' || v.numer_dokumentu_ks || ')' ELSE v.numer_faktury END)::varchar AS numer_dokumentu,
@@ -370,7 +371,8 @@ BEGIN
     DELETE FROM d28_rsz;
     INSERT INTO d28_rsz SELECT f.*, d28_ktory_miesiac(p_rok, p_miesiac, p_kwartalny, f.korekta, f.data_ob_podatk)
       FROM d28_sprzedaz_filtr(p_id_firmy, p_rok, p_miesiac, p_kwartalny, ARRAY['S']::varchar[], NULL, p_data_wystawienia_od,
-           p_data_wystawienia_do, p_symbol_dokumentu, p_typ_dokumentu, NULL, p_id_kontrahenta, p_id_poz_drzewo, p_mpztvp) f
+           p_data_wystawienia_do, p_symbol_dokumentu, p_typ_dokumentu, NULL, p_id_kontrahenta, p_id_poz_drzewo,
+           CASE WHEN p_id_mpz = 'WSZYSTKIE MPZ' THEN NULL ELSE p_mpztvp END) f
      WHERE coalesce(p_lista_rejestrow, '') = ''
         OR f.id_rejestru_slownik::text = ANY (string_to_array(replace(p_lista_rejestrow, ' ', ''), ','));
     OPEN rs1 FOR
@@ -2027,7 +2029,7 @@ BEGIN
                || xmlelement(name "DataUtworzenia", to_char(coalesce(v_utw, getdate()), 'YYYY-MM-DD"T"HH24:MI:SS'))::text
                || xmlelement(name "Nip", f.nip)::text || xmlelement(name "NazwaPelna", coalesce(f.nazwa_1, f.nazwa) || coalesce(' ' || f.nazwa_2, ''))::text
                || xmlelement(name "KodUrzedu", '')::text || xmlelement(name "Email", f.email)::text
-               || xmlelement(name "KodDeklaracji", CASE WHEN v_typ ILIKE '%K%' THEN 'VAT-7K' ELSE 'VAT-7' END)::text
+               || xmlelement(name "KodDeklaracji", CASE WHEN v_typ ILIKE '%V7K%' THEN 'VAT-7K' ELSE 'VAT-7' END)::text
                || coalesce((SELECT string_agg('<' || d.pole || '>' || d.kwota || '</' || d.pole || '>', '' ORDER BY substr(d.pole, 3)::int)
                               FROM d28_deklaracja_pola(v_firma, v_rok, v_mies) d), '')
                || '</JPKDeklaracja>')::xml

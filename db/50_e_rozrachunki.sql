@@ -353,7 +353,8 @@ END $$;
 -- BO, the turnover of the months chosen, the turnover from the year's start (without BO), with BO, the balance.
 -- P_ZATWIERDZONE: 'Z' booked documents only, 'N' buffer only; P_RODZAJ_KONT: 'ZOBR' with turnover in the months,
 -- 'BOBR' without; P_Z_SALDAMI: 'ZSLD' with a balance, 'BSLD' without, 'WKSZ' balance above P_KWOTA_WIEKSZA;
--- P_BILANS: 'BIL' / 'PBIL'; the yearly call (P_WYWOLANIE_ROCZNE) takes the tax year P_ID_ROK, by issue date when asked
+-- P_BILANS: 'BIL' / 'PBIL'; the yearly call (P_WYWOLANIE_ROCZNE) and the call by issue dates (P_OBROTY_WG_DATY_WYSTAWIENIA, which the yearly
+-- screen sends instead of the yearly flag) take the tax year P_ID_ROK
 CREATE PROCEDURE rap__obroty_miesiecznie(p_id_firmy numeric DEFAULT NULL, p_mies_od numeric DEFAULT NULL, p_rok_od numeric DEFAULT NULL,
     p_mies_do numeric DEFAULT NULL, p_rok_do numeric DEFAULT NULL, p_maska varchar DEFAULT NULL, p_rodzaj_kont varchar DEFAULT NULL,
     p_z_saldami varchar DEFAULT NULL, p_bilans varchar DEFAULT NULL, p_analityka varchar DEFAULT NULL, p_mpk varchar DEFAULT NULL,
@@ -365,7 +366,7 @@ CREATE PROCEDURE rap__obroty_miesiecznie(p_id_firmy numeric DEFAULT NULL, p_mies
     p_wywolanie_roczne boolean DEFAULT NULL, p_id_rok integer DEFAULT NULL, p_obroty_wg_daty_wystawienia boolean DEFAULT NULL,
     p_data_od timestamp DEFAULT NULL, p_data_do timestamp DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
-DECLARE v_rok numeric; v_od numeric; v_do numeric; v_roczne boolean := coalesce(p_wywolanie_roczne, false);
+DECLARE v_rok numeric; v_od numeric; v_do numeric; v_roczne boolean := coalesce(p_wywolanie_roczne, false) OR coalesce(p_obroty_wg_daty_wystawienia, false);
 BEGIN
     IF v_roczne THEN
         SELECT l.rok INTO v_rok FROM lata_podatkowe l WHERE l.id_rok = p_id_rok;
@@ -835,9 +836,9 @@ BEGIN
                t.lu AS zaplaty_luzne_ujemne, t.ostatecznie AS zadluz_ostateczne, t.przeter AS zadluz_przeter, t.kod,
                kt.kod_pocztowy, kt.miasto, nullif(concat_ws(' ', kt.ulica, nullif(concat_ws('/', kt.nr_domu, kt.nr_lokalu), '')), '') AS adres,
                kt.nip, kt.limit_kredytu AS limit,
-               (SELECT sum(e.kwota_wn) FROM e_ks e WHERE e.id_firmy = rap__analiza_zadluzen_tabela.id_firmy AND e.konto = t.konto
+               (SELECT sum(e.kwota_wn) FROM e_ks e WHERE e.id_firmy = rap__analiza_zadluzen_tabela.id_firmy AND e.konto = t.konto AND e_mpz_ok(e.id_mpz, p_mpztvp)
                    AND e.data_wys BETWEEN coalesce(p_ksiegowania_data_od, '-infinity') AND coalesce(p_ksiegowania_data_do, v_dzien)) AS obroty_wn,
-               (SELECT sum(e.kwota_ma) FROM e_ks e WHERE e.id_firmy = rap__analiza_zadluzen_tabela.id_firmy AND e.konto = t.konto
+               (SELECT sum(e.kwota_ma) FROM e_ks e WHERE e.id_firmy = rap__analiza_zadluzen_tabela.id_firmy AND e.konto = t.konto AND e_mpz_ok(e.id_mpz, p_mpztvp)
                    AND e.data_wys BETWEEN coalesce(p_ksiegowania_data_od, '-infinity') AND coalesce(p_ksiegowania_data_do, v_dzien)) AS obroty_ma
           FROM t LEFT JOIN kontrahenci kt ON kt.id_kontrahenta = t.id_kontrahenta AND v_gr <> 'MPK'
          WHERE ((coalesce(kwota_od, 0) = 0 AND coalesce(kwota_do, 0) = 0) OR t.ostatecznie BETWEEN coalesce(kwota_od, 0) AND coalesce(nullif(kwota_do, 0), t.ostatecznie))
@@ -947,7 +948,10 @@ BEGIN
     DELETE FROM e_tmp_wiek;
     INSERT INTO e_tmp_wiek
     WITH w AS (
-        SELECT w.*, coalesce((SELECT sum(o.kwota) FROM rozrachunki r JOIN rozrachunki_odpisy o ON o.id_rozr = r.id_rozr
+        -- settled (P_ROZLICZAC_LUZNE_ZAPLATY), a loose payment goes into the bracket of its own age
+        SELECT w.mpk_kod, w.konto, w.kwota, w.luzna, coalesce(w.przedzial, CASE WHEN coalesce(p_rozliczac_luzne_zaplaty, false) THEN e_przedzial(w.dni,
+                   ARRAY[p_przedzial_1, p_przedzial_2, p_przedzial_3, p_przedzial_4, p_przedzial_5, p_przedzial_6, p_przedzial_7, p_przedzial_8]) END) AS przedzial,
+               coalesce((SELECT sum(o.kwota) FROM rozrachunki r JOIN rozrachunki_odpisy o ON o.id_rozr = r.id_rozr
                                WHERE r.id_firmy = p_id_firmy AND r.konto = w.konto AND r.transakcja = w.transakcja
                                  AND r.id_mpk IS NOT DISTINCT FROM w.id_mpk AND o.data_odpisu <= v_dzien
                                  AND (o.data_rozwiazania IS NULL OR o.data_rozwiazania > v_dzien)), 0) AS odpis
@@ -1404,11 +1408,13 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------------------
 -- write-downs (odpisy aktualizacyjne)
 
--- the write-downs in force on a day, per contractor, account and status
+-- the write-downs in force on a day (the first of a month at midnight, as the screen sends a month: at its end), per
+-- contractor, account and status
 CREATE PROCEDURE rap__odpisy(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_status_odpisu varchar DEFAULT NULL, p_data timestamp DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
+DECLARE v_dzien timestamp := CASE WHEN p_data = date_trunc('month', p_data) THEN e_koniec_miesiaca(extract(year from p_data), extract(month from p_data)) ELSE p_data END;
 BEGIN
     OPEN rs1 FOR
         SELECT r.kth AS id_kontrahenta, coalesce(kt.nazwa_pelna_1, kt.nazwa_skr) AS nazwa_kth, r.mpk_kod AS mpk, r.konto, r.transakcja,
@@ -1418,21 +1424,21 @@ BEGIN
           LEFT JOIN kontrahenci kt ON kt.id_kontrahenta = r.kth
           LEFT JOIN s_odpisow_aktualizacyjnych s ON s.id_firmy = o.id_firmy AND s.status = o.status_odpisu
          WHERE o.id_firmy = p_id_firmy AND e_mpz_ok(r.id_mpz, p_mpztvp)
-           AND o.data_odpisu <= coalesce(p_data, 'infinity') AND (o.data_rozwiazania IS NULL OR o.data_rozwiazania > coalesce(p_data, 'infinity'))
+           AND o.data_odpisu <= coalesce(v_dzien, 'infinity') AND (o.data_rozwiazania IS NULL OR o.data_rozwiazania > coalesce(v_dzien, 'infinity'))
            AND (coalesce(p_id_kontrahenta, '') = '' OR r.kth = p_id_kontrahenta OR kt.id_obcy = p_id_kontrahenta)
            AND e_konto_ok(r.konto, p_konto)
-           AND (cardinality(e_lista(p_status_odpisu)) = 0 OR o.status_odpisu = ANY (e_lista(p_status_odpisu)))
+           AND (cardinality(e_lista(p_status_odpisu)) = 0 OR p_status_odpisu = 'Wszystkie odpisy' OR o.status_odpisu = ANY (e_lista(p_status_odpisu)))
          ORDER BY r.kth, r.konto, o.data_odpisu;
     return_value := 0;
 END $$;
 
 -- the write-downs per account, MPK and status: at the end of the previous year, made and released in the month and
--- in the year up to the day, the balance; the statuses listed count with the opposite sign in the sums
+-- in the year up to the end of the day's month, the balance; the statuses listed count with the opposite sign in the sums
 CREATE PROCEDURE rap__odpisy_obroty_i_salda_wg_statusow(p_id_firmy numeric DEFAULT NULL, p_data timestamp DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_maska_konta varchar DEFAULT NULL, p_lista_statusow_wartosci_przeciwne varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
-DECLARE v_dzien timestamp := coalesce(p_data, getdate());
+DECLARE v_dzien timestamp := coalesce(e_koniec_miesiaca(extract(year from p_data), extract(month from p_data)), getdate());
         v_rok timestamp := date_trunc('year', coalesce(p_data, getdate()));
         v_mc timestamp := date_trunc('month', coalesce(p_data, getdate()));
 BEGIN

@@ -463,9 +463,10 @@ BEGIN
       FROM s_dokumentow s LEFT JOIN rachunki_firmy rf ON rf.id_konta = coalesce(w.id_konta_bank, s.id_konta_bankowego)
       LEFT JOIN plan_kont pk ON pk.id_konta = s.id_konta
      WHERE s.id_firmy = w.id_firmy AND s.symbol_dokumentu = w.symbol_dokumentu;
-    SELECT coalesce(sum(k.kwota_wn), 0), coalesce(sum(k.kwota_ma), 0) INTO v_przychod, v_rozchod
+    SELECT coalesce(sum(CASE WHEN w.symbol_waluty <> 'PLN' THEN k.waluta_wn ELSE k.kwota_wn END), 0),
+           coalesce(sum(CASE WHEN w.symbol_waluty <> 'PLN' THEN k.waluta_ma ELSE k.kwota_ma END), 0) INTO v_przychod, v_rozchod
       FROM ksiegowania k WHERE k.id_dokumentu = w.id_dokumentu AND k.konto = v_konto;
-    SELECT coalesce(sum(k.kwota_wn - k.kwota_ma), 0) INTO v_przed
+    SELECT coalesce(sum(CASE WHEN w.symbol_waluty <> 'PLN' THEN k.waluta_wn - k.waluta_ma ELSE k.kwota_wn - k.kwota_ma END), 0) INTO v_przed
       FROM ksiegowania k JOIN dok_ksieg x ON x.id_dokumentu = k.id_dokumentu
      WHERE k.id_rok = w.id_rok AND k.konto = v_konto
        AND (x.data_wystawienia < w.data_wystawienia OR (x.data_wystawienia = w.data_wystawienia AND x.id_dokumentu < w.id_dokumentu));
