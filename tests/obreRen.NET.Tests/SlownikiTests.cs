@@ -337,7 +337,7 @@ namespace obreRen.NET.Tests
             {
                 var teksty = Kontrolki(f).Select(k => k.Text).ToList();
                 Assert.Contains("Centrala", teksty);
-                Assert.Contains("Bez odpisu", teksty);
+                Assert.Contains("Wszystkie odpisy", teksty);
             });
         }
 
