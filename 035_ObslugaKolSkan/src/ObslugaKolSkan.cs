@@ -581,6 +581,16 @@ namespace ObslugaKolSkan
             RodzajDokumentu = int.Parse(res.RodzajDokumentu);
         }
 
+        /// <summary>The MTOM binding as its elements, the MTOM reader's quotas letting its MaxReceivedMessageSize through (Mono's
+        /// BasicHttpBinding does not hand its reader quotas to the MTOM encoder, which then stops at 8192 characters).</summary>
+        private static System.ServiceModel.Channels.Binding ZQuotami(BasicHttpBinding binding)
+        {
+            var wynik = new System.ServiceModel.Channels.CustomBinding(binding);
+            var mtom = wynik.Elements.Find<System.ServiceModel.Channels.MtomMessageEncodingBindingElement>();
+            mtom.ReaderQuotas.MaxStringContentLength = mtom.ReaderQuotas.MaxArrayLength = (int)binding.MaxReceivedMessageSize;
+            return wynik;
+        }
+
         private Stream PobierzSkanyZKoldaDoStrumienia(string adres, int RodzajdDokumentu, decimal NumerDokumentu)
         {
             try
@@ -600,7 +610,7 @@ namespace ObslugaKolSkan
 
                 // instancja klienta webserwisu
                 ksRef.KolSkanFileTransferClient _client 
-                    = new ksRef.KolSkanFileTransferClient(binding, endpoint);
+                    = new ksRef.KolSkanFileTransferClient(ZQuotami(binding), endpoint);
 
                 // Ustawienia w nagłówku
                 ksRef.ClientCredentials uzytkownik = new ksRef.ClientCredentials()
@@ -994,7 +1004,7 @@ namespace ObslugaKolSkan
 
                 // instancja klienta webserwisu
                 refArchKolSkan.ArchKolSkanFileTransferClient _client
-                    = new refArchKolSkan.ArchKolSkanFileTransferClient(binding, endpoint);
+                    = new refArchKolSkan.ArchKolSkanFileTransferClient(ZQuotami(binding), endpoint);
 
                 // Ustawienia w nagłówku
                 refArchKolSkan.ClientCredentials uzytkownik = new refArchKolSkan.ClientCredentials()
@@ -1037,7 +1047,7 @@ namespace ObslugaKolSkan
 
                 // instancja klienta webserwisu
                 ksRef.KolSkanFileTransferClient _client
-                    = new ksRef.KolSkanFileTransferClient(binding, endpoint);
+                    = new ksRef.KolSkanFileTransferClient(ZQuotami(binding), endpoint);
 
                 // Ustawienia w nagłówku
                 ksRef.ClientCredentials uzytkownik = new ksRef.ClientCredentials()

@@ -1,5 +1,5 @@
 // KolSkan stand-in: the example scans (start.sh files them into an empty store): documents of the example company with
-// their pages drawn as black-and-white BMP images, as a scanner leaves them.
+// their pages drawn as black-and-white BMP images, as a scanner leaves them (one at a scanner's size, with its speckle).
 
 namespace KolSkanStandIn;
 
@@ -8,10 +8,10 @@ public static class Przyklady
     static readonly int Y = DateTime.Today.Year;
 
     /// <summary>
-    /// Kind, number, invoice number, and the lines of each page: two purchase invoices and the statement with the sales
-    /// correction of the example ledger (db/data.sql, the current year).
+    /// Kind, number, invoice number, the lines of each page and its scale: three purchase invoices and the statement with
+    /// the sales correction of the example ledger (db/data.sql, the current year).
     /// </summary>
-    static readonly (int rodzaj, decimal numer, string nrFaktury, string[][] strony)[] Dokumenty =
+    static readonly (int rodzaj, decimal numer, string nrFaktury, string[][] strony, int skala)[] Dokumenty =
     {
         (12, 345, $"E/0112/{Y}", new[]
         {
@@ -20,57 +20,65 @@ public static class Przyklady
                     "   NETTO 2 000,00  VAT 23% 460,00" },
             new[] { $"FAKTURA VAT E/0112/{Y} - CD.", "", "RAZEM DO ZAPLATY: 2 460,00 PLN", $"TERMIN ZAPLATY: 26.01.{Y}, PRZELEW", "",
                     "WYSTAWIL: JAN KOWALSKI", "ODEBRAL: ANNA NOWAK" },
-        }),
+        }, 1),
         (12, 346, $"S/2101/{Y}", new[]
         {
             new[] { $"FAKTURA VAT S/2101/{Y}", $"DATA WYSTAWIENIA: 15.04.{Y}", "", "SPRZEDAWCA: SIGMA SOFTWARE SP. Z O.O.",
                     "NIP 584-019-28-37", "NABYWCA: FIRMA PRZYKLADOWA SP. Z O.O.", "NIP 525-000-00-00" },
             new[] { $"FAKTURA VAT S/2101/{Y} - CD.", "", "1. SERWIS SPRZETU IT", "   NETTO 3 000,00  VAT 23% 690,00" },
             new[] { $"FAKTURA VAT S/2101/{Y} - CD.", "", "RAZEM DO ZAPLATY: 3 690,00 PLN", $"TERMIN ZAPLATY: 29.04.{Y}, PRZELEW" },
-        }),
+        }, 1),
+        (12, 347, $"E/0320/{Y}", new[]
+        {
+            new[] { $"FAKTURA VAT E/0320/{Y}", $"DATA WYSTAWIENIA: 20.03.{Y}", "", "SPRZEDAWCA: OMEGA ENERGIA S.A.", "NIP 113-004-05-01",
+                    "NABYWCA: FIRMA PRZYKLADOWA SP. Z O.O.", "NIP 525-000-00-00", "", $"1. ENERGIA ELEKTRYCZNA 02/{Y}",
+                    "   NETTO 2 500,00  VAT 23% 575,00", "", "RAZEM DO ZAPLATY: 3 075,00 PLN" },
+        }, 2),
         (11, 5, "", new[]
         {
             new[] { "ZESTAWIENIE KOREKT NR 5", "", $"KFS/1/{Y} DO FS/2/{Y}", "BETA SERWIS S.A.", "RABAT POSPRZEDAZOWY",
                     "   NETTO -1 000,00  VAT -230,00" },
             new[] { "ZESTAWIENIE KOREKT NR 5 - CD.", "", "RAZEM KOREKT: -1 230,00 PLN", "", "POTWIERDZENIE ODBIORU: 1 Z 1" },
-        }),
+        }, 1),
     };
 
     /// <summary>Files the example documents that the store does not hold yet.</summary>
     public static void Dodaj(Magazyn magazyn)
     {
-        foreach (var (rodzaj, numer, nrFaktury, strony) in Dokumenty)
+        foreach (var (rodzaj, numer, nrFaktury, strony, skala) in Dokumenty)
         {
             if (magazyn.Znajdz(rodzaj, numer) != null)
                 continue;
             var cel = magazyn.Dodaj(rodzaj, numer, nrFaktury);
             for (int i = 0; i < strony.Length; i++)
-                File.WriteAllBytes(Path.Combine(cel, $"strona_{i + 1}.bmp"), Strona(strony[i], $"STRONA {i + 1} Z {strony.Length}"));
+                File.WriteAllBytes(Path.Combine(cel, $"strona_{i + 1}.bmp"), Strona(strony[i], $"STRONA {i + 1} Z {strony.Length}", skala));
             Console.WriteLine($"{cel}: {strony.Length} pages");
         }
     }
 
-    const int W = 560, H = 740;
-
     /// <summary>
     /// A 1-bit black-and-white BMP of a page (as document scanners save invoices): a frame, the lines of text, the page
-    /// number at the foot. Small on purpose: under Mono the client reads at most 8192 base64 characters of an MTOM stream.
+    /// number at the foot; 560 x 740 times skala, and from skala 2 with a scanner's speckle (skala 2: about 200 KB).
     /// </summary>
-    static byte[] Strona(string[] linie, string stopka)
+    static byte[] Strona(string[] linie, string stopka, int skala)
     {
+        int W = 560 * skala, H = 740 * skala, m = 20 * skala;
         var px = new bool[W * H];
-        for (int x = 20; x < W - 20; x++) { px[20 * W + x] = px[(H - 21) * W + x] = true; }
-        for (int y = 20; y < H - 20; y++) { px[y * W + 20] = px[y * W + W - 21] = true; }
+        for (int x = m; x < W - m; x++) { px[m * W + x] = px[(H - m - 1) * W + x] = true; }
+        for (int y = m; y < H - m; y++) { px[y * W + m] = px[y * W + W - m - 1] = true; }
         for (int i = 0; i < linie.Length; i++)
-            Pisz(px, linie[i], 40, 50 + i * 28, 2);
-        Pisz(px, stopka, W - 40 - stopka.Length * 12, H - 50, 2);
+            Pisz(px, W, linie[i], 40 * skala, (50 + i * 28) * skala, 2 * skala);
+        Pisz(px, W, stopka, W - (40 + stopka.Length * 12) * skala, H - 50 * skala, 2 * skala);
+        var szum = new Random(W);
+        for (int i = 0; skala > 1 && i < px.Length; i++)
+            px[i] |= szum.Next(200) == 0;
 
         int wiersz = (W + 31) / 32 * 4, naglowek = 14 + 40 + 8;
         var bmp = new MemoryStream();
         var w = new BinaryWriter(bmp);
         w.Write((byte)'B'); w.Write((byte)'M'); w.Write(naglowek + wiersz * H); w.Write(0); w.Write(naglowek);
         w.Write(40); w.Write(W); w.Write(H); w.Write((short)1); w.Write((short)1); w.Write(0); w.Write(wiersz * H);
-        w.Write(2835); w.Write(2835); w.Write(2); w.Write(0);
+        w.Write(2835 * skala); w.Write(2835 * skala); w.Write(2); w.Write(0);
         w.Write(0); w.Write(0x00FFFFFF);            // palette: 0 black, 1 white
         for (int y = H - 1; y >= 0; y--)            // bottom-up rows, padded to 4 bytes
         {
@@ -84,7 +92,7 @@ public static class Przyklady
     }
 
     /// <summary>Text in a 5x7 dot font, each dot skala x skala pixels.</summary>
-    static void Pisz(bool[] px, string tekst, int x0, int y0, int skala)
+    static void Pisz(bool[] px, int W, string tekst, int x0, int y0, int skala)
     {
         foreach (char c in tekst.ToUpperInvariant())
         {
