@@ -5,19 +5,23 @@ namespace obreRen.NET.Host
 {
     /// <summary>
     /// The host's part and no more: creates BramkaFK, configures it with the database given, sets the company and
-    /// period, and calls WykonajMetode (or WykonajMetodeWeWy with -w, printing the XML it returns).
+    /// period, and calls WykonajMetode (or WykonajMetodeWeWy with -w, printing the XML it returns); with -c it keeps running
+    /// until Enter, as a real host does, so that work a job leaves to a background task ends.
     /// </summary>
     static class Program
     {
         [STAThread]
         static int Main(string[] args)
         {
+            bool czekaj = args.Length > 0 && args[0] == "-c";
+            if (czekaj)
+                args = args.Skip(1).ToArray();
             bool weWy = args.Length > 0 && args[0] == "-w";
             if (weWy)
                 args = args.Skip(1).ToArray();
             if (args.Length < 10)
             {
-                Console.Error.WriteLine("obreRen.NET.Host [-w] serwer baza uzytkownik haslo uzytkownikFK idUzytkownikaFK idFirmy rok miesiac metoda [parametryXml]");
+                Console.Error.WriteLine("obreRen.NET.Host [-c] [-w] serwer baza uzytkownik haslo uzytkownikFK idUzytkownikaFK idFirmy rok miesiac metoda [parametryXml]");
                 return 2;
             }
 
@@ -49,13 +53,23 @@ namespace obreRen.NET.Host
                 string wynik;
                 int kod = bramka.WykonajMetodeWeWy(args[9], parametry, out wynik);
                 Console.WriteLine(wynik);
+                Czekaj(czekaj);
                 return kod;
             }
             bramka.WykonajMetode(args[9], parametry);
             // A screen the start leaves open (non-modal) runs on the host's message loop until it is closed.
             if (System.Windows.Forms.Application.OpenForms.Count > 0)
                 System.Windows.Forms.Application.Run(System.Windows.Forms.Application.OpenForms[0]);
+            Czekaj(czekaj);
             return 0;
+        }
+
+        static void Czekaj(bool czekaj)
+        {
+            if (!czekaj)
+                return;
+            Console.Error.WriteLine("Enter ends the host.");
+            Console.ReadLine();
         }
     }
 }
