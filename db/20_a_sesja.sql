@@ -373,7 +373,7 @@ BEGIN
     OPEN rs1 FOR
         SELECT m.id_menu AS "Id_Menu",
                CASE WHEN EXISTS (SELECT 1 FROM menu_prawa mp WHERE mp.id_menu = m.id_menu AND mp.id_uzytkownika = menu_prawa_u.id_uzytkownika
-                                    AND mp.id_firmy = menu_prawa_u.id_firmy) THEN 'T' ELSE 'N' END::varchar AS "Prawo",
+                                    AND mp.id_firmy = menu_prawa_u.id_firmy) THEN 'P' ELSE 'N' END::varchar AS "Prawo",
                m.mname AS "Mname", m.mmenuindex AS "Mmenuindex", m.id_menu_przodka AS "Id_Menu_Przodka", m.mcaption AS "Mcaption"
           FROM menu m
          ORDER BY m.id_menu_przodka NULLS FIRST, m.mmenuindex;

@@ -837,7 +837,8 @@ BEGIN
     OPEN rs1 FOR
         SELECT k.id_kth_alt, k.id_kontrahenta, k.nazwa_skr, k.nazwa_pelna_1 AS nazwa_pelna, k.cnip, k.euronip, k.przodek_id_kth_alt
           FROM kontrahenci k
-         WHERE upper(k.id_kontrahenta) LIKE upper(coalesce(trim(p_id_kontrahenta), '')) || '%'
+         -- the code from the start (a prefix), or the code right-padded with '0' to 12 characters (eObieg's dialogs)
+         WHERE upper(k.id_kontrahenta || repeat('0', 12)) LIKE upper(coalesce(trim(p_id_kontrahenta), '')) || '%'
            AND upper(k.nazwa_skr) LIKE '%' || upper(coalesce(trim(p_nazwa_skrocona), '')) || '%'
            AND upper(coalesce(k.nazwa_pelna_1, '')) LIKE '%' || upper(coalesce(trim(p_nazwa_pelna), '')) || '%'
            AND k.cnip LIKE '%' || regexp_replace(coalesce(p_nip, ''), '[^0-9A-Za-z]', '', 'g') || '%'

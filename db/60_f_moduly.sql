@@ -547,7 +547,9 @@ BEGIN
                        CASE WHEN coalesce(p_saldo, 'N') = 'T' THEN 0 ELSE p.rpo_rpoid END
               ORDER BY p.konto, p.transakcja LOOP
         v_konto := coalesce(nullif(p_konto, ''), r.konto);
-        v_mpk := coalesce(p_id_mpk, r.id_mpk);
+        -- the dialog sends the MPZ/MPK chosen (the logged-in MPZ until another is picked): the MPK of its code
+        v_mpk := coalesce((SELECT k.id_mpk FROM mpz z JOIN mpk k ON k.id_firmy = z.id_firmy AND k.kod = z.kod
+                            WHERE z.id_firmy = p_id_firmy AND z.id_mpz = p_id_mpk), r.id_mpk);
         CONTINUE WHEN v_konto = r.konto AND v_mpk IS NOT DISTINCT FROM r.id_mpk;
         IF v_dok IS NULL THEN
             v_dok := f60_nowy_dokument(p_id_firmy, p_id_mpz, p_rok, p_miesiac, v_symbol, 'Przeksięgowanie rozrachunków pozostałych',
@@ -1035,7 +1037,7 @@ BEGIN
         UPDATE rejestry_sprzedazy_kor k SET data_potwierdzenia = p_kor_data_uzgodnienia_korekty, czy_potwierdzona = p_kor_data_uzgodnienia_korekty IS NOT NULL,
                id_modyfikowal = coalesce(p_id_uzytkownika, id_uzytkownika_audyt()), data_modyfikacji = getdate()
          WHERE k.id_rejestru_alt = p_id_rejestru_alt;
-        p_komunikat := NULL;
+        p_komunikat := '';
     END IF;
     return_value := 0;
 END $$;

@@ -579,6 +579,148 @@ BEGIN
     return_value := 0;
 END $$;
 
+-- the XML of a package: its parts (not those for ePUAP) joined in name order, the one stored (uncompressed) ZIP entry
+CREATE OR REPLACE FUNCTION g71_jpk_xml(p_jpkid integer) RETURNS xml LANGUAGE plpgsql STABLE AS $$
+DECLARE v bytea;
+BEGIN
+    SELECT string_agg(f.jpp_dane, ''::bytea ORDER BY f.jpp_nazwa_pliku) INTO v FROM jpk_pliki f WHERE f.jpp_jpkid = p_jpkid AND NOT f.jpp_epuap;
+    IF v IS NULL THEN RETURN NULL; END IF;
+    IF get_byte(v, 8) + get_byte(v, 9) <> 0 THEN
+        RAISE EXCEPTION 'Pakiet JPK %: odczytywany jest tylko plik ZIP bez kompresji', p_jpkid;
+    END IF;
+    RETURN convert_from(substring(v FROM 31 + get_byte(v, 26) + 256 * get_byte(v, 27) + get_byte(v, 28) + 256 * get_byte(v, 29)
+                                  FOR (get_byte(v, 18) + 256 * get_byte(v, 19) + 65536 * get_byte(v, 20) + 16777216::bigint * get_byte(v, 21))::int), 'UTF8')::xml;
+END $$;
+
+-- the sales (purchase) rows of a package's XML, each with the register entry of its document number (the one nearest the
+-- package's month; a number no longer in the registers gets an id made from the contractor's number and the document's)
+-- and the package's status; FormWeryfikacjaJPK compares the rows of two packages
+CREATE PROCEDURE jpk_weryfikacja_sprzedaz_lista(p_id_pakietu integer DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT p.jpk_status::varchar AS "Status",
+               coalesce((SELECT r.id_rejestru_alt FROM rejestry_sprzedazy r WHERE r.id_firmy = p.id_firmy AND r.numer_faktury = w."DowodSprzedazy"
+                          ORDER BY abs((r.rok - p.jpk_rok) * 12 + r.miesiac - p.jpk_miesiac_od) LIMIT 1),
+                        md5(coalesce(w."NrKontrahenta", '') || '|' || w."DowodSprzedazy")::uuid) AS "Id_Rejestru_Alt", true AS "Aktualny_Rekord",
+               w."KodKrajuNadaniaTIN", w."NrKontrahenta", w."NazwaKontrahenta", w."DowodSprzedazy", w."DataWystawienia", w."DataSprzedazy",
+               w."TypDokumentu", (w."GtuCategory01" = '1' OR NULL) AS "GtuCategory01", (w."GtuCategory02" = '1' OR NULL) AS "GtuCategory02",
+               (w."GtuCategory03" = '1' OR NULL) AS "GtuCategory03", (w."GtuCategory04" = '1' OR NULL) AS "GtuCategory04",
+               (w."GtuCategory05" = '1' OR NULL) AS "GtuCategory05", (w."GtuCategory06" = '1' OR NULL) AS "GtuCategory06",
+               (w."GtuCategory07" = '1' OR NULL) AS "GtuCategory07", (w."GtuCategory08" = '1' OR NULL) AS "GtuCategory08",
+               (w."GtuCategory09" = '1' OR NULL) AS "GtuCategory09", (w."GtuCategory10" = '1' OR NULL) AS "GtuCategory10",
+               (w."GtuCategory11" = '1' OR NULL) AS "GtuCategory11", (w."GtuCategory12" = '1' OR NULL) AS "GtuCategory12",
+               (w."GtuCategory13" = '1' OR NULL) AS "GtuCategory13", (w."SelfSupplyFlag" = '1' OR NULL) AS "SelfSupplyFlag",
+               (w."ElectronicServiceFlag" = '1' OR NULL) AS "ElectronicServiceFlag", (w."RelatedPartyFlag" = '1' OR NULL) AS "RelatedPartyFlag",
+               (w."IntraCommunityAcquisitionFlag" = '1' OR NULL) AS "IntraCommunityAcquisitionFlag",
+               (w."DistanceSaleFlag" = '1' OR NULL) AS "DistanceSaleFlag", (w."TravelAgencyMarginFlag" = '1' OR NULL) AS "TravelAgencyMarginFlag",
+               (w."UsedGoodsMarginFlag" = '1' OR NULL) AS "UsedGoodsMarginFlag", (w."ExportFlag42" = '1' OR NULL) AS "ExportFlag42",
+               (w."ExportFlag63" = '1' OR NULL) AS "ExportFlag63", (w."FulfillmentAgentFlag" = '1' OR NULL) AS "FulfillmentAgentFlag",
+               (w."B_SPV_DOSTAWA" = '1' OR NULL) AS "B_SPV_DOSTAWA", (w."B_MPV_PROWIZJA" = '1' OR NULL) AS "B_MPV_PROWIZJA",
+               (w."SplitPaymentFlag" = '1' OR NULL) AS "SplitPaymentFlag", (w."KorektaPodstawyOpodt" = '1' OR NULL) AS "KorektaPodstawyOpodt",
+               w."SalesAmount10", w."SalesAmount11", w."SalesAmount12", w."SalesAmount13", w."SalesAmount14", w."SalesAmount15", w."SalesAmount16",
+               w."SalesAmount17", w."SalesAmount18", w."SalesAmount19", w."SalesAmount20", w."SalesAmount21", w."SalesAmount22", w."SalesAmount23",
+               w."SalesAmount24", w."SalesAmount25", w."SalesAmount26", w."SalesAmount27", w."SalesAmount28", w."SalesAmount29", w."SalesAmount30",
+               w."SalesAmount31", w."SalesAmount32", w."SalesAmount33", w."SalesAmount34", w."SalesAmount35", w."SalesAmount36",
+               w."SprzedazVAT_Marza", (w."WSTO_EE" = '1' OR NULL) AS "WSTO_EE", (w."IntraEuDeliveryFlag" = '1' OR NULL) AS "IntraEuDeliveryFlag",
+               w."TerminPlatnosci", w."DataZaplaty", false AS "KodKrajuNadaniaTIN_Zmiana", false AS "NrKontrahenta_Zmiana",
+               false AS "NazwaKontrahenta_Zmiana", false AS "DowodSprzedazy_Zmiana", false AS "DataWystawienia_Zmiana",
+               false AS "DataSprzedazy_Zmiana", false AS "TypDokumentu_Zmiana", false AS "GtuCategory01Changed", false AS "GtuCategory02Changed",
+               false AS "GtuCategory03Changed", false AS "GtuCategory04Changed", false AS "GtuCategory05Changed", false AS "GtuCategory06Changed",
+               false AS "GtuCategory07Changed", false AS "GtuCategory08Changed", false AS "GtuCategory09Changed", false AS "GtuCategory10Changed",
+               false AS "GtuCategory11Changed", false AS "GtuCategory12Changed", false AS "GtuCategory13Changed", false AS "SelfSupplyFlagChanged",
+               false AS "ElectronicServiceFlagChanged", false AS "RelatedPartyFlagChanged", false AS "IntraCommunityAcquisitionFlagChanged",
+               false AS "DistanceSaleFlagChanged", false AS "TravelAgencyMarginFlagChanged", false AS "UsedGoodsMarginFlagChanged",
+               false AS "ExportFlag42Changed", false AS "ExportFlag63Changed", false AS "FulfillmentAgentFlagChanged",
+               false AS "B_SPV_DOSTAWA_Zmiana", false AS "B_MPV_PROWIZJA_Zmiana", false AS "SplitPaymentFlagChanged",
+               false AS "KorektaPodstawyOpodt_Zmiana", false AS "SalesAmount10Changed", false AS "SalesAmount11Changed",
+               false AS "SalesAmount12Changed", false AS "SalesAmount13Changed", false AS "SalesAmount14Changed", false AS "SalesAmount15Changed",
+               false AS "SalesAmount16Changed", false AS "SalesAmount17Changed", false AS "SalesAmount18Changed", false AS "SalesAmount19Changed",
+               false AS "SalesAmount20Changed", false AS "SalesAmount21Changed", false AS "SalesAmount22Changed", false AS "SalesAmount23Changed",
+               false AS "SalesAmount24Changed", false AS "SalesAmount25Changed", false AS "SalesAmount26Changed", false AS "SalesAmount27Changed",
+               false AS "SalesAmount28Changed", false AS "SalesAmount29Changed", false AS "SalesAmount30Changed", false AS "SalesAmount31Changed",
+               false AS "SalesAmount32Changed", false AS "SalesAmount33Changed", false AS "SalesAmount34Changed", false AS "SalesAmount35Changed",
+               false AS "SalesAmount36Changed", false AS "SprzedazVAT_Marza_Zmiana", false AS "WSTO_EE_Zmiana",
+               false AS "IntraEuDeliveryFlagChanged", false AS "TerminPlatnosci_Zmiana", false AS "DataZaplaty_Zmiana"
+          FROM jpk_pakiety p,
+               XMLTABLE('//*[local-name()="SprzedazWiersz"]' PASSING g71_jpk_xml(p.jpk_jpkid) COLUMNS
+                   lp FOR ORDINALITY,
+                   "KodKrajuNadaniaTIN" varchar PATH '*[local-name()="KodKrajuNadaniaTIN"]',
+                   "NrKontrahenta" varchar PATH '*[local-name()="NrKontrahenta"]',
+                   "NazwaKontrahenta" varchar PATH '*[local-name()="NazwaKontrahenta"]',
+                   "DowodSprzedazy" varchar PATH '*[local-name()="DowodSprzedazy"]',
+                   "DataWystawienia" varchar PATH '*[local-name()="DataWystawienia"]',
+                   "DataSprzedazy" varchar PATH '*[local-name()="DataSprzedazy"]', "TypDokumentu" varchar PATH '*[local-name()="TypDokumentu"]',
+                   "GtuCategory01" text PATH '*[local-name()="GTU_01"]', "GtuCategory02" text PATH '*[local-name()="GTU_02"]',
+                   "GtuCategory03" text PATH '*[local-name()="GTU_03"]', "GtuCategory04" text PATH '*[local-name()="GTU_04"]',
+                   "GtuCategory05" text PATH '*[local-name()="GTU_05"]', "GtuCategory06" text PATH '*[local-name()="GTU_06"]',
+                   "GtuCategory07" text PATH '*[local-name()="GTU_07"]', "GtuCategory08" text PATH '*[local-name()="GTU_08"]',
+                   "GtuCategory09" text PATH '*[local-name()="GTU_09"]', "GtuCategory10" text PATH '*[local-name()="GTU_10"]',
+                   "GtuCategory11" text PATH '*[local-name()="GTU_11"]', "GtuCategory12" text PATH '*[local-name()="GTU_12"]',
+                   "GtuCategory13" text PATH '*[local-name()="GTU_13"]', "SelfSupplyFlag" text PATH '*[local-name()="TT_D"]',
+                   "ElectronicServiceFlag" text PATH '*[local-name()="EE"]', "RelatedPartyFlag" text PATH '*[local-name()="TP"]',
+                   "IntraCommunityAcquisitionFlag" text PATH '*[local-name()="TT_WNT"]', "DistanceSaleFlag" text PATH '*[local-name()="SW"]',
+                   "TravelAgencyMarginFlag" text PATH '*[local-name()="MR_T"]', "UsedGoodsMarginFlag" text PATH '*[local-name()="MR_UZ"]',
+                   "ExportFlag42" text PATH '*[local-name()="I_42"]', "ExportFlag63" text PATH '*[local-name()="I_63"]',
+                   "FulfillmentAgentFlag" text PATH '*[local-name()="B_SPV"]', "B_SPV_DOSTAWA" text PATH '*[local-name()="B_SPV_DOSTAWA"]',
+                   "B_MPV_PROWIZJA" text PATH '*[local-name()="B_MPV_PROWIZJA"]', "SplitPaymentFlag" text PATH '*[local-name()="MPP"]',
+                   "KorektaPodstawyOpodt" text PATH '*[local-name()="KorektaPodstawyOpodt"]', "SalesAmount10" numeric PATH '*[local-name()="K_10"]',
+                   "SalesAmount11" numeric PATH '*[local-name()="K_11"]', "SalesAmount12" numeric PATH '*[local-name()="K_12"]',
+                   "SalesAmount13" numeric PATH '*[local-name()="K_13"]', "SalesAmount14" numeric PATH '*[local-name()="K_14"]',
+                   "SalesAmount15" numeric PATH '*[local-name()="K_15"]', "SalesAmount16" numeric PATH '*[local-name()="K_16"]',
+                   "SalesAmount17" numeric PATH '*[local-name()="K_17"]', "SalesAmount18" numeric PATH '*[local-name()="K_18"]',
+                   "SalesAmount19" numeric PATH '*[local-name()="K_19"]', "SalesAmount20" numeric PATH '*[local-name()="K_20"]',
+                   "SalesAmount21" numeric PATH '*[local-name()="K_21"]', "SalesAmount22" numeric PATH '*[local-name()="K_22"]',
+                   "SalesAmount23" numeric PATH '*[local-name()="K_23"]', "SalesAmount24" numeric PATH '*[local-name()="K_24"]',
+                   "SalesAmount25" numeric PATH '*[local-name()="K_25"]', "SalesAmount26" numeric PATH '*[local-name()="K_26"]',
+                   "SalesAmount27" numeric PATH '*[local-name()="K_27"]', "SalesAmount28" numeric PATH '*[local-name()="K_28"]',
+                   "SalesAmount29" numeric PATH '*[local-name()="K_29"]', "SalesAmount30" numeric PATH '*[local-name()="K_30"]',
+                   "SalesAmount31" numeric PATH '*[local-name()="K_31"]', "SalesAmount32" numeric PATH '*[local-name()="K_32"]',
+                   "SalesAmount33" numeric PATH '*[local-name()="K_33"]', "SalesAmount34" numeric PATH '*[local-name()="K_34"]',
+                   "SalesAmount35" numeric PATH '*[local-name()="K_35"]', "SalesAmount36" numeric PATH '*[local-name()="K_36"]',
+                   "SprzedazVAT_Marza" numeric PATH '*[local-name()="SprzedazVAT_Marza"]', "WSTO_EE" text PATH '*[local-name()="WSTO_EE"]',
+                   "IntraEuDeliveryFlag" text PATH '*[local-name()="IED"]', "TerminPlatnosci" varchar PATH '*[local-name()="TerminPlatnosci"]',
+                   "DataZaplaty" varchar PATH '*[local-name()="DataZaplaty"]') w
+         WHERE p.jpk_jpkid = p_id_pakietu
+         ORDER BY w.lp;
+    return_value := 0;
+END $$;
+
+CREATE PROCEDURE jpk_weryfikacja_zakup_lista(p_id_pakietu integer DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT p.jpk_status::varchar AS "Status",
+               coalesce((SELECT r.id_rejestru_alt FROM rejestry_zakupu r WHERE r.id_firmy = p.id_firmy AND r.numer_faktury = w."DowodZakupu"
+                          ORDER BY abs((r.rok - p.jpk_rok) * 12 + r.miesiac - p.jpk_miesiac_od) LIMIT 1),
+                        md5(coalesce(w."NrDostawcy", '') || '|' || w."DowodZakupu")::uuid) AS "Id_Rejestru_Alt", true AS "Aktualny_Rekord",
+               w."KodKrajuNadaniaTIN", w."NrDostawcy", w."NazwaDostawcy", w."DowodZakupu", w."DataZakupu", w."DataWplywu", w."DokumentZakupu",
+               (w."SplitPaymentFlag" = '1' OR NULL) AS "SplitPaymentFlag", (w."ImportFlag" = '1' OR NULL) AS "ImportFlag", w."PurchaseAmount40",
+               w."PurchaseAmount41", w."PurchaseAmount42", w."PurchaseAmount43", w."PurchaseAmount44", w."PurchaseAmount45", w."PurchaseAmount46",
+               w."PurchaseAmount47", w."ZakupVAT_Marza", false AS "KodKrajuNadaniaTIN_Zmiana", false AS "NrDostawcy_Zmiana",
+               false AS "NazwaDostawcy_Zmiana", false AS "DowodZakupu_Zmiana", false AS "DataZakupu_Zmiana", false AS "DataWplywu_Zmiana",
+               false AS "DokumentZakupu_Zmiana", false AS "SplitPaymentFlagChanged", false AS "ImportFlagChanged",
+               false AS "PurchaseAmount40Changed", false AS "PurchaseAmount41Changed", false AS "PurchaseAmount42Changed",
+               false AS "PurchaseAmount43Changed", false AS "PurchaseAmount44Changed", false AS "PurchaseAmount45Changed",
+               false AS "PurchaseAmount46Changed", false AS "PurchaseAmount47Changed", false AS "ZakupVAT_Marza_Zmiana"
+          FROM jpk_pakiety p,
+               XMLTABLE('//*[local-name()="ZakupWiersz"]' PASSING g71_jpk_xml(p.jpk_jpkid) COLUMNS
+                   lp FOR ORDINALITY,
+                   "KodKrajuNadaniaTIN" varchar PATH '*[local-name()="KodKrajuNadaniaTIN"]',
+                   "NrDostawcy" varchar PATH '*[local-name()="NrDostawcy"]', "NazwaDostawcy" varchar PATH '*[local-name()="NazwaDostawcy"]',
+                   "DowodZakupu" varchar PATH '*[local-name()="DowodZakupu"]', "DataZakupu" varchar PATH '*[local-name()="DataZakupu"]',
+                   "DataWplywu" varchar PATH '*[local-name()="DataWplywu"]', "DokumentZakupu" varchar PATH '*[local-name()="DokumentZakupu"]',
+                   "SplitPaymentFlag" text PATH '*[local-name()="MPP"]', "ImportFlag" text PATH '*[local-name()="IMP"]',
+                   "PurchaseAmount40" numeric PATH '*[local-name()="K_40"]', "PurchaseAmount41" numeric PATH '*[local-name()="K_41"]',
+                   "PurchaseAmount42" numeric PATH '*[local-name()="K_42"]', "PurchaseAmount43" numeric PATH '*[local-name()="K_43"]',
+                   "PurchaseAmount44" numeric PATH '*[local-name()="K_44"]', "PurchaseAmount45" numeric PATH '*[local-name()="K_45"]',
+                   "PurchaseAmount46" numeric PATH '*[local-name()="K_46"]', "PurchaseAmount47" numeric PATH '*[local-name()="K_47"]',
+                   "ZakupVAT_Marza" numeric PATH '*[local-name()="ZakupVAT_Marza"]') w
+         WHERE p.jpk_jpkid = p_id_pakietu
+         ORDER BY w.lp;
+    return_value := 0;
+END $$;
+
 -- ZIP of one stored (uncompressed) entry, and its CRC-32, for the example package that data_71_g.sql builds
 CREATE OR REPLACE FUNCTION g71_crc32(p bytea) RETURNS bigint LANGUAGE plpgsql IMMUTABLE AS $$
 DECLARE c bigint := 4294967295; i integer; j integer;

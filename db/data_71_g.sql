@@ -185,3 +185,49 @@ BEGIN
     INSERT INTO jpk_pliki (jpp_jpkid, jpp_nazwa_pliku, jpp_dane, jpp_epuap)
     VALUES (v_id, v_nazwa || '.ZIP.001', g71_zip(v_nazwa || '.xml', convert_to(v_xml, 'UTF8')), false);
 END $$;
+
+-- a second JPK_V7M package for May, made before the one above and not sent: FS/7 still in May (it was moved to June
+-- afterwards), FS/6 and purchase INV-0510 at their first amounts, FWK/1 and purchase F/0512/M not yet registered; its
+-- rows, counts and declaration from its own rows (FormWeryfikacjaJPK compares the two)
+DO $$
+DECLARE v_rok int := extract(year from getdate())::int; v_pierwszy int; v_xml text; v_id int; v_nazwa text; v_s text; v_z text;
+        q record; v_p jsonb;
+BEGIN
+    SELECT jpk_jpkid, jpk_nazwa INTO v_pierwszy, v_nazwa FROM jpk_pakiety WHERE id_firmy = 1 AND jpk_typ = 'JPK_V7M' AND jpk_rok = v_rok AND jpk_miesiac_od = 5;
+    SELECT '<SprzedazWiersz><LpSprzedazy>0</LpSprzedazy><NrKontrahenta>' || k.nip || '</NrKontrahenta><NazwaKontrahenta>' || k.nazwa_pelna_1
+           || '</NazwaKontrahenta><DowodSprzedazy>' || r.numer_faktury || '</DowodSprzedazy><DataWystawienia>' || v_rok || '-05-29</DataWystawienia><DataSprzedazy>'
+           || v_rok || '-05-29</DataSprzedazy><K_17>' || x.kwota_netto || '</K_17><K_18>' || x.kwota_vat || '</K_18></SprzedazWiersz>'
+      INTO v_s FROM rejestry_sprzedazy r JOIN rejestry_sprzedazy_pozycje x ON x.id_rejestru_alt = r.id_rejestru_alt JOIN kontrahenci k ON k.id_kth_alt = r.id_kth_alt
+     WHERE r.id_firmy = 1 AND r.numer_faktury = 'FS/7/' || v_rok;
+    SELECT string_agg(CASE WHEN c LIKE '%<DowodSprzedazy>FWK/1/%' OR c LIKE '%<DowodZakupu>F/0512/M/%' THEN ''
+                           WHEN c LIKE '<SprzedazCtrl>%' THEN v_s || c
+                           WHEN c LIKE '%<DowodSprzedazy>FS/6/%' THEN regexp_replace(c, '<K_19>.*</K_20>', '<K_19>3500.00</K_19><K_20>805.00</K_20>')
+                           WHEN c LIKE '%<DowodZakupu>INV-0510-%' THEN regexp_replace(c, '<K_42>.*</K_43>', '<K_42>3600.00</K_42><K_43>828.00</K_43>')
+                           ELSE c END, '' ORDER BY n)
+      INTO v_xml FROM regexp_split_to_table(g71_jpk_xml(v_pierwszy)::text, '(?=<SprzedazWiersz>|<SprzedazCtrl>|<ZakupWiersz>|<ZakupCtrl>)') WITH ORDINALITY t(c, n);
+    -- the rows numbered again, the counts, the taxes and the declaration's fields from the rows
+    SELECT jsonb_object_agg(e, s) INTO v_p FROM (
+        SELECT w.e, sum(w.v) s FROM XMLTABLE('//*[starts-with(local-name(), "K_")]' PASSING CAST(v_xml AS xml) COLUMNS e text PATH 'local-name()', v numeric PATH '.') w GROUP BY w.e) x;
+    FOR q IN SELECT * FROM (VALUES ('LpSprzedazy'), ('LpZakupu')) v(t) LOOP
+        SELECT string_agg(CASE WHEN n = 1 THEN c ELSE n - 1 || substr(c, position('<' IN c)) END, '<' || q.t || '>' ORDER BY n) INTO v_xml
+          FROM regexp_split_to_table(v_xml, '<' || q.t || '>') WITH ORDINALITY t(c, n);
+    END LOOP;
+    v_xml := regexp_replace(v_xml, '<LiczbaWierszySprzedazy>\d+', '<LiczbaWierszySprzedazy>' || (SELECT count(*) FROM regexp_matches(v_xml, '<SprzedazWiersz>', 'g')));
+    v_xml := regexp_replace(v_xml, '<LiczbaWierszyZakupow>\d+', '<LiczbaWierszyZakupow>' || (SELECT count(*) FROM regexp_matches(v_xml, '<ZakupWiersz>', 'g')));
+    v_xml := regexp_replace(v_xml, '<PodatekNalezny>[^<]*', '<PodatekNalezny>' || (coalesce((v_p->>'K_16')::numeric, 0) + (v_p->>'K_18')::numeric + (v_p->>'K_20')::numeric));
+    v_xml := regexp_replace(v_xml, '<PodatekNaliczony>[^<]*', '<PodatekNaliczony>' || (v_p->>'K_43'));
+    FOR q IN SELECT * FROM (VALUES ('P_17', 'K_17'), ('P_18', 'K_18'), ('P_19', 'K_19'), ('P_20', 'K_20'), ('P_42', 'K_42'), ('P_43', 'K_43'), ('P_48', 'K_43')) v(p, kk) LOOP
+        v_xml := regexp_replace(v_xml, '<' || q.p || '>[^<]*', '<' || q.p || '>' || round((v_p->>q.kk)::numeric));
+    END LOOP;
+    v_xml := regexp_replace(v_xml, '<P_37>[^<]*', '<P_37>' || round((v_p->>'K_13')::numeric) + round((v_p->>'K_17')::numeric) + round((v_p->>'K_19')::numeric));
+    v_xml := regexp_replace(v_xml, '<P_38>[^<]*', '<P_38>' || round((v_p->>'K_18')::numeric) + round((v_p->>'K_20')::numeric));
+    v_xml := regexp_replace(v_xml, '<P_51>[^<]*', '<P_51>' || greatest(round((v_p->>'K_18')::numeric) + round((v_p->>'K_20')::numeric) - round((v_p->>'K_43')::numeric), 0));
+    v_xml := regexp_replace(v_xml, '<P_53>[^<]*', '<P_53>' || greatest(round((v_p->>'K_43')::numeric) - round((v_p->>'K_18')::numeric) - round((v_p->>'K_20')::numeric), 0));
+    v_xml := replace(v_xml, 'T10:00:00</DataWytworzeniaJPK>', 'T09:00:00</DataWytworzeniaJPK>');
+    v_xml := regexp_replace(v_xml, '<DataWytworzeniaJPK>\d{4}-\d\d-\d\d', '<DataWytworzeniaJPK>' || v_rok || '-06-05');
+    INSERT INTO jpk_pakiety (id_firmy, jpk_nazwa, jpk_typ, jpk_wersja_schematu, jpk_rok, jpk_miesiac_od, jpk_miesiac_do, jpk_cel_zlozenia, jpk_status, jpk_data_utworzenia)
+    VALUES (1, v_nazwa, 'JPK_V7M', 2, v_rok, 5, 5, 1, 'N', make_timestamp(v_rok, 6, 5, 9, 0, 0))
+    RETURNING jpk_jpkid INTO v_id;
+    INSERT INTO jpk_pliki (jpp_jpkid, jpp_nazwa_pliku, jpp_dane, jpp_epuap)
+    VALUES (v_id, v_nazwa || '.ZIP.001', g71_zip(v_nazwa || '.xml', convert_to(v_xml, 'UTF8')), false);
+END $$;

@@ -1,11 +1,14 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using obreRen.BOL.Slowniki;
+using obreRen.DAL.Slowniki;
 using obreRen.Utils;
 using obreRen.eObieg.BOL;
 using obreRen.eObieg.DAL;
 using System;
 using System.ComponentModel;
+using System.Linq;
 
 namespace obreRen.eObieg
 {
@@ -26,6 +29,28 @@ namespace obreRen.eObieg
         public override void Konfiguruj()
         {
             UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true);
+        }
+
+        protected override FormWzorzecEdycja UtworzOknoEdycji() => new FormSSciezkiEdycja();
+
+        /// <summary>
+        /// The editor works on the dictionary's record of the path (SSciezka): a new one, or that of the chosen path.
+        /// </summary>
+        protected override void WyswietlOknoEdycji(OperacjaDB operacjaDB, object rekord)
+        {
+            var sciezka = operacjaDB == OperacjaDB.Insert ? new SSciezka()
+                : new SSciezkiDAL(ParametryFK).ZwrocListe(false).FirstOrDefault(s => s.Id_Sciezki == ((EFaktSciezka)rekord).Id_Sciezki);
+            if (sciezka != null) base.WyswietlOknoEdycji(operacjaDB, sciezka);
+        }
+
+        /// <summary>
+        /// Saves the path, then reads the list again (read-only, so the saved SSciezka is not added to the rows).
+        /// </summary>
+        protected override void Wykonaj(OperacjaDB operacjaDB, object rekord)
+        {
+            new SSciezkiDAL(ParametryFK).Wykonaj(operacjaDB, (SSciezka)rekord);
+            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true).AsReadOnly();
+            Locate<EFaktSciezka>(s => s.Id_Sciezki == ((SSciezka)rekord).Id_Sciezki);
         }
 
         /// <summary>

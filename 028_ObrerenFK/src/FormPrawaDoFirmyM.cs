@@ -33,9 +33,9 @@ namespace obreRen.FK
 
         protected override void KonfigurujUC()
         {
-            // Only the user list is configured here; the rights control is not configured in this
-            // method.
             this.ucpdfUzytkownicy.Konfiguruj();            
+            this.ucUzMpzMpkPrawa.TrybPracy = "MPZ";
+            this.ucUzMpzMpkPrawa.Konfiguruj(this.ucpdfUzytkownicy);
         }
 
         #region Dispose

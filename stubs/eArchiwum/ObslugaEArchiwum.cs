@@ -187,6 +187,8 @@ namespace Dravodor.eArchiwum.ObslugaEArchiwum
                     var dokument = new XElement("Dokument", new XAttribute("IdDokumentu", id), _firma == null ? null : new XAttribute("Firma", _firma),
                         new[] { "MPZ", "SYNORIX", "WyroznikDok", "Nazwa" }.Where(n => p(n) != null).Select(n => new XAttribute(n, p(n))));
                     _magazyn.Korzen.Add(dokument);
+                    // a new document is not in FK yet: its "Status FK" is N until the FK changes it (as the web-service stand-in)
+                    ZmienStatus(dokument, "Status FK", "N", "");
                     if (p("NazwaPliku") != null)
                         DodajPlik(dokument, p("NazwaPliku"), p("DaneB64"));
                     wynik = new XElement("Wynik", new XElement("IdDokumentu", id));

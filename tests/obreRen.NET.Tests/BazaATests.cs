@@ -59,7 +59,7 @@ namespace obreRen.NET.Tests
                     dal.KopiujPrawa(new KopiujPrawaParametry { UzytkZ = 2, UzytkDO = nowy.Id_Uzytkownika, Mpz = true, Mpk = true, Menu = true, SciezkiObiegu = true });
                     var skopiowane = dal.ZwrocDrzewoPrawMPK(nowy.Id_Uzytkownika).Where(p => p.Prawo == "T").Select(p => p.Kod).OrderBy(k => k);
                     Assert.Equal(dal.ZwrocDrzewoPrawMPK(2).Where(p => p.Prawo == "T").Select(p => p.Kod).OrderBy(k => k), skopiowane);
-                    Assert.Equal(dal.ZwrocDrzewoPrawMenu(2).Count(m => m.Prawo == "T"), dal.ZwrocDrzewoPrawMenu(nowy.Id_Uzytkownika).Count(m => m.Prawo == "T"));
+                    Assert.Equal(dal.ZwrocDrzewoPrawMenu(2).Count(m => m.Prawo == "P"), dal.ZwrocDrzewoPrawMenu(nowy.Id_Uzytkownika).Count(m => m.Prawo == "P"));
                     Assert.Equal(2, dal.ZwrocListeUSciezkiOU(nowy.Id_Uzytkownika).Count);
                 }
                 finally { Wywolaj(uzytkownicy, "Wykonaj", OperacjaDB.Usuniecie, nowy); }

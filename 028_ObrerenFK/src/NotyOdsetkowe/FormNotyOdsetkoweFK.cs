@@ -12,9 +12,11 @@ namespace obreRen.FK.NotyOdsetkowe
         public FormNotyOdsetkoweFK()
         {
             InitializeComponent();
-            // This overrides the null the designer assigns, so it must stay after
-            // InitializeComponent.
+            // These override the nulls the designer assigns, so they must stay after
+            // InitializeComponent; the notes' printout reads the header and footer by these names.
             ucRaportyWysylanieEmailEdycja.NazwaKnf = "NOTY_ODSETKOWE";
+            ucRaportOpisRTF1.NazwaKnfN = "NOTY_ODSETKOWE";
+            ucRaportOpisRTF1.NazwaKnfS = "NOTY_ODSETKOWE_STOPKA";
         }
 
     }
