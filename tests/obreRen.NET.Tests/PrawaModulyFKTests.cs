@@ -133,14 +133,13 @@ namespace obreRen.NET.Tests
             {
                 var dal = new ObslugaKorektSprzedazyDAL(Parametry(f));
                 var alt = (Guid)Start.Skalar("SELECT id_rejestru_alt FROM rejestry_sprzedazy WHERE numer_faktury = @n", new SqlParameter("@n", "KFS/3/" + Rok));
-                var stara = Start.Skalar("SELECT data_potwierdzenia FROM rejestry_sprzedazy_kor WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt));
+                var stara = Start.Skalar("SELECT data_potwierdzenia FROM rejestry_sprzedazy_kor WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt)) as DateTime?;
                 var data = Convert.ToDateTime(Start.Skalar("SELECT data_wystawienia FROM rejestry_sprzedazy WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt))).AddDays(2);
                 string komunikat = "";
                 dal.OKSNaglowekAktualizujDateUzgodnienia(alt, data, ref komunikat);
                 Assert.Equal("", komunikat);
                 Assert.Equal(data, Start.Skalar("SELECT data_potwierdzenia FROM rejestry_sprzedazy_kor WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt)));
-                Start.Skalar("UPDATE rejestry_sprzedazy_kor SET data_potwierdzenia = @d, czy_potwierdzona = @d IS NOT NULL WHERE id_rejestru_alt = @a",
-                    new SqlParameter("@a", alt), new SqlParameter("@d", stara ?? DBNull.Value) { SqlDbType = System.Data.SqlDbType.DateTime });
+                dal.OKSNaglowekAktualizujDateUzgodnienia(alt, stara, ref komunikat);
             });
         }
 
