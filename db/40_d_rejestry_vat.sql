@@ -1982,9 +1982,9 @@ END $$;
 CREATE OR REPLACE FUNCTION d28_deklaracja_pozycje(p_id_firmy numeric, p_rok numeric, p_miesiac numeric)
 RETURNS TABLE (pole_netto varchar, pole_vat varchar, typ_rejestru varchar, nazwa varchar, symbol_vat varchar, towar_usluga varchar, kwota_netto numeric, kwota_vat numeric)
 LANGUAGE sql STABLE AS $$
-SELECT CASE WHEN v.rodzaj = 'RSW' THEN 'P_21' WHEN v.symbol_st_vat = '23' THEN 'P_19' WHEN v.symbol_st_vat = '8' THEN 'P_17' WHEN v.symbol_st_vat = '5' THEN 'P_15'
-            WHEN v.symbol_st_vat = '0' THEN 'P_13' WHEN v.symbol_st_vat = 'ZW' THEN 'P_10' ELSE 'P_11' END::varchar,
-       CASE WHEN v.rodzaj = 'RSW' THEN NULL WHEN v.symbol_st_vat = '23' THEN 'P_20' WHEN v.symbol_st_vat = '8' THEN 'P_18' WHEN v.symbol_st_vat = '5' THEN 'P_16' END::varchar,
+SELECT CASE WHEN v.rodzaj = 'RSW' THEN 'P_21' WHEN v.symbol_st_vat = '23%' THEN 'P_19' WHEN v.symbol_st_vat = '8%' THEN 'P_17' WHEN v.symbol_st_vat = '5%' THEN 'P_15'
+            WHEN v.symbol_st_vat = '0%' THEN 'P_13' WHEN v.symbol_st_vat = 'ZW' THEN 'P_10' ELSE 'P_11' END::varchar,
+       CASE WHEN v.rodzaj = 'RSW' THEN NULL WHEN v.symbol_st_vat = '23%' THEN 'P_20' WHEN v.symbol_st_vat = '8%' THEN 'P_18' WHEN v.symbol_st_vat = '5%' THEN 'P_16' END::varchar,
        'S'::varchar, (v.symbol_rejestru || ' - ' || v.nazwa_rejestru)::varchar, v.symbol_st_vat::varchar, v.towar_usluga, v.kwota_netto, v.kwota_vat
   FROM v_d28_sprzedaz v WHERE v.id_firmy = p_id_firmy AND v.rok = p_rok AND v.miesiac = p_miesiac AND v.rodzaj IN ('S', 'RSW', 'WWK', 'TXF')
 UNION ALL

@@ -953,6 +953,9 @@ END $$;
 -- the register of a company of a kind (S sales, Z purchases) and the accounts of a VAT rate in it
 CREATE OR REPLACE FUNCTION f61_rejestr(p_id_firmy numeric, p_rodzaj varchar) RETURNS s_rejestru_vat LANGUAGE sql STABLE AS $$
     SELECT * FROM s_rejestru_vat WHERE id_firmy = p_id_firmy AND rodzaj = p_rodzaj AND konto NOT LIKE '202%' ORDER BY id_rejestru LIMIT 1 $$;
+-- a rate as the files give it ("23") as the company's VAT rates hold it ("23%")
+CREATE OR REPLACE FUNCTION f61_stawka(p_stawka varchar) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
+    SELECT CASE WHEN trim(p_stawka) ~ '^[0-9]+$' THEN trim(p_stawka) || '%' ELSE p_stawka END $$;
 CREATE OR REPLACE FUNCTION f61_konto_stawki(p_id_rejestru numeric, p_stawka varchar, p_vat boolean) RETURNS varchar LANGUAGE sql STABLE AS $$
     SELECT CASE WHEN p_vat THEN coalesce(p.konto_vat, r.konto_podatek_vat) ELSE p.konto_netto END
       FROM s_rejestru_vat r LEFT JOIN s_pozycji_rejestru_vat p ON p.id_rejestru = r.id_rejestru AND p.symbol = p_stawka
@@ -1050,7 +1053,7 @@ BEGIN
                 f61_xt(f, 'P_3B'), 'Import JPK_FA', upper(coalesce(f61_xt(f, 'RodzajFaktury'), 'VAT')) LIKE 'KOREKTA%', f61_xt(f, 'P_15')::numeric);
         INSERT INTO t61_poz (lp, stawka, netto, vat, nazwa)
         SELECT n, s.stawka, f61_xt(f, s.pn)::numeric, coalesce(f61_xt(f, s.pv)::numeric, 0), NULL
-          FROM (VALUES ('23', 'P_13_1', 'P_14_1'), ('8', 'P_13_2', 'P_14_2'), ('5', 'P_13_3', 'P_14_3'), ('0', 'P_13_6', NULL), ('ZW', 'P_13_7', NULL)) s(stawka, pn, pv)
+          FROM (VALUES ('23%', 'P_13_1', 'P_14_1'), ('8%', 'P_13_2', 'P_14_2'), ('5%', 'P_13_3', 'P_14_3'), ('0%', 'P_13_6', NULL), ('ZW', 'P_13_7', NULL)) s(stawka, pn, pv)
          WHERE coalesce(f61_xt(f, s.pn)::numeric, 0) <> 0;
     END LOOP;
     IF n = 0 THEN RAISE EXCEPTION 'Plik nie zawiera faktur (Faktura)'; END IF;
@@ -1082,7 +1085,7 @@ BEGIN
       FROM t61_csv c LEFT JOIN kontrahenci k ON k.cnip = regexp_replace(coalesce(c.nip, ''), '[^0-9A-Za-z]', '', 'g') AND coalesce(c.nip, '') <> ''
      GROUP BY c.numer;
     INSERT INTO t61_poz (lp, stawka, netto, vat, nazwa)
-    SELECT n.lp, c.stawka, sum(c.netto), sum(c.vat), string_agg(c.usluga, ', ')
+    SELECT n.lp, f61_stawka(c.stawka), sum(c.netto), sum(c.vat), string_agg(c.usluga, ', ')
       FROM t61_csv c JOIN t61_nag n ON n.numer = c.numer GROUP BY n.lp, c.stawka;
     CALL f61_otworz_sprzedaz(p_id_firmy, p_id_mpz, p_rok, p_miesiac, rs1, rs2);
     return_value := 0;
@@ -1113,7 +1116,7 @@ BEGIN
     SELECT row_number() OVER (ORDER BY min(data), numer), numer, max(data), min(data), min(nip), 'Flotex: ' || string_agg(DISTINCT karta, ', '), false
       FROM t61_csv2 GROUP BY numer;
     INSERT INTO t61_poz (lp, stawka, netto, vat, nazwa)
-    SELECT n.lp, c.stawka, sum(c.netto), sum(c.vat), string_agg(DISTINCT c.produkt, ', ') FROM t61_csv2 c JOIN t61_nag n ON n.numer = c.numer GROUP BY n.lp, c.stawka;
+    SELECT n.lp, f61_stawka(c.stawka), sum(c.netto), sum(c.vat), string_agg(DISTINCT c.produkt, ', ') FROM t61_csv2 c JOIN t61_nag n ON n.numer = c.numer GROUP BY n.lp, c.stawka;
     CREATE TEMP TABLE IF NOT EXISTS t61_wynik_z ON COMMIT DROP AS SELECT n.*, NULL::varchar AS synorix, NULL::varchar AS komunikat, NULL::text AS xml FROM t61_nag n WITH NO DATA;
     DELETE FROM t61_wynik_z;
     INSERT INTO t61_wynik_z

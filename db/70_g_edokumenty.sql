@@ -607,7 +607,7 @@ END $$;
 
 -- the KSeF rate code of a VAT rate symbol
 CREATE OR REPLACE FUNCTION ksef_stawka(p_symbol varchar) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
-    SELECT CASE upper(trim(p_symbol)) WHEN 'ZW' THEN 'zw' WHEN 'NP' THEN 'np' WHEN 'OO' THEN 'oo' ELSE trim(p_symbol) END
+    SELECT CASE upper(trim(p_symbol)) WHEN 'ZW' THEN 'zw' WHEN 'NP' THEN 'np' WHEN 'OO' THEN 'oo' ELSE rtrim(trim(p_symbol), '%') END
 $$;
 CREATE OR REPLACE FUNCTION ksef_kwota(p numeric) RETURNS text LANGUAGE sql IMMUTABLE AS $$ SELECT to_char(round(coalesce(p, 0), 2), 'FM999999999999990.00') $$;
 
@@ -877,7 +877,7 @@ BEGIN
         INSERT INTO rejestry_zakupu_pozycje (id_rejestru_alt, lp, id_vat, symbol_stawki_vat, konto_netto, kwota_netto, waluta_netto, id_mpk_netto, konto_vat,
                                              kwota_vat, waluta_vat, rodzaj_pozycji, typ_odliczenia_vat, srodki_trwale, wyposazenie, towar_usluga, komentarz)
         VALUES (v_alt, coalesce((p->>'lp')::int, v_lp), (SELECT id_vat FROM s_vat WHERE id_firmy = p_idFirmy AND symbol = p->>'symbolstawkivat'),
-                coalesce(p->>'symbolstawkivat', '23'), p->>'kontonetto', coalesce((p->>'kwotanetto')::numeric, 0), coalesce((p->>'walutanetto')::numeric, 0),
+                coalesce(p->>'symbolstawkivat', '23%'), p->>'kontonetto', coalesce((p->>'kwotanetto')::numeric, 0), coalesce((p->>'walutanetto')::numeric, 0),
                 coalesce((p->>'idmpknetto')::numeric, p_idMpk), p->>'kontovat', coalesce((p->>'kwotavat')::numeric, 0), coalesce((p->>'walutavat')::numeric, 0),
                 coalesce(nullif(p->>'rodzajpozycjirejestru', ''), 'N'), coalesce(nullif(p->>'typodliczeniavat', ''), 'T'),
                 coalesce(nullif(p->>'srodkitrwale', ''), 'N'), coalesce(nullif(p->>'wyposazenie', ''), 'N'), nullif(p->>'towarusluga', ''),

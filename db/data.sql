@@ -177,17 +177,17 @@ INSERT INTO slownik (grupa, wartosc, nazwa, opis, sort) VALUES
     ('REJESTRY VAT', 'N', 'Bez odliczenia', NULL, 3);
 
 INSERT INTO s_vat (id_firmy, symbol, procent, f_rs_rodzaj, od_dnia, konto_vat, wyroznik) VALUES
-    (1, '23', 23, 'SZ', '2011-01-01', '221', NULL), (1, '8', 8, 'SZ', '2011-01-01', '221', NULL),
-    (1, '5', 5, 'SZ', '2011-01-01', '221', NULL), (1, '0', 0, 'SZ', '2011-01-01', NULL, NULL),
+    (1, '23%', 23, 'SZ', '2011-01-01', '221', NULL), (1, '8%', 8, 'SZ', '2011-01-01', '221', NULL),
+    (1, '5%', 5, 'SZ', '2011-01-01', '221', NULL), (1, '0%', 0, 'SZ', '2011-01-01', NULL, NULL),
     (1, 'ZW', 0, 'SZ', '2004-05-01', NULL, 'ZW'), (1, 'NP', 0, 'SZ', '2004-05-01', NULL, 'NP');
 INSERT INTO s_rejestru_vat (id_rejestru, id_firmy, symbol, nazwa, rodzaj, konto, konto_podatek_vat, ilosc_dni_na_zaplate, symbol_dokumentu, id_mpk) VALUES
     (1, 1, 'RS', 'Sprzedaż krajowa', 'S', '200', '221', 14, 'FS', 2),
     (2, 1, 'RZ', 'Zakupy krajowe', 'Z', '201', '222', 14, 'FZ', 1),
     (3, 1, 'RZW', 'Zakupy w walutach obcych', 'Z', '202', '222', 14, 'FZ', 1);
 INSERT INTO s_pozycji_rejestru_vat (id_rejestru, symbol, wyroznik, konto_netto, konto_vat, sortowanie) VALUES
-    (1, '23', 'N', '700', '221', 1), (1, '8', 'N', '700', '221', 2), (1, '5', 'N', '730', '221', 3), (1, 'ZW', 'N', '700', NULL, 4),
-    (2, '23', 'N', '402', '222', 1), (2, '8', 'N', '401', '222', 2), (2, 'ZW', 'N', '403', NULL, 3),
-    (3, '23', 'N', '402', '222', 1);
+    (1, '23%', 'N', '700', '221', 1), (1, '8%', 'N', '700', '221', 2), (1, '5%', 'N', '730', '221', 3), (1, 'ZW', 'N', '700', NULL, 4),
+    (2, '23%', 'N', '402', '222', 1), (2, '8%', 'N', '401', '222', 2), (2, 'ZW', 'N', '403', NULL, 3),
+    (3, '23%', 'N', '402', '222', 1);
 INSERT INTO s_rodz_platnosci (id_firmy, id_platnosci, nazwa_platnosci, czy_mozliwa_zaplata, ilosc_dni, rodzaj_ksef) VALUES
     (1, 1, 'Przelew', 'T', 14, 6), (1, 2, 'Gotówka', 'T', 0, 1), (1, 3, 'Karta', 'T', 0, 2), (1, 4, 'Kompensata', 'N', 0, NULL);
 
@@ -299,10 +299,10 @@ BEGIN
         -- revenue and VAT on the credit side (a correction's negative amounts go to the debit side)
         IF v_netto >= 0 THEN
             PERFORM pg_temp.ks(v_dok, '700', 0, round(v_netto * v_kurs, 2), v_mpk, NULL, NULL, p->>'nazwa', NULL, CASE WHEN p_waluta <> 'PLN' THEN v_netto ELSE 0 END);
-            IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '221', 0, round(v_vat * v_kurs, 2), NULL, NULL, NULL, 'VAT ' || (p->>'vat') || '%'); END IF;
+            IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '221', 0, round(v_vat * v_kurs, 2), NULL, NULL, NULL, 'VAT ' || (p->>'vat')); END IF;
         ELSE
             PERFORM pg_temp.ks(v_dok, '700', -round(v_netto * v_kurs, 2), 0, v_mpk, NULL, NULL, p->>'nazwa');
-            IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '221', -round(v_vat * v_kurs, 2), 0, NULL, NULL, NULL, 'VAT ' || (p->>'vat') || '%'); END IF;
+            IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '221', -round(v_vat * v_kurs, 2), 0, NULL, NULL, NULL, 'VAT ' || (p->>'vat')); END IF;
         END IF;
         v_wn := v_wn + round(v_netto * v_kurs, 2) + round(v_vat * v_kurs, 2);
         v_wv := v_wv + v_netto + v_vat;
@@ -349,7 +349,7 @@ BEGIN
                 CASE WHEN p_waluta <> 'PLN' THEN v_netto ELSE 0 END, (SELECT id_mpk FROM mpk WHERE kod = p->>'mpk'), '222', round(v_vat * v_kurs, 2),
                 CASE WHEN p_waluta <> 'PLN' THEN v_vat ELSE 0 END, 'U', p->>'nazwa');
         PERFORM pg_temp.ks(v_dok, p->>'konto', round(v_netto * v_kurs, 2), 0, p->>'mpk', NULL, NULL, p->>'nazwa', NULL, CASE WHEN p_waluta <> 'PLN' THEN v_netto ELSE 0 END);
-        IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '222', round(v_vat * v_kurs, 2), 0, NULL, NULL, NULL, 'VAT ' || (p->>'vat') || '%'); END IF;
+        IF v_vat <> 0 THEN PERFORM pg_temp.ks(v_dok, '222', round(v_vat * v_kurs, 2), 0, NULL, NULL, NULL, 'VAT ' || (p->>'vat')); END IF;
         v_ma := v_ma + round(v_netto * v_kurs, 2) + round(v_vat * v_kurs, 2);
         v_mv := v_mv + v_netto + v_vat;
     END LOOP;
@@ -371,26 +371,26 @@ BEGIN
     PERFORM pg_temp.ks(d, '130-01', 50000, 0);
     PERFORM pg_temp.ks(d, '100', 2000, 0);
     PERFORM pg_temp.ks(d, '800', 0, 52000);
-    PERFORM pg_temp.fs(1, 1, 10, 'K0001', '[{"nazwa": "Usługa wdrożeniowa", "netto": 10000, "vat": "23"}]');
-    PERFORM pg_temp.fz(1, 1, 12, 'K0005', 'E/0112/' || y, ('[{"nazwa": "Energia elektryczna 12/' || (y - 1) || '", "netto": 2000, "vat": "23", "konto": "401", "mpk": "ADM"}]')::jsonb);
+    PERFORM pg_temp.fs(1, 1, 10, 'K0001', '[{"nazwa": "Usługa wdrożeniowa", "netto": 10000, "vat": "23%"}]');
+    PERFORM pg_temp.fz(1, 1, 12, 'K0005', 'E/0112/' || y, ('[{"nazwa": "Energia elektryczna 12/' || (y - 1) || '", "netto": 2000, "vat": "23%", "konto": "401", "mpk": "ADM"}]')::jsonb);
     d := pg_temp.dok('WB1', 1, 1, 25, 'Wyciąg bankowy nr 1', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '1/' || y);
     PERFORM pg_temp.ks(d, '130-01', 12300, 0, NULL, NULL, NULL, 'Wpłata ALFA za FS/1/' || y);
     PERFORM pg_temp.ks(d, '200-K0001', 0, 12300, NULL, 'FS/1/' || y, 'Z', 'Zapłata za FS/1/' || y);
     PERFORM pg_temp.ks(d, '201-K0005', 2460, 0, NULL, 'E/0112/' || y, 'Z', 'Zapłata za E/0112/' || y);
     PERFORM pg_temp.ks(d, '130-01', 0, 2460, NULL, NULL, NULL, 'Przelew do OMEGA');
     -- February
-    PERFORM pg_temp.fs(1, 2, 5, 'K0002', '[{"nazwa": "Serwis urządzeń", "netto": 8000, "vat": "23", "mpk": "USL"}]');
-    PERFORM pg_temp.fz(1, 2, 10, 'K0006', 'S/2025/' || y, '[{"nazwa": "Abonament oprogramowania", "netto": 5000, "vat": "23", "konto": "402", "mpk": "ADM"}]');
-    PERFORM pg_temp.fs(1, 2, 15, 'K0004', '[{"nazwa": "Projekt instalacji", "netto": 20000, "vat": "23", "mpk": "USL"}]');
+    PERFORM pg_temp.fs(1, 2, 5, 'K0002', '[{"nazwa": "Serwis urządzeń", "netto": 8000, "vat": "23%", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(1, 2, 10, 'K0006', 'S/2025/' || y, '[{"nazwa": "Abonament oprogramowania", "netto": 5000, "vat": "23%", "konto": "402", "mpk": "ADM"}]');
+    PERFORM pg_temp.fs(1, 2, 15, 'K0004', '[{"nazwa": "Projekt instalacji", "netto": 20000, "vat": "23%", "mpk": "USL"}]');
     d := pg_temp.dok('WB1', 1, 2, 28, 'Wyciąg bankowy nr 2', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '2/' || y);
     PERFORM pg_temp.ks(d, '130-01', 5000, 0, NULL, NULL, NULL, 'Wpłata BETA (część FS/2/' || y || ')');
     PERFORM pg_temp.ks(d, '200-K0002', 0, 5000, NULL, 'FS/2/' || y, 'Z', 'Częściowa zapłata za FS/2/' || y);
     PERFORM pg_temp.ks(d, '201-K0006', 6150, 0, NULL, 'S/2025/' || y, 'Z', 'Zapłata za S/2025/' || y);
     PERFORM pg_temp.ks(d, '130-01', 0, 6150, NULL, NULL, NULL, 'Przelew do SIGMA');
     -- March
-    PERFORM pg_temp.fs(1, 3, 8, 'K0001', '[{"nazwa": "Licencje i wdrożenie", "netto": 15000, "vat": "23"}, {"nazwa": "Szkolenie", "netto": 1000, "vat": "8"}]');
-    PERFORM pg_temp.fs(1, 3, 12, 'K0003', '[{"nazwa": "Usługa doradcza (EUR)", "netto": 2000, "vat": "23"}]', 'EUR', 4.3000);
-    PERFORM pg_temp.fz(1, 3, 20, 'K0005', 'E/0320/' || y, ('[{"nazwa": "Energia elektryczna 02/' || y || '", "netto": 2500, "vat": "23", "konto": "401", "mpk": "USL"}]')::jsonb);
+    PERFORM pg_temp.fs(1, 3, 8, 'K0001', '[{"nazwa": "Licencje i wdrożenie", "netto": 15000, "vat": "23%"}, {"nazwa": "Szkolenie", "netto": 1000, "vat": "8%"}]');
+    PERFORM pg_temp.fs(1, 3, 12, 'K0003', '[{"nazwa": "Usługa doradcza (EUR)", "netto": 2000, "vat": "23%"}]', 'EUR', 4.3000);
+    PERFORM pg_temp.fz(1, 3, 20, 'K0005', 'E/0320/' || y, ('[{"nazwa": "Energia elektryczna 02/' || y || '", "netto": 2500, "vat": "23%", "konto": "401", "mpk": "USL"}]')::jsonb);
     d := pg_temp.dok('WB1', 1, 3, 31, 'Wyciąg bankowy nr 3', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '3/' || y);
     PERFORM pg_temp.ks(d, '130-01', 10000, 0, NULL, NULL, NULL, 'Wpłata ALFA (część FS/4/' || y || ')');
     PERFORM pg_temp.ks(d, '200-K0001', 0, 10000, NULL, 'FS/4/' || y, 'Z', 'Częściowa zapłata za FS/4/' || y);
@@ -398,9 +398,9 @@ BEGIN
     PERFORM pg_temp.ks(d, '130-02', 10578, 0, NULL, NULL, NULL, 'Wpłata GAMMA za FS/5/' || y, NULL, 2460);
     PERFORM pg_temp.ks(d, '200-K0003', 0, 10578, NULL, 'FS/5/' || y, 'Z', 'Zapłata za FS/5/' || y, NULL, 2460);
     -- April
-    PERFORM pg_temp.fs(1, 4, 10, 'K0002', '[{"nazwa": "Rabat do serwisu urządzeń", "netto": -1000, "vat": "23", "mpk": "USL"}]', 'PLN', NULL,
+    PERFORM pg_temp.fs(1, 4, 10, 'K0002', '[{"nazwa": "Rabat do serwisu urządzeń", "netto": -1000, "vat": "23%", "mpk": "USL"}]', 'PLN', NULL,
                        'FS/2/' || y, 'Rabat posprzedażowy');
-    PERFORM pg_temp.fz(2, 4, 15, 'K0006', 'S/2101/' || y, '[{"nazwa": "Serwis sprzętu IT", "netto": 3000, "vat": "23", "konto": "402", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(2, 4, 15, 'K0006', 'S/2101/' || y, '[{"nazwa": "Serwis sprzętu IT", "netto": 3000, "vat": "23%", "konto": "402", "mpk": "USL"}]');
     d := pg_temp.dok('RK', 1, 4, 30, 'Raport kasowy nr 1', NULL, 'PLN', NULL, NULL, '1/' || y);
     PERFORM pg_temp.ks(d, '403', 300, 0, 'ADM', NULL, NULL, 'Opłata skarbowa');
     PERFORM pg_temp.ks(d, '100', 0, 300, NULL, NULL, NULL, 'KW 1 opłata skarbowa');
@@ -412,13 +412,13 @@ BEGIN
     PERFORM pg_temp.ks(d, '402', 15, 0, 'ADM', NULL, NULL, 'Prowizja bankowa');
     PERFORM pg_temp.ks(d, '130-01', 0, 15, NULL, NULL, NULL, 'Prowizja bankowa');
     -- May
-    PERFORM pg_temp.fs(2, 5, 6, 'K0002', '[{"nazwa": "Przegląd okresowy", "netto": 4000, "vat": "23", "mpk": "USL"}]');
-    PERFORM pg_temp.fz(1, 5, 10, 'K0006', 'INV-0510-' || y, '[{"nazwa": "Licencja roczna (USD)", "netto": 1000, "vat": "23", "konto": "402", "mpk": "ADM"}]', 'USD', 3.9000);
+    PERFORM pg_temp.fs(2, 5, 6, 'K0002', '[{"nazwa": "Przegląd okresowy", "netto": 4000, "vat": "23%", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(1, 5, 10, 'K0006', 'INV-0510-' || y, '[{"nazwa": "Licencja roczna (USD)", "netto": 1000, "vat": "23%", "konto": "402", "mpk": "ADM"}]', 'USD', 3.9000);
     d := pg_temp.dok('PK', 1, 5, 31, 'Rozliczenie zaliczki J. Kowalski');
     PERFORM pg_temp.ks(d, '402', 500, 0, 'USL', NULL, NULL, 'Koszty delegacji');
     PERFORM pg_temp.ks(d, '240', 0, 500, NULL, 'ZAL/1/' || y, 'Z', 'Rozliczenie części zaliczki');
     -- June
-    PERFORM pg_temp.fs(2, 6, 3, 'K0001', '[{"nazwa": "Szkolenie zespołu", "netto": 5000, "vat": "8"}]');
+    PERFORM pg_temp.fs(2, 6, 3, 'K0001', '[{"nazwa": "Szkolenie zespołu", "netto": 5000, "vat": "8%"}]');
 END $$;
 
 -- settlements: an item settles the invoice item of the same account and transaction

@@ -77,28 +77,28 @@ DECLARE y int := extract(year from getdate()); m1 int := 5; m2 int := 6;
     v uuid;
 BEGIN
     -- intra-Community supply to Czechia (0%), acquisition from Germany (23% self-assessed), import from China with customs duty
-    PERFORM pg_temp.rej(true, 40, m1, 5, 'K2802', 'WDT/1/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 12000, "vat": "0"}]', 'EUR', 4.25);
+    PERFORM pg_temp.rej(true, 40, m1, 5, 'K2802', 'WDT/1/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 12000, "vat": "0%"}]', 'EUR', 4.25);
     -- WDT/1 is evidenced in m1 with its tax point (the supply) in m2: VAT of a later period
     UPDATE rejestry_sprzedazy SET data_sprzedazy = make_date(y, m2, 2) WHERE numer_faktury = 'WDT/1/' || y AND m1 < m2;
-    PERFORM pg_temp.rej(true, 40, m2, 3, 'K2802', 'WDT/2/' || y, '[{"nazwa": "Części zamienne", "netto": 3000, "vat": "0"}, {"nazwa": "Montaż", "netto": 500, "vat": "0", "tu": "U"}]', 'EUR', 4.24);
-    PERFORM pg_temp.rej(false, 41, m1, 8, 'K2801', 'DE-' || y || '-' || m1 || '-118', '[{"nazwa": "Linia produkcyjna", "netto": 20000, "vat": "23", "st": "T"}]', 'EUR', 4.25);
-    PERFORM pg_temp.rej(false, 41, m2, 4, 'K2801', 'DE-' || y || '-' || m2 || '-131', '[{"nazwa": "Narzędzia", "netto": 1500, "vat": "23"}, {"nazwa": "Serwis", "netto": 400, "vat": "23", "tu": "U"}]', 'EUR', 4.24);
-    PERFORM pg_temp.rej(false, 42, m2, 6, 'K2803', 'SAD/' || m2 || '/' || y, '[{"nazwa": "Podzespoły elektroniczne (wartość celna z cłem)", "netto": 10400, "vat": "23"},
+    PERFORM pg_temp.rej(true, 40, m2, 3, 'K2802', 'WDT/2/' || y, '[{"nazwa": "Części zamienne", "netto": 3000, "vat": "0%"}, {"nazwa": "Montaż", "netto": 500, "vat": "0%", "tu": "U"}]', 'EUR', 4.24);
+    PERFORM pg_temp.rej(false, 41, m1, 8, 'K2801', 'DE-' || y || '-' || m1 || '-118', '[{"nazwa": "Linia produkcyjna", "netto": 20000, "vat": "23%", "st": "T"}]', 'EUR', 4.25);
+    PERFORM pg_temp.rej(false, 41, m2, 4, 'K2801', 'DE-' || y || '-' || m2 || '-131', '[{"nazwa": "Narzędzia", "netto": 1500, "vat": "23%"}, {"nazwa": "Serwis", "netto": 400, "vat": "23%", "tu": "U"}]', 'EUR', 4.24);
+    PERFORM pg_temp.rej(false, 42, m2, 6, 'K2803', 'SAD/' || m2 || '/' || y, '[{"nazwa": "Podzespoły elektroniczne (wartość celna z cłem)", "netto": 10400, "vat": "23%"},
         {"nazwa": "Cło", "netto": 400, "vat": "ZW", "vat_kwota": 0, "rodzaj": "C"}, {"nazwa": "Koszty manipulacyjne", "netto": 150, "vat": "ZW", "vat_kwota": 0, "rodzaj": "M"}]');
     -- and one in the current month (when it is not May or June): the screen opens on the current month
     IF extract(month from getdate()) NOT IN (5, 6) THEN
-        PERFORM pg_temp.rej(true, 40, extract(month from getdate())::int, 1, 'K2802', 'WDT/3/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 8000, "vat": "0"}]', 'EUR', 4.22);
+        PERFORM pg_temp.rej(true, 40, extract(month from getdate())::int, 1, 'K2802', 'WDT/3/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 8000, "vat": "0%"}]', 'EUR', 4.22);
     END IF;
     -- internal invoices (own use) and tax free sales
-    PERFORM pg_temp.rej(true, 43, m1, 20, 'K0000', 'FWK/1/' || y, '[{"nazwa": "Przekazanie towarów na cele reprezentacji", "netto": 800, "vat": "23"}]');
-    PERFORM pg_temp.rej(true, 43, m2, 2, 'K0000', 'FWK/2/' || y, '[{"nazwa": "Nieodpłatne przekazanie próbek", "netto": 300, "vat": "23"}, {"nazwa": "Książki", "netto": 100, "vat": "5"}]');
-    PERFORM pg_temp.rej(true, 44, m2, 7, 'K2804', 'TF/1/' || y, '[{"nazwa": "Zegarek", "netto": 2000, "vat": "23"}]');
+    PERFORM pg_temp.rej(true, 43, m1, 20, 'K0000', 'FWK/1/' || y, '[{"nazwa": "Przekazanie towarów na cele reprezentacji", "netto": 800, "vat": "23%"}]');
+    PERFORM pg_temp.rej(true, 43, m2, 2, 'K0000', 'FWK/2/' || y, '[{"nazwa": "Nieodpłatne przekazanie próbek", "netto": 300, "vat": "23%"}, {"nazwa": "Książki", "netto": 100, "vat": "5%"}]');
+    PERFORM pg_temp.rej(true, 44, m2, 7, 'K2804', 'TF/1/' || y, '[{"nazwa": "Zegarek", "netto": 2000, "vat": "23%"}]');
     UPDATE rejestry_sprzedazy SET termin_zaplaty = data_wystawienia + interval '10 days' WHERE numer_faktury = 'TF/1/' || y;
-    PERFORM pg_temp.rej(true, 44, m2, 9, 'K2804', 'TF/2/' || y, '[{"nazwa": "Perfumy", "netto": 500, "vat": "23"}, {"nazwa": "Kosmetyki", "netto": 200, "vat": "8"}]');
+    PERFORM pg_temp.rej(true, 44, m2, 9, 'K2804', 'TF/2/' || y, '[{"nazwa": "Perfumy", "netto": 500, "vat": "23%"}, {"nazwa": "Kosmetyki", "netto": 200, "vat": "8%"}]');
     UPDATE rejestry_sprzedazy SET termin_zaplaty = NULL WHERE numer_faktury = 'TF/2/' || y;
 
     -- a correction of FS/7 (ALFA, June) that was cancelled in July
-    v := pg_temp.rej(true, 1, 6, 20, 'K0001', 'KFS/2/' || y, '[{"nazwa": "Korekta ceny szkolenia", "netto": -500, "vat": "8"}]');
+    v := pg_temp.rej(true, 1, 6, 20, 'K0001', 'KFS/2/' || y, '[{"nazwa": "Korekta ceny szkolenia", "netto": -500, "vat": "8%"}]');
     UPDATE rejestry_sprzedazy SET korekta = 'T', transakcja = 'FS/7/' || y,
            id_rejestru_alt_kor = (SELECT id_rejestru_alt FROM rejestry_sprzedazy WHERE numer_faktury = 'FS/7/' || y), id_mpz = 2 WHERE id_rejestru_alt = v;
     INSERT INTO rejestry_sprzedazy_kor (id_rejestru_alt, id_rejestru_alt_korygowany, id_firmy, przyczyna, czy_anulowana, data_modyfikacji, id_modyfikowal)
@@ -125,12 +125,12 @@ BEGIN
            (an, 1, 1, 1, 1, 'c0000000-0000-4000-8000-000000000001', 'FS', 101, 'FS/101/' || y, make_date(y, m, 4), make_date(y, m, 4), make_date(y, m, 18), 2, NULL,
             'Z', NULL, true, NULL, true, 'Faktura wystawiona omyłkowo na złego nabywcę', 2, 2, make_date(y, m, 6));
     INSERT INTO fakt_sprzedazy_pozycje (alt_key_fak, lp, nazwa, jm, ilosc, cena_netto, symbol_vat, wartosc_netto, wartosc_vat, wartosc_brutto, towar_usluga) VALUES
-        (z1, 1, 'Zaliczka na serwery i macierz dyskową', 'szt.', 1, 6000, '23', 6000, 1380, 7380, 'T'),
-        (z2, 1, 'Zaliczka na serwery i macierz dyskową', 'szt.', 1, 6000, '23', 6000, 1380, 7380, 'T'),
-        (zr, 1, 'Serwer rack 2U', 'szt.', 2, 7000, '23', 14000, 3220, 17220, 'T'),
-        (zr, 2, 'Macierz dyskowa', 'szt.', 1, 5000, '23', 5000, 1150, 6150, 'T'),
-        (zr, 3, 'Instrukcje obsługi', 'szt.', 2, 500, '5', 1000, 50, 1050, 'T'),
-        (an, 1, 'Usługa doradcza', 'godz.', 10, 250, '23', 2500, 575, 3075, 'U');
+        (z1, 1, 'Zaliczka na serwery i macierz dyskową', 'szt.', 1, 6000, '23%', 6000, 1380, 7380, 'T'),
+        (z2, 1, 'Zaliczka na serwery i macierz dyskową', 'szt.', 1, 6000, '23%', 6000, 1380, 7380, 'T'),
+        (zr, 1, 'Serwer rack 2U', 'szt.', 2, 7000, '23%', 14000, 3220, 17220, 'T'),
+        (zr, 2, 'Macierz dyskowa', 'szt.', 1, 5000, '23%', 5000, 1150, 6150, 'T'),
+        (zr, 3, 'Instrukcje obsługi', 'szt.', 2, 500, '5%', 1000, 50, 1050, 'T'),
+        (an, 1, 'Usługa doradcza', 'godz.', 10, 250, '23%', 2500, 575, 3075, 'U');
     UPDATE fakt_sprzedazy f SET wartosc_netto = s.n, wartosc_vat = s.v, wartosc_brutto = s.n + s.v
       FROM (SELECT alt_key_fak, sum(wartosc_netto) n, sum(wartosc_vat) v FROM fakt_sprzedazy_pozycje GROUP BY alt_key_fak) s
      WHERE f.alt_key_fak = s.alt_key_fak AND f.alt_key_fak IN (z1, z2, zr, an);
@@ -186,8 +186,8 @@ BEGIN
     INSERT INTO kvat_sprawy_poz (id_sprawy, id_rozr_alt)
     SELECT s2, id_rozr_alt FROM rozrachunki WHERE transakcja = 'FS/2/' || y AND czy_faktura AND strona = 'WN' ORDER BY id_rozr LIMIT 1 RETURNING id_sprawy_poz INTO p2;
     INSERT INTO kvat_korekty (id_sprawy_poz, symbol_vat, kwota_netto, kwota_vat, rok, miesiac, id_utworzyl, data_utworzenia) VALUES
-        (p1, '23', -20000, -4600, y, 6, 2, make_date(y, 6, 12)),
-        (p2, '23', -8000, -1840, y, 2, 2, make_date(y, 2, 4));
+        (p1, '23%', -20000, -4600, y, 6, 2, make_date(y, 6, 12)),
+        (p2, '23%', -8000, -1840, y, 2, 2, make_date(y, 2, 4));
 END $$;
 
 -- purchase settlement: account 300 (invoices Wn, goods receipts Ma) and stock 330; goods receipts PZ
@@ -229,7 +229,7 @@ BEGIN
             VALUES (1, 1, 1, y, r.m, k, d, '201-' || r.kth, (SELECT id_konta FROM konta WHERE id_rok = 1 AND konto = '201-' || r.kth),
                     (SELECT id_kth_alt FROM kontrahenci WHERE id_kontrahenta = r.kth), r.kth, r.obcy || '/' || y, 'MA', r.kwota + round(r.kwota * 0.23, 2), true, 'F',
                     'Zobowiązanie ' || r.obcy, make_date(y, r.m, r.dz), make_date(y, r.m, r.dz) + 14, 2);
-            rz := pg_temp.rej(false, 2, r.m, r.dz, r.kth, r.obcy || '/' || y, jsonb_build_array(jsonb_build_object('nazwa', 'Towary ' || r.tr, 'netto', r.kwota, 'vat', '23')));
+            rz := pg_temp.rej(false, 2, r.m, r.dz, r.kth, r.obcy || '/' || y, jsonb_build_array(jsonb_build_object('nazwa', 'Towary ' || r.tr, 'netto', r.kwota, 'vat', '23%')));
             UPDATE rejestry_zakupu SET rzk_id_dokumentu = d, data_wplywu = data_wystawienia WHERE id_rejestru_alt = rz;
             UPDATE rejestry_zakupu_pozycje SET konto_netto = '300' WHERE id_rejestru_alt = rz;
             UPDATE ksiegowania SET id_rejestru_alt = rz WHERE id_dokumentu = d;

@@ -63,7 +63,7 @@ BEGIN
             make_date(y, 6, 24), 6, y, 2000, 460, 2460, 4)
     RETURNING id_rejestru_alt INTO v_rej;
     INSERT INTO rejestry_zakupu_pozycje (id_rejestru_alt, lp, id_vat, symbol_stawki_vat, konto_netto, kwota_netto, id_mpk_netto, konto_vat, kwota_vat, towar_usluga, komentarz)
-    VALUES (v_rej, 1, (SELECT id_vat FROM s_vat WHERE id_firmy = 1 AND symbol = '23'), '23', '402', 2000, (SELECT id_mpk FROM mpk WHERE kod = 'USL'), '222', 460, 'U',
+    VALUES (v_rej, 1, (SELECT id_vat FROM s_vat WHERE id_firmy = 1 AND symbol = '23%'), '23%', '402', 2000, (SELECT id_mpk FROM mpk WHERE kod = 'USL'), '222', 460, 'U',
             'Naprawa urządzeń');
     PERFORM f60_nowe_ksiegowanie(d, '402', 2000, 0, (SELECT id_mpk FROM mpk WHERE kod = 'USL'), NULL, NULL, 'Naprawa urządzeń');
     PERFORM f60_nowe_ksiegowanie(d, '222', 460, 0, NULL, NULL, NULL, 'VAT 23%');
@@ -91,7 +91,7 @@ BEGIN
             make_date(y, 7, 4), -500, -40, -540, 'T', v_kor, 'Obniżka ceny szkolenia')
     RETURNING id_rejestru_alt INTO v_rej;
     INSERT INTO rejestry_sprzedazy_pozycje (id_rejestru_alt, lp, id_vat, symbol_stawki_vat, konto_netto, kwota_netto, id_mpk_netto, konto_vat, kwota_vat, towar_usluga)
-    VALUES (v_rej, 1, (SELECT id_vat FROM s_vat WHERE id_firmy = 1 AND symbol = '8'), '8', '700', -500, (SELECT id_mpk FROM mpk WHERE kod = 'SPRZ'), '221', -40, 'U');
+    VALUES (v_rej, 1, (SELECT id_vat FROM s_vat WHERE id_firmy = 1 AND symbol = '8%'), '8%', '700', -500, (SELECT id_mpk FROM mpk WHERE kod = 'SPRZ'), '221', -40, 'U');
     INSERT INTO rejestry_sprzedazy_kor (id_rejestru_alt, id_rejestru_alt_korygowany, id_firmy, przyczyna, symbol_magazynu, kor_edokument, miejsce_archiwizacji)
     VALUES (v_rej, v_kor, 1, 'Obniżka ceny szkolenia', 'MAG2', true, 'eArchiwum');
     PERFORM f60_nowe_ksiegowanie(d, '700', 500, 0, (SELECT id_mpk FROM mpk WHERE kod = 'SPRZ'), NULL, NULL, 'Korekta przychodu');

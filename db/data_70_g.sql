@@ -66,7 +66,7 @@ SELECT v.id::uuid, 1, 1, v.mpk, v.sc, (SELECT min(id_etapu) FROM efakt_etapy WHE
                ('e0000000-0000-4000-8000-000000000003', 3, 3, 'K0006', 'SIG/2024/77', 3, 4000.00, 'Licencje roczne'),
                ('e0000000-0000-4000-8000-000000000004', 3, 1, 'K0002', 'BS/15/03', 1, 800.00, 'Serwis drukarek')) v(id, m, sc, kth, nr, mpk, n, k);
 INSERT INTO efakt_rozdzielnik (id_faktury_zakupu, lp, nazwa, ilosc, cena, symbol_vat, wartosc_netto, wartosc_vat, konto_netto, konto_vat, konto_kosztu, id_mpk_kosztu, komentarz_kosztow)
-SELECT k.id_faktury_zakupu, x.lp, x.nazwa || ' ' || k.efk_transakcji, 1, round(k.kwota_netto * x.udzial, 2), '23', round(k.kwota_netto * x.udzial, 2),
+SELECT k.id_faktury_zakupu, x.lp, x.nazwa || ' ' || k.efk_transakcji, 1, round(k.kwota_netto * x.udzial, 2), '23%', round(k.kwota_netto * x.udzial, 2),
        round(k.kwota_vat * x.udzial, 2), '401', '222', x.konto, x.mpk, x.opis
   FROM efakt_kancelaria k
   CROSS JOIN (VALUES (1, 'Pozycja główna', 0.75, '402', 1, 'Koszt działu'), (2, 'Pozycja dodatkowa', 0.25, '401', 3, 'Koszt usług')) x(lp, nazwa, udzial, konto, mpk, opis);
@@ -123,7 +123,7 @@ BEGIN
                 r.cena * r.ilosc, r.cena * r.ilosc, CASE WHEN r.zap IS NOT NULL THEN r.cena * r.ilosc ELSE 0 END,
                 CASE WHEN r.zap IS NOT NULL THEN make_date(y, r.m, r.d) + 20 END, 2, 2, make_date(y, r.m, r.d));
         INSERT INTO fakt_sprzedazy_exp_pozycje (alt_key_fak, lp, nazwa, jm, ilosc, cena_netto, symbol_vat, wartosc_netto, wartosc_vat, wartosc_brutto, id_mpk, towar_usluga)
-        VALUES (v_fak, 1, r.nazwa, CASE WHEN r.nr = 3 THEN 'usł.' ELSE 'szt.' END, r.ilosc, r.cena, '0', r.cena * r.ilosc, 0, r.cena * r.ilosc, 2,
+        VALUES (v_fak, 1, r.nazwa, CASE WHEN r.nr = 3 THEN 'usł.' ELSE 'szt.' END, r.ilosc, r.cena, '0%', r.cena * r.ilosc, 0, r.cena * r.ilosc, 2,
                 CASE WHEN r.nr = 3 THEN 'U' ELSE 'T' END);
     END LOOP;
     -- the correction of FE/2: one part returned
@@ -134,5 +134,5 @@ BEGIN
             make_date(y, 4, 12), make_date(y, 6, 2), 1, 'EUR', 4.2590, 'T', 'f7000000-0000-4000-8000-000000000002', 'Zwrot części towaru',
             -3500, -3500, 2, 2, make_date(y, 5, 3));
     INSERT INTO fakt_sprzedazy_exp_pozycje (alt_key_fak, lp, nazwa, jm, ilosc, cena_netto, symbol_vat, wartosc_netto, wartosc_vat, wartosc_brutto, id_mpk, towar_usluga)
-    VALUES ('f7000000-0000-4000-8000-000000000009', 1, 'Części zamienne (zestaw) - zwrot', 'szt.', -1, 3500, '0', -3500, 0, -3500, 2, 'T');
+    VALUES ('f7000000-0000-4000-8000-000000000009', 1, 'Części zamienne (zestaw) - zwrot', 'szt.', -1, 3500, '0%', -3500, 0, -3500, 2, 'T');
 END $$;

@@ -121,10 +121,10 @@ DECLARE v_rok int := extract(year from getdate())::int; v_mies int := 5; v_firma
 BEGIN
     v_nazwa := 'JPK_V7M_' || v_rok || '_' || lpad(v_mies::text, 2, '0');
     WITH p AS (SELECT r.id_rejestru_alt, r.numer_faktury, r.data_wystawienia, r.data_sprzedazy, k.nip, k.nazwa_pelna_1, k.nazwa_skr,
-                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '23') AS k19, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '23') AS k20,
-                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '8') AS k17, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '8') AS k18,
-                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '5') AS k15, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '5') AS k16,
-                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '0') AS k13
+                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '23%') AS k19, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '23%') AS k20,
+                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '8%') AS k17, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '8%') AS k18,
+                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '5%') AS k15, sum(x.kwota_vat) FILTER (WHERE x.symbol_stawki_vat = '5%') AS k16,
+                      sum(x.kwota_netto) FILTER (WHERE x.symbol_stawki_vat = '0%') AS k13
                  FROM rejestry_sprzedazy r JOIN rejestry_sprzedazy_pozycje x ON x.id_rejestru_alt = r.id_rejestru_alt
                  LEFT JOIN kontrahenci k ON k.id_kth_alt = r.id_kth_alt
                 WHERE r.id_firmy = v_firma AND r.rok = v_rok AND r.miesiac = v_mies

@@ -276,7 +276,7 @@ namespace obreRen.NET.Tests
                     IdDokumentu = int.Parse(dokument), IdMpk = 1, IdRejestruAlt = alt, IdRejestruSlownik = (int)rejestr.Id_Rejestru, Transakcja = "EN/KSEF/1",
                     DataWystawieniaRejestru = DateTime.Today, DataWplywu = DateTime.Today, DataVatDostawcy = DateTime.Today, KwotaBrutto = 123m,
                     KursKsieg = 1, KursVat = 1, OdliczenieVat = "T", SYNORIX = dal.ZwrocSYNORIX("1130040501"), NumerKSeF = numerKsef, RodzajRejestru = "RZK",
-                    ListaPozycjiRejestru = new List<PozycjaRejestruDTO> { new PozycjaRejestruDTO { Lp = 1, SymbolStawkiVat = "23", KontoNetto = "401", KwotaNetto = 100m, KontoVat = "222", KwotaVat = 23m } },
+                    ListaPozycjiRejestru = new List<PozycjaRejestruDTO> { new PozycjaRejestruDTO { Lp = 1, SymbolStawkiVat = "23%", KontoNetto = "401", KwotaNetto = 100m, KontoVat = "222", KwotaVat = 23m } },
                 });
                 Assert.Equal("K0005|100.00|23.00", Tekst("SELECT id_kontrahenta || '|' || kwota_netto || '|' || kwota_vat FROM rejestry_zakupu WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt)));
             });

@@ -166,6 +166,21 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void KSeF_invoice_lines_get_the_accounts_of_the_registers_rate()
+        {
+            var dokument = Start.Skalar("SELECT min(id_dokumentu) FROM dok_ksieg WHERE symbol_dokumentu = 'FZ'").ToString();
+            Start.Ekran(() => Start.Bramka().WykonajMetodeWeWy("obreRen.FK.FormMainKSeF", Start.XmlOkresu("@P_ID_DOKUMENTU", dokument), out _), f =>
+            {
+                var dal = new obreRen.DAL.KSeF.KSeFDAL(Parametry(f));
+                f.GetType().GetField("listaPozycjiRVat", Wszystkie).SetValue(f, dal.ListaPozycjiRVat((int)dal.SRejestrVatLista().Single(r => r.Symbol == "RZ").Id_Rejestru));
+                var linie = new List<obreRen.DAL.KSeF.BOL.PozycjaRejestruDTO> { new obreRen.DAL.KSeF.BOL.PozycjaRejestruDTO { SymbolStawkiVat = "23%" },
+                    new obreRen.DAL.KSeF.BOL.PozycjaRejestruDTO { SymbolStawkiVat = "8%" } };
+                Wywolaj(f, "UzupelnijKontaZPozycjiRVat", linie, "B");
+                Assert.Equal(new[] { "402|222", "401|222" }, linie.Select(l => l.KontoNetto + "|" + l.KontoVat));
+            });
+        }
+
+        [Fact]
         public void Acceptance_dialog_finds_the_contractor_of_the_code()
         {
             Otworz("obreRen.eObieg.FormAkceptacjeWymianyElektronicznej", f =>

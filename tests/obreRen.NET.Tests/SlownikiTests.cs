@@ -361,7 +361,7 @@ namespace obreRen.NET.Tests
             Start.Ekran(() => BramkaRoku().WykonajMetode("obreRen.Slowniki.FormSRejestryVatMain", Start.XmlOkresu()),
                 f => Assert.NotEmpty(Wiersze(f).Cast<SRejestrVatPelny>()));
             Start.Ekran(() => BramkaRoku().WykonajMetode("obreRen.Slowniki.FormSStawkiVat", Start.XmlOkresu()),
-                f => Assert.Contains(Wiersze(f).Cast<SStawkiVat>(), v => v.Symbol == "23" && v.Procent == 23m));
+                f => Assert.Contains(Wiersze(f).Cast<SStawkiVat>(), v => v.Symbol == "23%" && v.Procent == 23m));
         }
 
         [Fact]
@@ -376,7 +376,7 @@ namespace obreRen.NET.Tests
             dal.Wykonaj_SRejestrVatPelny(OperacjaDB.Delete, rej);
             Assert.DoesNotContain(dal.SRejestrVatPelnyLista(""), r => r.Id_Rejestru == rej.Id_Rejestru);
             var vat = new SStawkiVatDAL(Parametry());
-            Assert.Throws<SqlException>(() => vat.Wykonaj(OperacjaDB.Delete, vat.ZwrocListe().Single(v => v.Symbol == "8")));
+            Assert.Throws<SqlException>(() => vat.Wykonaj(OperacjaDB.Delete, vat.ZwrocListe().Single(v => v.Symbol == "8%")));
         }
 
         [Fact]
