@@ -108,7 +108,8 @@ namespace obreRen.NET
                 && kod.ToUpper() != "JednostkaInnaWTys".ToUpper()
                 && kod.ToUpper() != "JednostkaMala".ToUpper()
                 && kod.ToUpper() != "JednostkaMikro".ToUpper()
-                && kod.ToUpper() != "JednostkaMikroWTys".ToUpper())
+                && kod.ToUpper() != "JednostkaMikroWTys".ToUpper()
+                && kod.ToUpper() != "JednostkaMalaWTys".ToUpper())
             {
                 throw new Exception("Niepoprawny kod sprawozdania !");
             }

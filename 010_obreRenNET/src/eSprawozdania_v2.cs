@@ -82,6 +82,8 @@ namespace obreRen.NET
                 return Dravodor.ESprawozdania.RodzajSprawozdania.JednostkaMikro;
             else if (kod.ToUpper() == "JednostkaMikroWTys".ToUpper())
                 return Dravodor.ESprawozdania.RodzajSprawozdania.JednostkaMikroWTys;
+            else if (kod.ToUpper() == "JednostkaMalaWTys".ToUpper())
+                return Dravodor.ESprawozdania.RodzajSprawozdania.JednostkaMalaWTysiacach;
             else
                 throw new Exception("Niepoprawny kod sprawozdania!");
         }
@@ -93,7 +95,8 @@ namespace obreRen.NET
                 && kod.ToUpper() != "JednostkaInnaWTys".ToUpper()
                 && kod.ToUpper() != "JednostkaMala".ToUpper()
                 && kod.ToUpper() != "JednostkaMikro".ToUpper()
-                && kod.ToUpper() != "JednostkaMikroWTys".ToUpper())
+                && kod.ToUpper() != "JednostkaMikroWTys".ToUpper()
+                && kod.ToUpper() != "JednostkaMalaWTys".ToUpper())
             {
                 throw new Exception("Niepoprawny kod sprawozdania !");
             }

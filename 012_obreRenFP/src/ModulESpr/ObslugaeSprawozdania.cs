@@ -121,7 +121,8 @@ namespace obreRen.FP.ModulESpr
                 kod.ToUpper() != RodzajSprawozdania.JednostkaInnaWTys.ToString().ToUpper() &&
                 kod.ToUpper() != RodzajSprawozdania.JednostkaMala.ToString().ToUpper() &&
                 kod.ToUpper() != RodzajSprawozdania.JednostkaMikro.ToString().ToUpper() &&
-                kod.ToUpper() != RodzajSprawozdania.JednostkaMikroWTys.ToString().ToUpper())
+                kod.ToUpper() != RodzajSprawozdania.JednostkaMikroWTys.ToString().ToUpper() &&
+                kod.ToUpper() != "JednostkaMalaWTys".ToUpper())
                 throw new Exception("Niepoprawny kod sprawozdania !");
 
             return kod;

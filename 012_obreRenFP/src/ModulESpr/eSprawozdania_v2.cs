@@ -74,6 +74,8 @@ namespace obreRen.FP.ModulESpr
                 return RodzajSprawozdania.JednostkaMikro;
             else if (kod.ToUpper() == RodzajSprawozdania.JednostkaMikroWTys.ToString().ToUpper())
                 return RodzajSprawozdania.JednostkaMikroWTys;
+            else if (kod.ToUpper() == "JednostkaMalaWTys".ToUpper())
+                return RodzajSprawozdania.JednostkaMalaWTysiacach;
             else
                 throw new Exception("Niepoprawny kod sprawozdania!");
         }
@@ -87,7 +89,8 @@ namespace obreRen.FP.ModulESpr
                 kod.ToUpper() != RodzajSprawozdania.JednostkaInnaWTys.ToString().ToUpper() &&
                 kod.ToUpper() != RodzajSprawozdania.JednostkaMala.ToString().ToUpper() &&
                 kod.ToUpper() != RodzajSprawozdania.JednostkaMikro.ToString().ToUpper() &&
-                kod.ToUpper() != RodzajSprawozdania.JednostkaMikroWTys.ToString().ToUpper())
+                kod.ToUpper() != RodzajSprawozdania.JednostkaMikroWTys.ToString().ToUpper() &&
+                kod.ToUpper() != "JednostkaMalaWTys".ToUpper())
                 throw new Exception("Niepoprawny kod sprawozdania !");
 
             return kod;
