@@ -35,11 +35,14 @@ namespace obreRen.Utils
 
         /// <summary>
         /// Binds the record, then configures the form as FormWzorzec does and lets the derived form
-        /// set itself up for the operation.
+        /// set itself up for the operation. A panel bound to the record (a picker, whose setters read
+        /// through the DAL its Konfiguruj makes) is set up before the record reaches it.
         /// </summary>
         public void Konfiguruj(ParametryFK parametry, OperacjaDB operacjaDB, object rekord)
         {
             TrybPracy = operacjaDB;
+            ParametryFK = parametry;
+            EnumerateAllControls(this, c => { if (c is UCWzorzec uc && uc.DataBindings.Count > 0) uc.Konfiguruj(); });
             bsRekord.DataSource = rekord;
             Konfiguruj(parametry);
             Konfiguruj(operacjaDB);

@@ -126,7 +126,8 @@ namespace obreRen.Slowniki
 
     /// <summary>
     /// Exchange rates of a currency. When rates are returned (zwrocDane or a kind of rate), the
-    /// chosen row's rate of that kind and its date are left in _kurs and _odDnia on OK.
+    /// chosen row's rate of that kind and its date are left in _kurs and _odDnia on OK; with no row
+    /// chosen the window answers Cancel.
     /// </summary>
     public class FormSKursyWalut : FormWzorzec
     {
@@ -147,6 +148,7 @@ namespace obreRen.Slowniki
             FormClosing += (s, e) =>
             {
                 var kurs = ucKursy.WybranyKurs;
+                if (kurs == null && DialogResult == DialogResult.OK) DialogResult = DialogResult.Cancel;   // nothing chosen
                 if (DialogResult != DialogResult.OK || kurs == null) return;
                 _kurs = Kurs(kurs, _RodzajKursu);
                 _odDnia = kurs.Od_Dnia;
@@ -218,9 +220,21 @@ namespace obreRen.Slowniki
     /// <summary>Cash operations (the designed window hosts this panel).</summary>
     public class UCSOperacjeKasowe : UCSListaProsta
     {
+        /// <summary>A new operation goes into the group chosen on the list: the current row's group, or the row itself when it is one.</summary>
         private class Edycja : FormSEdycjaProsta
         {
-            public Edycja() : base(typeof(SOperacjaKasowa), "Operacja kasowa", "Nazwa", "Grupa", "Poziom", "Procedura", "Konto", "Kurs_Domyslny", "Wyroznik") { }
+            private readonly SOperacjaKasowa _Biezaca;
+
+            public Edycja(SOperacjaKasowa biezaca) : base(typeof(SOperacjaKasowa), "Operacja kasowa", "Nazwa", "Grupa", "Poziom", "Procedura", "Konto", "Kurs_Domyslny", "Wyroznik")
+            {
+                _Biezaca = biezaca;
+            }
+
+            protected override void Konfiguruj(OperacjaDB operacjaDB)
+            {
+                if (operacjaDB == OperacjaDB.Insert && _Biezaca != null)
+                    ((SOperacjaKasowa)bsRekord.Current).Id_Operacji_Przodka = _Biezaca.Grupa == "T" ? _Biezaca.Id_Operacji : _Biezaca.Id_Operacji_Przodka;
+            }
         }
 
         private SOperacjeKasoweDAL _DAL;
@@ -233,7 +247,7 @@ namespace obreRen.Slowniki
             bsLista.DataSource = _DAL.ZwrocListe();
         }
 
-        protected override FormWzorzecEdycja UtworzOknoEdycji() => new Edycja();
+        protected override FormWzorzecEdycja UtworzOknoEdycji() => new Edycja((SOperacjaKasowa)bsLista.Current);
 
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.Wykonaj(operacjaDB, (SOperacjaKasowa)rekord);
     }
