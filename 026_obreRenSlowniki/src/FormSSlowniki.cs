@@ -220,21 +220,9 @@ namespace obreRen.Slowniki
     /// <summary>Cash operations (the designed window hosts this panel).</summary>
     public class UCSOperacjeKasowe : UCSListaProsta
     {
-        /// <summary>A new operation goes into the group chosen on the list: the current row's group, or the row itself when it is one.</summary>
         private class Edycja : FormSEdycjaProsta
         {
-            private readonly SOperacjaKasowa _Biezaca;
-
-            public Edycja(SOperacjaKasowa biezaca) : base(typeof(SOperacjaKasowa), "Operacja kasowa", "Nazwa", "Grupa", "Poziom", "Procedura", "Konto", "Kurs_Domyslny", "Wyroznik")
-            {
-                _Biezaca = biezaca;
-            }
-
-            protected override void Konfiguruj(OperacjaDB operacjaDB)
-            {
-                if (operacjaDB == OperacjaDB.Insert && _Biezaca != null)
-                    ((SOperacjaKasowa)bsRekord.Current).Id_Operacji_Przodka = _Biezaca.Grupa == "T" ? _Biezaca.Id_Operacji : _Biezaca.Id_Operacji_Przodka;
-            }
+            public Edycja() : base(typeof(SOperacjaKasowa), "Operacja kasowa", "Nazwa", "Grupa", "Poziom", "Procedura", "Konto", "Kurs_Domyslny", "Wyroznik") { }
         }
 
         private SOperacjeKasoweDAL _DAL;
@@ -247,7 +235,15 @@ namespace obreRen.Slowniki
             bsLista.DataSource = _DAL.ZwrocListe();
         }
 
-        protected override FormWzorzecEdycja UtworzOknoEdycji() => new Edycja((SOperacjaKasowa)bsLista.Current);
+        protected override FormWzorzecEdycja UtworzOknoEdycji() => new Edycja();
+
+        /// <summary>A new operation goes into the group chosen on the list: the current row's group, or the row itself when it is one.</summary>
+        protected override void WyswietlOknoEdycji(OperacjaDB operacjaDB, object rekord)
+        {
+            if (operacjaDB == OperacjaDB.Insert && bsLista.Current is SOperacjaKasowa biezaca)
+                ((SOperacjaKasowa)rekord).Id_Operacji_Przodka = biezaca.Grupa == "T" ? biezaca.Id_Operacji : biezaca.Id_Operacji_Przodka;
+            base.WyswietlOknoEdycji(operacjaDB, rekord);
+        }
 
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.Wykonaj(operacjaDB, (SOperacjaKasowa)rekord);
     }
