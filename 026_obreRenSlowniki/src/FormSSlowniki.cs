@@ -126,7 +126,8 @@ namespace obreRen.Slowniki
 
     /// <summary>
     /// Exchange rates of a currency. When rates are returned (zwrocDane or a kind of rate), the
-    /// chosen row's rate of that kind and its date are left in _kurs and _odDnia on OK.
+    /// chosen row's rate of that kind and its date are left in _kurs and _odDnia on OK; with no row
+    /// chosen the window answers Cancel.
     /// </summary>
     public class FormSKursyWalut : FormWzorzec
     {
@@ -147,6 +148,7 @@ namespace obreRen.Slowniki
             FormClosing += (s, e) =>
             {
                 var kurs = ucKursy.WybranyKurs;
+                if (kurs == null && DialogResult == DialogResult.OK) DialogResult = DialogResult.Cancel;   // nothing chosen
                 if (DialogResult != DialogResult.OK || kurs == null) return;
                 _kurs = Kurs(kurs, _RodzajKursu);
                 _odDnia = kurs.Od_Dnia;
@@ -234,6 +236,14 @@ namespace obreRen.Slowniki
         }
 
         protected override FormWzorzecEdycja UtworzOknoEdycji() => new Edycja();
+
+        /// <summary>A new operation goes into the group chosen on the list: the current row's group, or the row itself when it is one.</summary>
+        protected override void WyswietlOknoEdycji(OperacjaDB operacjaDB, object rekord)
+        {
+            if (operacjaDB == OperacjaDB.Insert && bsLista.Current is SOperacjaKasowa biezaca)
+                ((SOperacjaKasowa)rekord).Id_Operacji_Przodka = biezaca.Grupa == "T" ? biezaca.Id_Operacji : biezaca.Id_Operacji_Przodka;
+            base.WyswietlOknoEdycji(operacjaDB, rekord);
+        }
 
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.Wykonaj(operacjaDB, (SOperacjaKasowa)rekord);
     }
