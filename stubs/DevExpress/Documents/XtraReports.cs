@@ -137,13 +137,13 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; set; }
     }
 
-    /// <summary>A control collection that sets each child's Parent; SetChildIndex only reorders.</summary>
+    /// <summary>A control collection that sets each child's Parent and holds each child once (an inherited report's designer adds its base's bands again); SetChildIndex only reorders.</summary>
     public class XRControlCollection<T> : Collection<T> where T : XRControl
     {
         private readonly XRControl _Owner;
         public XRControlCollection(XRControl owner) { _Owner = owner; }
         public void AddRange(T[] items) { foreach (var c in items) Add(c); }
-        protected override void InsertItem(int index, T item) { if (item != null) item.Parent = _Owner; base.InsertItem(index, item); }
+        protected override void InsertItem(int index, T item) { if (item != null && Contains(item)) return; if (item != null) item.Parent = _Owner; base.InsertItem(index, item); }
         public void SetChildIndex(XRControl control, int index)
         {
             int i = IndexOf(control as T);
