@@ -7,6 +7,7 @@ using System.Linq;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using obreRen.DAL.Raporty;
+using obreRen.Utils;
 
 namespace obreRen.Raporty.Raporty
 {
@@ -21,26 +22,36 @@ namespace obreRen.Raporty.Raporty
         private UkladProsty.Kolumna[] _Kolumny = new UkladProsty.Kolumna[0];
         private readonly List<KeyValuePair<string, XtraReport>> _Listy = new List<KeyValuePair<string, XtraReport>>();
         private readonly List<KeyValuePair<string, XRRichText>> _Teksty = new List<KeyValuePair<string, XRRichText>>();
+        private string[] _Arkusze;
         protected XRLabel labTytul;
+        /// <summary>A flag of the rows (set before Uklad) that leaves a row out of the sums.</summary>
+        protected string PominWSumach;
 
         protected void Uklad(string tytul, string wiersze, params string[] kolumny)
         {
             _Wiersze = wiersze;
             labTytul = UkladProsty.Dodaj(PageHeader, UkladProsty.Etykieta("labTytul", tytul));
             _Kolumny = UkladProsty.Kolumny(kolumny);
-            UkladProsty.Tabela(this, PageHeader, _Kolumny);
+            UkladProsty.Tabela(this, PageHeader, _Kolumny, PominWSumach);
+        }
+
+        /// <summary>
+        /// Lists of the data with the same columns (arkusze: "member|title"), each under its title with its own sums; the
+        /// report's data are the lists as export sheets (EksportParametry), so the export takes them all.
+        /// </summary>
+        protected void Arkusze(string tytul, string[] arkusze, params string[] kolumny)
+        {
+            _Arkusze = arkusze;
+            labTytul = UkladProsty.Dodaj(PageHeader, UkladProsty.Etykieta("labTytul", tytul));
+            _Kolumny = UkladProsty.Kolumny(kolumny);
+            UkladProsty.Dodaj(Detail, UkladProsty.Etykieta("labArkusz", "", "[Nazwa]"));
+            var lista = new DetailReportBand { Name = "DetailReport", Dpi = 254F, DataMember = "Dane" };
+            Bands.Add(lista);
+            UkladProsty.Tabela(lista, UkladProsty.Pasmo<ReportHeaderBand>(lista, "ReportHeader"), _Kolumny);
         }
 
         /// <summary>Groups the rows by pole (GroupHeader1 shows opis and the value), GroupFooter1 sums the amount columns of the group.</summary>
-        protected GroupFooterBand Grupa(string pole, string opis)
-        {
-            var naglowek = UkladProsty.Pasmo<GroupHeaderBand>(this, "GroupHeader1");
-            naglowek.GroupFields.Add(new GroupField(pole, XRColumnSortOrder.Ascending));
-            UkladProsty.Dodaj(naglowek, UkladProsty.Etykieta("labGrupa", "", "'" + opis + ": ' + [" + pole + "]"));
-            var stopka = UkladProsty.Pasmo<GroupFooterBand>(this, "GroupFooter1");
-            if (_Kolumny.Any(k => k.Suma)) UkladProsty.Dodaj(stopka, UkladProsty.Sumy("tabRazemGrupa", "Razem " + opis, _Kolumny, SummaryRunning.Group));
-            return stopka;
-        }
+        protected GroupFooterBand Grupa(string pole, string opis) => UkladProsty.Grupa(this, _Kolumny, pole, opis, PominWSumach);
 
         /// <summary>A further list of the data (member wiersze) under the report (in the report footer, or the band given) as a subreport.</summary>
         protected XRSubreport Lista(string wiersze, string tytul, params string[] kolumny) => Lista(wiersze, UkladProsty.Lista(tytul, kolumny));
@@ -66,7 +77,11 @@ namespace obreRen.Raporty.Raporty
         /// </summary>
         public void WypelnijRaport(object dane, object parametry = null)
         {
-            DataSource = UkladProsty.Wiersze(UkladProsty.Pole(dane, _Wiersze));
+            DataSource = _Arkusze == null ? UkladProsty.Wiersze(UkladProsty.Pole(dane, _Wiersze)) : _Arkusze.Select(a => a.Split('|')).Select(a => new EksportParametry
+            {
+                Nazwa = a[1], Opis = a[1], Dane = (System.Collections.IList)UkladProsty.Wiersze(UkladProsty.Pole(dane, a[0])),
+                Kolumny = _Kolumny.Select(k => new EksportKolumna(k.Pole, k.Naglowek) { FormatString = k.Format == "d" ? "yyyy-MM-dd" : k.Format }).ToList()
+            }).ToList();
             // A report without a layout of its own (RaportProsty itself) shows the simple fields of its rows.
             if (labTytul == null) Uklad(DisplayName ?? "", null, UkladProsty.KolumnyWierszy((System.Collections.IList)DataSource));
             foreach (var l in _Listy) l.Value.DataSource = UkladProsty.Wiersze(UkladProsty.Pole(dane, l.Key));
@@ -216,6 +231,7 @@ namespace obreRen.Raporty.Raporty
     {
         public RapDeklaracjeJPKV7Analiza()
         {
+            PominWSumach = "PominWPodsumowaniu";   // the declaration's totals are shown, not summed again
             Uklad("Analiza deklaracji JPK_V7", null, "Pole", "TypRejestru|Rejestr", "Nazwa", "SymbolVat|St. VAT", "TowarUsluga|Towar/usługa", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2");
         }
     }
@@ -417,16 +433,16 @@ namespace obreRen.Raporty.Raporty
     {
         public RapKompensata()
         {
-            Uklad("Kompensata", "listaNaszeZobowiazania", "Transakcja", "Data|Data wystawienia|d", "TerminZaplaty|Termin zapłaty|d", "Kwota|Kwota|N2", "KwotaRozliczono|Rozliczono|N2",
-                "KwotaKompensaty|Kwota kompensaty|n2", "KwotaPozostalo|Pozostało|N2");
-            Lista("listaPanstwaZobowiazania", "Państwa zobowiązania", "Transakcja", "Data|Data wystawienia|d", "TerminZaplaty|Termin zapłaty|d", "Kwota|Kwota|N2", "KwotaRozliczono|Rozliczono|N2",
-                "KwotaKompensaty|Kwota kompensaty|n2", "KwotaPozostalo|Pozostało|N2");
+            Arkusze("Kompensata", new[] { "listaNaszeZobowiazania|Nasze zobowiązania", "listaPanstwaZobowiazania|Państwa zobowiązania" }, "Transakcja", "Data|Data wystawienia|d",
+                "TerminZaplaty|Termin zapłaty|d", "Kwota|Kwota|N2", "KwotaRozliczono|Rozliczono|N2", "KwotaKompensaty|Kwota kompensaty|n2", "KwotaPozostalo|Pozostało|N2");
         }
     }
     public class RapKompensataValbebex : RapKompensata { }
     public class RapZestawienieTransakcji1 : RaportProsty
     {
-        private readonly XtraReport _Podsumowanie = UkladProsty.Lista("Podsumowanie", new[] { "Konto", "SymbolWaluty|Waluta", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "WalutaWn|Waluta Wn|n2", "WalutaMa|Waluta Ma|n2" });
+        // the sums and balances per account in its currency (the DAL maps SUMA_WALUTA_* and SALDO_WALUTA_* so), summed per currency
+        private static readonly string[] Podsumowanie = { "Konto", "SymbolWaluty|Waluta", "KwotaWn|Suma waluta Wn|n2", "KwotaMa|Suma waluta Ma|n2", "WalutaWn|Saldo waluta Wn|n2", "WalutaMa|Saldo waluta Ma|n2" };
+        private readonly XtraReport _Podsumowanie = UkladProsty.Lista("Podsumowanie", Podsumowanie);
 
         public RapZestawienieTransakcji1()
         {
@@ -434,6 +450,8 @@ namespace obreRen.Raporty.Raporty
                 "Komentarz", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "SymbolWaluty|Waluta", "WalutaWn|Waluta Wn|n2", "WalutaMa|Waluta Ma|n2");
             Grupa("Konto", "Konto");
             Lista(null, _Podsumowanie);
+            UkladProsty.Grupa(_Podsumowanie, UkladProsty.Kolumny(Podsumowanie), "SymbolWaluty", "Waluta");
+            _Podsumowanie.Bands["ReportFooter"].Visible = false;   // no total over the currencies
         }
 
         /// <summary>The rows, the summary per account, and the parameters.</summary>
@@ -457,7 +475,8 @@ namespace obreRen.Raporty.Raporty
         public RapStanKontRozrachunkowych()
         {
             Uklad("Stan kont rozrachunkowych", null, "IdKontrahenta|Kontrahent", "Skrot|Skrót", "Konto", "ZadluzNaDzien|Zadłużenie na dzień|n2", "Zaplacono|Zapłacono|n2", "ZadluzTer|W terminie|n2",
-                "Zadluz_1|Przedział 1|n2", "Zadluz_2|Przedział 2|n2", "Zadluz_3|Przedział 3|n2", "Zadluz_4|Przedział 4|n2", "Zadluz_5|Przedział 5|n2", "ZadluzOstateczne|Zadłużenie ostateczne|n2");
+                "Zadluz_1|Przedział 1|n2", "Zadluz_2|Przedział 2|n2", "Zadluz_3|Przedział 3|n2", "Zadluz_4|Przedział 4|n2", "Zadluz_5|Przedział 5|n2", "Zadluz_6|Przedział 6|n2", "Zadluz_7|Przedział 7|n2",
+                "Zadluz_8|Przedział 8|n2", "Zadluz_9|Po ostatnim przedziale|n2", "ZadluzOstateczne|Zadłużenie ostateczne|n2");
         }
     }
     public class RapRozliczeniePrzychoduRozchodu : RaportProsty
@@ -518,7 +537,7 @@ namespace obreRen.Raporty.Raporty
         {
             Uklad("Korekta VAT od nieściągalnych należności - zestawienie korekt", "listaDane", "NumerPelny|Sprawa", "KorektaRokMiesiac|Okres korekty", "IdKontrahenta|Kontrahent", "NazwaSkr|Nazwa",
                 "Transakcja", "NumerDok|Dokument", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
-            Lista("listaPodsumiowania", "Podsumowanie", "SymbolVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Lista("listaPodsumiowania", "Podsumowanie", "SymbolVat|St. VAT", "KwotaNetto|Netto|N2", "KwotaVat|VAT|N2", "KwotaBrutto|Brutto|N2");   // with its own "Razem" row
         }
     }
     public class RapKorektaVatOdNiesciagalnychNaleznosciZestawienieZaplat : RaportProsty
@@ -527,7 +546,7 @@ namespace obreRen.Raporty.Raporty
         {
             Uklad("Korekta VAT od nieściągalnych należności - zestawienie zapłat", "listaDane", "NumerPelny|Sprawa", "IdKontrahenta|Kontrahent", "NazwaSkr|Nazwa", "Transakcja", "NumerDok|Dokument",
                 "DataWystawienia|Data wyst.|d", "TerminZaplaty|Termin zapłaty|d", "MiesiacOdliczenia|Okres odliczenia", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
-            Lista("listaPodsumiowania", "Podsumowanie", "SymbolVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Lista("listaPodsumiowania", "Podsumowanie", "SymbolVat|St. VAT", "KwotaNetto|Netto|N2", "KwotaVat|VAT|N2", "KwotaBrutto|Brutto|N2");   // with its own "Razem" row
         }
     }
     public class RapKorektaVatOdNiesciagalnychNaleznosciZestawienieSpraw : RaportProsty

@@ -71,17 +71,30 @@ namespace obreRen.Raporty.Raporty
             return b;
         }
 
-        /// <summary>Captions into the header band, one table row per record in Detail, sums of the amount columns in the report footer.</summary>
-        internal static void Tabela(XtraReportBase raport, Band naglowek, Kolumna[] kolumny)
+        /// <summary>Captions into the header band, one table row per record in Detail, sums of the amount columns in the report footer
+        /// (without the rows whose flag pomin is set).</summary>
+        internal static void Tabela(XtraReportBase raport, Band naglowek, Kolumna[] kolumny, string pomin = null)
         {
             Dodaj(naglowek, Tabela("tabNaglowek", 0, kolumny.Select(k => Komorka(k.Naglowek))));
             Dodaj(Pasmo<DetailBand>(raport, "Detail"), Tabela("tabPozycje", 0, kolumny.Select(k => Komorka(null, "[" + k.Pole + "]", k.Format))));
             if (kolumny.Any(k => k.Suma))
-                Dodaj(Pasmo<ReportFooterBand>(raport, "ReportFooter"), Sumy("tabRazem", "Razem", kolumny, SummaryRunning.Report));
+                Dodaj(Pasmo<ReportFooterBand>(raport, "ReportFooter"), Sumy("tabRazem", "Razem", kolumny, SummaryRunning.Report, pomin));
         }
 
-        internal static XRTable Sumy(string nazwa, string opis, Kolumna[] kolumny, SummaryRunning zakres) =>
-            Tabela(nazwa, 0, kolumny.Select((k, i) => k.Suma ? Komorka(null, "sumSum([" + k.Pole + "])", k.Format, zakres) : Komorka(i == 0 ? opis : "")));
+        internal static XRTable Sumy(string nazwa, string opis, Kolumna[] kolumny, SummaryRunning zakres, string pomin = null) =>
+            Tabela(nazwa, 0, kolumny.Select((k, i) => k.Suma ? Komorka(null, pomin == null ? "sumSum([" + k.Pole + "])" : "sumSum(Iif([" + pomin + "], 0, [" + k.Pole + "]))", k.Format, zakres)
+                : Komorka(i == 0 ? opis : "")));
+
+        /// <summary>Groups the rows by pole (GroupHeader1 shows opis and the value), GroupFooter1 sums the amount columns of the group.</summary>
+        internal static GroupFooterBand Grupa(XtraReportBase raport, Kolumna[] kolumny, string pole, string opis, string pomin = null)
+        {
+            var naglowek = Pasmo<GroupHeaderBand>(raport, "GroupHeader1");
+            naglowek.GroupFields.Add(new GroupField(pole, XRColumnSortOrder.Ascending));
+            Dodaj(naglowek, Etykieta("labGrupa", "", "'" + opis + ": ' + [" + pole + "]"));
+            var stopka = Pasmo<GroupFooterBand>(raport, "GroupFooter1");
+            if (kolumny.Any(k => k.Suma)) Dodaj(stopka, Sumy("tabRazemGrupa", "Razem " + opis, kolumny, SummaryRunning.Group, pomin));
+            return stopka;
+        }
 
         /// <summary>A report of its own for a further list of the data (shown as a subreport): title, captions, rows, sums.</summary>
         internal static XtraReport Lista(string tytul, string[] opisy) => Lista(new XtraReport { Dpi = 254F, ReportUnit = ReportUnit.TenthsOfAMillimeter }, tytul, opisy);
