@@ -103,7 +103,7 @@ namespace obreRen.Raporty
 			// 
 			// cmbZobowiazania
 			// 
-			this.cmbZobowiazania.DisplayMember = "Value";
+			this.cmbZobowiazania.DisplayMember = "description";
 			this.cmbZobowiazania.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbZobowiazania.FormattingEnabled = true;
 			this.cmbZobowiazania.Location = new System.Drawing.Point(13, 13);
@@ -114,7 +114,7 @@ namespace obreRen.Raporty
 			// 
 			// cmbKryteriumPrzeterminowania
 			// 
-			this.cmbKryteriumPrzeterminowania.DisplayMember = "Value";
+			this.cmbKryteriumPrzeterminowania.DisplayMember = "description";
 			this.cmbKryteriumPrzeterminowania.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbKryteriumPrzeterminowania.FormattingEnabled = true;
 			this.cmbKryteriumPrzeterminowania.Location = new System.Drawing.Point(343, 13);
@@ -125,26 +125,26 @@ namespace obreRen.Raporty
 			// 
 			// cmbNaKoniec
 			// 
-			this.cmbNaKoniec.DisplayMember = "Value";
+			this.cmbNaKoniec.DisplayMember = "description";
 			this.cmbNaKoniec.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbNaKoniec.FormattingEnabled = true;
 			this.cmbNaKoniec.Location = new System.Drawing.Point(13, 40);
 			this.cmbNaKoniec.Name = "cmbNaKoniec";
 			this.cmbNaKoniec.Size = new System.Drawing.Size(315, 21);
 			this.cmbNaKoniec.TabIndex = 4;
-			this.cmbNaKoniec.ValueMember = "Key";
+			this.cmbNaKoniec.ValueMember = "value";
 			this.cmbNaKoniec.SelectedIndexChanged += new System.EventHandler(this.cmbNaKoniec_SelectedIndexChanged);
 			// 
 			// cmbPrzedzial
 			// 
-			this.cmbPrzedzial.DisplayMember = "Value";
+			this.cmbPrzedzial.DisplayMember = "description";
 			this.cmbPrzedzial.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbPrzedzial.FormattingEnabled = true;
 			this.cmbPrzedzial.Location = new System.Drawing.Point(13, 94);
 			this.cmbPrzedzial.Name = "cmbPrzedzial";
 			this.cmbPrzedzial.Size = new System.Drawing.Size(315, 21);
 			this.cmbPrzedzial.TabIndex = 5;
-			this.cmbPrzedzial.ValueMember = "Key";
+			this.cmbPrzedzial.ValueMember = "value";
 			this.cmbPrzedzial.SelectedIndexChanged += new System.EventHandler(this.cmbPrzedzial_SelectedIndexChanged);
 			// 
 			// nudRok
@@ -195,54 +195,54 @@ namespace obreRen.Raporty
 			// 
 			// cmbKontrahent
 			// 
-			this.cmbKontrahent.DisplayMember = "Value";
+			this.cmbKontrahent.DisplayMember = "description";
 			this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbKontrahent.FormattingEnabled = true;
 			this.cmbKontrahent.Location = new System.Drawing.Point(13, 148);
 			this.cmbKontrahent.Name = "cmbKontrahent";
 			this.cmbKontrahent.Size = new System.Drawing.Size(315, 21);
 			this.cmbKontrahent.TabIndex = 65;
-			this.cmbKontrahent.ValueMember = "Key";
+			this.cmbKontrahent.ValueMember = "value";
 			this.cmbKontrahent.SelectedIndexChanged += new System.EventHandler(this.cmbKontrahent_SelectedIndexChanged);
 			// 
 			// cmbWyborMPZ
 			// 
-			this.cmbWyborMPZ.DisplayMember = "Value";
+			this.cmbWyborMPZ.DisplayMember = "description";
 			this.cmbWyborMPZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbWyborMPZ.FormattingEnabled = true;
 			this.cmbWyborMPZ.Location = new System.Drawing.Point(13, 121);
 			this.cmbWyborMPZ.Name = "cmbWyborMPZ";
 			this.cmbWyborMPZ.Size = new System.Drawing.Size(315, 21);
 			this.cmbWyborMPZ.TabIndex = 63;
-			this.cmbWyborMPZ.ValueMember = "Key";
+			this.cmbWyborMPZ.ValueMember = "value";
 			// 
 			// cmbKonta
 			// 
-			this.cmbKonta.DisplayMember = "Value";
+			this.cmbKonta.DisplayMember = "description";
 			this.cmbKonta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbKonta.FormattingEnabled = true;
 			this.cmbKonta.Location = new System.Drawing.Point(13, 175);
 			this.cmbKonta.Name = "cmbKonta";
 			this.cmbKonta.Size = new System.Drawing.Size(315, 21);
 			this.cmbKonta.TabIndex = 66;
-			this.cmbKonta.ValueMember = "Key";
+			this.cmbKonta.ValueMember = "value";
 			this.cmbKonta.SelectedIndexChanged += new System.EventHandler(this.cmbKonta_SelectedIndexChanged);
 			// 
 			// cmbDrukowanieNazwyKTH
 			// 
-			this.cmbDrukowanieNazwyKTH.DisplayMember = "Value";
+			this.cmbDrukowanieNazwyKTH.DisplayMember = "description";
 			this.cmbDrukowanieNazwyKTH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbDrukowanieNazwyKTH.FormattingEnabled = true;
 			this.cmbDrukowanieNazwyKTH.Location = new System.Drawing.Point(342, 202);
 			this.cmbDrukowanieNazwyKTH.Name = "cmbDrukowanieNazwyKTH";
 			this.cmbDrukowanieNazwyKTH.Size = new System.Drawing.Size(315, 21);
 			this.cmbDrukowanieNazwyKTH.TabIndex = 67;
-			this.cmbDrukowanieNazwyKTH.ValueMember = "Key";
+			this.cmbDrukowanieNazwyKTH.ValueMember = "value";
 			this.cmbDrukowanieNazwyKTH.Visible = false;
 			// 
 			// cmbGrupuj
 			// 
-			this.cmbGrupuj.DisplayMember = "Value";
+			this.cmbGrupuj.DisplayMember = "description";
 			this.cmbGrupuj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbGrupuj.FormattingEnabled = true;
 			this.cmbGrupuj.Location = new System.Drawing.Point(13, 202);
@@ -262,43 +262,43 @@ namespace obreRen.Raporty
 			// 
 			// cmbMaskowanie
 			// 
-			this.cmbMaskowanie.DisplayMember = "Value";
+			this.cmbMaskowanie.DisplayMember = "description";
 			this.cmbMaskowanie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbMaskowanie.FormattingEnabled = true;
 			this.cmbMaskowanie.Location = new System.Drawing.Point(13, 229);
 			this.cmbMaskowanie.Name = "cmbMaskowanie";
 			this.cmbMaskowanie.Size = new System.Drawing.Size(315, 21);
 			this.cmbMaskowanie.TabIndex = 70;
-			this.cmbMaskowanie.ValueMember = "Key";
+			this.cmbMaskowanie.ValueMember = "value";
 			this.cmbMaskowanie.SelectedIndexChanged += new System.EventHandler(this.cmbMaskowanie_SelectedIndexChanged);
 			// 
 			// cmbCzyGrupy
 			// 
-			this.cmbCzyGrupy.DisplayMember = "Value";
+			this.cmbCzyGrupy.DisplayMember = "description";
 			this.cmbCzyGrupy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbCzyGrupy.FormattingEnabled = true;
 			this.cmbCzyGrupy.Location = new System.Drawing.Point(13, 256);
 			this.cmbCzyGrupy.Name = "cmbCzyGrupy";
 			this.cmbCzyGrupy.Size = new System.Drawing.Size(315, 21);
 			this.cmbCzyGrupy.TabIndex = 73;
-			this.cmbCzyGrupy.ValueMember = "Key";
+			this.cmbCzyGrupy.ValueMember = "value";
 			this.cmbCzyGrupy.SelectedIndexChanged += new System.EventHandler(this.cmbCzyGrupy_SelectedIndexChanged);
 			// 
 			// cmbCzyPomijacGrupy
 			// 
-			this.cmbCzyPomijacGrupy.DisplayMember = "Value";
+			this.cmbCzyPomijacGrupy.DisplayMember = "description";
 			this.cmbCzyPomijacGrupy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbCzyPomijacGrupy.FormattingEnabled = true;
 			this.cmbCzyPomijacGrupy.Location = new System.Drawing.Point(12, 283);
 			this.cmbCzyPomijacGrupy.Name = "cmbCzyPomijacGrupy";
 			this.cmbCzyPomijacGrupy.Size = new System.Drawing.Size(315, 21);
 			this.cmbCzyPomijacGrupy.TabIndex = 75;
-			this.cmbCzyPomijacGrupy.ValueMember = "Key";
+			this.cmbCzyPomijacGrupy.ValueMember = "value";
 			this.cmbCzyPomijacGrupy.SelectedIndexChanged += new System.EventHandler(this.cmbCzyPomijacGrupy_SelectedIndexChanged);
 			// 
 			// cmbRozliczanieDodatnich
 			// 
-			this.cmbRozliczanieDodatnich.DisplayMember = "Value";
+			this.cmbRozliczanieDodatnich.DisplayMember = "description";
 			this.cmbRozliczanieDodatnich.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbRozliczanieDodatnich.FormattingEnabled = true;
 			this.cmbRozliczanieDodatnich.Location = new System.Drawing.Point(13, 310);
@@ -309,7 +309,7 @@ namespace obreRen.Raporty
 			// 
 			// cmbRozliczanieUjemnych
 			// 
-			this.cmbRozliczanieUjemnych.DisplayMember = "Value";
+			this.cmbRozliczanieUjemnych.DisplayMember = "description";
 			this.cmbRozliczanieUjemnych.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbRozliczanieUjemnych.FormattingEnabled = true;
 			this.cmbRozliczanieUjemnych.Location = new System.Drawing.Point(342, 310);
@@ -320,7 +320,7 @@ namespace obreRen.Raporty
 			// 
 			// cmbSortowanie
 			// 
-			this.cmbSortowanie.DisplayMember = "Value";
+			this.cmbSortowanie.DisplayMember = "description";
 			this.cmbSortowanie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbSortowanie.FormattingEnabled = true;
 			this.cmbSortowanie.Location = new System.Drawing.Point(13, 337);

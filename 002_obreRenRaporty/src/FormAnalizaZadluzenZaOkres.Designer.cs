@@ -287,9 +287,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueZobowiazaniaNaleznosci.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueZobowiazaniaNaleznosci.Properties.DisplayMember = "Value";
+            this.lueZobowiazaniaNaleznosci.Properties.DisplayMember = "Nazwa";
             this.lueZobowiazaniaNaleznosci.Properties.NullText = "";
-            this.lueZobowiazaniaNaleznosci.Properties.ValueMember = "Key";
+            this.lueZobowiazaniaNaleznosci.Properties.ValueMember = "Id";
             this.lueZobowiazaniaNaleznosci.Size = new System.Drawing.Size(215, 20);
             this.lueZobowiazaniaNaleznosci.TabIndex = 130;
             // 
@@ -301,9 +301,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKryteriumPrzeterminowania.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKryteriumPrzeterminowania.Properties.DisplayMember = "Value";
+            this.lueKryteriumPrzeterminowania.Properties.DisplayMember = "Nazwa";
             this.lueKryteriumPrzeterminowania.Properties.NullText = "";
-            this.lueKryteriumPrzeterminowania.Properties.ValueMember = "Key";
+            this.lueKryteriumPrzeterminowania.Properties.ValueMember = "Id";
             this.lueKryteriumPrzeterminowania.Size = new System.Drawing.Size(256, 20);
             this.lueKryteriumPrzeterminowania.TabIndex = 131;
             // 
@@ -355,9 +355,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontrahenci.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontrahenci.Properties.DisplayMember = "Value";
+            this.lueKontrahenci.Properties.DisplayMember = "Nazwa";
             this.lueKontrahenci.Properties.NullText = "";
-            this.lueKontrahenci.Properties.ValueMember = "Key";
+            this.lueKontrahenci.Properties.ValueMember = "Id";
             this.lueKontrahenci.Size = new System.Drawing.Size(215, 20);
             this.lueKontrahenci.TabIndex = 138;
             this.lueKontrahenci.EditValueChanged += new System.EventHandler(this.lueKontrahenci_EditValueChanged);
@@ -370,9 +370,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueGrupy.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueGrupy.Properties.DisplayMember = "Value";
+            this.lueGrupy.Properties.DisplayMember = "Nazwa";
             this.lueGrupy.Properties.NullText = "";
-            this.lueGrupy.Properties.ValueMember = "Key";
+            this.lueGrupy.Properties.ValueMember = "Id";
             this.lueGrupy.Size = new System.Drawing.Size(215, 20);
             this.lueGrupy.TabIndex = 141;
             this.lueGrupy.EditValueChanged += new System.EventHandler(this.lueGrupy_EditValueChanged);
@@ -385,9 +385,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueGrupyPom.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueGrupyPom.Properties.DisplayMember = "Value";
+            this.lueGrupyPom.Properties.DisplayMember = "Nazwa";
             this.lueGrupyPom.Properties.NullText = "";
-            this.lueGrupyPom.Properties.ValueMember = "Key";
+            this.lueGrupyPom.Properties.ValueMember = "Id";
             this.lueGrupyPom.Size = new System.Drawing.Size(215, 20);
             this.lueGrupyPom.TabIndex = 142;
             this.lueGrupyPom.EditValueChanged += new System.EventHandler(this.lueGrupyPom_EditValueChanged);

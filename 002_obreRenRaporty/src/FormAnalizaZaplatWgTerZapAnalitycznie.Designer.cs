@@ -110,9 +110,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueOkres.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueOkres.Properties.DisplayMember = "Value";
+            this.lueOkres.Properties.DisplayMember = "Nazwa";
             this.lueOkres.Properties.NullText = "";
-            this.lueOkres.Properties.ValueMember = "Key";
+            this.lueOkres.Properties.ValueMember = "Id";
             this.lueOkres.Size = new System.Drawing.Size(225, 20);
             this.lueOkres.TabIndex = 150;
             this.lueOkres.EditValueChanged += new System.EventHandler(this.lueOkres_EditValueChanged);
@@ -125,9 +125,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueZobowiazania.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueZobowiazania.Properties.DisplayMember = "Value";
+            this.lueZobowiazania.Properties.DisplayMember = "Nazwa";
             this.lueZobowiazania.Properties.NullText = "";
-            this.lueZobowiazania.Properties.ValueMember = "Key";
+            this.lueZobowiazania.Properties.ValueMember = "Id";
             this.lueZobowiazania.Size = new System.Drawing.Size(225, 20);
             this.lueZobowiazania.TabIndex = 149;
             // 
@@ -139,9 +139,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontrahent.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontrahent.Properties.DisplayMember = "Value";
+            this.lueKontrahent.Properties.DisplayMember = "Nazwa";
             this.lueKontrahent.Properties.NullText = "";
-            this.lueKontrahent.Properties.ValueMember = "Key";
+            this.lueKontrahent.Properties.ValueMember = "Id";
             this.lueKontrahent.Size = new System.Drawing.Size(225, 20);
             this.lueKontrahent.TabIndex = 158;
             this.lueKontrahent.EditValueChanged += new System.EventHandler(this.lueKontrahent_EditValueChanged);
@@ -154,9 +154,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueMPK.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueMPK.Properties.DisplayMember = "Value";
+            this.lueMPK.Properties.DisplayMember = "Nazwa";
             this.lueMPK.Properties.NullText = "";
-            this.lueMPK.Properties.ValueMember = "Key";
+            this.lueMPK.Properties.ValueMember = "Id";
             this.lueMPK.Size = new System.Drawing.Size(225, 20);
             this.lueMPK.TabIndex = 156;
             // 
@@ -168,9 +168,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueSymboleDokumentow.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueSymboleDokumentow.Properties.DisplayMember = "Value";
+            this.lueSymboleDokumentow.Properties.DisplayMember = "Nazwa";
             this.lueSymboleDokumentow.Properties.NullText = "";
-            this.lueSymboleDokumentow.Properties.ValueMember = "Key";
+            this.lueSymboleDokumentow.Properties.ValueMember = "Id";
             this.lueSymboleDokumentow.Size = new System.Drawing.Size(225, 20);
             this.lueSymboleDokumentow.TabIndex = 160;
             this.lueSymboleDokumentow.EditValueChanged += new System.EventHandler(this.lueSymboleDokumentow_EditValueChanged);
@@ -199,9 +199,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKonta.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKonta.Properties.DisplayMember = "Value";
+            this.lueKonta.Properties.DisplayMember = "Nazwa";
             this.lueKonta.Properties.NullText = "";
-            this.lueKonta.Properties.ValueMember = "Key";
+            this.lueKonta.Properties.ValueMember = "Id";
             this.lueKonta.Size = new System.Drawing.Size(225, 20);
             this.lueKonta.TabIndex = 164;
             this.lueKonta.EditValueChanged += new System.EventHandler(this.lueKonta_EditValueChanged);
@@ -246,9 +246,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueMaskowanie.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueMaskowanie.Properties.DisplayMember = "Value";
+            this.lueMaskowanie.Properties.DisplayMember = "Nazwa";
             this.lueMaskowanie.Properties.NullText = "";
-            this.lueMaskowanie.Properties.ValueMember = "Key";
+            this.lueMaskowanie.Properties.ValueMember = "Id";
             this.lueMaskowanie.Size = new System.Drawing.Size(225, 20);
             this.lueMaskowanie.TabIndex = 166;
             this.lueMaskowanie.EditValueChanged += new System.EventHandler(this.lueMaskowanie_EditValueChanged);
@@ -261,9 +261,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueSortowanie.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueSortowanie.Properties.DisplayMember = "Value";
+            this.lueSortowanie.Properties.DisplayMember = "Nazwa";
             this.lueSortowanie.Properties.NullText = "";
-            this.lueSortowanie.Properties.ValueMember = "Key";
+            this.lueSortowanie.Properties.ValueMember = "Id";
             this.lueSortowanie.Size = new System.Drawing.Size(225, 20);
             this.lueSortowanie.TabIndex = 168;
             // 
@@ -283,9 +283,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueZaplaty.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueZaplaty.Properties.DisplayMember = "Value";
+            this.lueZaplaty.Properties.DisplayMember = "Nazwa";
             this.lueZaplaty.Properties.NullText = "";
-            this.lueZaplaty.Properties.ValueMember = "Key";
+            this.lueZaplaty.Properties.ValueMember = "Id";
             this.lueZaplaty.Size = new System.Drawing.Size(225, 20);
             this.lueZaplaty.TabIndex = 170;
             this.lueZaplaty.EditValueChanged += new System.EventHandler(this.lueZaplaty_EditValueChanged);
@@ -349,9 +349,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueGrupy.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueGrupy.Properties.DisplayMember = "Value";
+            this.lueGrupy.Properties.DisplayMember = "Nazwa";
             this.lueGrupy.Properties.NullText = "";
-            this.lueGrupy.Properties.ValueMember = "Key";
+            this.lueGrupy.Properties.ValueMember = "Id";
             this.lueGrupy.Size = new System.Drawing.Size(225, 20);
             this.lueGrupy.TabIndex = 177;
             this.lueGrupy.EditValueChanged += new System.EventHandler(this.lueGrupy_EditValueChanged);

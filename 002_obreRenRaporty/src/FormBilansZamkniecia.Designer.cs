@@ -54,9 +54,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueZnakiKonta.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueZnakiKonta.Properties.DisplayMember = "Value";
+            this.lueZnakiKonta.Properties.DisplayMember = "Opis";
             this.lueZnakiKonta.Properties.NullText = "";
-            this.lueZnakiKonta.Properties.ValueMember = "Key";
+            this.lueZnakiKonta.Properties.ValueMember = "Wartosc";
             this.lueZnakiKonta.Size = new System.Drawing.Size(214, 20);
             this.lueZnakiKonta.TabIndex = 59;
             this.lueZnakiKonta.EditValueChanged += new System.EventHandler(this.lueZnakiKonta_EditValueChanged);
@@ -70,9 +70,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueWyborKonta.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueWyborKonta.Properties.DisplayMember = "Value";
+            this.lueWyborKonta.Properties.DisplayMember = "Opis";
             this.lueWyborKonta.Properties.NullText = "";
-            this.lueWyborKonta.Properties.ValueMember = "Key";
+            this.lueWyborKonta.Properties.ValueMember = "Wartosc";
             this.lueWyborKonta.Size = new System.Drawing.Size(214, 20);
             this.lueWyborKonta.TabIndex = 58;
             this.lueWyborKonta.EditValueChanged += new System.EventHandler(this.lueWyborKonta_EditValueChanged);
@@ -86,9 +86,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueMpk.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueMpk.Properties.DisplayMember = "Value";
+            this.lueMpk.Properties.DisplayMember = "Opis";
             this.lueMpk.Properties.NullText = "";
-            this.lueMpk.Properties.ValueMember = "Key";
+            this.lueMpk.Properties.ValueMember = "Wartosc";
             this.lueMpk.Size = new System.Drawing.Size(146, 20);
             this.lueMpk.TabIndex = 57;
             // 

@@ -127,9 +127,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.lueKontrahenci.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True)});
-			this.lueKontrahenci.Properties.DisplayMember = "Value";
+			this.lueKontrahenci.Properties.DisplayMember = "name";
 			this.lueKontrahenci.Properties.NullText = "";
-			this.lueKontrahenci.Properties.ValueMember = "Key";
+			this.lueKontrahenci.Properties.ValueMember = "id";
 			this.lueKontrahenci.Size = new System.Drawing.Size(176, 20);
 			this.lueKontrahenci.TabIndex = 10;
 			this.lueKontrahenci.EditValueChanged += new System.EventHandler(this.lueKontrahenci_EditValueChanged);

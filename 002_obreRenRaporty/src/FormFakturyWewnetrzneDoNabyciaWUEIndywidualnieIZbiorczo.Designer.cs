@@ -71,7 +71,7 @@ namespace obreRen.Raporty
             // 
             // cmbSortowanie
             // 
-            this.cmbSortowanie.DisplayMember = "Value";
+            this.cmbSortowanie.DisplayMember = "Name";
             this.cmbSortowanie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbSortowanie.FormattingEnabled = true;
             this.cmbSortowanie.Location = new System.Drawing.Point(9, 382);
@@ -82,7 +82,7 @@ namespace obreRen.Raporty
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Name";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(9, 355);
@@ -103,7 +103,7 @@ namespace obreRen.Raporty
             // 
             // cmbWyborMPZ
             // 
-            this.cmbWyborMPZ.DisplayMember = "Value";
+            this.cmbWyborMPZ.DisplayMember = "Name";
             this.cmbWyborMPZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWyborMPZ.FormattingEnabled = true;
             this.cmbWyborMPZ.Location = new System.Drawing.Point(9, 328);
@@ -163,7 +163,7 @@ namespace obreRen.Raporty
             // 
             // cmbDatyWystawienia
             // 
-            this.cmbDatyWystawienia.DisplayMember = "Value";
+            this.cmbDatyWystawienia.DisplayMember = "Name";
             this.cmbDatyWystawienia.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDatyWystawienia.FormattingEnabled = true;
             this.cmbDatyWystawienia.Location = new System.Drawing.Point(280, 189);

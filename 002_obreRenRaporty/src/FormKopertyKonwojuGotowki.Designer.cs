@@ -162,14 +162,14 @@ namespace obreRen.Raporty
             // 
             // cmbStatusyWysylki
             // 
-            this.cmbStatusyWysylki.DisplayMember = "Value";
+            this.cmbStatusyWysylki.DisplayMember = "Opis";
             this.cmbStatusyWysylki.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbStatusyWysylki.FormattingEnabled = true;
             this.cmbStatusyWysylki.Location = new System.Drawing.Point(498, 14);
             this.cmbStatusyWysylki.Name = "cmbStatusyWysylki";
             this.cmbStatusyWysylki.Size = new System.Drawing.Size(121, 21);
             this.cmbStatusyWysylki.TabIndex = 4;
-            this.cmbStatusyWysylki.ValueMember = "Key";
+            this.cmbStatusyWysylki.ValueMember = "Wartosc";
             // 
             // sbOdswiez
             // 

@@ -396,82 +396,82 @@ namespace obreRen.Raporty
             // 
             // cmbKorektaZatwierdzona
             // 
-            this.cmbKorektaZatwierdzona.DisplayMember = "Value";
+            this.cmbKorektaZatwierdzona.DisplayMember = "Nazwa";
             this.cmbKorektaZatwierdzona.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKorektaZatwierdzona.FormattingEnabled = true;
             this.cmbKorektaZatwierdzona.Location = new System.Drawing.Point(160, 127);
             this.cmbKorektaZatwierdzona.Name = "cmbKorektaZatwierdzona";
             this.cmbKorektaZatwierdzona.Size = new System.Drawing.Size(166, 21);
             this.cmbKorektaZatwierdzona.TabIndex = 93;
-            this.cmbKorektaZatwierdzona.ValueMember = "Key";
+            this.cmbKorektaZatwierdzona.ValueMember = "Wartosc";
             // 
             // cmbKorektaZaksiegowana
             // 
-            this.cmbKorektaZaksiegowana.DisplayMember = "Value";
+            this.cmbKorektaZaksiegowana.DisplayMember = "Nazwa";
             this.cmbKorektaZaksiegowana.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKorektaZaksiegowana.FormattingEnabled = true;
             this.cmbKorektaZaksiegowana.Location = new System.Drawing.Point(160, 154);
             this.cmbKorektaZaksiegowana.Name = "cmbKorektaZaksiegowana";
             this.cmbKorektaZaksiegowana.Size = new System.Drawing.Size(166, 21);
             this.cmbKorektaZaksiegowana.TabIndex = 92;
-            this.cmbKorektaZaksiegowana.ValueMember = "Key";
+            this.cmbKorektaZaksiegowana.ValueMember = "Wartosc";
             // 
             // cmbKorektaAnulowana
             // 
-            this.cmbKorektaAnulowana.DisplayMember = "Value";
+            this.cmbKorektaAnulowana.DisplayMember = "Nazwa";
             this.cmbKorektaAnulowana.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKorektaAnulowana.FormattingEnabled = true;
             this.cmbKorektaAnulowana.Location = new System.Drawing.Point(160, 181);
             this.cmbKorektaAnulowana.Name = "cmbKorektaAnulowana";
             this.cmbKorektaAnulowana.Size = new System.Drawing.Size(166, 21);
             this.cmbKorektaAnulowana.TabIndex = 91;
-            this.cmbKorektaAnulowana.ValueMember = "Key";
+            this.cmbKorektaAnulowana.ValueMember = "Wartosc";
             // 
             // cmbMiesiacOdliczeniaKorekty
             // 
-            this.cmbMiesiacOdliczeniaKorekty.DisplayMember = "Value";
+            this.cmbMiesiacOdliczeniaKorekty.DisplayMember = "Nazwa";
             this.cmbMiesiacOdliczeniaKorekty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbMiesiacOdliczeniaKorekty.FormattingEnabled = true;
             this.cmbMiesiacOdliczeniaKorekty.Location = new System.Drawing.Point(160, 208);
             this.cmbMiesiacOdliczeniaKorekty.Name = "cmbMiesiacOdliczeniaKorekty";
             this.cmbMiesiacOdliczeniaKorekty.Size = new System.Drawing.Size(166, 21);
             this.cmbMiesiacOdliczeniaKorekty.TabIndex = 90;
-            this.cmbMiesiacOdliczeniaKorekty.ValueMember = "Key";
+            this.cmbMiesiacOdliczeniaKorekty.ValueMember = "Wartosc";
             this.cmbMiesiacOdliczeniaKorekty.SelectedIndexChanged += new System.EventHandler(this.cmbMiesiacOdliczeniaKorekty_SelectedIndexChanged);
             // 
             // cmbMiesiacAnulowaniaKorekty
             // 
-            this.cmbMiesiacAnulowaniaKorekty.DisplayMember = "Value";
+            this.cmbMiesiacAnulowaniaKorekty.DisplayMember = "Nazwa";
             this.cmbMiesiacAnulowaniaKorekty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbMiesiacAnulowaniaKorekty.FormattingEnabled = true;
             this.cmbMiesiacAnulowaniaKorekty.Location = new System.Drawing.Point(160, 235);
             this.cmbMiesiacAnulowaniaKorekty.Name = "cmbMiesiacAnulowaniaKorekty";
             this.cmbMiesiacAnulowaniaKorekty.Size = new System.Drawing.Size(166, 21);
             this.cmbMiesiacAnulowaniaKorekty.TabIndex = 89;
-            this.cmbMiesiacAnulowaniaKorekty.ValueMember = "Key";
+            this.cmbMiesiacAnulowaniaKorekty.ValueMember = "Wartosc";
             this.cmbMiesiacAnulowaniaKorekty.SelectedIndexChanged += new System.EventHandler(this.cmbMiesiacAnulowaniaKorekty_SelectedIndexChanged);
             // 
             // cmbKorekta
             // 
-            this.cmbKorekta.DisplayMember = "Value";
+            this.cmbKorekta.DisplayMember = "Nazwa";
             this.cmbKorekta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKorekta.FormattingEnabled = true;
             this.cmbKorekta.Location = new System.Drawing.Point(160, 100);
             this.cmbKorekta.Name = "cmbKorekta";
             this.cmbKorekta.Size = new System.Drawing.Size(166, 21);
             this.cmbKorekta.TabIndex = 88;
-            this.cmbKorekta.ValueMember = "Key";
+            this.cmbKorekta.ValueMember = "Wartosc";
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Nazwa";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(9, 72);
             this.cmbKontrahent.Name = "cmbKontrahent";
             this.cmbKontrahent.Size = new System.Drawing.Size(203, 21);
             this.cmbKontrahent.TabIndex = 87;
-            this.cmbKontrahent.ValueMember = "Key";
+            this.cmbKontrahent.ValueMember = "Wartosc";
             // 
             // ucKontrahenciWybor
             // 

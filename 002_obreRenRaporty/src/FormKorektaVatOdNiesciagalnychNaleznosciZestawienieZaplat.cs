@@ -151,14 +151,14 @@ namespace obreRen.Raporty
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Nazwa";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(9, 72);
             this.cmbKontrahent.Name = "cmbKontrahent";
             this.cmbKontrahent.Size = new System.Drawing.Size(248, 21);
             this.cmbKontrahent.TabIndex = 87;
-            this.cmbKontrahent.ValueMember = "Key";
+            this.cmbKontrahent.ValueMember = "Wartosc";
             // 
             // ucKontrahenciWybor
             // 

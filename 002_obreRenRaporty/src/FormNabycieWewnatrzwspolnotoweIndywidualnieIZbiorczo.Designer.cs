@@ -204,14 +204,14 @@ namespace obreRen.Raporty
             // 
             // cmbDatyWystawienia
             // 
-            this.cmbDatyWystawienia.DisplayMember = "Value";
+            this.cmbDatyWystawienia.DisplayMember = "Name";
             this.cmbDatyWystawienia.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDatyWystawienia.FormattingEnabled = true;
             this.cmbDatyWystawienia.Location = new System.Drawing.Point(277, 188);
             this.cmbDatyWystawienia.Name = "cmbDatyWystawienia";
             this.cmbDatyWystawienia.Size = new System.Drawing.Size(237, 21);
             this.cmbDatyWystawienia.TabIndex = 47;
-            this.cmbDatyWystawienia.ValueMember = "Key";
+            this.cmbDatyWystawienia.ValueMember = "Value";
             this.cmbDatyWystawienia.SelectedIndexChanged += new System.EventHandler(this.cmbDatyWystawienia_SelectedIndexChanged);
             // 
             // nudRok
@@ -296,26 +296,26 @@ namespace obreRen.Raporty
             // 
             // cmbWyborMPZ
             // 
-            this.cmbWyborMPZ.DisplayMember = "Value";
+            this.cmbWyborMPZ.DisplayMember = "Name";
             this.cmbWyborMPZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWyborMPZ.FormattingEnabled = true;
             this.cmbWyborMPZ.Location = new System.Drawing.Point(12, 314);
             this.cmbWyborMPZ.Name = "cmbWyborMPZ";
             this.cmbWyborMPZ.Size = new System.Drawing.Size(248, 21);
             this.cmbWyborMPZ.TabIndex = 54;
-            this.cmbWyborMPZ.ValueMember = "Key";
+            this.cmbWyborMPZ.ValueMember = "Value";
             this.cmbWyborMPZ.SelectedIndexChanged += new System.EventHandler(this.cmbWyborMPZ_SelectedIndexChanged);
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Name";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(12, 341);
             this.cmbKontrahent.Name = "cmbKontrahent";
             this.cmbKontrahent.Size = new System.Drawing.Size(248, 21);
             this.cmbKontrahent.TabIndex = 56;
-            this.cmbKontrahent.ValueMember = "Key";
+            this.cmbKontrahent.ValueMember = "Value";
             this.cmbKontrahent.SelectedIndexChanged += new System.EventHandler(this.cmbKontrahent_SelectedIndexChanged);
             // 
             // ucKontrahenciWybor
@@ -340,14 +340,14 @@ namespace obreRen.Raporty
             // 
             // cmbWyliczenieVat
             // 
-            this.cmbWyliczenieVat.DisplayMember = "Value";
+            this.cmbWyliczenieVat.DisplayMember = "Name";
             this.cmbWyliczenieVat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWyliczenieVat.FormattingEnabled = true;
             this.cmbWyliczenieVat.Location = new System.Drawing.Point(12, 395);
             this.cmbWyliczenieVat.Name = "cmbWyliczenieVat";
             this.cmbWyliczenieVat.Size = new System.Drawing.Size(248, 21);
             this.cmbWyliczenieVat.TabIndex = 58;
-            this.cmbWyliczenieVat.ValueMember = "Key";
+            this.cmbWyliczenieVat.ValueMember = "Value";
             this.cmbWyliczenieVat.SelectedIndexChanged += new System.EventHandler(this.cmbWyliczenieVat_SelectedIndexChanged);
             // 
             // dtpWyliczenieVat

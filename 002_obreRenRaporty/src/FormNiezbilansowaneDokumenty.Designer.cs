@@ -104,9 +104,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueStatusy.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueStatusy.Properties.DisplayMember = "Value";
+            this.lueStatusy.Properties.DisplayMember = "Name";
             this.lueStatusy.Properties.NullText = "";
-            this.lueStatusy.Properties.ValueMember = "Key";
+            this.lueStatusy.Properties.ValueMember = "Value";
             this.lueStatusy.Size = new System.Drawing.Size(225, 20);
             this.lueStatusy.TabIndex = 23;
             this.lueStatusy.EditValueChanged += new System.EventHandler(this.lueStatusy_EditValueChanged);

@@ -420,9 +420,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueCzyGrupy.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueCzyGrupy.Properties.DisplayMember = "Value";
+            this.lueCzyGrupy.Properties.DisplayMember = "Wartosc";
             this.lueCzyGrupy.Properties.NullText = "";
-            this.lueCzyGrupy.Properties.ValueMember = "Key";
+            this.lueCzyGrupy.Properties.ValueMember = "IdWartosc";
             this.lueCzyGrupy.Size = new System.Drawing.Size(243, 20);
             this.lueCzyGrupy.TabIndex = 15;
             this.lueCzyGrupy.EditValueChanged += new System.EventHandler(this.lueCzyGrupy_EditValueChanged);
@@ -435,9 +435,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueMPK.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueMPK.Properties.DisplayMember = "Value";
+            this.lueMPK.Properties.DisplayMember = "Wartosc";
             this.lueMPK.Properties.NullText = "";
-            this.lueMPK.Properties.ValueMember = "Key";
+            this.lueMPK.Properties.ValueMember = "IdWartosc";
             this.lueMPK.Size = new System.Drawing.Size(243, 20);
             this.lueMPK.TabIndex = 14;
             // 
@@ -449,9 +449,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontoNRozr.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontoNRozr.Properties.DisplayMember = "Value";
+            this.lueKontoNRozr.Properties.DisplayMember = "Wartosc";
             this.lueKontoNRozr.Properties.NullText = "";
-            this.lueKontoNRozr.Properties.ValueMember = "Key";
+            this.lueKontoNRozr.Properties.ValueMember = "IdWartosc";
             this.lueKontoNRozr.Size = new System.Drawing.Size(243, 20);
             this.lueKontoNRozr.TabIndex = 13;
             this.lueKontoNRozr.EditValueChanged += new System.EventHandler(this.lueKontoNRozr_EditValueChanged);
@@ -464,9 +464,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontoRozr.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontoRozr.Properties.DisplayMember = "Value";
+            this.lueKontoRozr.Properties.DisplayMember = "Wartosc";
             this.lueKontoRozr.Properties.NullText = "";
-            this.lueKontoRozr.Properties.ValueMember = "Key";
+            this.lueKontoRozr.Properties.ValueMember = "IdWartosc";
             this.lueKontoRozr.Size = new System.Drawing.Size(243, 20);
             this.lueKontoRozr.TabIndex = 12;
             this.lueKontoRozr.EditValueChanged += new System.EventHandler(this.lueKontoRozr_EditValueChanged);
@@ -479,9 +479,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueBilansowe.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueBilansowe.Properties.DisplayMember = "Value";
+            this.lueBilansowe.Properties.DisplayMember = "Wartosc";
             this.lueBilansowe.Properties.NullText = "";
-            this.lueBilansowe.Properties.ValueMember = "Key";
+            this.lueBilansowe.Properties.ValueMember = "IdWartosc";
             this.lueBilansowe.Size = new System.Drawing.Size(243, 20);
             this.lueBilansowe.TabIndex = 11;
             // 
@@ -493,9 +493,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueSalda.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueSalda.Properties.DisplayMember = "Value";
+            this.lueSalda.Properties.DisplayMember = "Wartosc";
             this.lueSalda.Properties.NullText = "";
-            this.lueSalda.Properties.ValueMember = "Key";
+            this.lueSalda.Properties.ValueMember = "IdWartosc";
             this.lueSalda.Size = new System.Drawing.Size(243, 20);
             this.lueSalda.TabIndex = 10;
             this.lueSalda.EditValueChanged += new System.EventHandler(this.lueSalda_EditValueChanged);
@@ -508,9 +508,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueObroty.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueObroty.Properties.DisplayMember = "Value";
+            this.lueObroty.Properties.DisplayMember = "Wartosc";
             this.lueObroty.Properties.NullText = "";
-            this.lueObroty.Properties.ValueMember = "Key";
+            this.lueObroty.Properties.ValueMember = "IdWartosc";
             this.lueObroty.Size = new System.Drawing.Size(243, 20);
             this.lueObroty.TabIndex = 9;
             // 
@@ -522,9 +522,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueZatwierdzone.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueZatwierdzone.Properties.DisplayMember = "Value";
+            this.lueZatwierdzone.Properties.DisplayMember = "Wartosc";
             this.lueZatwierdzone.Properties.NullText = "";
-            this.lueZatwierdzone.Properties.ValueMember = "Key";
+            this.lueZatwierdzone.Properties.ValueMember = "IdWartosc";
             this.lueZatwierdzone.Size = new System.Drawing.Size(243, 20);
             this.lueZatwierdzone.TabIndex = 7;
             // 
@@ -536,9 +536,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueDokumenty.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueDokumenty.Properties.DisplayMember = "Value";
+            this.lueDokumenty.Properties.DisplayMember = "Wartosc";
             this.lueDokumenty.Properties.NullText = "";
-            this.lueDokumenty.Properties.ValueMember = "Key";
+            this.lueDokumenty.Properties.ValueMember = "IdWartosc";
             this.lueDokumenty.Size = new System.Drawing.Size(163, 20);
             this.lueDokumenty.TabIndex = 50;
             this.lueDokumenty.EditValueChanged += new System.EventHandler(this.lueDokumenty_EditValueChanged);

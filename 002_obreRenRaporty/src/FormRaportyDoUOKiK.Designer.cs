@@ -118,14 +118,14 @@ namespace obreRen.Raporty
             // 
             // cmbRodzajRaportu
             // 
-            this.cmbRodzajRaportu.DisplayMember = "Value";
+            this.cmbRodzajRaportu.DisplayMember = "Nazwa";
             this.cmbRodzajRaportu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRodzajRaportu.FormattingEnabled = true;
             this.cmbRodzajRaportu.Location = new System.Drawing.Point(14, 29);
             this.cmbRodzajRaportu.Name = "cmbRodzajRaportu";
             this.cmbRodzajRaportu.Size = new System.Drawing.Size(259, 21);
             this.cmbRodzajRaportu.TabIndex = 11;
-            this.cmbRodzajRaportu.ValueMember = "Key";
+            this.cmbRodzajRaportu.ValueMember = "Id";
             // 
             // label4
             // 

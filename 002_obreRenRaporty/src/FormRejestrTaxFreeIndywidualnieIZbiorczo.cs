@@ -316,14 +316,14 @@ namespace obreRen.Raporty
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Nazwa";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(9, 355);
             this.cmbKontrahent.Name = "cmbKontrahent";
             this.cmbKontrahent.Size = new System.Drawing.Size(248, 21);
             this.cmbKontrahent.TabIndex = 108;
-            this.cmbKontrahent.ValueMember = "Key";
+            this.cmbKontrahent.ValueMember = "Id";
             this.cmbKontrahent.SelectedIndexChanged += new System.EventHandler(this.cmbKontrahent_SelectedIndexChanged);
             // 
             // ucKontrahenciWybor
@@ -337,14 +337,14 @@ namespace obreRen.Raporty
             // 
             // cmbWyborMPZ
             // 
-            this.cmbWyborMPZ.DisplayMember = "Value";
+            this.cmbWyborMPZ.DisplayMember = "Nazwa";
             this.cmbWyborMPZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWyborMPZ.FormattingEnabled = true;
             this.cmbWyborMPZ.Location = new System.Drawing.Point(9, 328);
             this.cmbWyborMPZ.Name = "cmbWyborMPZ";
             this.cmbWyborMPZ.Size = new System.Drawing.Size(248, 21);
             this.cmbWyborMPZ.TabIndex = 106;
-            this.cmbWyborMPZ.ValueMember = "Key";
+            this.cmbWyborMPZ.ValueMember = "Id";
             this.cmbWyborMPZ.SelectedIndexChanged += new System.EventHandler(this.cmbWyborMPZ_SelectedIndexChanged);
             // 
             // tbNumerDokumentu
@@ -397,14 +397,14 @@ namespace obreRen.Raporty
             // 
             // cmbDatyWystawienia
             // 
-            this.cmbDatyWystawienia.DisplayMember = "Value";
+            this.cmbDatyWystawienia.DisplayMember = "Nazwa";
             this.cmbDatyWystawienia.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDatyWystawienia.FormattingEnabled = true;
             this.cmbDatyWystawienia.Location = new System.Drawing.Point(280, 189);
             this.cmbDatyWystawienia.Name = "cmbDatyWystawienia";
             this.cmbDatyWystawienia.Size = new System.Drawing.Size(237, 21);
             this.cmbDatyWystawienia.TabIndex = 99;
-            this.cmbDatyWystawienia.ValueMember = "Key";
+            this.cmbDatyWystawienia.ValueMember = "Id";
             this.cmbDatyWystawienia.SelectedIndexChanged += new System.EventHandler(this.cmbDatyWystawienia_SelectedIndexChanged);
             // 
             // nudRok

@@ -82,14 +82,14 @@ namespace obreRen.Raporty {
             // 
             // cmbKonta
             // 
-            this.cmbKonta.DisplayMember = "Value";
+            this.cmbKonta.DisplayMember = "Nazwa";
             this.cmbKonta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKonta.FormattingEnabled = true;
             this.cmbKonta.Location = new System.Drawing.Point(6, 20);
             this.cmbKonta.Name = "cmbKonta";
             this.cmbKonta.Size = new System.Drawing.Size(219, 21);
             this.cmbKonta.TabIndex = 1;
-            this.cmbKonta.ValueMember = "Key";
+            this.cmbKonta.ValueMember = "Id";
             this.cmbKonta.SelectedIndexChanged += new System.EventHandler(this.cmbKonta_SelectedIndexChanged);
             // 
             // groupBox1

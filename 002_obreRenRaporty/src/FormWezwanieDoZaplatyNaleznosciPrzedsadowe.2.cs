@@ -359,9 +359,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontrahent.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontrahent.Properties.DisplayMember = "Value";
+            this.lueKontrahent.Properties.DisplayMember = "Nazwa";
             this.lueKontrahent.Properties.NullText = "";
-            this.lueKontrahent.Properties.ValueMember = "Key";
+            this.lueKontrahent.Properties.ValueMember = "Id";
             this.lueKontrahent.Size = new System.Drawing.Size(221, 20);
             this.lueKontrahent.TabIndex = 11;
             this.lueKontrahent.EditValueChanged += new System.EventHandler(this.lueKontrahent_EditValueChanged);
@@ -404,9 +404,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKonta.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKonta.Properties.DisplayMember = "Value";
+            this.lueKonta.Properties.DisplayMember = "Nazwa";
             this.lueKonta.Properties.NullText = "";
-            this.lueKonta.Properties.ValueMember = "Key";
+            this.lueKonta.Properties.ValueMember = "Id";
             this.lueKonta.Size = new System.Drawing.Size(221, 20);
             this.lueKonta.TabIndex = 7;
             this.lueKonta.EditValueChanged += new System.EventHandler(this.lueKonta_EditValueChanged);
@@ -419,9 +419,9 @@ namespace obreRen.Raporty {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.luePrzeterminowanie.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.luePrzeterminowanie.Properties.DisplayMember = "Value";
+            this.luePrzeterminowanie.Properties.DisplayMember = "Nazwa";
             this.luePrzeterminowanie.Properties.NullText = "";
-            this.luePrzeterminowanie.Properties.ValueMember = "Key";
+            this.luePrzeterminowanie.Properties.ValueMember = "Id";
             this.luePrzeterminowanie.Size = new System.Drawing.Size(221, 20);
             this.luePrzeterminowanie.TabIndex = 6;
             this.luePrzeterminowanie.EditValueChanged += new System.EventHandler(this.luePrzeterminowanie_EditValueChanged);

@@ -281,9 +281,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueNaleznosciZobowiazania.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueNaleznosciZobowiazania.Properties.DisplayMember = "Value";
+            this.lueNaleznosciZobowiazania.Properties.DisplayMember = "Wartosc";
             this.lueNaleznosciZobowiazania.Properties.NullText = "";
-            this.lueNaleznosciZobowiazania.Properties.ValueMember = "Key";
+            this.lueNaleznosciZobowiazania.Properties.ValueMember = "Klucz";
             this.lueNaleznosciZobowiazania.Size = new System.Drawing.Size(172, 20);
             this.lueNaleznosciZobowiazania.TabIndex = 148;
             // 
@@ -303,9 +303,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontrahenci.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontrahenci.Properties.DisplayMember = "Value";
+            this.lueKontrahenci.Properties.DisplayMember = "Wartosc";
             this.lueKontrahenci.Properties.NullText = "";
-            this.lueKontrahenci.Properties.ValueMember = "Key";
+            this.lueKontrahenci.Properties.ValueMember = "Klucz";
             this.lueKontrahenci.Size = new System.Drawing.Size(172, 20);
             this.lueKontrahenci.TabIndex = 154;
             this.lueKontrahenci.EditValueChanged += new System.EventHandler(this.lueKontrahenci_EditValueChanged);

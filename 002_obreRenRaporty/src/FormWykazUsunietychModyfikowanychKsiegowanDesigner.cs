@@ -181,9 +181,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueTransakcje.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueTransakcje.Properties.DisplayMember = "Value";
+            this.lueTransakcje.Properties.DisplayMember = "Wartosc";
             this.lueTransakcje.Properties.NullText = "";
-            this.lueTransakcje.Properties.ValueMember = "Key";
+            this.lueTransakcje.Properties.ValueMember = "Klucz";
             this.lueTransakcje.Size = new System.Drawing.Size(202, 20);
             this.lueTransakcje.TabIndex = 9;
             this.lueTransakcje.EditValueChanged += new System.EventHandler(this.lueTransakcje_EditValueChanged);
@@ -196,9 +196,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueSymbolDokumentu.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueSymbolDokumentu.Properties.DisplayMember = "Value";
+            this.lueSymbolDokumentu.Properties.DisplayMember = "Wartosc";
             this.lueSymbolDokumentu.Properties.NullText = "";
-            this.lueSymbolDokumentu.Properties.ValueMember = "Key";
+            this.lueSymbolDokumentu.Properties.ValueMember = "Klucz";
             this.lueSymbolDokumentu.Size = new System.Drawing.Size(202, 20);
             this.lueSymbolDokumentu.TabIndex = 7;
             this.lueSymbolDokumentu.EditValueChanged += new System.EventHandler(this.lueSymbolDokumentu_EditValueChanged);
@@ -211,9 +211,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueOperacje.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueOperacje.Properties.DisplayMember = "Value";
+            this.lueOperacje.Properties.DisplayMember = "Wartosc";
             this.lueOperacje.Properties.NullText = "";
-            this.lueOperacje.Properties.ValueMember = "Key";
+            this.lueOperacje.Properties.ValueMember = "Klucz";
             this.lueOperacje.Size = new System.Drawing.Size(202, 20);
             this.lueOperacje.TabIndex = 6;
             // 

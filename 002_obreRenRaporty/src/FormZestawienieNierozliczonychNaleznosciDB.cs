@@ -202,9 +202,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKontrahent.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKontrahent.Properties.DisplayMember = "Value";
+            this.lueKontrahent.Properties.DisplayMember = "description";
             this.lueKontrahent.Properties.NullText = "";
-            this.lueKontrahent.Properties.ValueMember = "Key";
+            this.lueKontrahent.Properties.ValueMember = "value";
             this.lueKontrahent.Size = new System.Drawing.Size(209, 20);
             this.lueKontrahent.TabIndex = 74;
             this.lueKontrahent.EditValueChanged += new System.EventHandler(this.lueKontrahent_EditValueChanged);
@@ -217,9 +217,9 @@ namespace obreRen.Raporty
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueKonta.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Value", "")});
-            this.lueKonta.Properties.DisplayMember = "Value";
+            this.lueKonta.Properties.DisplayMember = "description";
             this.lueKonta.Properties.NullText = "";
-            this.lueKonta.Properties.ValueMember = "Key";
+            this.lueKonta.Properties.ValueMember = "value";
             this.lueKonta.Size = new System.Drawing.Size(209, 20);
             this.lueKonta.TabIndex = 75;
             this.lueKonta.EditValueChanged += new System.EventHandler(this.lueKonta_EditValueChanged);

@@ -35,14 +35,14 @@ namespace obreRen.Raporty
             // 
             // cmbDaty
             // 
-            this.cmbDaty.DisplayMember = "Value";
+            this.cmbDaty.DisplayMember = "Nazwa";
             this.cmbDaty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDaty.FormattingEnabled = true;
             this.cmbDaty.Location = new System.Drawing.Point(12, 12);
             this.cmbDaty.Name = "cmbDaty";
             this.cmbDaty.Size = new System.Drawing.Size(243, 21);
             this.cmbDaty.TabIndex = 1;
-            this.cmbDaty.ValueMember = "Value";
+            this.cmbDaty.ValueMember = "Id";
             this.cmbDaty.SelectedIndexChanged += new System.EventHandler(this.cmbDaty_SelectedIndexChanged);
             // 
             // labOd
@@ -79,25 +79,25 @@ namespace obreRen.Raporty
             // 
             // cmbAnalitykaKontrahentami
             // 
-            this.cmbAnalitykaKontrahentami.DisplayMember = "Value";
+            this.cmbAnalitykaKontrahentami.DisplayMember = "Nazwa";
             this.cmbAnalitykaKontrahentami.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAnalitykaKontrahentami.FormattingEnabled = true;
             this.cmbAnalitykaKontrahentami.Location = new System.Drawing.Point(12, 39);
             this.cmbAnalitykaKontrahentami.Name = "cmbAnalitykaKontrahentami";
             this.cmbAnalitykaKontrahentami.Size = new System.Drawing.Size(243, 21);
             this.cmbAnalitykaKontrahentami.TabIndex = 6;
-            this.cmbAnalitykaKontrahentami.ValueMember = "Key";
+            this.cmbAnalitykaKontrahentami.ValueMember = "Id";
             // 
             // cmbKonta
             // 
-            this.cmbKonta.DisplayMember = "Value";
+            this.cmbKonta.DisplayMember = "Nazwa";
             this.cmbKonta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKonta.FormattingEnabled = true;
             this.cmbKonta.Location = new System.Drawing.Point(12, 66);
             this.cmbKonta.Name = "cmbKonta";
             this.cmbKonta.Size = new System.Drawing.Size(243, 21);
             this.cmbKonta.TabIndex = 7;
-            this.cmbKonta.ValueMember = "Key";
+            this.cmbKonta.ValueMember = "Id";
             // 
             // tbKonta
             // 
@@ -108,14 +108,14 @@ namespace obreRen.Raporty
             // 
             // cmbKontrahent
             // 
-            this.cmbKontrahent.DisplayMember = "Value";
+            this.cmbKontrahent.DisplayMember = "Nazwa";
             this.cmbKontrahent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahent.FormattingEnabled = true;
             this.cmbKontrahent.Location = new System.Drawing.Point(12, 93);
             this.cmbKontrahent.Name = "cmbKontrahent";
             this.cmbKontrahent.Size = new System.Drawing.Size(243, 21);
             this.cmbKontrahent.TabIndex = 9;
-            this.cmbKontrahent.ValueMember = "Key";
+            this.cmbKontrahent.ValueMember = "Id";
             // 
             // ucKontrahenciWybor
             // 
@@ -137,49 +137,49 @@ namespace obreRen.Raporty
             // 
             // cmbOkresy
             // 
-            this.cmbOkresy.DisplayMember = "Value";
+            this.cmbOkresy.DisplayMember = "Nazwa";
             this.cmbOkresy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbOkresy.FormattingEnabled = true;
             this.cmbOkresy.Location = new System.Drawing.Point(12, 149);
             this.cmbOkresy.Name = "cmbOkresy";
             this.cmbOkresy.Size = new System.Drawing.Size(243, 21);
             this.cmbOkresy.TabIndex = 12;
-            this.cmbOkresy.ValueMember = "Key";
+            this.cmbOkresy.ValueMember = "Id";
             this.cmbOkresy.SelectedIndexChanged += new System.EventHandler(this.cmbOkresy_SelectedIndexChanged);
             // 
             // cmbKontrahenciPrzedzial
             // 
-            this.cmbKontrahenciPrzedzial.DisplayMember = "Value";
+            this.cmbKontrahenciPrzedzial.DisplayMember = "Nazwa";
             this.cmbKontrahenciPrzedzial.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbKontrahenciPrzedzial.FormattingEnabled = true;
             this.cmbKontrahenciPrzedzial.Location = new System.Drawing.Point(264, 149);
             this.cmbKontrahenciPrzedzial.Name = "cmbKontrahenciPrzedzial";
             this.cmbKontrahenciPrzedzial.Size = new System.Drawing.Size(235, 21);
             this.cmbKontrahenciPrzedzial.TabIndex = 13;
-            this.cmbKontrahenciPrzedzial.ValueMember = "Key";
+            this.cmbKontrahenciPrzedzial.ValueMember = "Id";
             this.cmbKontrahenciPrzedzial.Visible = false;
             // 
             // cmbNierozliczoneZaplaty
             // 
-            this.cmbNierozliczoneZaplaty.DisplayMember = "Value";
+            this.cmbNierozliczoneZaplaty.DisplayMember = "Nazwa";
             this.cmbNierozliczoneZaplaty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbNierozliczoneZaplaty.FormattingEnabled = true;
             this.cmbNierozliczoneZaplaty.Location = new System.Drawing.Point(12, 176);
             this.cmbNierozliczoneZaplaty.Name = "cmbNierozliczoneZaplaty";
             this.cmbNierozliczoneZaplaty.Size = new System.Drawing.Size(243, 21);
             this.cmbNierozliczoneZaplaty.TabIndex = 14;
-            this.cmbNierozliczoneZaplaty.ValueMember = "Key";
+            this.cmbNierozliczoneZaplaty.ValueMember = "Id";
             // 
             // cmbGrupaKontrahentow
             // 
-            this.cmbGrupaKontrahentow.DisplayMember = "Value";
+            this.cmbGrupaKontrahentow.DisplayMember = "Nazwa";
             this.cmbGrupaKontrahentow.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbGrupaKontrahentow.FormattingEnabled = true;
             this.cmbGrupaKontrahentow.Location = new System.Drawing.Point(12, 203);
             this.cmbGrupaKontrahentow.Name = "cmbGrupaKontrahentow";
             this.cmbGrupaKontrahentow.Size = new System.Drawing.Size(243, 21);
             this.cmbGrupaKontrahentow.TabIndex = 15;
-            this.cmbGrupaKontrahentow.ValueMember = "Key";
+            this.cmbGrupaKontrahentow.ValueMember = "Id";
             this.cmbGrupaKontrahentow.SelectedIndexChanged += new System.EventHandler(this.cmbGrupaKontrahentow_SelectedIndexChanged);
             // 
             // ucGrupyKthWybor

@@ -531,9 +531,9 @@ namespace obreRen.Slowniki
             lueStronaUjemna.Name = "lueStronaUjemna";
             lueStronaUjemna.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             lueStronaUjemna.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "") });
-            lueStronaUjemna.Properties.DisplayMember = "Key";
+            lueStronaUjemna.Properties.DisplayMember = "Nazwa";
             lueStronaUjemna.Properties.NullText = "";
-            lueStronaUjemna.Properties.ValueMember = "Value";
+            lueStronaUjemna.Properties.ValueMember = "Wartosc";
             lueStronaUjemna.Size = new System.Drawing.Size(121, 20);
             lueStronaUjemna.TabIndex = 8;
             // 
@@ -544,9 +544,9 @@ namespace obreRen.Slowniki
             lueStronaDodatnia.Name = "lueStronaDodatnia";
             lueStronaDodatnia.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             lueStronaDodatnia.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "") });
-            lueStronaDodatnia.Properties.DisplayMember = "Key";
+            lueStronaDodatnia.Properties.DisplayMember = "Nazwa";
             lueStronaDodatnia.Properties.NullText = "";
-            lueStronaDodatnia.Properties.ValueMember = "Value";
+            lueStronaDodatnia.Properties.ValueMember = "Wartosc";
             lueStronaDodatnia.Size = new System.Drawing.Size(121, 20);
             lueStronaDodatnia.TabIndex = 6;
             // 

@@ -813,9 +813,9 @@ namespace obreRen.Slowniki
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueDataWplywu.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "")});
-            this.lueDataWplywu.Properties.DisplayMember = "Key";
+            this.lueDataWplywu.Properties.DisplayMember = "Nazwa";
             this.lueDataWplywu.Properties.NullText = "";
-            this.lueDataWplywu.Properties.ValueMember = "Value";
+            this.lueDataWplywu.Properties.ValueMember = "Wartosc";
             this.lueDataWplywu.Size = new System.Drawing.Size(300, 20);
             this.lueDataWplywu.TabIndex = 5;
             // 
@@ -828,9 +828,9 @@ namespace obreRen.Slowniki
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.luePlatnoscOd.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "")});
-            this.luePlatnoscOd.Properties.DisplayMember = "Key";
+            this.luePlatnoscOd.Properties.DisplayMember = "Nazwa";
             this.luePlatnoscOd.Properties.NullText = "";
-            this.luePlatnoscOd.Properties.ValueMember = "Value";
+            this.luePlatnoscOd.Properties.ValueMember = "Wartosc";
             this.luePlatnoscOd.Size = new System.Drawing.Size(158, 20);
             this.luePlatnoscOd.TabIndex = 6;
             // 
@@ -843,9 +843,9 @@ namespace obreRen.Slowniki
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueOdliczenie.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "")});
-            this.lueOdliczenie.Properties.DisplayMember = "Key";
+            this.lueOdliczenie.Properties.DisplayMember = "Nazwa";
             this.lueOdliczenie.Properties.NullText = "";
-            this.lueOdliczenie.Properties.ValueMember = "Value";
+            this.lueOdliczenie.Properties.ValueMember = "Wartosc";
             this.lueOdliczenie.Size = new System.Drawing.Size(300, 20);
             this.lueOdliczenie.TabIndex = 7;
             // 

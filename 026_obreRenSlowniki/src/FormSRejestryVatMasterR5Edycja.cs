@@ -545,9 +545,9 @@ namespace obreRen.Slowniki
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lueDataWplywu.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "")});
-            this.lueDataWplywu.Properties.DisplayMember = "Key";
+            this.lueDataWplywu.Properties.DisplayMember = "Nazwa";
             this.lueDataWplywu.Properties.NullText = "";
-            this.lueDataWplywu.Properties.ValueMember = "Value";
+            this.lueDataWplywu.Properties.ValueMember = "Wartosc";
             this.lueDataWplywu.Size = new System.Drawing.Size(307, 20);
             this.lueDataWplywu.TabIndex = 4;
             // 
@@ -560,9 +560,9 @@ namespace obreRen.Slowniki
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.luePlatnoscOd.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Key", "")});
-            this.luePlatnoscOd.Properties.DisplayMember = "Key";
+            this.luePlatnoscOd.Properties.DisplayMember = "Nazwa";
             this.luePlatnoscOd.Properties.NullText = "";
-            this.luePlatnoscOd.Properties.ValueMember = "Value";
+            this.luePlatnoscOd.Properties.ValueMember = "Wartosc";
             this.luePlatnoscOd.Size = new System.Drawing.Size(158, 20);
             this.luePlatnoscOd.TabIndex = 5;
             // 

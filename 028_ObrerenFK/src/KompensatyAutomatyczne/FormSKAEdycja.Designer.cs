@@ -479,9 +479,9 @@ namespace obreRen.FK.KompensatyAutomatyczne
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
       this.lueDataDoWydruku.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("tekst", "")});
-      this.lueDataDoWydruku.Properties.DisplayMember = "tekst";
+      this.lueDataDoWydruku.Properties.DisplayMember = "Nazwa";
       this.lueDataDoWydruku.Properties.NullText = "";
-      this.lueDataDoWydruku.Properties.ValueMember = "wartosc";
+      this.lueDataDoWydruku.Properties.ValueMember = "Id";
       this.lueDataDoWydruku.Size = new System.Drawing.Size(135, 20);
       this.lueDataDoWydruku.TabIndex = 60;
       // 
@@ -516,9 +516,9 @@ namespace obreRen.FK.KompensatyAutomatyczne
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
       this.lueRozrachunki.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("tekst", "")});
-      this.lueRozrachunki.Properties.DisplayMember = "tekst";
+      this.lueRozrachunki.Properties.DisplayMember = "Nazwa";
       this.lueRozrachunki.Properties.NullText = "";
-      this.lueRozrachunki.Properties.ValueMember = "wartosc";
+      this.lueRozrachunki.Properties.ValueMember = "Id";
       this.lueRozrachunki.Size = new System.Drawing.Size(235, 20);
       this.lueRozrachunki.TabIndex = 56;
       // 
@@ -661,9 +661,9 @@ namespace obreRen.FK.KompensatyAutomatyczne
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
       this.lueTerminRodzaj.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("tekst", "")});
-      this.lueTerminRodzaj.Properties.DisplayMember = "tekst";
+      this.lueTerminRodzaj.Properties.DisplayMember = "Nazwa";
       this.lueTerminRodzaj.Properties.NullText = "";
-      this.lueTerminRodzaj.Properties.ValueMember = "wartosc";
+      this.lueTerminRodzaj.Properties.ValueMember = "Id";
       this.lueTerminRodzaj.Size = new System.Drawing.Size(116, 20);
       this.lueTerminRodzaj.TabIndex = 3;
       // 

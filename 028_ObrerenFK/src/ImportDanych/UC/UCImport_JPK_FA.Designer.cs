@@ -206,7 +206,7 @@ namespace obreRen.FK.ImportDanych.UC
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Nazwa", "", 17, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default)});
             this.lueWyborImp.Properties.DisplayMember = "Nazwa";
             this.lueWyborImp.Properties.NullText = "";
-            this.lueWyborImp.Properties.ValueMember = "Nazwa";
+            this.lueWyborImp.Properties.ValueMember = "Wartosc";
             this.lueWyborImp.Size = new System.Drawing.Size(139, 20);
             this.lueWyborImp.TabIndex = 5;
             this.lueWyborImp.EditValueChanged += new System.EventHandler(this.lueWyborImp_EditValueChanged);
