@@ -103,6 +103,7 @@ namespace obreRen.Utils
             Konfiguruj();
             master._Detale.Add(this);
             master.SelectedEntityChanged += (sender, e) => Master = master.bsLista.Current;
+            Master = master.bsLista.Current;
         }
 
         /// <summary>

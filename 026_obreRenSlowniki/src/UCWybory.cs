@@ -87,7 +87,7 @@ namespace obreRen.Slowniki
     /// <summary>The list a UCWyborZListy opens: one row chosen, or several ticked when multi.</summary>
     public class FormWyborZListy : XtraForm
     {
-        private readonly ListBox lista = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+        private readonly ListBox lista = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, FormattingEnabled = true };
 
         public FormWyborZListy(string tytul, IList wiersze, Func<object, string> tekst, bool multi, IEnumerable<object> wybrane)
         {

@@ -71,7 +71,9 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler CollectionChanged;
         public EditorButton this[int index] => (EditorButton)List[index];
         public int Add(EditorButton b) => List.Add(b);
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) List.Add(b); }
+        internal EditorButton Default;
+        /// <summary>Designer code lists all of an editor's buttons, so they take the place of its default one.</summary>
+        public void AddRange(EditorButton[] buttons) { if (Default != null && List.Contains(Default)) List.Remove(Default); Default = null; foreach (var b in buttons) List.Add(b); }
         public int IndexOf(EditorButton b) => List.IndexOf(b);
         public void Insert(int index, EditorButton b) => List.Insert(index, b);
         public void Remove(EditorButton b) => List.Remove(b);

@@ -79,7 +79,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles textEditStyle;
-        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public RepositoryItemButtonEdit()
+        {
+            // A plain button editor starts with its one ellipsis button; popup, spin and time editors draw their own.
+            if (GetType() == typeof(RepositoryItemButtonEdit)) Buttons.Add(Buttons.Default = new EditorButton());
+            Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
+        }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;

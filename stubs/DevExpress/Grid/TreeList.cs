@@ -132,6 +132,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : TreeView, ISupportInitialize
     {
         object dataSource, stateImages;
+        Image[] readImages = new Image[0];
         IBindingList observed;
         int init;
 
@@ -166,13 +167,24 @@ namespace DevExpress.XtraTreeList
         public new object StateImageList
         {
             get => stateImages;
-            set
+            set { stateImages = value; ReadStateImages(); }
+        }
+        /// <summary>Takes the list's images as they are now: a form may fill the list after assigning it.</summary>
+        void ReadStateImages()
+        {
+            var il = stateImages as ImageList;
+            var images = ((stateImages as ImageCollection)?.Images ?? stateImages as IEnumerable<Image>)?.ToArray();
+            if (il == null && images != null)
             {
-                stateImages = value;
-                var il = value as ImageList;
-                if (il == null && value is IEnumerable<Image> images) { il = new ImageList(); foreach (var i in images) il.Images.Add(i); }
-                base.StateImageList = il;
+                il = base.StateImageList;
+                if (il == null || !images.SequenceEqual(readImages)) { il = new ImageList(); il.Images.AddRange(images); readImages = images; }
             }
+            if (base.StateImageList != il) base.StateImageList = il;
+        }
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x000F) ReadStateImages(); // WM_PAINT
+            base.WndProc(ref m);
         }
         TreeListNode FocusedNode { get => SelectedNode as TreeListNode; set => SelectedNode = value; }
 
