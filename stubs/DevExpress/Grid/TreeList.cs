@@ -174,7 +174,7 @@ namespace DevExpress.XtraTreeList
         {
             var il = stateImages as ImageList;
             var images = ((stateImages as ImageCollection)?.Images ?? stateImages as IEnumerable<Image>)?.ToArray();
-            if (il == null && images != null)
+            if (il == null && images?.Length > 0)
             {
                 il = base.StateImageList;
                 if (il == null || !images.SequenceEqual(readImages)) { il = new ImageList(); il.Images.AddRange(images); readImages = images; }

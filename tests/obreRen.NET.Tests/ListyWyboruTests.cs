@@ -1,0 +1,56 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using obreRen.Slowniki;
+using obreRen.Utils;
+using Xunit;
+
+namespace obreRen.NET.Tests
+{
+    /// <summary>Picker lists whose member names meet their items, and detail panels that follow their master, from the start.</summary>
+    public class ListyWyboruTests
+    {
+        const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
+
+        static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, Wszystkie).GetValue(o);
+
+        static IList Lista(UCWzorzecLista uc) => Pole<BindingSource>(uc, "bsLista").List;
+
+        [Fact]
+        public void Ageing_report_takes_the_chosen_contractor_and_payables()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormWiekowanieZN", Start.XmlOkresu()), f =>
+            {
+                var kontrahenci = Pole<LookUpEdit>(f, "lueKontrahenci");
+                kontrahenci.ItemIndex = 1;
+                Assert.Equal("Wybrany kontrahent", kontrahenci.Text);
+                var wybor = Pole<UCKontrahenciWybor>(f, "ucKontrahenciWybor");
+                Assert.True(wybor.Visible);
+                wybor.SYNORIX = "K0001";
+                Pole<LookUpEdit>(f, "lueNaleznosciZobowiazania").ItemIndex = 1;
+                var parametry = f.GetType().GetMethod("ZwrocParametry", Wszystkie).Invoke(f, null);
+                Assert.Equal("K0001", parametry.GetType().GetProperty("IdKontrahenta").GetValue(parametry));
+                Assert.Equal("Z", parametry.GetType().GetProperty("NaleznosciZobowiazania").GetValue(parametry));
+            });
+        }
+
+        [Fact]
+        public void Users_screen_details_show_the_first_row_on_opening()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.Uzytkownicy.FormMUzytkownicy", Start.Xml("@P_ID_FIRMY", "1")), f =>
+            {
+                var uzytkownik = Lista(Pole<UCWzorzecLista>(f, "ucUzUzytkownicy2Z"))[0];
+                var sciezki = Pole<UCWzorzecLista>(f, "ucUzSciezkiObiegu");
+                Assert.Same(uzytkownik, sciezki.Master);
+                Assert.Same(Lista(Pole<UCWzorzecLista>(f, "ucUzMpkMpz_MPK"))[0], Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK").Master);
+                Assert.NotEmpty(Lista(Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK")));
+            });
+        }
+    }
+}
