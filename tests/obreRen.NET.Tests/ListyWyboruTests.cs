@@ -52,5 +52,21 @@ namespace obreRen.NET.Tests
                 Assert.NotEmpty(Lista(Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK")));
             });
         }
+
+        [Fact]
+        public void Uokik_screen_shows_the_receivables_report_and_settles()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.FormUOKiK", Start.XmlOkresu()), f =>
+            {
+                var raport = Kontrolki(f).OfType<obreRen.FK.RaportUOKiK.UC.UCRaportUOKiK>().First(r => r.Rodzaj == "N");
+                var siatka = Kontrolki(raport).OfType<DataGridView>().First(g => g.Height > 150);
+                int rysowania = 0;
+                siatka.Paint += (s, e) => rysowania++;
+                raport.GetType().GetMethod("Wykonaj", Wszystkie).Invoke(raport, null);
+                for (var koniec = DateTime.Now.AddSeconds(2); DateTime.Now < koniec; ) Application.DoEvents();
+                Assert.Equal(13, siatka.Rows.Count);
+                Assert.InRange(rysowania, 1, 20);
+            });
+        }
     }
 }

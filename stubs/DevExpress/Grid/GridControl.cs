@@ -180,6 +180,8 @@ namespace DevExpress.XtraGrid
                     RowHeadersVisible = gv.OptionsView.ShowIndicator;
                     ColumnHeadersVisible = gv.OptionsView.ShowColumnHeaders;
                     AutoSizeColumnsMode = gv.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                    // Columns that fill the width scroll only up and down (else the two scroll bars can make room for each other in turn without end).
+                    ScrollBars = gv.OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
                     AutoSizeRowsMode = gv.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
                     StandardTab = !gv.OptionsNavigation.UseTabKey;
                     ClipboardCopyMode = gv.OptionsClipboard.CopyColumnHeaders == DefaultBoolean.False ? DataGridViewClipboardCopyMode.EnableWithoutHeaderText : DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
