@@ -50,7 +50,6 @@ namespace obreRen.NET.Tests
         [InlineData("RapStanKontRozrachunkowych")]
         [InlineData("obreRen.Raporty.FormWiekowanieZN")]
         [InlineData("obreRen.Raporty.FormAnalizaZadluzenWgTerminowPlatnosciKontrahentami", "@P_ANALIZA_OBROTY", "0")]
-        [InlineData("obreRen.Raporty.FormAnalizaZaplatWgTerZapAnalitycznie")]
         [InlineData("RapZestawienieOdpisow")]
         [InlineData("RapZestawienieNaleznosciWgStatusowOdpisow")]
         [InlineData("obreRen.Raporty.FormZestawienieTransakcji1")]
@@ -114,7 +113,14 @@ namespace obreRen.NET.Tests
         [Fact]
         public void Payment_analysis_counts_the_days_late_from_the_due_date()
         {
-            var wiersze = Raport("obreRen.Raporty.FormAnalizaZaplatWgTerZapAnalitycznie").Cast<AnalizaZaplatWgTerZapAnalitycznieDTO>().ToList();
+            IList dane = null;
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormAnalizaZaplatWgTerZapAnalitycznie", Start.XmlOkresu()), f =>
+            {
+                ((DevExpress.XtraEditors.LookUpEdit)f.Controls.Find("lueOkres", true)[0]).ItemIndex = 0;     // all payments, not only the month's
+                dane = Dane(f);
+            });
+            var wiersze = dane.Cast<AnalizaZaplatWgTerZapAnalitycznieDTO>().ToList();
+            Assert.NotEmpty(wiersze);
             Assert.All(wiersze, w => Assert.Equal((w.Data_Zaplaty.Value - w.Termin_Zaplaty.Value).Days, w.Liczba_Dni));
         }
 
