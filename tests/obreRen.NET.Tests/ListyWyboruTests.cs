@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using obreRen.Raporty;
 using obreRen.Slowniki;
 using obreRen.Utils;
 using Xunit;
@@ -37,6 +38,9 @@ namespace obreRen.NET.Tests
                 var parametry = f.GetType().GetMethod("ZwrocParametry", Wszystkie).Invoke(f, null);
                 Assert.Equal("K0001", parametry.GetType().GetProperty("IdKontrahenta").GetValue(parametry));
                 Assert.Equal("Z", parametry.GetType().GetProperty("NaleznosciZobowiazania").GetValue(parametry));
+                // K0001 is a customer only: its payables' ageing holds no debt (all suppliers' 201/202 before the DAL sent the contractor)
+                var eksport = (IEnumerable<EksportParametry>)((FormRaport)f).UtworzRaport(true);
+                Assert.All(eksport.SelectMany(e => e.Dane.Cast<obreRen.DAL.Raporty.BOL.WiekowanieZNDTO>()), w => Assert.Equal(0m, w.Zadluz_Ogolem ?? 0m));
             });
         }
 

@@ -225,7 +225,7 @@ namespace obreRen.DAL.Raporty
                     SqlDbType = SqlDbType.Structured,
                     TypeName = "dbo.MpzTableType"
                 },
-                Parameter("@P_ID_KONTRAHENTA", null, SqlDbType.VarChar, 100),
+                Parameter("@P_ID_KONTRAHENTA", parametryRaportu.IdKontrahenta, SqlDbType.VarChar, 100),
             };
 
             #endregion
