@@ -762,13 +762,19 @@ BEGIN
     return_value := 0;
 END $$;
 
--- the document behind a view id (FormObrazDokumentu): a sales invoice (domestic or export) or its register entry
+-- the document behind a view id (FormObrazDokumentu): a debit/credit note, a sales invoice (domestic or export) or its register entry
 CREATE PROCEDURE efakt_zwroc_identyfikator_i_typ_dokumentu(p_id_dokumentu uuid DEFAULT NULL, INOUT p_id_faktury_sprzedazy uuid DEFAULT NULL,
     INOUT p_id_noty integer DEFAULT NULL, INOUT p_typ_dokumentu varchar DEFAULT NULL, INOUT p_typ_fk varchar DEFAULT NULL,
     INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
-    p_id_noty := NULL;
+    -- a debit/credit note: its own id and kind
+    SELECT n.id_noty_alt, n.id_noty, 'N' || n.obciazenie_uznanie, 'NOTA_OU' INTO p_id_faktury_sprzedazy, p_id_noty, p_typ_dokumentu, p_typ_fk
+      FROM noty_ou n WHERE n.id_noty_alt = p_id_dokumentu;
+    IF p_id_noty IS NOT NULL THEN
+        return_value := 0;
+        RETURN;
+    END IF;
     SELECT f.alt_key_fak, CASE WHEN f.czy_korygujaca = 'T' THEN 'KFS' ELSE 'FS' END, 'FAKTURA_SPRZEDAZY'
       INTO p_id_faktury_sprzedazy, p_typ_dokumentu, p_typ_fk
       FROM fakt_sprzedazy f

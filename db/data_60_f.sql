@@ -15,13 +15,15 @@ UPDATE rozrachunki_pozostale SET rpo_rpoid = id_ksiegowania WHERE id_ksiegowania
 -- symbols, accounts
 INSERT INTO s_dokumentow (id_firmy, symbol_dokumentu, opis, grupa, id_konta, wyroznik, f_transakcja, nota) VALUES
     (1, 'KOM', 'Kompensata', 'PK', NULL, 'KOM', 'T', 'N'),
-    (1, 'NO', 'Nota odsetkowa', 'PK', NULL, 'OUO', 'T', 'T')
+    (1, 'NO', 'Nota odsetkowa', 'PK', NULL, 'OUO', 'T', 'T'),
+    (1, 'NOU', 'Nota obciążeniowa/uznaniowa', 'PK', NULL, 'OUO', 'T', 'T')
 ON CONFLICT DO NOTHING;
 INSERT INTO plan_kont (id_konta, id_firmy, id_rok, konto, nazwa, poziom, f_ksiegowanie_dozwolone, f_rozrachunkowe, f_bilansowe, f_saldo,
                        f_zobowiazania_naleznosci, f_rozrachunki_pozostale, f_wynikowe)
 SELECT (SELECT max(id_konta) FROM plan_kont) + v.n, 1, 1, v.konto, v.nazwa, 1, 'T', 'N', v.bil, 'N', ' ', v.rpo, v.wyn
   FROM (VALUES (1, '245', 'Pożyczki pracownicze (pozostałe rozrachunki)', 'T', 'T', 'N'),
-               (2, '750', 'Przychody finansowe (odsetki)', 'N', 'N', 'T')) v(n, konto, nazwa, bil, rpo, wyn)
+               (2, '750', 'Przychody finansowe (odsetki)', 'N', 'N', 'T'),
+               (3, '760', 'Pozostałe przychody operacyjne', 'N', 'N', 'T')) v(n, konto, nazwa, bil, rpo, wyn)
  WHERE NOT EXISTS (SELECT 1 FROM plan_kont p WHERE p.id_rok = 1 AND p.konto = v.konto);
 
 DO $$
@@ -159,6 +161,31 @@ BEGIN
         CALL potwierdzenie_sald_dodaj(1, k.kth_kthid, 'D', make_date(y, 6, 30)::timestamp, NULL, v_saldo,
              'PLN', true, convert_to('%PDF-1.4 potwierdzenie salda ' || k.id_kontrahenta, 'UTF8'), 2, v_ean, k.kth_adres_email, rv);
     END LOOP;
+END $$;
+
+-- debit/credit notes of June: a contractual penalty for GAMMA (accepted and posted), a rebate for ALFA (accepted), a
+-- re-invoiced energy cost for SIGMA (new)
+DO $$
+DECLARE y int := extract(year from getdate()); v_id int; rv int;
+    s_nok int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NOK');
+    s_nur int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NUR');
+    s_nod int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NOD');
+    c_kara int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Kara za opóźnienie');
+    c_rabat int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Rabat roczny');
+    c_energia int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Refaktura energii');
+BEGIN
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nok, NULL, 'K0003', 1, c_kara,
+         make_date(y, 6, 10), 'Kara umowna za opóźnienie dostawy zamówienia 14/' || y || ' o 5 dni.', 'O', NULL, 1500, 1500, 0, false, false, false, true,
+         make_date(y, 6, 24), NULL, v_id, 'K', NULL, rv);
+    CALL noty_ou_akceptuj(v_id, 2, rv);
+    CALL noty_ou_ksieguj(v_id, 2, NULL, rv);
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nur, NULL, 'K0001', 1, c_rabat,
+         make_date(y, 6, 20), 'Rabat za przekroczenie progu obrotów w I półroczu.', 'U', 'RAB:rabat roczny', 615, 500, 115, false, false, true, true,
+         make_date(y, 7, 4), NULL, v_id, 'K', NULL, rv);
+    CALL noty_ou_akceptuj(v_id, 2, rv);
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nod, 'K0005', 'K0006', 1, c_energia,
+         make_date(y, 6, 28), 'Energia elektryczna w wynajmowanym lokalu, maj ' || y || '.', 'O', NULL, 320, 320, 0, false, false, false, true,
+         make_date(y, 7, 12), NULL, v_id, 'K', NULL, rv);
 END $$;
 
 SELECT setval(pg_get_serial_sequence('rozrachunki_pozostale', 'rpo_rpoid'), (SELECT max(rpo_rpoid) FROM rozrachunki_pozostale));

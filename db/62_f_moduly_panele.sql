@@ -1,0 +1,311 @@
+-- FK modules, the panels of 012 and 028 that FP.NotyOU.FormNotyOU, FP.ModulPS.FormModulPS and FK.KompensatyAutomatyczne.
+-- FormKompensatyAutomatyczne place (area F; SQL Server stand-in's database, PostgreSQL dialect, conventions in
+-- stubs/SqlServer/README.md): debit/credit notes (list, add, change, accept, transfer order, approve, post, unpost, delete,
+-- printout and XML image), balance confirmations (list, archived list, contacts, e-mail address), automatic offsets
+-- (contractors, their settlement items, amounts, generation, posting, archived offsets); with the tables of their own.
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- debit ('O') and credit ('U') notes of a company: numbered by symbol in the year (SYMBOL/nr/rok), posted as one document
+-- (ID_DOKUMENTU) on the symbol's accounts
+CREATE TABLE noty_ou (
+    id_noty                         serial PRIMARY KEY,
+    id_noty_alt                     uuid NOT NULL DEFAULT gen_random_uuid() UNIQUE,
+    id_firmy                        numeric(10,0) NOT NULL REFERENCES firmy,
+    id_mpz                          numeric(10,0) NOT NULL,
+    rok                             numeric(4,0) NOT NULL,
+    miesiac                         numeric(2,0) NOT NULL,
+    id_symbolu_noty                 integer NOT NULL REFERENCES noty_ou_symbole,
+    numer                           integer NOT NULL,
+    numer_pelny                     varchar(40) NOT NULL,
+    obciazenie_uznanie              varchar(1) NOT NULL CHECK (obciazenie_uznanie IN ('O', 'U')),
+    id_kontrahenta                  varchar(20) NOT NULL,
+    kontrahent_pracownik            varchar(1) NOT NULL DEFAULT 'K',
+    id_dostawcy                     varchar(20),
+    id_mpk                          numeric(10,0),                 -- the point (an MPZ) the note concerns
+    id_komentarza                   integer REFERENCES noty_ou_komentarze ON DELETE SET NULL,
+    data_wystawienia                timestamp NOT NULL,
+    termin_platnosci                timestamp,
+    tresc                           text,
+    symbole_dodatkowe               varchar(7000),
+    kwota_brutto                    numeric(18,2) NOT NULL,
+    kwota_netto                     numeric(18,2) NOT NULL,
+    kwota_vat                       numeric(18,2) NOT NULL DEFAULT 0,
+    uwagi                           varchar(2000),
+    f_inf_dodatkowe                 boolean NOT NULL DEFAULT false,
+    f_dane_wystawcy                 boolean NOT NULL DEFAULT false,
+    f_wyslany_email                 boolean NOT NULL DEFAULT false,
+    f_eobieg                        boolean NOT NULL DEFAULT false,
+    f_wydrukowana                   boolean NOT NULL DEFAULT false,
+    id_dokumentu                    integer REFERENCES dok_ksieg ON DELETE SET NULL,
+    id_zaakceptowal                 numeric(10,0),
+    data_akceptacji                 timestamp,
+    id_wydal_dyspozycje_przelewu    numeric(10,0),
+    data_dyspozycji_przelewu        timestamp,
+    id_zatwierdzil                  numeric(10,0),
+    data_zatwierdzenia              timestamp,
+    przelew                         varchar(1) NOT NULL DEFAULT 'N',
+    id_anulowal                     numeric(10,0),
+    data_anulowania                 timestamp,
+    wyslano_do_cw                   timestamp,
+    id_utworzyl                     numeric(10,0) NOT NULL DEFAULT id_uzytkownika_audyt(),
+    data_utworzenia                 timestamp NOT NULL DEFAULT getdate(),
+    id_modyfikowal                  numeric(10,0),
+    data_modyfikacji                timestamp,
+    UNIQUE (id_firmy, id_symbolu_noty, rok, numer)
+);
+
+-- the notes of a year and month (P_OBCIAZENIE_UZNANIE 'W': both kinds), of a contractor ('' all), of the symbols given
+-- (comma-separated, '' all), only those not posted (P_NIEZAKSIEGOWANE 'T'), of the MPZ listed (none: all)
+CREATE OR REPLACE PROCEDURE noty__ou_lista(p_id_firmy numeric DEFAULT NULL, p_formularz varchar DEFAULT NULL, p_miesiac numeric DEFAULT NULL,
+    p_rok numeric DEFAULT NULL, p_obciazenie_uznanie varchar DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL, p_symbol_noty varchar DEFAULT NULL,
+    p_niezaksiegowane varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT false AS "Wybrane", n.id_noty AS "Id_Noty", n.id_symbolu_noty AS "Id_Symbolu_Noty", n.numer_pelny AS "Numer_Pelny",
+               n.data_wystawienia AS "Data_Wystawienia", coalesce(n.id_mpk, 0) AS "Id_Mpk", z.kod AS "Mpz_Kod", z.nazwa AS "Mpz_Nazwa",
+               n.id_dostawcy AS "Dostawca_Synorix", coalesce(d.nazwa_pelna_1, d.nazwa_skr) AS "Dostawca_Nazwa",
+               n.id_kontrahenta AS "Kontrahent_Synorix", coalesce(k.nazwa_pelna_1, k.nazwa_skr) AS "Kontrahent_Nazwa",
+               p.kod AS "Mpk_Kod", p.nazwa AS "Mpk_Nazwa", s.symbol_noty AS "Symbol_Noty", coalesce(n.id_komentarza, 0) AS "Id_Komentarza",
+               c.nazwa AS "Komentarz", n.tresc AS "Tresc", n.symbole_dodatkowe AS "Symbole_Dodatkowe", n.kwota_brutto AS "Kwota_Brutto",
+               n.kwota_netto AS "Kwota_Netto", n.kwota_vat AS "Kwota_Vat", n.obciazenie_uznanie AS "Obciazenie_Uznanie",
+               n.f_inf_dodatkowe AS "F_Inf_Dodatkowe", n.f_dane_wystawcy AS "F_Dane_Wystawcy", f60_uzytkownik(n.id_utworzyl) AS "Wystawil",
+               CASE WHEN n.id_dokumentu IS NULL THEN 'N' ELSE 'T' END AS "Zaksiegowana", n.f_eobieg AS "F_Edokument", n.id_noty_alt AS "Id_Noty_Alt",
+               n.id_zaakceptowal AS "Id_Zaakceptowal", n.data_akceptacji AS "Data_Akceptacji", f60_uzytkownik(n.id_zaakceptowal) AS "Zaakceptowal",
+               n.id_zatwierdzil AS "Id_Zatwierdzil", n.data_zatwierdzenia AS "Data_Zatwierdzenia", f60_uzytkownik(n.id_zatwierdzil) AS "Zatwierdzil",
+               n.przelew AS "Przelew", n.f_wyslany_email AS "F_Wyslany_Email", CASE WHEN n.f_eobieg THEN 'T' ELSE 'N' END AS "Wyslac_Do_Edok",
+               n.id_wydal_dyspozycje_przelewu AS "Id_Wydal_Dyspozycje_Przelewu", n.data_dyspozycji_przelewu AS "Data_Dyspozycji_Przelewu",
+               f60_uzytkownik(n.id_wydal_dyspozycje_przelewu) AS "Wydal_Dyspozycje_Przelewu", n.f_wydrukowana AS "F_Wydrukowana",
+               coalesce(n.termin_platnosci, n.data_wystawienia) AS "Termin_Platnosci", n.uwagi AS "Uwagi", n.id_anulowal AS "Id_Anulowal",
+               f60_uzytkownik(n.id_anulowal) AS "Anulowal", n.data_anulowania AS "Data_Anulowania", n.wyslano_do_cw AS "Wyslano_Do_Cw",
+               n.kontrahent_pracownik AS "Kontrahent_Pracownik", n.data_utworzenia AS "Data_Utworzenia"
+          FROM noty_ou n
+          JOIN noty_ou_symbole s ON s.id_symbolu_noty = n.id_symbolu_noty
+          LEFT JOIN mpz z ON z.id_firmy = n.id_firmy AND z.id_mpz = n.id_mpz
+          LEFT JOIN mpz p ON p.id_firmy = n.id_firmy AND p.id_mpz = n.id_mpk
+          LEFT JOIN kontrahenci k ON k.id_kontrahenta = n.id_kontrahenta
+          LEFT JOIN kontrahenci d ON d.id_kontrahenta = n.id_dostawcy
+          LEFT JOIN noty_ou_komentarze c ON c.id_komentarza = n.id_komentarza
+         WHERE n.id_firmy = p_id_firmy AND n.rok = p_rok AND n.miesiac = p_miesiac
+           AND (coalesce(p_obciazenie_uznanie, 'W') IN ('W', '') OR n.obciazenie_uznanie = p_obciazenie_uznanie)
+           AND (coalesce(p_id_kontrahenta, '') = '' OR n.id_kontrahenta = p_id_kontrahenta)
+           AND (cardinality(f60_lista(p_symbol_noty)) = 0 OR s.symbol_noty = ANY (f60_lista(p_symbol_noty)))
+           AND (coalesce(p_niezaksiegowane, 'N') <> 'T' OR n.id_dokumentu IS NULL)
+           AND f60_mpz_ok(p_mpztvp, n.id_mpz)
+         ORDER BY n.data_wystawienia, n.numer_pelny;
+    return_value := 0;
+END $$;
+
+-- a new note in the session's company, MPZ, year and month, numbered next of its symbol in the year
+CREATE OR REPLACE PROCEDURE noty_ou_dodaj(p_id_firmy numeric DEFAULT NULL, p_id_mpz numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL,
+    p_rok numeric DEFAULT NULL, p_id_symbolu_noty integer DEFAULT NULL, p_id_dostawcy varchar DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
+    p_id_mpk numeric DEFAULT NULL, p_id_komentarza integer DEFAULT NULL, p_data_wystawienia timestamp DEFAULT NULL, p_tresc text DEFAULT NULL,
+    p_obciazenie_uznanie varchar DEFAULT NULL, p_symbole_dodatkowe varchar DEFAULT NULL, p_kwota_brutto numeric DEFAULT NULL,
+    p_kwota_netto numeric DEFAULT NULL, p_kwota_vat numeric DEFAULT NULL, p_f_wyslany_email boolean DEFAULT NULL, p_f_eobieg boolean DEFAULT NULL,
+    p_f_inf_dodatkowe boolean DEFAULT NULL, p_f_dane_wystawcy boolean DEFAULT NULL, p_termin_platnosci timestamp DEFAULT NULL,
+    p_uwagi varchar DEFAULT NULL, INOUT p_id_noty integer DEFAULT NULL, p_kontrahent_pracownik varchar DEFAULT NULL, p_id_noty_alt uuid DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE s noty_ou_symbole; v_nr integer;
+BEGIN
+    SELECT * INTO s FROM noty_ou_symbole x WHERE x.id_symbolu_noty = p_id_symbolu_noty AND x.id_firmy = p_id_firmy;
+    IF NOT FOUND THEN RAISE EXCEPTION 'Nie wybrano symbolu noty.'; END IF;
+    IF coalesce(p_id_kontrahenta, '') = '' OR NOT EXISTS (SELECT 1 FROM kontrahenci k WHERE k.id_kontrahenta = p_id_kontrahenta) THEN
+        RAISE EXCEPTION 'Nie wybrano kontrahenta noty.';
+    END IF;
+    SELECT coalesce(max(n.numer), 0) + 1 INTO v_nr FROM noty_ou n WHERE n.id_firmy = p_id_firmy AND n.id_symbolu_noty = p_id_symbolu_noty AND n.rok = p_rok;
+    INSERT INTO noty_ou (id_noty_alt, id_firmy, id_mpz, rok, miesiac, id_symbolu_noty, numer, numer_pelny, obciazenie_uznanie, id_kontrahenta,
+                         kontrahent_pracownik, id_dostawcy, id_mpk, id_komentarza, data_wystawienia, termin_platnosci, tresc, symbole_dodatkowe,
+                         kwota_brutto, kwota_netto, kwota_vat, uwagi, f_inf_dodatkowe, f_dane_wystawcy, f_wyslany_email, f_eobieg)
+    VALUES (coalesce(nullif(p_id_noty_alt, '00000000-0000-0000-0000-000000000000'), gen_random_uuid()), p_id_firmy, p_id_mpz, p_rok, p_miesiac,
+            p_id_symbolu_noty, v_nr, s.symbol_noty || '/' || v_nr || '/' || p_rok, coalesce(nullif(p_obciazenie_uznanie, ''), 'O'), p_id_kontrahenta,
+            coalesce(nullif(p_kontrahent_pracownik, ''), 'K'), nullif(p_id_dostawcy, ''), nullif(p_id_mpk, 0), nullif(p_id_komentarza, 0),
+            coalesce(p_data_wystawienia, getdate()), p_termin_platnosci, p_tresc, p_symbole_dodatkowe, coalesce(p_kwota_brutto, 0),
+            coalesce(p_kwota_netto, 0), coalesce(p_kwota_vat, 0), p_uwagi, coalesce(p_f_inf_dodatkowe, false), coalesce(p_f_dane_wystawcy, false),
+            coalesce(p_f_wyslany_email, false), coalesce(p_f_eobieg, false))
+    RETURNING id_noty INTO p_id_noty;
+    return_value := 0;
+END $$;
+
+-- changes a note that is neither posted nor cancelled
+CREATE OR REPLACE PROCEDURE noty_ou_zmien(p_id_noty integer DEFAULT NULL, p_id_symbolu_noty integer DEFAULT NULL, p_id_dostawcy varchar DEFAULT NULL,
+    p_id_kontrahenta varchar DEFAULT NULL, p_id_mpk numeric DEFAULT NULL, p_id_komentarza integer DEFAULT NULL, p_data_wystawienia timestamp DEFAULT NULL,
+    p_tresc text DEFAULT NULL, p_obciazenie_uznanie varchar DEFAULT NULL, p_symbole_dodatkowe varchar DEFAULT NULL, p_kwota_brutto numeric DEFAULT NULL,
+    p_kwota_netto numeric DEFAULT NULL, p_kwota_vat numeric DEFAULT NULL, p_f_wyslany_email boolean DEFAULT NULL, p_f_eobieg boolean DEFAULT NULL,
+    p_f_inf_dodatkowe boolean DEFAULT NULL, p_f_dane_wystawcy boolean DEFAULT NULL, p_id_modyfikowal numeric DEFAULT NULL,
+    p_f_wydrukowana boolean DEFAULT NULL, p_termin_platnosci timestamp DEFAULT NULL, p_uwagi varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE n noty_ou;
+BEGIN
+    SELECT * INTO n FROM noty_ou x WHERE x.id_noty = p_id_noty;
+    IF NOT FOUND THEN RAISE EXCEPTION 'Nie znaleziono noty.'; END IF;
+    IF n.id_dokumentu IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest zaksięgowana: usuń najpierw księgowanie.', n.numer_pelny; END IF;
+    IF n.id_anulowal IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest anulowana.', n.numer_pelny; END IF;
+    UPDATE noty_ou x SET id_symbolu_noty = coalesce(p_id_symbolu_noty, x.id_symbolu_noty), id_dostawcy = nullif(p_id_dostawcy, ''),
+           id_kontrahenta = coalesce(nullif(p_id_kontrahenta, ''), x.id_kontrahenta), id_mpk = nullif(p_id_mpk, 0), id_komentarza = nullif(p_id_komentarza, 0),
+           data_wystawienia = coalesce(p_data_wystawienia, x.data_wystawienia), tresc = p_tresc,
+           obciazenie_uznanie = coalesce(nullif(p_obciazenie_uznanie, ''), x.obciazenie_uznanie), symbole_dodatkowe = p_symbole_dodatkowe,
+           kwota_brutto = coalesce(p_kwota_brutto, 0), kwota_netto = coalesce(p_kwota_netto, 0), kwota_vat = coalesce(p_kwota_vat, 0),
+           f_wyslany_email = coalesce(p_f_wyslany_email, x.f_wyslany_email), f_eobieg = coalesce(p_f_eobieg, x.f_eobieg),
+           f_inf_dodatkowe = coalesce(p_f_inf_dodatkowe, false), f_dane_wystawcy = coalesce(p_f_dane_wystawcy, false),
+           f_wydrukowana = coalesce(p_f_wydrukowana, x.f_wydrukowana), termin_platnosci = p_termin_platnosci, uwagi = p_uwagi,
+           id_modyfikowal = p_id_modyfikowal, data_modyfikacji = getdate()
+     WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+
+-- deletes a note that is not posted
+CREATE OR REPLACE PROCEDURE noty_ou_usun(p_id_noty integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF EXISTS (SELECT 1 FROM noty_ou x WHERE x.id_noty = p_id_noty AND x.id_dokumentu IS NOT NULL) THEN
+        RAISE EXCEPTION 'Nota jest zaksięgowana: usuń najpierw księgowanie.';
+    END IF;
+    DELETE FROM noty_ou x WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+
+-- acceptance, transfer order and approval for payout: the user's id sets the step, NULL takes it back
+CREATE OR REPLACE PROCEDURE noty_ou_akceptuj(p_id_noty integer DEFAULT NULL, p_id_zaakceptowal integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE noty_ou x SET id_zaakceptowal = p_id_zaakceptowal, data_akceptacji = CASE WHEN p_id_zaakceptowal IS NULL THEN NULL ELSE getdate() END
+     WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+CREATE OR REPLACE PROCEDURE noty_ou_dyspozycja_przelewu(p_id_noty integer DEFAULT NULL, p_id_wydal_dyspozycje_przelewu integer DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE noty_ou x SET id_wydal_dyspozycje_przelewu = p_id_wydal_dyspozycje_przelewu,
+           data_dyspozycji_przelewu = CASE WHEN p_id_wydal_dyspozycje_przelewu IS NULL THEN NULL ELSE getdate() END
+     WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+CREATE OR REPLACE PROCEDURE noty_ou_zatwierdz(p_id_noty integer DEFAULT NULL, p_id_zatwierdzil integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE noty_ou x SET id_zatwierdzil = p_id_zatwierdzil, data_zatwierdzenia = CASE WHEN p_id_zatwierdzil IS NULL THEN NULL ELSE getdate() END
+     WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+
+-- an account of a note symbol for a contractor: a settlement account gets the contractor's sub-account (200 -> 200-K0001)
+CREATE OR REPLACE FUNCTION f62_konto(p_konto varchar, p_rok numeric, p_id_firmy numeric, p_id_kontrahenta varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN pk.f_rozrachunkowe = 'T' AND p_id_kontrahenta IS NOT NULL THEN p_konto || '-' || p_id_kontrahenta ELSE p_konto END
+      FROM plan_kont pk JOIN lata_podatkowe l ON l.id_rok = pk.id_rok
+     WHERE l.id_firmy = p_id_firmy AND l.rok = p_rok AND pk.konto = p_konto
+$$;
+
+-- posts a note in its year and month (or that of P_DATA_WYSTAWIENIA) as a document 'NOU': the gross amount on the symbol's
+-- gross account (the contractor's settlement item, transaction = the note's number, due on its payment date), the net and
+-- the VAT on theirs, each on the side the symbol gives
+CREATE OR REPLACE PROCEDURE noty_ou_ksieguj(p_id_noty integer DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL, p_data_wystawienia timestamp DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE n noty_ou; s noty_ou_symbole; v_dok integer; v_rok numeric; v_mies numeric; v_netto numeric; v_opis varchar;
+BEGIN
+    SELECT * INTO n FROM noty_ou x WHERE x.id_noty = p_id_noty;
+    IF NOT FOUND THEN RAISE EXCEPTION 'Nie znaleziono noty.'; END IF;
+    IF n.id_anulowal IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest anulowana.', n.numer_pelny; END IF;
+    IF n.id_dokumentu IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest już zaksięgowana.', n.numer_pelny; END IF;
+    IF n.kwota_brutto <> n.kwota_netto + n.kwota_vat THEN
+        RAISE EXCEPTION 'Kwota brutto noty % nie jest sumą kwot netto i VAT.', n.numer_pelny;
+    END IF;
+    SELECT * INTO s FROM noty_ou_symbole x WHERE x.id_symbolu_noty = n.id_symbolu_noty;
+    v_rok := coalesce(extract(year from p_data_wystawienia), n.rok);
+    v_mies := coalesce(extract(month from p_data_wystawienia), n.miesiac);
+    v_opis := CASE n.obciazenie_uznanie WHEN 'O' THEN 'Nota obciążeniowa ' ELSE 'Nota uznaniowa ' END || n.numer_pelny;
+    v_dok := f60_nowy_dokument(n.id_firmy, n.id_mpz, v_rok, v_mies, 'NOU', v_opis, n.data_wystawienia,
+                               (SELECT k.id_kth_alt FROM kontrahenci k WHERE k.id_kontrahenta = n.id_kontrahenta));
+    PERFORM f60_nowe_ksiegowanie(v_dok, f62_konto(s.konto_brutto, v_rok, n.id_firmy, n.id_kontrahenta),
+                                 CASE WHEN s.strona_brutto = 'WN' THEN n.kwota_brutto ELSE 0 END, CASE WHEN s.strona_brutto = 'WN' THEN 0 ELSE n.kwota_brutto END,
+                                 NULL, n.numer_pelny, 'OUO', v_opis, coalesce(n.termin_platnosci, n.data_wystawienia), true);
+    -- with no VAT account on the symbol the VAT goes with the net amount
+    v_netto := n.kwota_netto + CASE WHEN s.konto_vat IS NULL THEN n.kwota_vat ELSE 0 END;
+    PERFORM f60_nowe_ksiegowanie(v_dok, f62_konto(s.konto_netto, v_rok, n.id_firmy, CASE WHEN s.f_konto_dostawcy THEN n.id_dostawcy END),
+                                 CASE WHEN s.strona_netto = 'WN' THEN v_netto ELSE 0 END, CASE WHEN s.strona_netto = 'WN' THEN 0 ELSE v_netto END,
+                                 NULL, NULL, NULL, coalesce(n.tresc, v_opis));
+    IF s.konto_vat IS NOT NULL AND n.kwota_vat <> 0 THEN
+        PERFORM f60_nowe_ksiegowanie(v_dok, s.konto_vat, CASE WHEN s.strona_vat = 'WN' THEN n.kwota_vat ELSE 0 END,
+                                     CASE WHEN s.strona_vat = 'WN' THEN 0 ELSE n.kwota_vat END, NULL, NULL, NULL, 'VAT ' || v_opis);
+    END IF;
+    UPDATE noty_ou x SET id_dokumentu = v_dok, id_modyfikowal = p_id_uzytkownika, data_modyfikacji = getdate() WHERE x.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
+
+-- takes back the posting of a note (not once its settlement item is settled)
+CREATE OR REPLACE PROCEDURE noty_ou_usun_ksiegowania(p_id_noty integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE n noty_ou;
+BEGIN
+    SELECT * INTO n FROM noty_ou x WHERE x.id_noty = p_id_noty;
+    IF NOT FOUND THEN RAISE EXCEPTION 'Nie znaleziono noty.'; END IF;
+    IF n.id_dokumentu IS NULL THEN RAISE EXCEPTION 'Nota % nie jest zaksięgowana.', n.numer_pelny; END IF;
+    IF EXISTS (SELECT 1 FROM rozrachunki r WHERE r.id_dokumentu = n.id_dokumentu AND r.kwota_rozliczona > 0) THEN
+        RAISE EXCEPTION 'Rozrachunek noty % jest już rozliczony: nie można usunąć księgowania.', n.numer_pelny;
+    END IF;
+    UPDATE noty_ou x SET id_dokumentu = NULL WHERE x.id_noty = p_id_noty;
+    DELETE FROM dok_ksieg d WHERE d.id_dokumentu = n.id_dokumentu;
+    return_value := 0;
+END $$;
+
+-- the printout of a note: its header (the company, the recipient, the amounts) and its additional symbols (SYMBOL[:opis],
+-- comma-separated); P_DRUKOWAC 'T' marks the note printed
+CREATE OR REPLACE PROCEDURE rap_nota_ou(p_id_noty integer DEFAULT NULL, p_drukowac varchar DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL,
+    INOUT rs2 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF p_drukowac = 'T' THEN
+        UPDATE noty_ou x SET f_wydrukowana = true WHERE x.id_noty = p_id_noty;
+    END IF;
+    OPEN rs1 FOR
+        SELECT f.nazwa || coalesce(', ' || z.nazwa, '') AS "Firma", f.nazwa AS "Firma_Bez_Mpz",
+               coalesce(k.nazwa_pelna_1, k.nazwa_skr) || coalesce(' ' || k.nazwa_pelna_2, '') AS "Odbiroca",
+               concat_ws(', ', concat_ws(' ', k.ulica, k.nr_domu), concat_ws(' ', k.kod_pocztowy, k.miasto)) AS "Adres_Korespondencji",
+               n.numer_pelny AS "Numer_Pelny", n.data_wystawienia AS "Data_Wystawienia", n.kwota_brutto AS "Kwota_Brutto", n.tresc AS "Tresc",
+               n.f_inf_dodatkowe AS "F_Inf_Dodatkowe", n.f_dane_wystawcy AS "F_Dane_Wystawcy",
+               concat_ws(', ', f.nazwa, f.adres_1, f.adres_2) AS "Wystawca", 'NIP ' || f.nip AS "Wystawca_2", p.nazwa AS "Punkt",
+               p.nazwa AS "Mpk_Nazwa", CASE n.obciazenie_uznanie WHEN 'O' THEN 'Nota obciążeniowa' ELSE 'Nota uznaniowa' END AS "Obciazenie_Uznanie",
+               coalesce(n.termin_platnosci, n.data_wystawienia) AS "Termin_Platnosci", n.uwagi AS "Uwagi",
+               CASE WHEN n.id_anulowal IS NULL THEN 0 ELSE 1 END AS "Czy_Anulowana", f60_uzytkownik(n.id_utworzyl) AS "Nazwisko_Imie"
+          FROM noty_ou n
+          JOIN firmy f ON f.id_firmy = n.id_firmy
+          LEFT JOIN mpz z ON z.id_firmy = n.id_firmy AND z.id_mpz = n.id_mpz
+          LEFT JOIN mpz p ON p.id_firmy = n.id_firmy AND p.id_mpz = n.id_mpk
+          LEFT JOIN kontrahenci k ON k.id_kontrahenta = n.id_kontrahenta
+         WHERE n.id_noty = p_id_noty;
+    OPEN rs2 FOR
+        SELECT x.nr::int AS "Id_Dodatku", trim(split_part(x.s, ':', 1)) AS "Symbol_Dodatku",
+               trim(coalesce(nullif(substr(x.s, strpos(x.s, ':') + 1), x.s), x.s)) AS "Opis"
+          FROM noty_ou n, unnest(f60_lista(n.symbole_dodatkowe)) WITH ORDINALITY x(s, nr)
+         WHERE n.id_noty = p_id_noty
+         ORDER BY x.nr;
+    return_value := 0;
+END $$;
+
+-- the XML image of a note, as the document view shows it
+CREATE OR REPLACE PROCEDURE rap_nota_ou_xml(p_id_noty integer DEFAULT NULL, INOUT p_tylko_podglad_w_obreren boolean DEFAULT NULL,
+    INOUT p_nota_xml xml DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT xmlelement(name "Nota", xmlattributes(n.id_noty_alt AS "Id", n.obciazenie_uznanie AS "Rodzaj"),
+               xmlelement(name "Numer", n.numer_pelny), xmlelement(name "Symbol", s.symbol_noty), xmlelement(name "Nazwa", s.nazwa_noty),
+               xmlelement(name "DataWystawienia", to_char(n.data_wystawienia, 'YYYY-MM-DD')),
+               xmlelement(name "TerminPlatnosci", to_char(n.termin_platnosci, 'YYYY-MM-DD')),
+               xmlelement(name "Wystawca", xmlelement(name "Nazwa", f.nazwa), xmlelement(name "NIP", f.nip),
+                          xmlelement(name "Adres", concat_ws(', ', f.adres_1, f.adres_2))),
+               xmlelement(name "Odbiorca", xmlelement(name "Kod", k.id_kontrahenta), xmlelement(name "Nazwa", coalesce(k.nazwa_pelna_1, k.nazwa_skr)),
+                          xmlelement(name "NIP", k.nip),
+                          xmlelement(name "Adres", concat_ws(', ', concat_ws(' ', k.ulica, k.nr_domu), concat_ws(' ', k.kod_pocztowy, k.miasto)))),
+               xmlelement(name "Tresc", n.tresc), xmlelement(name "KwotaNetto", n.kwota_netto), xmlelement(name "KwotaVat", n.kwota_vat),
+               xmlelement(name "KwotaBrutto", n.kwota_brutto), xmlelement(name "Uwagi", n.uwagi),
+               xmlelement(name "Zaksiegowana", CASE WHEN n.id_dokumentu IS NULL THEN 'N' ELSE 'T' END))
+      INTO p_nota_xml
+      FROM noty_ou n
+      JOIN noty_ou_symbole s ON s.id_symbolu_noty = n.id_symbolu_noty
+      JOIN firmy f ON f.id_firmy = n.id_firmy
+      LEFT JOIN kontrahenci k ON k.id_kontrahenta = n.id_kontrahenta
+     WHERE n.id_noty = p_id_noty;
+    return_value := 0;
+END $$;
