@@ -142,7 +142,7 @@ CREATE TABLE potwierdzenie_sald (
     psa_wydrukowane             boolean NOT NULL DEFAULT false,
     psa_pdf                     bytea,
     psa_id_dok_earch            uuid,
-    psa_id_dok_earch_id_pliku   uuid,
+    psa_id_dok_earch_id_pliku   uuid NOT NULL DEFAULT '00000000-0000-0000-0000-000000000000',
     psa_data_wyslania_mail      timestamp,
     psa_data_potwierdzenia      timestamp,
     psa_email                   varchar(255),
@@ -1248,7 +1248,7 @@ BEGIN
                k.id_kontrahenta AS "Sort", k.kth_kthid AS "Kth_Kthid",
                (SELECT string_agg(DISTINCT r.symbol_waluty, ',') FROM f60_ps x JOIN rozrachunki r ON r.id_rozr = x.id_rozr WHERE x.id_kth = k.id_kontrahenta)
                    AS "Symbole_Walut",
-               coalesce(k.kth_adres_email, k.email) AS "Kth_Email"
+               f62_email(p_id_firmy, k.id_kontrahenta, 'EPS') AS "Kth_Email"
           FROM kontrahenci k
           CROSS JOIN firmy f
           LEFT JOIN mpz m ON m.id_firmy = f.id_firmy AND m.id_mpz = coalesce(p_id_mpz, 1)

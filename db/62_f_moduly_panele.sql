@@ -309,3 +309,102 @@ BEGIN
      WHERE n.id_noty = p_id_noty;
     return_value := 0;
 END $$;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- balance confirmations (FP.ModulPS.UC.UCModulPotwierdzenSald, UCModulPSEArch, FormSDaneKontaktowe)
+
+-- a contractor's contact data in a company by kind (EPS: e-mail for balance confirmations, KOMP: for offsets)
+CREATE TABLE kth_kontakty (
+    kko_id_kontaktu     serial PRIMARY KEY,
+    kko_id_kth_alt      uuid NOT NULL REFERENCES kontrahenci ON DELETE CASCADE,
+    kko_id_firmy        numeric(10,0) NOT NULL REFERENCES firmy,
+    kko_rodzaj          varchar(20) NOT NULL,
+    kko_wartosc         varchar(255) NOT NULL
+);
+
+CREATE OR REPLACE PROCEDURE list_kth_kontakty(p_id_kth_alt uuid DEFAULT NULL, p_id_firmy numeric DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT k.kko_id_kontaktu::numeric AS "Kko_Id_Kontaktu", k.kko_id_kth_alt AS "Kko_Id_Kth_Alt",
+               CASE WHEN k.kko_wartosc LIKE '%@%' THEN 'E-mail' ELSE 'Telefon' END AS "Typ_Kontaktu", k.kko_wartosc AS "Kko_Wartosc",
+               k.kko_rodzaj AS "Kko_Rodzaj", k.kko_id_firmy AS "Kko_Id_Firmy"
+          FROM kth_kontakty k
+         WHERE k.kko_id_kth_alt = p_id_kth_alt AND k.kko_id_firmy = p_id_firmy
+         ORDER BY k.kko_rodzaj, k.kko_id_kontaktu;
+    return_value := 0;
+END $$;
+
+-- adds (P_OPERACJA 'INSERT', the new id back in P_ID_KONTAKTU), changes ('UPDATE') or deletes ('DELETE') a contact entry
+CREATE OR REPLACE PROCEDURE batch_kth_kontakty(p_operacja varchar DEFAULT NULL, p_id_kth_alt uuid DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_rodzaj varchar DEFAULT NULL, p_wartosc varchar DEFAULT NULL, INOUT p_id_kontaktu integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF upper(p_operacja) IN ('INSERT', 'UPDATE') AND (coalesce(trim(p_rodzaj), '') = '' OR coalesce(trim(p_wartosc), '') = '') THEN
+        RAISE EXCEPTION 'Podaj rodzaj i wartość kontaktu.';
+    END IF;
+    CASE upper(p_operacja)
+        WHEN 'INSERT' THEN
+            INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
+            VALUES (p_id_kth_alt, p_id_firmy, upper(trim(p_rodzaj)), trim(p_wartosc)) RETURNING kko_id_kontaktu INTO p_id_kontaktu;
+        WHEN 'UPDATE' THEN
+            UPDATE kth_kontakty k SET kko_rodzaj = upper(trim(p_rodzaj)), kko_wartosc = trim(p_wartosc) WHERE k.kko_id_kontaktu = p_id_kontaktu;
+        WHEN 'DELETE' THEN
+            DELETE FROM kth_kontakty k WHERE k.kko_id_kontaktu = p_id_kontaktu;
+        ELSE NULL;
+    END CASE;
+    return_value := 0;
+END $$;
+
+-- a contractor's e-mail address of a kind of contact, else the contractor's own e-mail
+CREATE OR REPLACE FUNCTION f62_email(p_id_firmy numeric, p_id_kontrahenta varchar, p_rodzaj varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
+    SELECT coalesce((SELECT c.kko_wartosc FROM kth_kontakty c WHERE c.kko_id_kth_alt = k.id_kth_alt AND c.kko_id_firmy = p_id_firmy
+                        AND c.kko_rodzaj = p_rodzaj AND c.kko_wartosc LIKE '%@%' ORDER BY c.kko_id_kontaktu LIMIT 1),
+                    nullif(k.kth_adres_email, ''), nullif(k.email, ''))
+      FROM kontrahenci k WHERE k.id_kontrahenta = p_id_kontrahenta
+$$;
+CREATE OR REPLACE PROCEDURE kth_zwroc_email(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL, p_rodzaj varchar DEFAULT NULL,
+    INOUT p_adres_email varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    p_adres_email := f62_email(p_id_firmy, p_id_kontrahenta, p_rodzaj);
+    return_value := 0;
+END $$;
+
+-- the confirmations of a company not yet in the archive, newest first
+CREATE OR REPLACE PROCEDURE potwierdzenie_sald_list(p_id_firmy numeric DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT p.psa_psaid AS "Psa_Psaid", k.id_kontrahenta AS "Id_Kontrahenta", k.nazwa_skr AS "Kth_Skrot", p.psa_kwota AS "Psa_Kwota",
+               p.psa_symbole_walut AS "Psa_Symbole_Walut", p.psa_wydrukowane AS "Psa_Wydrukowane", p.psa_id_dok_earch IS NOT NULL AS "Earchiwum",
+               p.psa_data_potwierdzenia AS "Data_Potwierdzenia", p.psa_email AS "Email", p.psa_data_wyslania_mail AS "Data_Wyslania_Maila",
+               p.psa_data_utworzenia AS "Psa_Data_Utworzenia", f60_uzytkownik(p.psa_id_utworzyl) AS "Utworzyl",
+               p.psa_stan_na_dzien_miesiac AS "Psa_Stan_Na_Dzien_Miesiac", p.psa_stan_dzien AS "Psa_Stan_Dzien", p.psa_stan_miesiac AS "Psa_Stan_Miesiac"
+          FROM potwierdzenie_sald p JOIN kontrahenci k ON k.kth_kthid = p.psa_kthid
+         WHERE p.psa_id_firmy = p_id_firmy AND p.psa_id_dok_earch IS NULL
+         ORDER BY p.psa_data_utworzenia DESC, p.psa_psaid DESC;
+    return_value := 0;
+END $$;
+
+-- the archived confirmations made on the day given or later, of a contractor ('' all), with a code ('' all)
+CREATE OR REPLACE PROCEDURE potwierdzenie_sald_earchiwum_list(p_id_firmy numeric DEFAULT NULL, p_data_utworzenia timestamp DEFAULT NULL,
+    p_id_kontrahenta varchar DEFAULT NULL, p_psa_kod_ean13 varchar DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT p.psa_psaid AS "Psa_Psaid", k.id_kontrahenta AS "Id_Kontrahenta", k.nazwa_skr AS "Kth_Skrot", p.psa_kod_ean13 AS "Psa_Kod_Ean13",
+               p.psa_kwota AS "Psa_Kwota", p.psa_symbole_walut AS "Psa_Symbole_Walut", p.psa_wydrukowane AS "Psa_Wydrukowane", true AS "Earchiwum",
+               p.psa_data_potwierdzenia AS "Data_Potwierdzenia", p.psa_email AS "Email", p.psa_data_wyslania_mail AS "Data_Wyslania_Maila",
+               p.psa_data_utworzenia AS "Psa_Data_Utworzenia", f60_uzytkownik(p.psa_id_utworzyl) AS "Utworzyl",
+               p.psa_stan_na_dzien_miesiac AS "Psa_Stan_Na_Dzien_Miesiac", p.psa_stan_dzien AS "Psa_Stan_Dzien", p.psa_stan_miesiac AS "Psa_Stan_Miesiac",
+               p.psa_id_dok_earch AS "Psa_Id_Dok_Earch", p.psa_id_dok_earch_id_pliku AS "Psa_Id_Dok_Earch_Id_Pliku"
+          FROM potwierdzenie_sald p JOIN kontrahenci k ON k.kth_kthid = p.psa_kthid
+         WHERE p.psa_id_firmy = p_id_firmy AND p.psa_id_dok_earch IS NOT NULL
+           AND (p_data_utworzenia IS NULL OR p.psa_data_utworzenia >= p_data_utworzenia::date)
+           AND (coalesce(p_id_kontrahenta, '') = '' OR k.id_kontrahenta = p_id_kontrahenta)
+           AND (coalesce(p_psa_kod_ean13, '') = '' OR p.psa_kod_ean13 = p_psa_kod_ean13)
+         ORDER BY p.psa_data_utworzenia DESC, p.psa_psaid DESC;
+    return_value := 0;
+END $$;

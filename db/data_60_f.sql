@@ -159,7 +159,7 @@ BEGIN
         v_ean := v_ean || ((10 - (SELECT sum(substr(v_ean, i, 1)::int * CASE WHEN i % 2 = 0 THEN 3 ELSE 1 END) FROM generate_series(1, 12) i) % 10) % 10)::text;
         SELECT sum(CASE WHEN strona = 'WN' THEN kwota - kwota_rozliczona ELSE kwota_rozliczona - kwota END) INTO v_saldo FROM rozrachunki WHERE id_kontrahenta = k.id_kontrahenta;
         CALL potwierdzenie_sald_dodaj(1, k.kth_kthid, 'D', make_date(y, 6, 30)::timestamp, NULL, v_saldo,
-             'PLN', true, convert_to('%PDF-1.4 potwierdzenie salda ' || k.id_kontrahenta, 'UTF8'), 2, v_ean, k.kth_adres_email, rv);
+             'PLN', true, convert_to('%PDF-1.4 potwierdzenie salda ' || k.id_kontrahenta, 'UTF8'), 2, v_ean, f62_email(1, k.id_kontrahenta, 'EPS'), rv);
     END LOOP;
 END $$;
 
@@ -187,6 +187,12 @@ BEGIN
          make_date(y, 6, 28), 'Energia elektryczna w wynajmowanym lokalu, maj ' || y || '.', 'O', NULL, 320, 320, 0, false, false, false, true,
          make_date(y, 7, 12), NULL, v_id, 'K', NULL, rv);
 END $$;
+
+-- contacts: the addresses ALFA and DELTA want balance confirmations (EPS) and offsets (KOMP) at
+INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
+SELECT k.id_kth_alt, 1, v.rodzaj, v.wartosc FROM kontrahenci k JOIN (VALUES
+    ('K0001', 'EPS', 'salda@alfa.localhost'), ('K0001', 'TEL', '+48 12 345 67 89'), ('K0004', 'EPS', 'rozrachunki@delta.localhost'),
+    ('K0002', 'KOMP', 'kompensaty@beta.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
 
 SELECT setval(pg_get_serial_sequence('rozrachunki_pozostale', 'rpo_rpoid'), (SELECT max(rpo_rpoid) FROM rozrachunki_pozostale));
 

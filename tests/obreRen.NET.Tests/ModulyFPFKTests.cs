@@ -66,5 +66,39 @@ namespace obreRen.NET.Tests
                     new SqlParameter("@alt", alt));
             }
         }
+
+        [Fact]
+        public void A_balance_confirmation_is_archived_mailed_and_listed_among_the_archived()
+        {
+            int id = 0;
+            string ean = null;
+            var maildir = Environment.GetEnvironmentVariable("OBREREN_SMTP_MAILDIR") ?? "/tmp/obreren-smtp/maildir/new";
+            var przed = System.IO.Directory.GetFiles(maildir);
+            try
+            {
+                Otworz("obreRen.FP.ModulPS.FormModulPS", f =>
+                {
+                    var doWyslania = Pole<object>(f, "ucModulPotwierdzenSald");
+                    // the confirmation chosen: the first to send (ALFA's or DELTA's of the example data)
+                    var ps = (obreRen.DAL.ModulPotwierdzeniaSald.BOL.PotwierdzenieSaldaDTO)Pole<BindingSource>(doWyslania, "bsLista").Current;
+                    id = ps.Psa_Psaid;
+                    ean = (string)Start.Skalar("SELECT psa_kod_ean13 FROM potwierdzenie_sald WHERE psa_psaid = @id", new SqlParameter("@id", id));
+                    Wywolaj(doWyslania, "PotwierdzenieSaldaPodpiszWyslij", false);
+                    Assert.DoesNotContain(Lista(doWyslania).Cast<obreRen.DAL.ModulPotwierdzeniaSald.BOL.PotwierdzenieSaldaDTO>(), p => p.Psa_Psaid == id);
+                    var archiwum = Pole<object>(f, "ucModulPSEArch");
+                    Wywolaj(archiwum, "sbFiltruj_Click", null, EventArgs.Empty);
+                    var w = Lista(archiwum).Cast<obreRen.DAL.ModulPotwierdzeniaSald.BOL.PSEArchDTO>().Single(p => p.Psa_Psaid == id);
+                    Assert.True(w.Earchiwum && w.Data_Wyslania_Maila.HasValue && w.Psa_Id_Dok_Earch_Id_Pliku != Guid.Empty);
+                    Assert.Equal(ean, w.Psa_Kod_Ean13);
+                });
+                var mail = System.IO.Directory.GetFiles(maildir).Except(przed).Select(System.IO.File.ReadAllText).Single(t => t.Contains(ean));
+                Assert.Contains("filename=PotwierdzenieSalda.pdf", mail);
+            }
+            finally
+            {
+                Start.Skalar(@"UPDATE potwierdzenie_sald SET psa_id_dok_earch = NULL, psa_data_wyslania_mail = NULL,
+                    psa_id_dok_earch_id_pliku = '00000000-0000-0000-0000-000000000000' WHERE psa_psaid = @id", new SqlParameter("@id", id));
+            }
+        }
     }
 }

@@ -330,6 +330,15 @@ namespace obreRen.eArchiwum
                 ("KOD_EAN13", kodEan13), ("DATA_UTWORZENIA", dataUtworzenia));
             var dal = new PotwierdzeniaSaldDAL(parametryFK);
             dal.PotwierdzenieSaldRekordZapisz(dal.PotwierdzenieSaldaRekord(idPotwierdzenia), new Guid(eArch.ZwrocIdDodanegoDokumentu(xml)));
+            // the archived file, which a resend takes from the archive
+            using (var c = new System.Data.SqlClient.SqlConnection(connectionString))
+            {
+                c.Open();
+                var cmd = new System.Data.SqlClient.SqlCommand("UPDATE POTWIERDZENIE_SALD SET PSA_ID_DOK_EARCH_ID_PLIKU = @P_ID_PLIKU WHERE PSA_PSAID = @P_ID", c);
+                cmd.Parameters.AddWithValue("@P_ID_PLIKU", new Guid(IdPliku(xml) ?? Guid.Empty.ToString()));
+                cmd.Parameters.AddWithValue("@P_ID", idPotwierdzenia);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
