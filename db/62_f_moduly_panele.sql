@@ -408,3 +408,241 @@ BEGIN
          ORDER BY p.psa_data_utworzenia DESC, p.psa_psaid DESC;
     return_value := 0;
 END $$;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- automatic offsets (FK.KompensatyAutomatyczne.UC.UCKAGenerowanieD, UCKAObsluga, UCKompensatyAutomatyczneEArch)
+
+-- the offsets prepared by the generation: a contractor's open settlement items of our liabilities ('ZOB': accounts 201/202)
+-- and of theirs ('NAL': 200), each with the amount to offset (KOA_KWOTA_KOMPENSATY, signed as the item's open amount)
+CREATE TABLE kompensaty_automat (
+    koa_koaid               serial PRIMARY KEY,
+    koa_id_firmy            numeric(10,0) NOT NULL REFERENCES firmy,
+    koa_id_kontrahenta      varchar(20) NOT NULL,
+    koa_id_rozr             integer NOT NULL REFERENCES rozrachunki ON DELETE CASCADE,
+    koa_rodzaj              varchar(3) NOT NULL CHECK (koa_rodzaj IN ('ZOB', 'NAL')),
+    koa_lp                  integer NOT NULL,
+    koa_kwota_kompensaty    numeric(18,2) NOT NULL DEFAULT 0,
+    koa_symbol_waluty       varchar(3) NOT NULL DEFAULT 'PLN',
+    koa_sporzadzil          varchar(50),
+    koa_data_do_wydruku     varchar(20),
+    koa_id_utworzyl         numeric(10,0) NOT NULL DEFAULT id_uzytkownika_audyt(),
+    koa_data_utworzenia     timestamp NOT NULL DEFAULT getdate(),
+    UNIQUE (koa_id_firmy, koa_id_rozr)
+);
+-- the offsets posted: one document each, its printout in eArchiwum once archived, the e-mail it went to
+CREATE TABLE kompensaty_automat_raporty (
+    kar_karid               serial PRIMARY KEY,
+    kar_id_firmy            numeric(10,0) NOT NULL REFERENCES firmy,
+    kar_id_kontrahenta      varchar(20) NOT NULL,
+    kar_id_dokumentu        integer REFERENCES dok_ksieg ON DELETE SET NULL,
+    kar_id_operacji         uuid,
+    kar_data_wystawienia    timestamp NOT NULL,
+    kar_kwota               numeric(18,2) NOT NULL,
+    koa_sporzadzil          varchar(50),
+    kar_id_dok_earch        uuid,
+    kar_id_dok_earch_id_pliku uuid,
+    kar_email               varchar(255),
+    kar_data_wyslania_mail  timestamp
+);
+
+-- a contractor's open settlement items of a kind: ZOB on 201/202 (Ma +), NAL on 200 (Wn +), the open amount signed
+CREATE OR REPLACE FUNCTION f62_otwarte(p_id_firmy numeric, p_id_kontrahenta varchar) RETURNS TABLE (id_rozr integer, rodzaj varchar, otwarte numeric,
+    korekta boolean, termin timestamp, symbol_waluty varchar, konto varchar, symbol_dokumentu varchar, id_mpz numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT r.id_rozr, CASE WHEN r.konto LIKE '200%' THEN 'NAL' ELSE 'ZOB' END::varchar,
+           (r.kwota - r.kwota_rozliczona) * CASE WHEN (r.konto LIKE '200%') = (r.strona = 'WN') THEN 1 ELSE -1 END,
+           coalesce(r.wyroznik, '') = 'K' OR (r.konto LIKE '200%') <> (r.strona = 'WN'), coalesce(r.termin_zaplaty, r.data_wystawienia),
+           coalesce(r.symbol_waluty, 'PLN'), r.konto, d.symbol_dokumentu, r.id_mpz
+      FROM rozrachunki r LEFT JOIN dok_ksieg d ON d.id_dokumentu = r.id_dokumentu
+     WHERE r.id_firmy = p_id_firmy AND r.id_kontrahenta = p_id_kontrahenta AND r.kwota <> r.kwota_rozliczona
+       AND (r.konto LIKE '200%' OR r.konto LIKE '201%' OR r.konto LIKE '202%')
+$$;
+
+-- prepares the offsets of the contractors chosen: P_RODZAJ WSZYSTKIE offsets our liabilities against theirs, ZOB_KOR our
+-- liabilities against their corrections, NAL_KOR their liabilities against the corrections; per contractor the smaller
+-- side in full against the other side's items by due date; items by currency, due date (of the side P_TERMIN_RODZAJ), days
+-- overdue (P_ZOB_OD..P_NAL_KOR_DO, 0 and 0: any), contractors (list or groups), document symbols, accounts and MPZ
+CREATE OR REPLACE PROCEDURE kompensaty_automat_wygeneruj(p_id_firmy numeric DEFAULT NULL, p_rodzaj varchar DEFAULT NULL, p_symbol_waluty varchar DEFAULT NULL,
+    p_termin_zaplaty_od timestamp DEFAULT NULL, p_termin_zaplaty_do timestamp DEFAULT NULL, p_termin_rodzaj varchar DEFAULT NULL,
+    p_zob_od integer DEFAULT NULL, p_zob_do integer DEFAULT NULL, p_zob_kor_od integer DEFAULT NULL, p_zob_kor_do integer DEFAULT NULL,
+    p_nal_od integer DEFAULT NULL, p_nal_do integer DEFAULT NULL, p_nal_kor_od integer DEFAULT NULL, p_nal_kor_do integer DEFAULT NULL,
+    p_lista_kth varchar DEFAULT NULL, p_wybrane_grupy_kth varchar DEFAULT NULL, p_pominiete_grupy_kth varchar DEFAULT NULL,
+    p_wybrane_rejestry varchar DEFAULT NULL, p_wykluczone_rejestry varchar DEFAULT NULL, p_wybrane_dokumenty varchar DEFAULT NULL,
+    p_wykluczone_dokumenty varchar DEFAULT NULL, p_wybrane_konta varchar DEFAULT NULL, p_wykluczone_konta varchar DEFAULT NULL,
+    p_sporzadzil varchar DEFAULT NULL, p_data_do_wydruku varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE k record; v_rodzaj varchar := upper(coalesce(nullif(p_rodzaj, ''), 'WSZYSTKIE')); v_a numeric; v_b numeric; v_kwota numeric;
+BEGIN
+    CREATE TEMP TABLE IF NOT EXISTS f62_ka (id_rozr integer, rodzaj varchar, otwarte numeric, korekta boolean, termin timestamp, strona_a boolean,
+        kompensata numeric);
+    FOR k IN SELECT x.id_kontrahenta FROM kontrahenci x
+              WHERE (cardinality(f60_lista(p_lista_kth)) = 0 OR x.id_kontrahenta = ANY (f60_lista(p_lista_kth)))
+                AND (cardinality(f60_lista(p_wybrane_grupy_kth)) = 0 OR EXISTS (SELECT 1 FROM kth_tree t WHERE t.id_kth_alt = x.id_kth_alt
+                         AND t.id_poz_drzewo::text = ANY (f60_lista(p_wybrane_grupy_kth))))
+                AND NOT EXISTS (SELECT 1 FROM kth_tree t WHERE t.id_kth_alt = x.id_kth_alt AND t.id_poz_drzewo::text = ANY (f60_lista(p_pominiete_grupy_kth)))
+              ORDER BY x.id_kontrahenta LOOP
+        DELETE FROM f62_ka;
+        INSERT INTO f62_ka
+        SELECT o.id_rozr, o.rodzaj, o.otwarte, o.korekta, o.termin,
+               CASE v_rodzaj WHEN 'ZOB_KOR' THEN o.rodzaj = 'ZOB' AND o.otwarte > 0 WHEN 'NAL_KOR' THEN o.rodzaj = 'NAL' AND o.otwarte > 0
+                             ELSE o.rodzaj = 'ZOB' AND o.otwarte > 0 END,
+               0
+          FROM f62_otwarte(p_id_firmy, k.id_kontrahenta) o
+         WHERE o.symbol_waluty = coalesce(nullif(p_symbol_waluty, ''), o.symbol_waluty)
+           AND CASE v_rodzaj WHEN 'ZOB_KOR' THEN o.rodzaj = 'ZOB' WHEN 'NAL_KOR' THEN o.rodzaj = 'NAL' ELSE o.otwarte > 0 END
+           AND (coalesce(p_termin_rodzaj, 'WSZYSTKIE') NOT IN ('WSZYSTKIE', o.rodzaj) OR
+                ((p_termin_zaplaty_od IS NULL OR o.termin::date >= p_termin_zaplaty_od::date) AND (p_termin_zaplaty_do IS NULL OR o.termin::date <= p_termin_zaplaty_do::date)))
+           AND (SELECT coalesce(od, 0) = 0 AND coalesce(do_, 0) = 0 OR (getdate()::date - o.termin::date) BETWEEN coalesce(od, 0) AND coalesce(nullif(do_, 0), 100000)
+                  FROM (SELECT CASE WHEN o.rodzaj = 'ZOB' AND NOT o.korekta THEN p_zob_od WHEN o.rodzaj = 'ZOB' THEN p_zob_kor_od
+                                    WHEN NOT o.korekta THEN p_nal_od ELSE p_nal_kor_od END AS od,
+                               CASE WHEN o.rodzaj = 'ZOB' AND NOT o.korekta THEN p_zob_do WHEN o.rodzaj = 'ZOB' THEN p_zob_kor_do
+                                    WHEN NOT o.korekta THEN p_nal_do ELSE p_nal_kor_do END AS do_) g)
+           AND (cardinality(f60_lista(p_wybrane_dokumenty)) = 0 OR o.symbol_dokumentu = ANY (f60_lista(p_wybrane_dokumenty)))
+           AND NOT coalesce(o.symbol_dokumentu = ANY (f60_lista(p_wykluczone_dokumenty)), false)
+           AND (cardinality(f60_lista(p_wybrane_konta)) = 0 OR EXISTS (SELECT 1 FROM unnest(f60_lista(p_wybrane_konta)) w WHERE o.konto LIKE w || '%'))
+           AND NOT EXISTS (SELECT 1 FROM unnest(f60_lista(p_wykluczone_konta)) w WHERE o.konto LIKE w || '%')
+           AND f60_mpz_ok(p_mpztvp, o.id_mpz);
+        SELECT coalesce(sum(abs(otwarte)) FILTER (WHERE strona_a), 0), coalesce(sum(abs(otwarte)) FILTER (WHERE NOT strona_a), 0) INTO v_a, v_b FROM f62_ka;
+        v_kwota := least(v_a, v_b);
+        IF v_kwota <= 0 THEN CONTINUE; END IF;
+        -- each side's items, oldest due first, take the amount until it is used up
+        UPDATE f62_ka t SET kompensata = sign(t.otwarte) * greatest(least(abs(t.otwarte), v_kwota - s.przed), 0)
+          FROM (SELECT x.id_rozr, coalesce(sum(abs(x.otwarte)) OVER (PARTITION BY x.strona_a ORDER BY x.termin, x.id_rozr
+                        ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS przed FROM f62_ka x) s
+         WHERE s.id_rozr = t.id_rozr;
+        DELETE FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = k.id_kontrahenta;
+        INSERT INTO kompensaty_automat (koa_id_firmy, koa_id_kontrahenta, koa_id_rozr, koa_rodzaj, koa_lp, koa_kwota_kompensaty, koa_symbol_waluty,
+                                        koa_sporzadzil, koa_data_do_wydruku)
+        SELECT p_id_firmy, k.id_kontrahenta, t.id_rozr, t.rodzaj, row_number() OVER (PARTITION BY t.rodzaj ORDER BY t.termin, t.id_rozr), t.kompensata,
+               coalesce(nullif(p_symbol_waluty, ''), 'PLN'), p_sporzadzil, p_data_do_wydruku
+          FROM f62_ka t;
+    END LOOP;
+    return_value := 0;
+END $$;
+
+-- the contractors with prepared offsets
+CREATE OR REPLACE PROCEDURE kompensaty_automat_kontrahenci_list(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
+    p_id_grupy integer DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT k.id_kontrahenta AS "Id_Kontrahenta", k.nazwa_skr AS "Nazwa_Skr", coalesce(k.nazwa_pelna_1, k.nazwa_skr) AS "Nazwa_Pelna", k.nip AS "Nip",
+               false AS "Zajecia_Komornicze", f62_email(p_id_firmy, k.id_kontrahenta, 'KOMP') AS "Email", min(a.koa_symbol_waluty) AS "Symbol_Waluty"
+          FROM kompensaty_automat a JOIN kontrahenci k ON k.id_kontrahenta = a.koa_id_kontrahenta
+         WHERE a.koa_id_firmy = p_id_firmy AND (coalesce(p_id_kontrahenta, '') = '' OR k.id_kontrahenta = p_id_kontrahenta)
+           AND (p_id_grupy IS NULL OR p_id_grupy < 0 OR EXISTS (SELECT 1 FROM kth_tree t WHERE t.id_kth_alt = k.id_kth_alt AND t.id_poz_drzewo = p_id_grupy))
+         GROUP BY k.id_kontrahenta, k.nazwa_skr, k.nazwa_pelna_1, k.nip
+         ORDER BY k.id_kontrahenta;
+    return_value := 0;
+END $$;
+
+-- a contractor's prepared items of a kind (ZOB, NAL)
+CREATE OR REPLACE PROCEDURE kompensaty_automat_rozrachunki_list(p_id_firmy numeric DEFAULT NULL, p_rodzaj varchar DEFAULT NULL,
+    p_id_kontrahenta varchar DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT r.id_rozr AS "Id_Rozrachunku", r.konto AS "Konto", r.kod_mpk AS "Mpk", r.transakcja AS "Transakcja",
+               CASE WHEN coalesce(r.wyroznik, '') = 'K' OR (r.konto LIKE '200%') <> (r.strona = 'WN') THEN 'T' ELSE 'N' END AS "Korekta",
+               r.kwota * v.znak AS "Kwota", r.kwota_rozliczona * v.znak AS "Kwota_Rozliczono", a.koa_kwota_kompensaty AS "Kwota_Kompensaty",
+               coalesce(r.termin_zaplaty, r.data_wystawienia) AS "Termin_Zaplaty", r.data_wystawienia AS "Data_Wystawienia",
+               a.koa_id_kontrahenta AS "Id_Kontrahenta", a.koa_rodzaj AS "Rodzaj",
+               (r.kwota - r.kwota_rozliczona) * v.znak - a.koa_kwota_kompensaty AS "PozostaloDoRozliczenia", a.koa_lp AS "Koa_Lp"
+          FROM kompensaty_automat a
+          JOIN rozrachunki r ON r.id_rozr = a.koa_id_rozr
+          CROSS JOIN LATERAL (SELECT CASE WHEN (r.konto LIKE '200%') = (r.strona = 'WN') THEN 1 ELSE -1 END AS znak) v
+         WHERE a.koa_id_firmy = p_id_firmy AND a.koa_rodzaj = p_rodzaj AND a.koa_id_kontrahenta = p_id_kontrahenta
+         ORDER BY a.koa_lp;
+    return_value := 0;
+END $$;
+
+-- the amounts changed on the screen (LpSort: the item, KwotaNetto: its amount)
+CREATE OR REPLACE PROCEDURE kompensaty_automat_aktualizuj_kwoty(p_id_uzytkownika numeric DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_listatvp jsonb DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE kompensaty_automat a SET koa_kwota_kompensaty = coalesce((e->>'kwotanetto')::numeric, 0)
+      FROM jsonb_array_elements(coalesce(p_listatvp, '[]')) e
+     WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_rozr = (e->>'lpsort')::int;
+    return_value := 0;
+END $$;
+
+-- takes contractors (comma-separated) off the prepared offsets
+CREATE OR REPLACE PROCEDURE kompensaty_automat_kontrahenci_usun(p_id_uzytkownika numeric DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_lista_kth varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = ANY (f60_lista(p_lista_kth));
+    return_value := 0;
+END $$;
+
+-- posts a contractor's prepared offset in the session's year and month as a document 'KOM' (the two sides' amounts must
+-- be equal): each item gets a posting on its account and transaction on the opposite side, which settles it; the offset
+-- goes to the archived offsets and leaves the prepared ones
+CREATE OR REPLACE PROCEDURE kompensaty_automat_ksieguj(p_id_uzytkownika numeric DEFAULT NULL, p_id_firmy numeric DEFAULT NULL, p_id_mpz numeric DEFAULT NULL,
+    p_rok numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL, p_id_operacji uuid DEFAULT NULL,
+    INOUT p_id_dokumentu integer DEFAULT NULL, p_kurs numeric DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+DECLARE i record; v_k integer; v_zob numeric; v_nal numeric; v_data timestamp := getdate()::date;
+BEGIN
+    SELECT coalesce(sum(a.koa_kwota_kompensaty) FILTER (WHERE a.koa_rodzaj = 'ZOB'), 0), coalesce(sum(a.koa_kwota_kompensaty) FILTER (WHERE a.koa_rodzaj = 'NAL'), 0)
+      INTO v_zob, v_nal FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta;
+    IF v_zob <> v_nal THEN
+        RAISE EXCEPTION 'Kwoty kompensaty kontrahenta % nie są równe (zobowiązania %, należności %).', p_id_kontrahenta, v_zob, v_nal;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta AND a.koa_kwota_kompensaty <> 0) THEN
+        RAISE EXCEPTION 'Brak kwot kompensaty kontrahenta %.', p_id_kontrahenta;
+    END IF;
+    p_id_dokumentu := f60_nowy_dokument(p_id_firmy, p_id_mpz, p_rok, p_miesiac, 'KOM', 'Kompensata automatyczna ' || p_id_kontrahenta, v_data,
+                                        (SELECT k.id_kth_alt FROM kontrahenci k WHERE k.id_kontrahenta = p_id_kontrahenta));
+    IF coalesce(p_kurs, 0) > 0 THEN
+        UPDATE dok_ksieg d SET kurs = p_kurs, symbol_waluty = (SELECT min(a.koa_symbol_waluty) FROM kompensaty_automat a
+                WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta) WHERE d.id_dokumentu = p_id_dokumentu;
+    END IF;
+    FOR i IN SELECT r.*, abs(a.koa_kwota_kompensaty) AS kwota_k FROM kompensaty_automat a JOIN rozrachunki r ON r.id_rozr = a.koa_id_rozr
+              WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta AND a.koa_kwota_kompensaty <> 0 ORDER BY a.koa_rodzaj, a.koa_lp LOOP
+        v_k := f60_nowe_ksiegowanie(p_id_dokumentu, i.konto, CASE WHEN i.strona = 'MA' THEN i.kwota_k ELSE 0 END, CASE WHEN i.strona = 'MA' THEN 0 ELSE i.kwota_k END,
+                                    i.id_mpk, i.transakcja, 'KOM', 'Kompensata ' || i.transakcja);
+        PERFORM f60_rozlicz(i.id_rozr, (SELECT r.id_rozr FROM rozrachunki r WHERE r.id_ksiegowania = v_k), i.kwota_k, v_data);
+    END LOOP;
+    INSERT INTO kompensaty_automat_raporty (kar_id_firmy, kar_id_kontrahenta, kar_id_dokumentu, kar_id_operacji, kar_data_wystawienia, kar_kwota, koa_sporzadzil,
+                                            kar_email)
+    SELECT p_id_firmy, p_id_kontrahenta, p_id_dokumentu, p_id_operacji, v_data, v_zob,
+           coalesce((SELECT min(a.koa_sporzadzil) FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta),
+                    f60_uzytkownik(p_id_uzytkownika)),
+           f62_email(p_id_firmy, p_id_kontrahenta, 'KOMP');
+    DELETE FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = p_id_kontrahenta;
+    return_value := 0;
+END $$;
+
+-- the posted offsets issued in the days given, of a contractor ('' all)
+CREATE OR REPLACE PROCEDURE kompensaty_automat_earchiwum_list(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
+    p_data_wystawienia_od timestamp DEFAULT NULL, p_data_wystawienia_do timestamp DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT r.kar_karid AS "Era_Eraid", r.kar_id_kontrahenta AS "Id_Kontrahenta", k.nip AS "Nip", k.nazwa_skr AS "Nazwa_Skr",
+               coalesce(k.nazwa_pelna_1, k.nazwa_skr) AS "Kth_Pelna", r.kar_data_wystawienia AS "Data_Wystawienia", d.numer AS "Numer",
+               r.kar_data_wyslania_mail AS "Data_Wyslania_Mail", r.koa_sporzadzil AS "Sporzadzil",
+               coalesce(r.kar_id_dok_earch, '00000000-0000-0000-0000-000000000000') AS "Era_Id_Dok_Earch",
+               coalesce(r.kar_id_dok_earch_id_pliku, '00000000-0000-0000-0000-000000000000') AS "Era_Id_Dok_Earch_Id_Pliku",
+               coalesce(r.kar_email, f62_email(r.kar_id_firmy, r.kar_id_kontrahenta, 'KOMP')) AS "Adres_Email", r.kar_id_dokumentu AS "Era_Ksiid"
+          FROM kompensaty_automat_raporty r
+          JOIN kontrahenci k ON k.id_kontrahenta = r.kar_id_kontrahenta
+          LEFT JOIN dok_ksieg d ON d.id_dokumentu = r.kar_id_dokumentu
+         WHERE r.kar_id_firmy = p_id_firmy AND (coalesce(p_id_kontrahenta, '') = '' OR r.kar_id_kontrahenta = p_id_kontrahenta)
+           AND (p_data_wystawienia_od IS NULL OR r.kar_data_wystawienia >= p_data_wystawienia_od::date)
+           AND (p_data_wystawienia_do IS NULL OR r.kar_data_wystawienia < p_data_wystawienia_do::date + 1)
+         ORDER BY r.kar_data_wystawienia DESC, r.kar_karid DESC;
+    return_value := 0;
+END $$;
+
+-- the e-mail address for offsets of a contractor
+CREATE OR REPLACE PROCEDURE kth_zwroc_email_kompensaty(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
+    INOUT p_adres_email varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    p_adres_email := f62_email(p_id_firmy, p_id_kontrahenta, 'KOMP');
+    return_value := 0;
+END $$;

@@ -192,7 +192,16 @@ END $$;
 INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
 SELECT k.id_kth_alt, 1, v.rodzaj, v.wartosc FROM kontrahenci k JOIN (VALUES
     ('K0001', 'EPS', 'salda@alfa.localhost'), ('K0001', 'TEL', '+48 12 345 67 89'), ('K0004', 'EPS', 'rozrachunki@delta.localhost'),
-    ('K0002', 'KOMP', 'kompensaty@beta.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
+    ('K0002', 'KOMP', 'kompensaty@beta.localhost'), ('K0006', 'KOMP', 'kompensaty@sigma.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
+
+-- SIGMA, to whom the company owes for its invoices, owes a contractual penalty: the two offset each other automatically
+DO $$
+DECLARE y int := extract(year from getdate()); d int;
+BEGIN
+    d := f60_nowy_dokument(1, 1, y, 6, 'PK', 'Kara umowna SIGMA KAR/1/' || y, make_date(y, 6, 15), (SELECT id_kth_alt FROM kontrahenci WHERE id_kontrahenta = 'K0006'));
+    PERFORM f60_nowe_ksiegowanie(d, '200-K0006', 2000, 0, NULL, 'KAR/1/' || y, 'F', 'Kara umowna za opóźnienie wdrożenia', make_date(y, 6, 29), true);
+    PERFORM f60_nowe_ksiegowanie(d, '760', 0, 2000, NULL, NULL, NULL, 'Kara umowna SIGMA');
+END $$;
 
 SELECT setval(pg_get_serial_sequence('rozrachunki_pozostale', 'rpo_rpoid'), (SELECT max(rpo_rpoid) FROM rozrachunki_pozostale));
 

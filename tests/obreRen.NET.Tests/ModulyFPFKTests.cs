@@ -100,5 +100,47 @@ namespace obreRen.NET.Tests
                     psa_id_dok_earch_id_pliku = '00000000-0000-0000-0000-000000000000' WHERE psa_psaid = @id", new SqlParameter("@id", id));
             }
         }
+
+        [Fact]
+        public void Automatic_offsets_are_generated_for_a_contractor_who_owes_and_is_owed_posted_and_listed_as_archived()
+        {
+            object dok = null;
+            try
+            {
+                Otworz("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", f =>
+                {
+                    var obsluga = (obreRen.FK.KompensatyAutomatyczne.UC.UCKAObsluga)Pole<object>(f, "ucKAObsluga");
+                    // what "Wygeneruj kompensaty" sends with the panel's defaults (all settlements in PLN, any due date)
+                    new obreRen.DAL.KompensatyAutomatyczne.KompensatyAutomatyczneDAL(obsluga.ParametryFK).WygenerujKompensaty(
+                        new obreRen.DAL.KompensatyAutomatyczne.WygenerujKompensatyParametry { Rodzaj = "WSZYSTKIE", SymbolWaluty = "PLN", TerminRodzaj = "WSZYSTKIE",
+                            ListaKth = "", Sporzadzil = "ADMIN", DataDoWydruku = "BRAK_DATY", MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
+                    obsluga.Odswiez();
+                    var bs = Pole<BindingSource>(obsluga, "bsTMain");
+                    bs.Position = bs.List.Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataKontrahenciA>().ToList().FindIndex(k => k.Id_Kontrahenta == "K0006");
+                    // SIGMA's penalty (2 000) against the company's oldest invoices of SIGMA
+                    Assert.Equal("2 000,00", ((Control)Pole<object>(obsluga, "lcAKwKom")).Text.Replace('\u00a0', ' '));
+                    Assert.Equal("2 000,00", ((Control)Pole<object>(obsluga, "lcBKwKom")).Text.Replace('\u00a0', ' '));
+                    Wywolaj(obsluga, "sbZatwierdzZaz_Click", null, EventArgs.Empty);
+                    var archiwum = Pole<object>(f, "ucKompensatyAutomatyczneEArch");
+                    Wywolaj(archiwum, "sbOdswiez_Click", null, EventArgs.Empty);
+                    var k = Lista(archiwum).Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataArchiwum>().Single(a => a.Id_Kontrahenta == "K0006");
+                    Assert.Equal("kompensaty@sigma.localhost", k.Adres_Email);
+                    dok = k.Era_Ksiid;
+                });
+                Assert.Equal("200-K0006:0.00/2000.00;201-K0006:1690.00/0.00;201-K0006:310.00/0.00", Start.Skalar(
+                    "SELECT string_agg(konto || ':' || kwota_wn || '/' || kwota_ma, ';' ORDER BY konto, kwota_wn DESC) FROM ksiegowania WHERE id_dokumentu = @d",
+                    new SqlParameter("@d", dok)));
+                Assert.Equal(0m, Start.Skalar("SELECT kwota - kwota_rozliczona FROM rozrachunki WHERE transakcja = @t", new SqlParameter("@t", "KAR/1/" + Rok)));
+            }
+            finally
+            {
+                Start.Skalar(@"UPDATE rozrachunki r SET kwota_rozliczona = r.kwota_rozliczona - x.k
+                      FROM (SELECT CASE WHEN a.id_dokumentu = @d THEN rr.id_rozr_splata ELSE rr.id_rozr END AS id, rr.kwota AS k FROM rozrachunki_rozliczenia rr
+                              JOIN rozrachunki a ON a.id_rozr = rr.id_rozr JOIN rozrachunki b ON b.id_rozr = rr.id_rozr_splata
+                             WHERE @d IN (a.id_dokumentu, b.id_dokumentu)) x WHERE r.id_rozr = x.id;
+                    DELETE FROM kompensaty_automat_raporty WHERE kar_id_dokumentu = @d; DELETE FROM dok_ksieg WHERE id_dokumentu = @d; DELETE FROM kompensaty_automat",
+                    new SqlParameter("@d", dok ?? -1));
+            }
+        }
     }
 }
