@@ -646,3 +646,60 @@ BEGIN
     p_adres_email := f62_email(p_id_firmy, p_id_kontrahenta, 'KOMP');
     return_value := 0;
 END $$;
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- e-statements list (FP.ModulESpr.UC.UCESprPozycje, UCESprZalaczniki; the tables and editing procedures are in
+-- db/71_g_sprawozdania.sql)
+
+-- the company's e-statements: the kind (the schema's form code), the period, the number of attachments, who made them
+CREATE OR REPLACE PROCEDURE esprawozdania_lista(p_id_firmy numeric DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT e.esp_espid AS "Esp_Espid", g71_kod_esprawozdania(e.esp_dane) AS "Rodzaj", e.esp_wersja AS "Wersja_Schematu",
+               e.esp_okres_od AS "Esp_Okres_Od", e.esp_okres_do AS "Esp_Okres_Do", e.esp_rok AS "Esp_Rok",
+               coalesce(e.esp_data_modyfikacji, e.esp_data_utworzenia) AS "Esp_Data_Sporzadzenia",
+               (SELECT count(*) FROM esprawozdania_zalaczniki z WHERE z.eza_espid = e.esp_espid)::int AS "Esp_Zalaczniki",
+               NULL::varchar AS "Esp_Status", NULL::varchar AS "Esp_Status_Opis", NULL::varchar AS "Esp_Nr_Referncyjny", false AS "Esp_Import",
+               false AS "Esp_Epuap", e.esp_data_utworzenia AS "Esp_Data_Utworzenia", e.esp_data_modyfikacji AS "Esp_Data_Modyfikacji",
+               NULL::timestamp AS "Esp_Data_Podpisu", NULL::timestamp AS "Esp_Data_Wyslania", f60_uzytkownik(e.esp_id_utworzyl) AS "Dodal",
+               f60_uzytkownik(e.esp_id_modyfikowal) AS "Modyfikowal"
+          FROM esprawozdania e
+         WHERE e.esp_id_firmy = p_id_firmy
+         ORDER BY e.esp_rok DESC, e.esp_espid DESC;
+    return_value := 0;
+END $$;
+
+CREATE OR REPLACE PROCEDURE esprawozdania_zalaczniki_lista(p_id_sprawozdania integer DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL,
+    INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    OPEN rs1 FOR
+        SELECT z.eza_ezaid AS "Eza_Ezaid", z.eza_nazwa_pliku AS "Eza_Nazwa_Pliku", z.eza_data_utworzenia AS "Eza_Data_Utworzenia"
+          FROM esprawozdania_zalaczniki z WHERE z.eza_espid = p_id_sprawozdania ORDER BY z.eza_ezaid;
+    return_value := 0;
+END $$;
+
+-- deletes an e-statement with its attachments
+CREATE OR REPLACE PROCEDURE esprawozdania_usun(p_id_sprawozdania integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM esprawozdania_zalaczniki z WHERE z.eza_espid = p_id_sprawozdania;
+    DELETE FROM esprawozdania e WHERE e.esp_espid = p_id_sprawozdania;
+    return_value := 0;
+END $$;
+
+-- a copy of an e-statement (its data, not its attachments)
+CREATE OR REPLACE PROCEDURE esprawozdania_kopiuj(p_id_sprawozdania integer DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL,
+    INOUT p_id_sprawozdania_nowe integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    INSERT INTO esprawozdania (esp_id_firmy, esp_okres_od, esp_okres_do, esp_rok, esp_dane, esp_wersja, esp_id_utworzyl)
+    SELECT e.esp_id_firmy, e.esp_okres_od, e.esp_okres_do, e.esp_rok, e.esp_dane, e.esp_wersja, coalesce(p_id_uzytkownika, id_uzytkownika_audyt())
+      FROM esprawozdania e WHERE e.esp_espid = p_id_sprawozdania
+    RETURNING esp_espid INTO p_id_sprawozdania_nowe;
+    IF p_id_sprawozdania_nowe IS NULL THEN
+        RAISE EXCEPTION 'Nie znaleziono eSprawozdania %', p_id_sprawozdania;
+    END IF;
+    return_value := 0;
+END $$;

@@ -142,5 +142,37 @@ namespace obreRen.NET.Tests
                     new SqlParameter("@d", dok ?? -1));
             }
         }
+
+        [Fact]
+        public void The_e_statements_screen_shows_the_chosen_statements_attachments_and_takes_a_new_one()
+        {
+            var plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "informacja_dodatkowa_" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(plik, "Informacja dodatkowa");
+            try
+            {
+                Otworz("obreRen.FP.ModulESpr.FormModulESpr", f =>
+                {
+                    var pozycje = Pole<object>(f, "ucESprPozycje");
+                    var zalaczniki = Pole<object>(f, "ucESprZalaczniki");
+                    var bs = Pole<BindingSource>(pozycje, "bsLista");
+                    var lista = bs.List.Cast<obreRen.DAL.ESprawozdaniaObs.BOL.ESprPozycja>().ToList();
+                    var z2 = lista.FindIndex(e => e.Esp_Zalaczniki == 2);
+                    bs.Position = z2 == 0 ? 1 : 0;
+                    bs.Position = z2;
+                    Assert.Equal(new[] { "uchwala_zatwierdzajaca.txt", "sprawozdanie_zarzadu.txt" },
+                        Lista(zalaczniki).Cast<obreRen.DAL.ESprawozdaniaObs.BOL.ESprZalacznik>().Select(z => z.Eza_Nazwa_Pliku).OrderByDescending(n => n));
+                    var argumenty = new object[] { lista[z2].Esp_Espid, plik, 0 };
+                    Wywolaj(Pole<object>(zalaczniki, "_ObslugaeSprawozdania"), "ESprawozdanieZalacznikDodaj", argumenty);
+                    int id = (int)argumenty[2];
+                    Wywolaj(zalaczniki, "Odswiez");
+                    Assert.Contains(Lista(zalaczniki).Cast<obreRen.DAL.ESprawozdaniaObs.BOL.ESprZalacznik>(), z => z.Eza_Ezaid == id);
+                });
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM esprawozdania_zalaczniki WHERE eza_nazwa_pliku = @n", new SqlParameter("@n", System.IO.Path.GetFileName(plik)));
+                System.IO.File.Delete(plik);
+            }
+        }
     }
 }
