@@ -1,7 +1,8 @@
 -- Example data of area F part 1 for company 1 (loaded after db/data.sql; dates in the current year Y): more items of other
 -- settlements (employees' advances and a loan), an unallocated payment of DELTA, a purchase invoice of BETA offset against
 -- its sales invoice, a second sales correction, note symbols with comments, salons of ALFA, interest computed as at the end
--- of June with two interest notes (one posted), two balance confirmations. Booked through the area's own functions, so
+-- of June with two interest notes (one posted), contractors' contacts, two balance confirmations, three debit/credit notes (one
+-- posted), a penalty of SIGMA to offset against its invoices. Booked through the area's own functions, so
 -- postings, settlement items and documents agree.
 
 -- statutory interest rates (when the area E data has not put them in)
@@ -150,6 +151,12 @@ BEGIN
                               NULL, NULL, NULL, 0, lista, rv);
 END $$;
 
+-- contacts: the addresses ALFA and DELTA want balance confirmations (EPS) and offsets (KOMP) at
+INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
+SELECT k.id_kth_alt, 1, v.rodzaj, v.wartosc FROM kontrahenci k JOIN (VALUES
+    ('K0001', 'EPS', 'salda@alfa.localhost'), ('K0001', 'TEL', '+48 12 345 67 89'), ('K0004', 'EPS', 'rozrachunki@delta.localhost'),
+    ('K0002', 'KOMP', 'kompensaty@beta.localhost'), ('K0006', 'KOMP', 'kompensaty@sigma.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
+
 -- balance confirmations sent to ALFA and DELTA at the end of June
 DO $$
 DECLARE y int := extract(year from getdate()); k record; v_ean varchar; rv int; v_saldo numeric;
@@ -187,12 +194,6 @@ BEGIN
          make_date(y, 6, 28), 'Energia elektryczna w wynajmowanym lokalu, maj ' || y || '.', 'O', NULL, 320, 320, 0, false, false, false, true,
          make_date(y, 7, 12), NULL, v_id, 'K', NULL, rv);
 END $$;
-
--- contacts: the addresses ALFA and DELTA want balance confirmations (EPS) and offsets (KOMP) at
-INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
-SELECT k.id_kth_alt, 1, v.rodzaj, v.wartosc FROM kontrahenci k JOIN (VALUES
-    ('K0001', 'EPS', 'salda@alfa.localhost'), ('K0001', 'TEL', '+48 12 345 67 89'), ('K0004', 'EPS', 'rozrachunki@delta.localhost'),
-    ('K0002', 'KOMP', 'kompensaty@beta.localhost'), ('K0006', 'KOMP', 'kompensaty@sigma.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
 
 -- SIGMA, to whom the company owes for its invoices, owes a contractual penalty: the two offset each other automatically
 DO $$

@@ -27,6 +27,8 @@ namespace DevExpress.Pdf
 
         public PdfDocumentSigner(Stream stream)
         {
+            // the whole document, wherever the stream stands (a PDF's offsets count from its start)
+            if (stream.CanSeek) stream.Position = 0;
             using (var ms = new MemoryStream())
             {
                 stream.CopyTo(ms);
