@@ -1,7 +1,8 @@
 -- Example data of area F part 1 for company 1 (loaded after db/data.sql; dates in the current year Y): more items of other
 -- settlements (employees' advances and a loan), an unallocated payment of DELTA, a purchase invoice of BETA offset against
 -- its sales invoice, a second sales correction, note symbols with comments, salons of ALFA, interest computed as at the end
--- of June with two interest notes (one posted), two balance confirmations. Booked through the area's own functions, so
+-- of June with two interest notes (one posted), contractors' contacts, two balance confirmations, three debit/credit notes (one
+-- posted), a penalty of SIGMA to offset against its invoices. Booked through the area's own functions, so
 -- postings, settlement items and documents agree.
 
 -- statutory interest rates (when the area E data has not put them in)
@@ -15,13 +16,15 @@ UPDATE rozrachunki_pozostale SET rpo_rpoid = id_ksiegowania WHERE id_ksiegowania
 -- symbols, accounts
 INSERT INTO s_dokumentow (id_firmy, symbol_dokumentu, opis, grupa, id_konta, wyroznik, f_transakcja, nota) VALUES
     (1, 'KOM', 'Kompensata', 'PK', NULL, 'KOM', 'T', 'N'),
-    (1, 'NO', 'Nota odsetkowa', 'PK', NULL, 'OUO', 'T', 'T')
+    (1, 'NO', 'Nota odsetkowa', 'PK', NULL, 'OUO', 'T', 'T'),
+    (1, 'NOU', 'Nota obciążeniowa/uznaniowa', 'PK', NULL, 'OUO', 'T', 'T')
 ON CONFLICT DO NOTHING;
 INSERT INTO plan_kont (id_konta, id_firmy, id_rok, konto, nazwa, poziom, f_ksiegowanie_dozwolone, f_rozrachunkowe, f_bilansowe, f_saldo,
                        f_zobowiazania_naleznosci, f_rozrachunki_pozostale, f_wynikowe)
 SELECT (SELECT max(id_konta) FROM plan_kont) + v.n, 1, 1, v.konto, v.nazwa, 1, 'T', 'N', v.bil, 'N', ' ', v.rpo, v.wyn
   FROM (VALUES (1, '245', 'Pożyczki pracownicze (pozostałe rozrachunki)', 'T', 'T', 'N'),
-               (2, '750', 'Przychody finansowe (odsetki)', 'N', 'N', 'T')) v(n, konto, nazwa, bil, rpo, wyn)
+               (2, '750', 'Przychody finansowe (odsetki)', 'N', 'N', 'T'),
+               (3, '760', 'Pozostałe przychody operacyjne', 'N', 'N', 'T')) v(n, konto, nazwa, bil, rpo, wyn)
  WHERE NOT EXISTS (SELECT 1 FROM plan_kont p WHERE p.id_rok = 1 AND p.konto = v.konto);
 
 DO $$
@@ -148,6 +151,12 @@ BEGIN
                               NULL, NULL, NULL, 0, lista, rv);
 END $$;
 
+-- contacts: the addresses ALFA and DELTA want balance confirmations (EPS) and offsets (KOMP) at
+INSERT INTO kth_kontakty (kko_id_kth_alt, kko_id_firmy, kko_rodzaj, kko_wartosc)
+SELECT k.id_kth_alt, 1, v.rodzaj, v.wartosc FROM kontrahenci k JOIN (VALUES
+    ('K0001', 'EPS', 'salda@alfa.localhost'), ('K0001', 'TEL', '+48 12 345 67 89'), ('K0004', 'EPS', 'rozrachunki@delta.localhost'),
+    ('K0002', 'KOMP', 'kompensaty@beta.localhost'), ('K0006', 'KOMP', 'kompensaty@sigma.localhost')) v(kth, rodzaj, wartosc) ON v.kth = k.id_kontrahenta;
+
 -- balance confirmations sent to ALFA and DELTA at the end of June
 DO $$
 DECLARE y int := extract(year from getdate()); k record; v_ean varchar; rv int; v_saldo numeric;
@@ -157,8 +166,42 @@ BEGIN
         v_ean := v_ean || ((10 - (SELECT sum(substr(v_ean, i, 1)::int * CASE WHEN i % 2 = 0 THEN 3 ELSE 1 END) FROM generate_series(1, 12) i) % 10) % 10)::text;
         SELECT sum(CASE WHEN strona = 'WN' THEN kwota - kwota_rozliczona ELSE kwota_rozliczona - kwota END) INTO v_saldo FROM rozrachunki WHERE id_kontrahenta = k.id_kontrahenta;
         CALL potwierdzenie_sald_dodaj(1, k.kth_kthid, 'D', make_date(y, 6, 30)::timestamp, NULL, v_saldo,
-             'PLN', true, convert_to('%PDF-1.4 potwierdzenie salda ' || k.id_kontrahenta, 'UTF8'), 2, v_ean, k.kth_adres_email, rv);
+             'PLN', true, convert_to('%PDF-1.4 potwierdzenie salda ' || k.id_kontrahenta, 'UTF8'), 2, v_ean, f62_email(1, k.id_kontrahenta, 'EPS'), rv);
     END LOOP;
+END $$;
+
+-- debit/credit notes of June: a contractual penalty for GAMMA (accepted and posted), a rebate for ALFA (accepted), a
+-- re-invoiced energy cost for SIGMA (new)
+DO $$
+DECLARE y int := extract(year from getdate()); v_id int; rv int;
+    s_nok int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NOK');
+    s_nur int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NUR');
+    s_nod int := (SELECT id_symbolu_noty FROM noty_ou_symbole WHERE id_firmy = 1 AND symbol_noty = 'NOD');
+    c_kara int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Kara za opóźnienie');
+    c_rabat int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Rabat roczny');
+    c_energia int := (SELECT id_komentarza FROM noty_ou_komentarze WHERE nazwa = 'Refaktura energii');
+BEGIN
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nok, NULL, 'K0003', 1, c_kara,
+         make_date(y, 6, 10), 'Kara umowna za opóźnienie dostawy zamówienia 14/' || y || ' o 5 dni.', 'O', NULL, 1500, 1500, 0, false, false, false, true,
+         make_date(y, 6, 24), NULL, v_id, 'K', NULL, rv);
+    CALL noty_ou_akceptuj(v_id, 2, rv);
+    CALL noty_ou_ksieguj(v_id, 2, NULL, rv);
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nur, NULL, 'K0001', 1, c_rabat,
+         make_date(y, 6, 20), 'Rabat za przekroczenie progu obrotów w I półroczu.', 'U', 'RAB:rabat roczny', 615, 500, 115, false, false, true, true,
+         make_date(y, 7, 4), NULL, v_id, 'K', NULL, rv);
+    CALL noty_ou_akceptuj(v_id, 2, rv);
+    CALL noty_ou_dodaj(1, 1, 6, y, s_nod, 'K0005', 'K0006', 1, c_energia,
+         make_date(y, 6, 28), 'Energia elektryczna w wynajmowanym lokalu, maj ' || y || '.', 'O', NULL, 320, 320, 0, false, false, false, true,
+         make_date(y, 7, 12), NULL, v_id, 'K', NULL, rv);
+END $$;
+
+-- SIGMA, to whom the company owes for its invoices, owes a contractual penalty: the two offset each other automatically
+DO $$
+DECLARE y int := extract(year from getdate()); d int;
+BEGIN
+    d := f60_nowy_dokument(1, 1, y, 6, 'PK', 'Kara umowna SIGMA KAR/1/' || y, make_date(y, 6, 15), (SELECT id_kth_alt FROM kontrahenci WHERE id_kontrahenta = 'K0006'));
+    PERFORM f60_nowe_ksiegowanie(d, '200-K0006', 2000, 0, NULL, 'KAR/1/' || y, 'F', 'Kara umowna za opóźnienie wdrożenia', make_date(y, 6, 29), true);
+    PERFORM f60_nowe_ksiegowanie(d, '760', 0, 2000, NULL, NULL, NULL, 'Kara umowna SIGMA');
 END $$;
 
 SELECT setval(pg_get_serial_sequence('rozrachunki_pozostale', 'rpo_rpoid'), (SELECT max(rpo_rpoid) FROM rozrachunki_pozostale));
