@@ -122,3 +122,53 @@ ON CONFLICT (grupa, wartosc) DO NOTHING;
 INSERT INTO plan_kont (id_konta, id_firmy, id_rok, konto, nazwa, poziom, subkonto, dlugosc_subkonta, f_ksiegowanie_dozwolone, f_rozrachunkowe,
                        f_bilansowe, f_saldo)
 VALUES (2701, 1, 1, '234', 'Pozostałe rozrachunki z pracownikami', 1, 'PRC', 5, 'T', 'N', 'T', 'N');
+
+-- the dictionaries of the panels the start opens through their own forms (db/31_bc_slowniki_panele.sql)
+UPDATE mpz SET rodzaj = 'C', czynny_od = make_date(extract(year from getdate())::int - 1, 1, 1) WHERE id_firmy = 1 AND id_mpz = 1;
+UPDATE mpz SET rodzaj = 'O', czynny_od = make_date(extract(year from getdate())::int, 1, 1), pr_ewid = 'T' WHERE id_firmy = 1 AND id_mpz = 2;
+
+INSERT INTO kth_adresy (id_kth_alt, id_typ_adresu, typ_adresu, miasto, adres_1, adres_2, kod_pocztowy, na_fakturze) VALUES
+    ('c0000000-0000-4000-8000-000000002701', 'd0000000-0000-4000-8000-000000000002', 'Korespondencyjny', 'Warszawa', 'ul. Grójecka 20/4', NULL, '02-301', false),
+    ('c0000000-0000-4000-8000-000000002702', 'd0000000-0000-4000-8000-000000000002', 'Korespondencyjny', 'Wieliczka', 'ul. Słowackiego 2', NULL, '32-020', true),
+    ('c0000000-0000-4000-8000-000000000001', 'd0000000-0000-4000-8000-000000000003', 'Magazyn', 'Pruszków', 'ul. Przejazdowa 11', 'hala B', '05-800', false);
+
+INSERT INTO s_rodzaje_platnosci (srp_nazwa, srp_konto_ma, id_utworzyl) VALUES
+    ('Przelew', '130-01', 1), ('Gotówka', '100', 1), ('Karta płatnicza', '130-01', 1), ('Kompensata', '', 1);
+
+INSERT INTO s_towary (id_towaru, id_firmy, indeks, tytul, id_kontrahenta, f_ksiegowania) VALUES
+    ('e0000000-0000-4000-8000-000000000001', 1, 'USL-SERWIS', 'Usługa serwisowa', 'K0002', 'T'),
+    ('e0000000-0000-4000-8000-000000000002', 1, 'TOW-PAPIER', 'Papier biurowy A4', 'K0001', 'T'),
+    ('e0000000-0000-4000-8000-000000000003', 1, 'TOW-TONER', 'Toner do drukarki', NULL, 'N');
+
+INSERT INTO automatyczne_ksieg (id_firmy, id_rok, konto_z, strona_z, konto_na, strona_na, f_znak_przeciwny, wyroznik_na, id_utworzyl) VALUES
+    (1, 1, '401', 'WN', '860', 'WN', false, NULL, 1),
+    (1, 1, '402', 'WN', '860', 'WN', false, NULL, 1),
+    (1, 1, '700', 'MA', '860', 'MA', false, NULL, 1);
+
+INSERT INTO s_przeksiegowan (id_firmy, id_rok, rodzaj, konto_z, konto_na, id_mpk, przebieg, okres, id_utworzyl) VALUES
+    (1, 1, 'BO', '860', '800', NULL, NULL, NULL, 1),
+    (1, 2, 'BO', '860', '800', NULL, NULL, NULL, 1),
+    (1, 1, 'BZ', '401', '860', NULL, 1, '12', 1),
+    (1, 1, 'BZ', '402', '860', NULL, 1, '12', 1),
+    (1, 1, 'BZ', '700', '860', NULL, 2, '12', 1),
+    (1, 2, 'BZ', '403', '860', NULL, 1, '12', 1);
+
+INSERT INTO s_przeksiegowan_okresowych (sok_id_firmy, sok_id_mpz, sok_konto_z, sok_konto_na, sok_przebieg, sok_okres, sok_rodzaj, sok_kwota, sok_procent) VALUES
+    (1, 1, '401', '860', 1, '1', 'S', 0, 100),
+    (1, 1, '402', '860', 1, '1', 'P', 0, 50),
+    (1, 1, '403', '860', 2, '1', 'K', 100, 100);
+
+INSERT INTO podgrupy_dokumentow (grupa, id_firmy, nazwa) VALUES ('DP', 1, 'Rozliczenie kosztów'), ('DP', 1, 'Wynik finansowy');
+UPDATE s_dokumentow SET id_podgrupy = (SELECT p.id_podgrupy FROM podgrupy_dokumentow p WHERE p.nazwa = 'Rozliczenie kosztów')
+ WHERE id_firmy = 1 AND symbol_dokumentu = 'PRZ';
+INSERT INTO s_dokumentow_rozrachunki (id_firmy, symbol_dokumentu, wartosc) VALUES
+    (1, 'BO', 'BO'), (1, 'FS', 'F'), (1, 'KFS', 'K'), (1, 'FZ', 'F'), (1, 'WB1', 'Z'), (1, 'WB2', 'Z'), (1, 'RK', 'Z'), (1, 'PK', 'KOM');
+
+INSERT INTO slownik (grupa, wartosc, nazwa, opis, sort) VALUES
+    ('EFAKT_EMAIL', 'P', 'Powiadomienia o nowych fakturach', 'Adres dostaje powiadomienia eObiegu o fakturach do akceptacji', 1),
+    ('EFAKT_EMAIL', 'A', 'Akceptacje faktur', 'Adres dostaje kopie akceptacji faktur', 2);
+INSERT INTO efakt_slownik_email (id_firmy, email, wyroznik) VALUES
+    (1, 'faktury@firma.localhost', 'P'), (1, 'ksiegowosc@firma.localhost', 'P'), (1, 'zarzad@firma.localhost', 'A');
+INSERT INTO efakt_slownik_statusow_gm (esg_esgid, esg_kod, esg_nazwa, esg_blokada_zwracania) VALUES
+    (1, 'PRZ', 'Przyjęta do magazynu', false), (2, 'WYD', 'Wydana z magazynu', true), (3, 'ZWR', 'Zwrócona dostawcy', false),
+    (4, 'KOR', 'W korekcie', true);
