@@ -331,12 +331,13 @@ BEGIN
     return_value := 0;
 END $$;
 
--- a contractor is foreign when its country (or its seat's) is not Poland
+-- a contractor is foreign when its country is not Poland (by name, else by its id: 1 in S_KRAJOW, 616 in ISO 3166)
 CREATE PROCEDURE zwroc_info_kth_zagraniczny(p_id_kontrahenta varchar DEFAULT NULL, p_id_kth_alt uuid DEFAULT NULL,
     INOUT p_zagraniczny boolean DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
-    SELECT coalesce(coalesce(k.kth_id_kraju_siedziby, k.kth_id_kraju, 1) <> 1, false) INTO p_zagraniczny
+    SELECT CASE WHEN coalesce(k.kraj, '') <> '' THEN upper(k.kraj) NOT IN ('POLSKA', 'PL')
+                ELSE coalesce(coalesce(k.kth_id_kraju_siedziby, k.kth_id_kraju) NOT IN (1, 616), false) END INTO p_zagraniczny
       FROM kontrahenci k WHERE k.id_kontrahenta = p_id_kontrahenta OR k.id_kth_alt = p_id_kth_alt LIMIT 1;
     p_zagraniczny := coalesce(p_zagraniczny, false);
     return_value := 0;
@@ -720,7 +721,7 @@ CREATE PROCEDURE list_s_przeksiegowan_okresowych(p_id_firmy numeric DEFAULT NULL
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN rs1 FOR
-        SELECT s.sok_sokid AS "Sok_SokId", s.sok_id_firmy AS "Sok_Id_Firmy", s.sok_id_mpz AS "Sok_Id_Mpz", s.sok_konto_z AS "Sok_Konto_Z",
+        SELECT s.sok_sokid::numeric AS "Sok_SokId", s.sok_id_firmy AS "Sok_Id_Firmy", s.sok_id_mpz AS "Sok_Id_Mpz", s.sok_konto_z AS "Sok_Konto_Z",
                s.sok_konto_na AS "Sok_Konto_Na", s.sok_przebieg AS "Sok_Przebieg", s.sok_okres AS "Sok_Okres", s.sok_rodzaj AS "Sok_Rodzaj",
                s.sok_kwota AS "Sok_Kwota", s.sok_maska AS "Sok_Maska", s.sok_znak AS "Sok_Znak", s.sok_konto_wstaw AS "Sok_Konto_Wstaw",
                s.sok_id_utworzyl AS "Sok_Id_Utworzyl", s.sok_data_utworzenia AS "Sok_Data_Utworzenia", m.kod AS "Mpz_Kod",

@@ -23,7 +23,7 @@ namespace obreRen.Slowniki
             ucKontrahenci.Name = "ucKontrahenci";
             ucSKontrahenciZ3RachunkiBankowe.Dock = System.Windows.Forms.DockStyle.Fill;
             ucSKontrahenciZ3RachunkiBankowe.Name = "ucSKontrahenciZ3RachunkiBankowe";
-            ClientSize = new System.Drawing.Size(1000, 600);
+            ClientSize = new System.Drawing.Size(1150, 600);
             Controls.Add(ucSKontrahenciZ3RachunkiBankowe);
             Controls.Add(ucKontrahenci);
             Name = "FormSKontrahenciRachunkiBankowe";

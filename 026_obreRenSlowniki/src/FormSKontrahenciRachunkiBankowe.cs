@@ -14,6 +14,7 @@ namespace obreRen.Slowniki
         {
             ucKontrahenci.Konfiguruj();
             ucSKontrahenciZ3RachunkiBankowe.Konfiguruj(ucKontrahenci);
+            ucSKontrahenciZ3RachunkiBankowe.WlaczEdycje();
         }
     }
 }
