@@ -166,7 +166,21 @@ namespace DevExpress.XtraEditors
             if (!fromUser || !Equals(value, e.NewValue)) UpdateDisplay();
             OnEditValueChanged();
             OnTextChanged(EventArgs.Empty);
+            if (fromUser) WriteBindings();
             return true;
+        }
+        /// <summary>
+        /// Writes a value the user gave to the bound member at once: Mono validates no editor whose focus moves between
+        /// containers (or that a click does not focus), so a binding that waits for validation would never write it. A value
+        /// the member's type does not take is left unwritten, as validation leaves it.
+        /// </summary>
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || !b.IsBinding) continue;
+                try { b.WriteValue(); } catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException || e is OverflowException) { }
+            }
         }
         protected virtual void OnEditValueChanging(ChangingEventArgs e) => EditValueChanging?.Invoke(this, e);
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -597,7 +611,7 @@ namespace DevExpress.XtraEditors
         bool spinAdded;
         void AddSpin() { if (spinAdded) return; spinAdded = true; AddStripButton("▲", null, 18, true, () => Spin(1)); AddStripButton("▼", null, 18, true, () => Spin(-1)); }
         protected override void AddImplicitButtons() { if (!spinAdded) AddSpin(); spinAdded = false; }
-        void Spin(int dir) { if (!Properties.ReadOnly) EditValue = Value + dir * Properties.Increment; }
+        void Spin(int dir) { if (!Properties.ReadOnly && SetEditValue(Properties.Clamp(Value + dir * Properties.Increment), true)) UpdateDisplay(); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
