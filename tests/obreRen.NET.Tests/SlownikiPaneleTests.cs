@@ -1,0 +1,174 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using obreRen.BOL.Slowniki;
+using obreRen.DAL.Slowniki;
+using obreRen.Utils;
+using Xunit;
+
+namespace obreRen.NET.Tests
+{
+    /// <summary>
+    /// The dictionary and e-document panels that their own forms place (026, 008; db/31_bc_slowniki_panele.sql), opened by
+    /// name from the start on the example company: each list shows the example rows, a detail those of the master's row.
+    /// </summary>
+    public class SlownikiPaneleTests
+    {
+        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
+
+        static T Kontrolka<T>(Control c, string nazwa = null) where T : Control =>
+            Kontrolki(c).OfType<T>().First(k => nazwa == null || k.Name == nazwa);
+
+        /// <summary>The rows the named panel (the form's first panel when none is named) shows in its grid.</summary>
+        static IList Wiersze(Form f, string panel = null)
+        {
+            var zrodlo = Kontrolka<DevExpress.XtraGrid.GridControl>(Kontrolka<UCWzorzecLista>(f, panel)).DataSource;
+            return zrodlo is BindingSource bs ? bs.List : (IList)zrodlo;
+        }
+
+        static void Ekran(string metoda, Action<Form> ogladaj) =>
+            Assert.Equal(metoda, Start.Ekran(() => Start.Bramka().WykonajMetode(metoda, Start.XmlOkresu()), ogladaj).FullName);
+
+        static IEnumerable<object> Pole(IList wiersze, string pole) => wiersze.Cast<object>().Select(w => w.GetType().GetProperty(pole).GetValue(w));
+
+        [Fact]
+        public void Currencies_list_the_currencies()
+        {
+            Ekran("obreRen.Slowniki.FormDopisywanieWalut", f => Assert.Equal(new object[] { "EUR", "PLN", "USD" }, Pole(Wiersze(f), "Symbol_Waluty")));
+        }
+
+        [Fact]
+        public void Payment_types_list_their_credit_accounts()
+        {
+            Ekran("obreRen.Slowniki.FormRodzajePlatnosciLista", f => Assert.Equal("130-01", ((SRodzajPlatnosci)Wiersze(f).Cast<SRodzajPlatnosci>().Single(r => r.SRP_Nazwa == "Przelew")).SRP_Konto_Ma));
+        }
+
+        [Fact]
+        public void Goods_show_on_an_empty_filter()
+        {
+            Ekran("obreRen.Slowniki.UserControls.FormTowaryLista", f =>
+            {
+                Kontrolka<Button>(f, "btFiltruj").PerformClick();
+                Assert.Equal("BETA", Wiersze(f).Cast<STowar>().Single(t => t.Indeks == "USL-SERWIS").Skrot);
+            });
+        }
+
+        [Fact]
+        public void Automatic_postings_are_those_of_the_year()
+        {
+            Ekran("obreRen.Slowniki.FormAutomatyczneKsiegowania", f => Assert.Equal(new object[] { "401", "402", "700" }, Pole(Wiersze(f), "Konto_Z").OrderBy(k => k)));
+        }
+
+        [Fact]
+        public void Re_posting_schemes_of_the_year_by_kind()
+        {
+            Ekran("obreRen.Slowniki.FormPrzeksiegowania", f =>
+            {
+                Assert.Single(Wiersze(f, "ucPrzeksiegowania_BO"));
+                Assert.Equal(3, Wiersze(f, "ucPrzeksiegowania_BZ").Count);
+                Assert.Equal("Procent salda", Wiersze(f, "ucPrzeksiegowania_OKR").Cast<SPrzeksiegowania_Okresowe>().Single(s => s.Sok_Konto_Z == "402").Rodzaj);
+            });
+        }
+
+        [Fact]
+        public void Mpz_in_tree_order()
+        {
+            Ekran("obreRen.Slowniki.FormSMpz", f => Assert.Equal(new object[] { "CENTRALA", "CENTRALA/ODDZIAL" }, Pole(Wiersze(f), "Kod_Do_Tv")));
+        }
+
+        [Fact]
+        public void Company_accounts_show_their_full_number()
+        {
+            Ekran("obreRen.Slowniki.FormSRachunkiBankowe", f =>
+                Assert.Contains("04 1020 1026 0000 1122 3344 5566", Pole(Wiersze(f), "Pelne_Konto")));
+        }
+
+        [Fact]
+        public void Employee_shows_its_accounts_and_addresses()
+        {
+            Ekran("obreRen.Slowniki.FormSPracownicy", f =>
+            {
+                Assert.Equal("P0001", ((SPracownik)Wiersze(f, "ucSPracownicy")[0]).Id_Kontrahenta);
+                Assert.Equal("83102010260000120200998877", ((SRachunkiKth)Wiersze(f, "ucSRachunkiKth").Cast<SRachunkiKth>().Single()).Rachunek_Numer);
+                Assert.Equal(new object[] { "Siedziba", "Korespondencyjny" }, Pole(Wiersze(f, "ucSPracownikAdresy"), "Typ_Adresu"));
+            });
+        }
+
+        [Fact]
+        public void Contractor_found_shows_its_accounts()
+        {
+            Ekran("obreRen.Slowniki.FormSKontrahenciRachunkiBankowe", f =>
+            {
+                Kontrolka<Control>(f, "edbSYNORIX").Text = "K0001";
+                Kontrolka<Button>(f, "btnWyswietl").PerformClick();
+                Assert.Contains("11114020040000300212345678", Pole(Wiersze(f, "ucSKontrahenciZ3RachunkiBankowe"), "Rachunek_Numer"));
+            });
+        }
+
+        [Fact]
+        public void Document_symbol_shows_the_settlements_it_makes()
+        {
+            Ekran("obreRen.Slowniki.FormSDokumenty", f =>
+            {
+                Assert.Equal("BO", ((SDokument)Wiersze(f, "ucSDokumenty")[0]).Symbol_Dokumentu);
+                Assert.Equal(new object[] { "BO" }, Pole(Wiersze(f, "ucSDokumentRozrachunkiB"), "Wartosc"));
+            });
+        }
+
+        [Fact]
+        public void Transaction_contractors_by_number()
+        {
+            Ekran("obreRen.Slowniki.FormKontrahentTrKw", f =>
+            {
+                Kontrolka<Control>(f, "teTransakcja").Text = "FS/1/";
+                Kontrolka<Button>(f, "sbFiltruj").PerformClick();
+                Assert.Equal(new object[] { "K0001" }, Pole(Wiersze(f), "Id_Kontrahenta").Distinct());
+            });
+        }
+
+        [Fact]
+        public void Scheduler_job_shows_its_triggers()
+        {
+            Ekran("obreRen.Slowniki.FormZadania", f =>
+            {
+                Assert.Equal(5, Wiersze(f, "ucZadania").Count);
+                Assert.Contains(true, Pole(Wiersze(f, "ucWyzwalacze"), "QFT_Aktywny"));
+            });
+        }
+
+        [Fact]
+        public void E_mail_addresses_with_their_use()
+        {
+            Ekran("obreRen.eObieg.FormAdresyEmail", f => Assert.Contains("Akceptacje faktur", Pole(Wiersze(f), "WYROZNIK_OPIS")));
+        }
+
+        [Fact]
+        public void Gm_statuses_with_their_return_lock()
+        {
+            Ekran("obreRen.eObieg.FormStatusyGM", f => Assert.Equal(new object[] { false, true, false, true }, Pole(Wiersze(f), "ESG_BLOKADA_ZWRACANIA")));
+        }
+
+        /// <summary>The periodic run moves the balance (or its percentage, or a fixed amount) of each scheme's account.</summary>
+        [Fact]
+        public void Periodic_re_posting_moves_the_balances()
+        {
+            var p = new ParametryFK { Serwer = Start.Serwer, Baza = Start.Baza, Uzytkownik = "sa", Haslo = "x", UzytkownikFK = "ADMIN", IdUzytkownikaFK = 1, IdFirmy = 1, IdRok = 1, IdMpz = 1 };
+            new SPrzeksiegowaniaDAL(p).WykonajPrzeksiegowaniaOkresowe(1, 12, DateTime.Today, "PRZ", "1,2");
+            try
+            {
+                Func<string, object> ma = konto => Start.Skalar("SELECT k.kwota_ma FROM ksiegowania k JOIN dok_ksieg d ON d.id_dokumentu = k.id_dokumentu " +
+                    "WHERE d.symbol_dokumentu = 'PRZ' AND k.konto = @k", new SqlParameter("@k", konto));
+                Assert.Equal(4500m, ma("401"));
+                Assert.Equal(8032.50m, ma("402"));
+                Assert.Equal(100m, ma("403"));
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM dok_ksieg WHERE symbol_dokumentu = 'PRZ'");
+            }
+        }
+    }
+}
