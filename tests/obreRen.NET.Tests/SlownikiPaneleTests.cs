@@ -151,6 +151,16 @@ namespace obreRen.NET.Tests
             Ekran("obreRen.eObieg.FormStatusyGM", f => Assert.Equal(new object[] { false, true, false, true }, Pole(Wiersze(f), "ESG_BLOKADA_ZWRACANIA")));
         }
 
+        [Fact]
+        public void Path_shows_its_details()
+        {
+            Ekran("obreRen.eObieg.FormSSciezki", f =>
+            {
+                var sciezka = (SSciezka)Wiersze(f, "ucSSciezki")[0];
+                Assert.Equal(sciezka.Nazwa, Kontrolka<Control>(Kontrolka<UCWzorzecLista>(f, "ucSSciezkiSzczegoly"), "teNazwa").Text);
+            });
+        }
+
         /// <summary>The periodic run moves the balance (or its percentage, or a fixed amount) of each scheme's account.</summary>
         [Fact]
         public void Periodic_re_posting_moves_the_balances()
