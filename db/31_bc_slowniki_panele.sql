@@ -162,6 +162,7 @@ CREATE PROCEDURE batch__mpz(p_id_uzytkownika numeric DEFAULT NULL, operacja varc
 LANGUAGE plpgsql AS $$
 DECLARE a ALIAS FOR id_mpz; f ALIAS FOR id_firmy;
 BEGIN
+    f := coalesce(nullif(f, 0), batch__mpz.id_firmy_przodka);   -- a new MPZ (no company of its own yet) goes to its parent's
     CASE upper(trim(operacja))
     WHEN 'INSERT' THEN
         SELECT coalesce(max(m.id_mpz), 0) + 1 INTO a FROM mpz m WHERE m.id_firmy = f;
