@@ -675,8 +675,10 @@ CREATE FUNCTION f31_przeksiegowanie(p_rodzaj varchar, p_id_uzytkownika numeric, 
 BEGIN
     CASE upper(trim(p_operacja))
     WHEN 'INSERT' THEN
+        -- the edit form gives a new scheme no year: it goes to the company's open year
         INSERT INTO s_przeksiegowan (id_firmy, id_rok, rodzaj, konto_z, konto_na, id_mpk, przebieg, okres, id_utworzyl)
-        VALUES (p_id_firmy, p_id_rok, p_rodzaj, p_konto_z, p_konto_na, p_id_mpk, p_przebieg, p_okres, p_id_uzytkownika);
+        VALUES (p_id_firmy, coalesce(nullif(p_id_rok, 0), (SELECT l.id_rok FROM lata_podatkowe l WHERE l.id_firmy = p_id_firmy AND l.status = 'O'
+                                                            ORDER BY l.rok DESC LIMIT 1)), p_rodzaj, p_konto_z, p_konto_na, p_id_mpk, p_przebieg, p_okres, p_id_uzytkownika);
     WHEN 'UPDATE' THEN
         UPDATE s_przeksiegowan SET konto_z = p_konto_z, konto_na = p_konto_na, id_mpk = p_id_mpk, przebieg = p_przebieg, okres = p_okres
          WHERE id_przeksiegowania = p_id AND rodzaj = p_rodzaj;
