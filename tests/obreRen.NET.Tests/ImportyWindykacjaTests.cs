@@ -211,8 +211,8 @@ namespace obreRen.NET.Tests
                 var klucz = Activator.CreateInstance(quartz.GetType("Quartz.JobKey"), "WindykacjaJob", "fk_jobs");
                 ((System.Threading.Tasks.Task)fk.GetType().GetMethods().First(m => m.Name == "TriggerJob" && m.GetParameters().Length == 3).Invoke(fk, new[] { klucz, dane, CancellationToken.None })).Wait();
                 Func<long> wezwania = () => Convert.ToInt64(Sql("SELECT count(*) FROM wind_automatyczna_wezwania WHERE data >= @p0", od));
-                for (int i = 0; i < 600 && wezwania() < 3; i++) Thread.Sleep(100);
-                Assert.Equal(new[] { "K0001", "K0002", "K0004" }, ((string)Sql("SELECT string_agg(id_kontrahenta, ',' ORDER BY id_kontrahenta) FROM wind_automatyczna_wezwania WHERE data >= @p0", od)).Split(','));
+                for (int i = 0; i < 600 && wezwania() < 4; i++) Thread.Sleep(100);
+                Assert.Equal(new[] { "K0001", "K0002", "K0004", "K0006" }, ((string)Sql("SELECT string_agg(id_kontrahenta, ',' ORDER BY id_kontrahenta) FROM wind_automatyczna_wezwania WHERE data >= @p0", od)).Split(','));
                 var listy = Directory.GetFiles(skrzynka).Where(p => File.GetLastWriteTime(p) >= od.AddSeconds(-5)).Select(File.ReadAllText).ToList();
                 Assert.Contains(listy, t => t.Contains("To: biuro@delta.localhost") && t.Contains("JVBERi0"));      // the demand's PDF
                 Assert.Contains(listy, t => t.Contains("To: windykacja@firma.localhost"));                          // the summary

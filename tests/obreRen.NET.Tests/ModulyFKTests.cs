@@ -273,6 +273,8 @@ namespace obreRen.NET.Tests
                 });
             });
             Assert.Equal(przed + 1, Convert.ToInt64(Start.Skalar(Ile)));
+            // put back: the added confirmation (its PDF is no document) would be the next to send on the confirmations' screen
+            Start.Skalar("DELETE FROM potwierdzenie_sald WHERE psa_psaid = (SELECT max(psa_psaid) FROM potwierdzenie_sald)");
         }
 
         [Fact]

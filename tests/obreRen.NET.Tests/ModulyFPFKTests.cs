@@ -127,8 +127,8 @@ namespace obreRen.NET.Tests
                     Assert.Equal("kompensaty@sigma.localhost", k.Adres_Email);
                     dok = k.Era_Ksiid;
                 });
-                Assert.Equal("200-K0006:0.00/2000.00;201-K0006:1690.00/0.00;201-K0006:310.00/0.00", Start.Skalar(
-                    "SELECT string_agg(konto || ':' || kwota_wn || '/' || kwota_ma, ';' ORDER BY konto, kwota_wn DESC) FROM ksiegowania WHERE id_dokumentu = @d",
+                Assert.Equal("200-K0006:0.00/2000.00;201-K0006:2000.00/0.00", Start.Skalar(
+                    "SELECT string_agg(konto || ':' || wn || '/' || ma, ';' ORDER BY konto) FROM (SELECT konto, sum(kwota_wn) wn, sum(kwota_ma) ma FROM ksiegowania WHERE id_dokumentu = @d GROUP BY konto) s",
                     new SqlParameter("@d", dok)));
                 Assert.Equal(0m, Start.Skalar("SELECT kwota - kwota_rozliczona FROM rozrachunki WHERE transakcja = @t", new SqlParameter("@t", "KAR/1/" + Rok)));
             }

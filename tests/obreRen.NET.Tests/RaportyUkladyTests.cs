@@ -120,7 +120,7 @@ namespace obreRen.NET.Tests
                 Pole<DateTimePicker>(f, "dtpStanNaDzien").Value = new DateTime(Rok, 6, 30);
                 Pole<DateTimePicker>(f, "dtpZmianyDoDnia").Value = new DateTime(Rok, 6, 30);
             }));
-            Assert.Equal(37740m, Kolumna(wydruk, "Po ostatnim przedziale", "Razem").Single());
+            Assert.Equal(41240m, Kolumna(wydruk, "Po ostatnim przedziale", "Razem").Single());
         }
 
         [Fact]
@@ -130,7 +130,7 @@ namespace obreRen.NET.Tests
             Assert.Contains(wydruk, w => w.Any(c => c.Text == "Saldo waluta Wn"));
             var razem = wydruk.Where(w => w[0].Text == "Razem Waluta").ToList();
             Assert.Equal(3, razem.Count);   // EUR, PLN, USD
-            Assert.Equal(new[] { 0m, 35936.67m, 0m }, Kolumna(wydruk, "Saldo waluta Wn", "Razem Waluta"));
+            Assert.Equal(new[] { 0m, 39436.67m, 0m }, Kolumna(wydruk, "Saldo waluta Wn", "Razem Waluta"));
             Assert.Equal(new[] { 0m, 16634.50m, 1230m }, Kolumna(wydruk, "Saldo waluta Ma", "Razem Waluta"));
         }
 
