@@ -72,7 +72,7 @@ namespace obreRen.NET.Tests
         {
             int id = 0;
             string ean = null;
-            var maildir = Environment.GetEnvironmentVariable("OBREREN_SMTP_MAILDIR") ?? "/tmp/obreren-smtp/maildir/new";
+            var maildir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("OBREREN_SMTP_MAILDIR") ?? "/tmp/obreren-smtp/maildir", "new");
             var przed = System.IO.Directory.GetFiles(maildir);
             try
             {
