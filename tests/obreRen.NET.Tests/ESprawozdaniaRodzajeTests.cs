@@ -9,6 +9,7 @@ using obreRen.Sprawozdania.BOL;
 using obreRen.Utils;
 using obreRen.Utils.Services;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -22,19 +23,9 @@ namespace obreRen.NET.Tests
         static object Skalar(string sql, params object[] p) =>
             Start.Skalar(sql, p.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
 
-        static T Pole<T>(object o, string nazwa)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, nazwa);
-        }
 
         static void Klik(object f, string przycisk) => Pole<Button>(f, przycisk).PerformClick();
 
-        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
 
         [Fact]
         public void A_kind_4_statement_is_saved_with_its_code_and_opens_again_in_its_editor()

@@ -9,6 +9,7 @@ using obreRen.Raporty;
 using obreRen.Slowniki;
 using obreRen.Utils;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -16,10 +17,6 @@ namespace obreRen.NET.Tests
     public class ListyWyboruTests
     {
         const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
-
-        static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, Wszystkie).GetValue(o);
 
         static IList Lista(UCWzorzecLista uc) => Pole<BindingSource>(uc, "bsLista").List;
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using obreRen.DAL.NotyOU.BOL;
 using obreRen.Utils;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -20,7 +21,6 @@ namespace obreRen.NET.Tests
         static readonly int Rok = DateTime.Today.Year;
         const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, Wszystkie).GetValue(o);
         static object Wywolaj(object o, string metoda, params object[] argumenty) =>
             o.GetType().GetMethods(Wszystkie).First(m => m.Name == metoda && m.GetParameters().Length == argumenty.Length).Invoke(o, argumenty);
         static IList Lista(object uc) => Pole<BindingSource>(uc, "bsLista").List;

@@ -11,6 +11,7 @@ using obreRen.DAL.Uzytkownicy.BOL;
 using obreRen.Utils;
 using Obreren.Jpk.Verification;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -24,13 +25,6 @@ namespace obreRen.NET.Tests
         static readonly int Rok = DateTime.Today.Year;
         const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
-        static T Pole<T>(object o, string nazwa)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-                if (t.GetField(nazwa, Wszystkie | BindingFlags.DeclaredOnly) is FieldInfo f) return (T)f.GetValue(o);
-            throw new MissingFieldException(nazwa);
-        }
         static object Wywolaj(object o, string metoda, params object[] argumenty) =>
             o.GetType().GetMethods(Wszystkie).First(m => m.Name == metoda && m.GetParameters().Length == argumenty.Length
                 && m.GetParameters().Zip(argumenty, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(x => x)).Invoke(o, argumenty);

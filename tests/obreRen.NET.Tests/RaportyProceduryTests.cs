@@ -13,6 +13,7 @@ using obreRen.Raporty;
 using obreRen.Slowniki;
 using obreRen.Utils;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -35,8 +36,6 @@ namespace obreRen.NET.Tests
                 return eksport.SelectMany(e => e.Dane.Cast<object>()).ToList();
             return wynik as IList ?? (wynik as IEnumerable)?.Cast<object>().ToList();
         }
-
-        static T Pole<T>(Form f, string nazwa) => (T)f.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
         static decimal Kwota(object wiersz, string nazwa) => Convert.ToDecimal(wiersz.GetType().GetProperty(nazwa).GetValue(wiersz) ?? 0m);
 

@@ -13,6 +13,7 @@ using obreRen.DAL.Raporty.BOL;
 using obreRen.Raporty;
 using obreRen.Utils;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -23,8 +24,6 @@ namespace obreRen.NET.Tests
     public class RaportyUkladyTests
     {
         static readonly int Rok = DateTime.Today.Year;
-
-        static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>Runs the job from the start (June), lets <paramref name="ustaw"/> set the screen's choices and returns its report.</summary>
         static XtraReport Raport(string metoda, Action<Form> ustaw = null, params string[] wlasne)

@@ -8,6 +8,7 @@ using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -17,8 +18,6 @@ namespace obreRen.NET.Tests
     /// </summary>
     public class SlownikiPaneleTests
     {
-        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
-
         static T Kontrolka<T>(Control c, string nazwa = null) where T : Control =>
             Kontrolki(c).OfType<T>().First(k => nazwa == null || k.Name == nazwa);
 

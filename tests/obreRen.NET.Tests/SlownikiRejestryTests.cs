@@ -9,6 +9,7 @@ using obreRen.Slowniki;
 using obreRen.Utils;
 using obreRen.Utils.Services;
 using Xunit;
+using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
@@ -18,19 +19,9 @@ namespace obreRen.NET.Tests
     /// </summary>
     public class SlownikiRejestryTests
     {
-        static T Pole<T>(object o, string nazwa)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, nazwa);
-        }
 
         static void Klik(object c, string nazwa) => Pole<Button>(c, nazwa).PerformClick();
 
-        static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
 
         class Komunikaty : IDialogService
         {

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -28,6 +30,18 @@ namespace obreRen.NET.Tests
             bramka.UstawParametrInt("IdMpz", 1);
             bramka.UstawParametrString("IdFirmyGuid", Skalar("SELECT ID_FIRMY_ALT FROM FIRMY WHERE ID_FIRMY = @ID_FIRMY", new SqlParameter("@ID_FIRMY", idFirmy))?.ToString());
             return bramka;
+        }
+
+        /// <summary>A control and every control within it.</summary>
+        public static IEnumerable<Control> Kontrolki(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Kontrolki(k)));
+
+        /// <summary>A field of the object, private ones of the types it derives from included.</summary>
+        public static T Pole<T>(object o, string nazwa)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+                if (t.GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) is FieldInfo f)
+                    return (T)f.GetValue(o);
+            throw new MissingFieldException(o.GetType().Name, nazwa);
         }
 
         public static string Xml(params string[] nazwyIWartosci)
