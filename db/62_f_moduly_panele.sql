@@ -638,6 +638,35 @@ BEGIN
     return_value := 0;
 END $$;
 
+-- the posting (any of the offset document's, as the offset printout takes it) and the author of the offset posted under
+-- the operation id given to KOMPENSATY_AUTOMAT_KSIEGUJ
+CREATE OR REPLACE PROCEDURE kompensaty_zwroc_id_ksiegowania(p_id_operacji uuid DEFAULT NULL, INOUT p_id_ksiegowania uuid DEFAULT NULL,
+    INOUT p_sporzadzil varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    SELECT (SELECT k.id_ksiegowania_alt FROM ksiegowania k WHERE k.id_dokumentu = r.kar_id_dokumentu ORDER BY k.lp LIMIT 1), r.koa_sporzadzil
+      INTO p_id_ksiegowania, p_sporzadzil
+      FROM kompensaty_automat_raporty r WHERE r.kar_id_operacji = p_id_operacji;
+    return_value := 0;
+END $$;
+
+-- the archived printout of the offset posted with P_ID_KSIEGOWANIA (one of its document's postings): the eArchiwum
+-- document and file the archived offsets list reads; P_ID_RAPORTU the offset's row
+CREATE OR REPLACE PROCEDURE earchiwum_raporty_dodaj_kompensate(p_id_uzytkownika numeric DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_id_dok_earch uuid DEFAULT NULL, p_id_dok_earch_id_pliku uuid DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
+    p_id_ksiegowania uuid DEFAULT NULL, INOUT p_id_raportu integer DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE kompensaty_automat_raporty r SET kar_id_dok_earch = p_id_dok_earch, kar_id_dok_earch_id_pliku = p_id_dok_earch_id_pliku
+     WHERE r.kar_id_firmy = p_id_firmy AND r.kar_id_kontrahenta = p_id_kontrahenta
+       AND r.kar_id_dokumentu = (SELECT k.id_dokumentu FROM ksiegowania k WHERE k.id_ksiegowania_alt = p_id_ksiegowania)
+    RETURNING r.kar_karid INTO p_id_raportu;
+    IF p_id_raportu IS NULL THEN
+        RAISE EXCEPTION 'Nie znaleziono kompensaty kontrahenta % dla księgowania %.', p_id_kontrahenta, p_id_ksiegowania;
+    END IF;
+    return_value := 0;
+END $$;
+
 -- the e-mail address for offsets of a contractor
 CREATE OR REPLACE PROCEDURE kth_zwroc_email_kompensaty(p_id_firmy numeric DEFAULT NULL, p_id_kontrahenta varchar DEFAULT NULL,
     INOUT p_adres_email varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)

@@ -91,7 +91,9 @@ INSERT INTO earchiwum_s_dokumenty (esd_id_firmy, esd_rodzaj_dokumentu, esd_id_ro
     (1, 'JPK_V7M', 'a7000000-0000-4000-8000-000000000006', 1),
     (1, 'NOTA_ODSETKOWA', 'a7000000-0000-4000-8000-000000000007', 1),
     (1, 'POTWIERDZENIE_SALDA', 'a7000000-0000-4000-8000-000000000008', 1),
-    (1, 'WEZWANIE_DO_ZAPLATY', 'a7000000-0000-4000-8000-000000000009', 1);
+    (1, 'WEZWANIE_DO_ZAPLATY', 'a7000000-0000-4000-8000-000000000009', 1),
+    -- a posted automatic offset's printout, as an FK document
+    (1, 'KOMPENSATA', 'a7000000-0000-4000-8000-000000000001', 1);
 INSERT INTO earchiwum_s_atrybuty (esa_esdid, esa_nazwa, esa_nazwa_import)
 SELECT d.esd_esdid, a.nazwa, a.nazwa
   FROM earchiwum_s_dokumenty d
@@ -103,7 +105,8 @@ SELECT d.esd_esdid, a.nazwa, a.nazwa
                ('FAKTURA_KSEF', 'NUMER_FAKTURY'), ('FAKTURA_KSEF', 'DATA_WYSTAWIENIA'), ('FAKTURA_KSEF', 'RODZAJ_FAKTURY'),
                ('JPK_V7M', 'SYMBOL_RAPORTU'), ('JPK_V7M', 'NAZWA_RAPORTU'), ('JPK_V7M', 'DATA_UTWORZENIA'), ('JPK_V7M', 'RODZAJ_OKRESU'), ('JPK_V7M', 'OKRES_RAPORTU'),
                ('NOTA_ODSETKOWA', 'NUMER_NOTY'), ('NOTA_ODSETKOWA', 'DATA_WYSTAWIENIA'),
-               ('POTWIERDZENIE_SALDA', 'KOD_EAN13'), ('POTWIERDZENIE_SALDA', 'DATA_UTWORZENIA')) a(rodzaj, nazwa) ON a.rodzaj = d.esd_rodzaj_dokumentu
+               ('POTWIERDZENIE_SALDA', 'KOD_EAN13'), ('POTWIERDZENIE_SALDA', 'DATA_UTWORZENIA'),
+               ('KOMPENSATA', 'SYMBOL_DOKUMENTU'), ('KOMPENSATA', 'NUMER_DOKUMENTU'), ('KOMPENSATA', 'DATA_WYSTAWIENIA')) a(rodzaj, nazwa) ON a.rodzaj = d.esd_rodzaj_dokumentu
  WHERE d.esd_id_firmy = 1;
 INSERT INTO earchiwum_s_atrybuty (esa_esdid, esa_nazwa, esa_nazwa_import)
 SELECT esd_esdid, 'DATA_WEZWANIA', NULL FROM earchiwum_s_dokumenty WHERE esd_rodzaj_dokumentu = 'WEZWANIE_DO_ZAPLATY';

@@ -342,6 +342,19 @@ namespace obreRen.eArchiwum
         }
 
         /// <summary>
+        /// Archives a posted automatic offset's printout as a new document of the contractor, under the offset's posting;
+        /// returns the document id and gives the file id, which the archived offsets keep.
+        /// </summary>
+        public Guid eArch_DodajDokument_Kompensata(int idDokumentu, string idKontrahenta, Guid idKsiegowania, byte[] plik, string nazwaPliku, out string idPliku)
+        {
+            new DokumentyKsiegoweDAL(connectionString).ZwrocDaneDokumentuDP(idDokumentu, out string symbol, out DateTime data, out decimal numer);
+            string xml = DodajDokument("KOMPENSATA", idKontrahenta, idKsiegowania.ToString(), plik, nazwaPliku, null,
+                ("SYMBOL_DOKUMENTU", symbol), ("NUMER_DOKUMENTU", numer), ("DATA_WYSTAWIENIA", data));
+            idPliku = IdPliku(xml);
+            return new Guid(eArch.ZwrocIdDodanegoDokumentu(xml));
+        }
+
+        /// <summary>
         /// Archives the KSeF XML of a sales invoice under the invoice key and links it to the invoice, checked against
         /// the invoice timestamp.
         /// </summary>
