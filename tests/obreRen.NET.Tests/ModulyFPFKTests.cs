@@ -102,9 +102,11 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
-        public void Automatic_offsets_are_generated_for_a_contractor_who_owes_and_is_owed_posted_and_listed_as_archived()
+        public void Automatic_offsets_are_generated_for_a_contractor_who_owes_and_is_owed_posted_listed_as_archived_and_their_report_mailed()
         {
             object dok = null;
+            var maildir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("OBREREN_SMTP_MAILDIR") ?? "/tmp/obreren-smtp/maildir", "new");
+            var przed = System.IO.Directory.GetFiles(maildir);
             try
             {
                 Otworz("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", f =>
@@ -126,7 +128,15 @@ namespace obreRen.NET.Tests
                     var k = Lista(archiwum).Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataArchiwum>().Single(a => a.Id_Kontrahenta == "K0006");
                     Assert.Equal("kompensaty@sigma.localhost", k.Adres_Email);
                     dok = k.Era_Ksiid;
+                    // "Wyślij raport" mails the offset's archived printout; its message box is closed once shown
+                    var zamknij = new Timer { Interval = 200 };
+                    zamknij.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(o => o != f && o.Visible).ToList().ForEach(o => o.Close());
+                    zamknij.Start();
+                    Wywolaj(archiwum, "btnWyslij_Click", null, EventArgs.Empty);
+                    zamknij.Stop();
                 });
+                var mail = System.IO.Directory.GetFiles(maildir).Except(przed).Select(System.IO.File.ReadAllText).Single(t => t.Contains("kompensaty@sigma.localhost"));
+                Assert.Contains("filename=kompensata.pdf", mail);
                 Assert.Equal("200-K0006:0.00/2000.00;201-K0006:2000.00/0.00", Start.Skalar(
                     "SELECT string_agg(konto || ':' || wn || '/' || ma, ';' ORDER BY konto) FROM (SELECT konto, sum(kwota_wn) wn, sum(kwota_ma) ma FROM ksiegowania WHERE id_dokumentu = @d GROUP BY konto) s",
                     new SqlParameter("@d", dok)));
