@@ -719,7 +719,7 @@ CREATE PROCEDURE rap__zest_rejestrow(p_rodzaj_rejestru varchar DEFAULT NULL, rok
 LANGUAGE plpgsql AS $$
 DECLARE
     v_firma numeric := id_firmy; v_rok numeric := rok; v_mies numeric := miesiac; v_rej numeric := CASE WHEN id_rejestru_slownik ~ '^-?[0-9]+$' THEN id_rejestru_slownik::numeric END; v_sym varchar := symbol_dokumentu;
-    v_stawki boolean := coalesce(z_rozbiciem_na_stawki, 'T') IN ('T', '1', 'true', 'True');
+    v_stawki boolean := coalesce(z_rozbiciem_na_stawki, 'T') IN ('T', 'TAK', '1', 'true', 'True');
 BEGIN
     CREATE TEMP TABLE IF NOT EXISTS d28_zr (id_mpz numeric, nazwa varchar, data_wystawienia timestamp, kwota_netto numeric, kwota_vat numeric, stawka_vat varchar) ON COMMIT DROP;
     DELETE FROM d28_zr;
@@ -1697,7 +1697,8 @@ SELECT r.id_rejestru_alt, coalesce((SELECT x.konto FROM rozrachunki x WHERE x.id
    AND d28_mpz_ok(p_mpztvp, r.id_mpz)$$;
 
 -- the corrections not yet confirmed by the buyer (as of P_NA_DZIEN: confirmed later counts as unconfirmed), with the
--- payments made on the corrected invoice's transaction when asked
+-- payments made on the corrected invoice's transaction when asked; VAT: W all, B gross 0, V0 VAT 0, V1 VAT other than 0
+-- (a correction's VAT is negative); P_POMIJAJ_Z_DATA_OB_PODATK: without those whose tax point date (DATA_SPRZEDAZY) is filled in
 CREATE PROCEDURE rap__niepotwierdzone_korekty(id_firmy numeric DEFAULT NULL, id_mpz_dotyczy varchar DEFAULT NULL, konto varchar DEFAULT NULL,
     id_kontrahenta varchar DEFAULT NULL, id_poz_drzewo varchar DEFAULT NULL, data_wys_od timestamp DEFAULT NULL, data_wys_do timestamp DEFAULT NULL,
     miesiac numeric DEFAULT NULL, rok numeric DEFAULT NULL, narastajaco varchar DEFAULT NULL, id_mpz varchar DEFAULT NULL, na_dzien timestamp DEFAULT NULL,
@@ -1718,6 +1719,9 @@ BEGIN
                                 AND rr.data_rozliczenia <= v_dzien) z ON true
          WHERE (NOT k.czy_potwierdzona OR k.data_potwierdzenia > v_dzien)
            AND (coalesce(p_uwzgledniaj_anulowane, 'N') = 'T' OR NOT k.czy_anulowana)
+           AND (CASE coalesce(rap__niepotwierdzone_korekty.vat, 'W') WHEN 'B' THEN k.kwota = 0 WHEN 'V0' THEN k.vat = 0 WHEN 'V1' THEN k.vat <> 0 ELSE true END)
+           AND NOT (coalesce(p_pomijaj_z_data_ob_podatk, false)
+                    AND EXISTS (SELECT 1 FROM rejestry_sprzedazy r WHERE r.id_rejestru_alt = k.id_rejestru_alt AND r.data_sprzedazy IS NOT NULL))
          ORDER BY CASE WHEN sort = 'K' THEN k.id_kontrahenta ELSE '' END, k.data_wystawienia, k.korekta;
     return_value := 0;
 END $$;
@@ -1804,20 +1808,22 @@ SELECT k.konto, coalesce(k.transakcja, d.symbol_dokumentu || '/' || d.numer)::va
    AND (p_id_mpk IS NULL OR p_id_mpk <= 0 OR k.id_mpk = p_id_mpk)
    AND d28_kth_w_grupie(p_id_poz_drzewo, coalesce(k.id_kth_alt, d.id_kth_alt)) AND d28_mpz_ok(p_mpztvp, k.id_mpz)$$;
 
--- invoices against deliveries per transaction (GRUPA 1 settled, 2 with a difference); P_TYLKO_ROZNICE: only those
+-- invoices against deliveries per transaction (GRUPA 1 settled, 2 with a difference); P_TYLKO_ROZNICE's first letter T: only
+-- those (N all), its second N: the months up to P_MIESIAC, M: P_MIESIAC alone
 CREATE PROCEDURE rap__rejestry_zmit(p_id_firmy numeric DEFAULT NULL, p_rok numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_id_kontrahenta varchar DEFAULT NULL, p_id_mpk numeric DEFAULT NULL, p_tylko_roznice varchar DEFAULT NULL, p_id_poz_drzewo numeric DEFAULT NULL,
     p_rodzaj_wartosci varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN rs1 FOR
-        WITH r AS (SELECT * FROM d28_rozliczenie_zakupu(p_id_firmy, p_rok, p_miesiac, p_konto, p_id_kontrahenta, p_id_mpk, p_id_poz_drzewo, p_mpztvp)),
+        WITH r AS (SELECT * FROM d28_rozliczenie_zakupu(p_id_firmy, p_rok, p_miesiac, p_konto, p_id_kontrahenta, p_id_mpk, p_id_poz_drzewo, p_mpztvp) x
+                    WHERE substr(coalesce(p_tylko_roznice, ''), 2, 1) <> 'M' OR x.miesiac = p_miesiac),
              t AS (SELECT r.transakcja, sum(r.kwota_wn) AS fa, sum(r.kwota_ma) AS dm FROM r GROUP BY r.transakcja)
         SELECT (CASE WHEN t.fa = t.dm THEN 1 ELSE 2 END)::integer AS grupa, max(r.kontrahent)::varchar AS kontrahent, max(r.id_kontrahenta)::varchar AS synorix,
                r.transakcja, max(r.kod_mpk)::varchar AS kod_mpk, (r.rok || '-' || lpad(r.miesiac::text, 2, '0'))::varchar AS okres, r.dokument,
                coalesce(max(r.rejestr), '')::varchar AS rejestr, sum(r.kwota_wn) AS wartosc_fa, sum(r.kwota_ma) AS wartosc_dm, max(r.komentarz)::varchar AS komentarz
           FROM r JOIN t ON t.transakcja = r.transakcja
-         WHERE coalesce(p_tylko_roznice, 'N') <> 'T' OR t.fa <> t.dm
+         WHERE left(coalesce(p_tylko_roznice, 'N'), 1) <> 'T' OR t.fa <> t.dm
          GROUP BY t.fa, t.dm, r.transakcja, r.rok, r.miesiac, r.dokument
          ORDER BY grupa, r.transakcja, okres, r.dokument;
     return_value := 0;
