@@ -642,7 +642,7 @@ BEGIN
 END $$;
 
 -- the postings deleted or changed (their rows before the change, kept by the trigger on KSIEGOWANIA) in the months
--- chosen; P_OPERACJA 'D' deleted, 'U' changed, 'ALL' both
+-- chosen; P_OPERACJA 'D' deleted, 'U' changed, 'ALL' both; OPERACJA the code 'D' or 'M' (changed), which the form turns into its text
 CREATE PROCEDURE rap__wykaz_usunietych_modyfikowanych_ksiegowan(p_id_firmy numeric DEFAULT NULL, p_miesiac_start numeric DEFAULT NULL,
     p_miesiac_stop numeric DEFAULT NULL, p_rok numeric DEFAULT NULL, p_konto varchar DEFAULT NULL, p_transakcja varchar DEFAULT NULL,
     p_wybrane_dokumenty varchar DEFAULT NULL, p_wybrane_typy_dokumentow varchar DEFAULT NULL, p_operacja varchar DEFAULT NULL,
@@ -654,7 +654,7 @@ BEGIN
                h.symbol_dokumentu AS "Symbol_Dokumentu", h.numer_dokumentu AS "Numer_Dokumentu", h.id_mpz AS "Id_Mpz", z.kod AS "Kod_Mpz",
                h.transakcja AS "Transakcja", h.kwota_wn AS "Kwota_Wn", h.kwota_ma AS "Kwota_Ma", h.konto AS "Konto",
                h.id_mpz_dotyczy AS "Id_Mpz_Dotyczy", m.kod AS "Kod_Mpk", h.miesiac AS "Miesiac",
-               CASE h.operacja WHEN 'DELETE' THEN 'Usunięcie' ELSE 'Modyfikacja' END AS "Operacja", u.uzytkownik AS "Uzytkownik",
+               CASE h.operacja WHEN 'DELETE' THEN 'D' ELSE 'M' END AS "Operacja", u.uzytkownik AS "Uzytkownik",
                h.data_operacji AS "Data_Operacji", h.termin_zaplaty AS "Termin_Zaplaty", h.data_utworzenia AS "Data_Utworzenia",
                uu.uzytkownik AS "Utworzyl", h.data_modyfikacji AS "Data_Modyfikacji", um.uzytkownik AS "Modyfikowal"
           FROM ksiegowania_historia h
