@@ -140,5 +140,19 @@ namespace obreRen.NET.Tests
                 f => Pole<CheckBox>(f, "cbPokazuj").Checked = bez).Count;
             Assert.True(wiersze(true) > wiersze(false));
         }
+
+        [Fact]
+        public void Purchase_settlement_differences_in_the_month_take_that_months_postings_alone()
+        {
+            var wiersze = Raport("RapRozliczenieZakupuMaterialowiTowarow", 6, f =>
+            {
+                Pole<UCMiesiace>(f, "ucMiesiace").Miesiac = 6;
+                Pole<ComboBox>(f, "cmbFiltrTransakcji").SelectedIndex = 1;   // Transakcje, na których występują różnice (W MIESIĄCU)
+            }).Cast<object>().ToList();
+            // June's PZ/4 (invoiced 3150, delivered 3000); not April's balanced PZ/1 nor May's PZ/2 and PZ/3
+            Assert.Equal(new[] { "PZ/4/" + Rok }, wiersze.Select(w => (string)Wartosc(w, "Transakcja")).Distinct());
+            Assert.Equal(3150m, wiersze.Sum(w => Kwota(w, "WartoscFA")));
+            Assert.Equal(3000m, wiersze.Sum(w => Kwota(w, "WartoscDM")));
+        }
     }
 }
