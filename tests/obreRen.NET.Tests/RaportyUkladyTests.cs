@@ -133,6 +133,17 @@ namespace obreRen.NET.Tests
             Assert.Equal(new[] { 0m, 16634.50m, 1230m }, Kolumna(wydruk, "Saldo waluta Ma", "Razem Waluta"));
         }
 
+        [Fact]
+        public void Transaction_list_total_adds_no_currencies_together()
+        {
+            var wydruk = Wydruk(Raport("obreRen.Raporty.FormZestawienieTransakcji1"));
+            var razem = wydruk.Single(w => w[0].Text == "Razem");
+            var naglowek = wydruk.First(w => w.Any(c => c.Text == "Waluta Ma"));
+            Assert.Equal(104614.67m, razem[naglowek.FindIndex(c => c.Text == "Wn")].Value);
+            Assert.Null(razem[naglowek.FindIndex(c => c.Text == "Waluta Wn")].Value);   // not 2 460 EUR
+            Assert.Null(razem[naglowek.FindIndex(c => c.Text == "Waluta Ma")].Value);   // not 2 460 EUR + 1 230 USD
+        }
+
         [Theory]
         [InlineData("obreRen.Raporty.FormKompensata")]
         [InlineData("obreRen.Raporty.FormKompensataValbebex")]

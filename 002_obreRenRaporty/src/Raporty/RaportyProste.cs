@@ -447,7 +447,7 @@ namespace obreRen.Raporty.Raporty
         public RapZestawienieTransakcji1()
         {
             Uklad("Zestawienie transakcji", null, "Transakcja", "SymbolDokumentu|Dokument", "NumerDokumentu|Numer", "DataWystawienia|Data wyst.|d", "TerminZaplaty|Termin zapłaty|d", "NazwaKth|Kontrahent",
-                "Komentarz", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "SymbolWaluty|Waluta", "WalutaWn|Waluta Wn|n2", "WalutaMa|Waluta Ma|n2");
+                "Komentarz", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "SymbolWaluty|Waluta", "WalutaWn|Waluta Wn|N2", "WalutaMa|Waluta Ma|N2");   // currencies summed apart in the summary
             Grupa("Konto", "Konto");
             Lista(null, _Podsumowanie);
             UkladProsty.Grupa(_Podsumowanie, UkladProsty.Kolumny(Podsumowanie), "SymbolWaluty", "Waluta");
