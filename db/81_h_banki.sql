@@ -452,7 +452,7 @@ BEGIN
 END $$;
 
 -- one bank statement's printout: the header with the period's income and expense and the account's balance before and
--- after (from all postings on the account's ledger account), then the postings
+-- after (from all postings on the account's ledger account), then the postings; a currency account's statement gives both in its currency
 CREATE OR REPLACE PROCEDURE rap__wyciag_bankowy(p_id_dokumentu integer DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT rs2 refcursor DEFAULT NULL,
     INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -488,7 +488,9 @@ BEGIN
           LEFT JOIN uzytkownicy u ON u.id_uzytkownika = d.id_utworzyl
          WHERE d.id_dokumentu = p_id_dokumentu;
     OPEN rs2 FOR
-        SELECT k.lp AS "Lp", coalesce(ko.nazwa, pk.nazwa, k.konto)::varchar AS "Konto_Nazwa", k.kwota_wn AS "Kwota_Wn", k.kwota_ma AS "Kwota_Ma",
+        SELECT k.lp AS "Lp", coalesce(ko.nazwa, pk.nazwa, k.konto)::varchar AS "Konto_Nazwa",
+               CASE WHEN w.symbol_waluty <> 'PLN' THEN k.waluta_wn ELSE k.kwota_wn END AS "Kwota_Wn",
+               CASE WHEN w.symbol_waluty <> 'PLN' THEN k.waluta_ma ELSE k.kwota_ma END AS "Kwota_Ma",
                k.komentarz AS "Komentarz", k.konto AS "Konto"
           FROM ksiegowania k
           LEFT JOIN konta ko ON ko.id_rok = k.id_rok AND ko.konto = k.konto
