@@ -79,9 +79,9 @@ INSERT INTO kontrahenci (id_kth_alt, id_kontrahenta, nazwa_skr, nazwa_pelna_1, i
 INSERT INTO kth_pracownicy (id_kth_alt, id_firmy) VALUES
     ('c0000000-0000-4000-8000-000000002701', 1), ('c0000000-0000-4000-8000-000000002702', 1), ('c0000000-0000-4000-8000-000000002703', 1);
 INSERT INTO rachunki_kth (id_kth_alt, id_banku, rachunek_numer, rachunek_nazwa, symbol_waluty, konto_podst, aktywne) VALUES
-    ('c0000000-0000-4000-8000-000000000001', 'b0000000-0000-4000-8000-000000000001', '61102010260000150201112233', 'Rachunek dla płatności podzielonej', 'PLN', 'N', 'T'),
-    ('c0000000-0000-4000-8000-000000000001', 'b0000000-0000-4000-8000-000000000002', '27105014451000002233445566', 'Rachunek zamknięty', 'PLN', 'N', 'N'),
-    ('c0000000-0000-4000-8000-000000002701', 'b0000000-0000-4000-8000-000000000001', '83102010260000120200998877', 'Rachunek osobisty', 'PLN', 'T', 'T');
+    ('c0000000-0000-4000-8000-000000000001', 'b0000000-0000-4000-8000-000000000001', '31102010260000150201112233', 'Rachunek dla płatności podzielonej', 'PLN', 'N', 'T'),
+    ('c0000000-0000-4000-8000-000000000001', 'b0000000-0000-4000-8000-000000000002', '94105014451000002233445566', 'Rachunek zamknięty', 'PLN', 'N', 'N'),
+    ('c0000000-0000-4000-8000-000000002701', 'b0000000-0000-4000-8000-000000000001', '91102010260000120200998877', 'Rachunek osobisty', 'PLN', 'T', 'T');
 
 -- the bank's own EUR and USD rates (PKO BP, table of the day before yesterday and of yesterday)
 INSERT INTO kursy_walut (symbol_waluty, od_dnia, kurs_nbp, kurs_kupna, kurs_sprzedazy, kurs_sredni, tabela_kursow, id_banku)

@@ -91,7 +91,7 @@ namespace obreRen.NET.Tests
             Ekran("obreRen.Slowniki.FormSPracownicy", f =>
             {
                 Assert.Equal("P0001", ((SPracownik)Wiersze(f, "ucSPracownicy")[0]).Id_Kontrahenta);
-                Assert.Equal("83102010260000120200998877", ((SRachunkiKth)Wiersze(f, "ucSRachunkiKth").Cast<SRachunkiKth>().Single()).Rachunek_Numer);
+                Assert.Equal("91102010260000120200998877", ((SRachunkiKth)Wiersze(f, "ucSRachunkiKth").Cast<SRachunkiKth>().Single()).Rachunek_Numer);
                 Assert.Equal(new object[] { "Siedziba", "Korespondencyjny" }, Pole(Wiersze(f, "ucSPracownikAdresy"), "Typ_Adresu"));
             });
         }
