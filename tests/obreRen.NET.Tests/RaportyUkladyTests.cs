@@ -69,7 +69,11 @@ namespace obreRen.NET.Tests
                     Pole<ComboBox>(f, "cmbStatusyWysylki").SelectedIndex = 1;   // "Wysłana"
                     Pole<SimpleButton>(f, "sbOdswiez").PerformClick();
                     lista = (List<KopertyKonwojuGotowkiDTO>)Pole<BindingSource>(f, "kopertyKonwojuGotowkiDTOBindingSource").DataSource;
-                    Pole<GridView>(f, "gridView1").SetRowCellValue(lista.FindIndex(k => k.KKG_NR_KOPERTY == nr), "KKG_UWAGI", "brak plomby");
+                    var grid = Pole<DevExpress.XtraGrid.GridControl>(f, "gridControlMain");   // the remark typed into its cell and the edit ended, as Enter does
+                    grid.CurrentCell = grid.Rows[lista.FindIndex(k => k.KKG_NR_KOPERTY == nr)].Cells["colKKG_UWAGI"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "brak plomby";
+                    grid.EndEdit();
                 });
                 Assert.All(lista, k => Assert.Equal("W", k.KKG_STATUS_WYSYLKI));
                 Assert.Contains(lista, k => k.KKG_NR_KOPERTY == "KK/000105");   // sent 6 days ago

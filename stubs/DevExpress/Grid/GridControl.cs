@@ -425,7 +425,9 @@ namespace DevExpress.XtraGrid
             base.OnCellValueChanged(e);
             if (rebinding || e.RowIndex < 0 || e.ColumnIndex < 0 || View == null) return;
             var col = Columns[e.ColumnIndex].Tag as GridColumn;
-            View.RaiseCellValueChanged(false, e.RowIndex, col, View.GetRowCellValue(e.RowIndex, col));
+            // A value the editor posts is reported once the grid has ended the edit: a handler that reloads the list would make it end the edit again from inside.
+            Action raise = () => { if (!IsDisposed) View?.RaiseCellValueChanged(false, e.RowIndex, col, View.GetRowCellValue(e.RowIndex, col)); };
+            if (EditingControl != null && IsHandleCreated) BeginInvoke(raise); else raise();
             UpdateFooter();
         }
         /// <summary>CellValueChanging comes with each change of the editor's text, and with each click of a check box (which posts its value at once).</summary>
