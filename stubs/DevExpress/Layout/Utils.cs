@@ -101,7 +101,7 @@ namespace DevExpress.Utils
         public System.Collections.Generic.List<Image> Images { get; } = new System.Collections.Generic.List<Image>();
     }
 
-    /// <summary>A list of images with keys; missing entries named by the designer get a blank placeholder.</summary>
+    /// <summary>A list of images with keys; missing entries named by the designer get a placeholder.</summary>
     public class ImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
         public ImageCollection() { Images = new Collection(); }
@@ -125,9 +125,18 @@ namespace DevExpress.Utils
             public void Add(Image image) => List.Add(image);
             public void SetKeyName(int index, string name)
             {
-                while (List.Count <= index) List.Add(new Bitmap(16, 16));
+                while (List.Count <= index) List.Add(Placeholder(List.Count));
                 while (keys.Count <= index) keys.Add(null);
                 keys[index] = name;
+            }
+            /// <summary>The first two placeholders tell two states apart (e.g. a right granted and denied): a filled and an outlined square.</summary>
+            static Image Placeholder(int index)
+            {
+                var b = new Bitmap(16, 16);
+                using (var g = Graphics.FromImage(b))
+                    if (index == 0) g.FillRectangle(Brushes.DimGray, 3, 3, 10, 10);
+                    else if (index == 1) g.DrawRectangle(Pens.DimGray, 3, 3, 9, 9);
+                return b;
             }
             public System.Collections.Generic.IEnumerator<Image> GetEnumerator() => List.GetEnumerator();
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => List.GetEnumerator();
