@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Entity;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -107,15 +108,18 @@ namespace obreRen.Utils
         }
 
         /// <summary>
-        /// Shows or hides the buttons (null leaves one as it is) and enables them for the current
-        /// row; blockUsun keeps deleting off until the next call.
+        /// Shows or hides the buttons and enables them for the current row; blockUsun keeps
+        /// deleting off until the next call. Null leaves a button as it is, except that Dodaj,
+        /// Edytuj and Usuń left null are hidden on a panel that saves nothing (no Wykonaj of its own),
+        /// where they would do nothing.
         /// </summary>
         protected void UstawPrzyciski(bool? btnPrzegladaj = null, bool? btnDodaj = null, bool? btnEdytuj = null, bool? btnUsun = null, bool blockUsun = false)
         {
+            bool zapis = GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Any(m => m.Name == nameof(Wykonaj) && m.DeclaringType != typeof(UCWzorzecLista));
             if (btnPrzegladaj.HasValue) this.btnPrzegladaj.Visible = btnPrzegladaj.Value;
-            if (btnDodaj.HasValue) this.btnDodaj.Visible = btnDodaj.Value;
-            if (btnEdytuj.HasValue) this.btnEdytuj.Visible = btnEdytuj.Value;
-            if (btnUsun.HasValue) this.btnUsun.Visible = btnUsun.Value;
+            if (btnDodaj.HasValue || !zapis) this.btnDodaj.Visible = btnDodaj == true;
+            if (btnEdytuj.HasValue || !zapis) this.btnEdytuj.Visible = btnEdytuj == true;
+            if (btnUsun.HasValue || !zapis) this.btnUsun.Visible = btnUsun == true;
             _BlokadaUsun = blockUsun;
             OdswiezPrzyciski();
         }
