@@ -6,7 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using obreRen.DAL.Raporty.BOL;
@@ -69,7 +69,7 @@ namespace obreRen.NET.Tests
                     Pole<ComboBox>(f, "cmbStatusyWysylki").SelectedIndex = 1;   // "Wysłana"
                     Pole<SimpleButton>(f, "sbOdswiez").PerformClick();
                     lista = (List<KopertyKonwojuGotowkiDTO>)Pole<BindingSource>(f, "kopertyKonwojuGotowkiDTOBindingSource").DataSource;
-                    var grid = Pole<DevExpress.XtraGrid.GridControl>(f, "gridControlMain");   // the remark typed into its cell and the edit ended, as Enter does
+                    var grid = Pole<GridControl>(f, "gridControlMain");   // the remark typed into its cell and the edit ended, as Enter does
                     grid.CurrentCell = grid.Rows[lista.FindIndex(k => k.KKG_NR_KOPERTY == nr)].Cells["colKKG_UWAGI"];
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = "brak plomby";
