@@ -92,7 +92,7 @@ namespace DevExpress.XtraGrid
         string dataMember;
         BaseView mainView;
         int init, lastRow = InvalidRowHandle;
-        bool rebinding, autoPopulate, leaving, pendingLayout, mouseHandled;
+        bool rebinding, autoPopulate, leaving, pendingLayout;
         readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 18, Visible = false, AutoEllipsis = true };
 
         public GridControl()
@@ -462,6 +462,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); View?.RaiseEditor(false); }
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; base.OnDataError(false, e); }
 
+        bool mouseHandled;
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled; }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
         protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
