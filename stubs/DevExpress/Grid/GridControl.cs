@@ -425,7 +425,9 @@ namespace DevExpress.XtraGrid
             base.OnCellValueChanged(e);
             if (rebinding || e.RowIndex < 0 || e.ColumnIndex < 0 || View == null) return;
             var col = Columns[e.ColumnIndex].Tag as GridColumn;
-            View.RaiseCellValueChanged(false, e.RowIndex, col, View.GetRowCellValue(e.RowIndex, col));
+            // A value the editor posts is reported once the grid has ended the edit: a handler that reloads the list would make it end the edit again from inside.
+            Action raise = () => { if (!IsDisposed) View?.RaiseCellValueChanged(false, e.RowIndex, col, View.GetRowCellValue(e.RowIndex, col)); };
+            if (EditingControl != null && IsHandleCreated) BeginInvoke(raise); else raise();
             UpdateFooter();
         }
         /// <summary>CellValueChanging comes with each change of the editor's text, and with each click of a check box (which posts its value at once).</summary>
@@ -460,7 +462,10 @@ namespace DevExpress.XtraGrid
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); View?.RaiseEditor(false); }
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; base.OnDataError(false, e); }
 
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); mainView?.RaiseMouse(true, DXMouseEventArgs.GetMouseArgs(e)); }
+        bool mouseHandled;
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled; }
+        /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
+        protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); mainView?.RaiseMouse(false, DXMouseEventArgs.GetMouseArgs(e)); }
         protected override void OnEnter(EventArgs e) { leaving = false; base.OnEnter(e); mainView?.RaiseGotFocus(); }
         protected override void OnLeave(EventArgs e) { leaving = true; base.OnLeave(e); }
