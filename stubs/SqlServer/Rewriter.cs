@@ -44,7 +44,7 @@ static class Rewriter
 
     public static List<Stmt> Split(string sql, ISet<string> known)
     {
-        sql = EfIdentity.Replace(sql, m => m.Groups[1].Value + " RETURNING " + m.Groups["cols"].Value);
+        sql = EfIdentity.Replace(sql, m => m.Groups[1].Value + " RETURNING " + Regex.Replace(m.Groups["cols"].Value, @"\[(\w+)\]", "[$1] AS \"$1\""));
         // a batch that drops its temp table when it is there, fills it (SELECT .. INTO #t) and reads it, without ';'
         sql = DropTemp.Replace(sql, "DROP TABLE IF EXISTS #$1;");
         sql = ReadTemp.Replace(sql, ";\n$1");

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using obreRen.BOL.Harmonogram;
 using obreRen.BOL.Slowniki;
 using obreRen.Slowniki;
 using obreRen.Utils;
@@ -15,7 +16,7 @@ namespace obreRen.NET.Tests
 {
     /// <summary>
     /// Dictionary screens from the start (db/30_bc_slowniki.sql): a VAT register added and edited on its screen, a cash
-    /// operation added in a group, the rate picker with nothing to choose.
+    /// operation added in a group, the rate picker with nothing to choose, a scheduler's trigger added through EF.
     /// </summary>
     public class SlownikiRejestryTests
     {
@@ -90,6 +91,24 @@ namespace obreRen.NET.Tests
             Assert.Empty(komunikaty.Lista);
             Assert.Equal("Rozchody kasowe", Start.Skalar("SELECT g.nazwa FROM kasy_operacje o JOIN kasy_operacje g ON g.id_operacji = o.id_operacji_przodka WHERE o.nazwa = @n",
                 new SqlParameter("@n", nazwa)));
+        }
+
+        [Fact]
+        public void A_trigger_added_to_a_job_is_saved_with_the_id_the_database_gives_it()
+        {
+            Quartz_FkTrigger nowy = null;
+            var komunikaty = new Komunikaty();
+            Ekran("obreRen.Slowniki.FormZadania", komunikaty, f =>
+                Edycja<Quartz_FkTrigger>(Kontrolki(f).OfType<UCHarmonogramWyzwalacze>().Single(), "btnDodaj", komunikaty, t => { nowy = t; t.QFT_Minuta = 45; t.QFT_G_22 = true; }));
+            try
+            {
+                Assert.Empty(komunikaty.Lista);
+                Assert.Equal(45, Start.Skalar("SELECT qft_minuta FROM quartz_fktriggers WHERE qft_qftid = @id AND qft_g_22", new SqlParameter("@id", nowy.QFT_QFTId)));
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM quartz_fktriggers WHERE qft_minuta = 45 AND qft_g_22");
+            }
         }
 
         [Fact]
