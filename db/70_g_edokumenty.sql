@@ -21,7 +21,7 @@ CREATE TABLE efakt_sciezki (
     opis                    varchar(255),
     komentarz               varchar(500),
     id_rejestru             numeric(10,0) REFERENCES s_rejestru_vat,
-    rodzaj                  varchar(1) NOT NULL DEFAULT 'Z',
+    rodzaj                  varchar(4) NOT NULL DEFAULT 'Z',
     symbol_dokumentu        varchar(4),
     ks_konto_wn             varchar(25),
     id_dostawcy             varchar(20),
@@ -250,6 +250,86 @@ BEGIN
     OPEN rs1 FOR
         SELECT esk_eskid, esk_id_sciezki, esk_konto, esk_opis_kosztu FROM efakt_sciezki_konta_kosztowe
          WHERE esk_id_sciezki = p_esk_id_sciezki ORDER BY esk_konto;
+    return_value := 0;
+END $$;
+
+-- a path added or changed on FormSSciezkiEdycja (SSciezkiDAL.Wykonaj: both send the same fields), with its cost accounts
+-- (p_konta_kosztowe: ImportTableType rows, k3 the account, k4 its cost description) in place of the path's earlier ones;
+-- P_ODLICZENIE_VAT has no column of its own (the list names the path's TYP_ODLICZENIA_VAT)
+CREATE PROCEDURE efakt_sciezki_zmien(p_id_uzytkownika numeric DEFAULT NULL, p_id_sciezki integer DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_id_rejestru numeric DEFAULT NULL, p_rodzaj varchar DEFAULT NULL, p_symbol_dokumentu varchar DEFAULT NULL, p_nazwa varchar DEFAULT NULL,
+    p_opis varchar DEFAULT NULL, p_komentarz varchar DEFAULT NULL, p_ks_konto_wn varchar DEFAULT NULL, p_id_dostawcy varchar DEFAULT NULL,
+    p_czy_ksiegowanie_reczne varchar DEFAULT NULL, p_czy_przelew varchar DEFAULT NULL, p_czy_ks_do_nowego_dok varchar DEFAULT NULL,
+    p_czy_aktywna varchar DEFAULT NULL, p_typ_odliczenia_vat varchar DEFAULT NULL, p_odliczenie_vat varchar DEFAULT NULL,
+    p_czy_weryfikacja_statusow varchar DEFAULT NULL, p_widoczne_kolumny varchar DEFAULT NULL, p_zmiana_mpz boolean DEFAULT NULL,
+    p_rozdzielnik_edok_powiazanych boolean DEFAULT NULL, p_przelew_reczny boolean DEFAULT NULL, p_typ_dokumentu varchar DEFAULT NULL,
+    p_dp_o_konto_wn varchar DEFAULT NULL, p_dp_o_konto_wn_przeciwny boolean DEFAULT NULL, p_dp_o_konto_ma varchar DEFAULT NULL,
+    p_dp_o_konto_ma_przeciwny boolean DEFAULT NULL, p_dp_u_konto_wn varchar DEFAULT NULL, p_dp_u_konto_wn_przeciwny boolean DEFAULT NULL,
+    p_dp_u_konto_ma varchar DEFAULT NULL, p_dp_u_konto_ma_przeciwny boolean DEFAULT NULL, p_f_obsluga_faktur_leasingu boolean DEFAULT NULL,
+    p_id_mpz_domyslny numeric DEFAULT NULL, p_ksieg_poz_niepodl_opodatk boolean DEFAULT NULL, p_konto_netto_niepodl_opodatk varchar DEFAULT NULL,
+    p_konto_wn_niepodl_opodatk varchar DEFAULT NULL, p_splitpayment boolean DEFAULT NULL, p_id_grupy_kth_splitpayment numeric DEFAULT NULL,
+    p_ostrzegac_o_potencjalnym_przelewie_sp boolean DEFAULT NULL, p_f_rozdzielnik_zmiana_stawki_vat boolean DEFAULT NULL,
+    p_odliczenie_vat_ujemne varchar DEFAULT NULL, p_efs_eksport_do_excel boolean DEFAULT NULL, p_efs_automatyczne_ksieg_kn_dm boolean DEFAULT NULL,
+    p_wywolanie_net boolean DEFAULT NULL, p_konta_kosztowe jsonb DEFAULT NULL, p_efs_zmiana_rejestru_i_dok boolean DEFAULT NULL,
+    p_efs_auto_przewal_vat_dla_wal boolean DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE efakt_sciezki SET id_rejestru = p_id_rejestru, rodzaj = coalesce(p_rodzaj, ''), symbol_dokumentu = p_symbol_dokumentu,
+           nazwa = p_nazwa, opis = p_opis, komentarz = p_komentarz, ks_konto_wn = p_ks_konto_wn, id_dostawcy = p_id_dostawcy,
+           czy_ksiegowanie_reczne = coalesce(p_czy_ksiegowanie_reczne, 'N'), czy_przelew = coalesce(p_czy_przelew, 'N'),
+           czy_ks_do_nowego_dok = coalesce(p_czy_ks_do_nowego_dok, 'N'), czy_aktywna = coalesce(p_czy_aktywna, 'N'),
+           typ_odliczenia_vat = coalesce(p_typ_odliczenia_vat, 'T'), czy_weryfikacja_statusow = coalesce(p_czy_weryfikacja_statusow, 'N'),
+           widoczne_kolumny = p_widoczne_kolumny, f_zmiana_mpz = p_zmiana_mpz, f_rozdzielnik_edok_powiazanych = p_rozdzielnik_edok_powiazanych,
+           f_przelew_reczny = coalesce(p_przelew_reczny, false), typ_dokumentu = coalesce(p_typ_dokumentu, typ_dokumentu),
+           dp_o_konto_wn = p_dp_o_konto_wn, dp_o_konto_wn_przeciwny = coalesce(p_dp_o_konto_wn_przeciwny, false),
+           dp_o_konto_ma = p_dp_o_konto_ma, dp_o_konto_ma_przeciwny = coalesce(p_dp_o_konto_ma_przeciwny, false),
+           dp_u_konto_wn = p_dp_u_konto_wn, dp_u_konto_wn_przeciwny = coalesce(p_dp_u_konto_wn_przeciwny, false),
+           dp_u_konto_ma = p_dp_u_konto_ma, dp_u_konto_ma_przeciwny = coalesce(p_dp_u_konto_ma_przeciwny, false),
+           f_obsluga_faktur_leasingu = p_f_obsluga_faktur_leasingu, id_mpz_domyslny = p_id_mpz_domyslny,
+           f_ksieg_poz_niepodl_opodatk = coalesce(p_ksieg_poz_niepodl_opodatk, false), konto_netto_niepodl_opodatk = p_konto_netto_niepodl_opodatk,
+           konto_wn_niepodl_opodatk = p_konto_wn_niepodl_opodatk, f_splitpayment = coalesce(p_splitpayment, false),
+           id_grupy_kth_splitpayment = p_id_grupy_kth_splitpayment,
+           f_ostrzegac_o_potencjalnym_przelewie_sp = coalesce(p_ostrzegac_o_potencjalnym_przelewie_sp, false),
+           f_rozdzielnik_zmiana_stawki_vat = coalesce(p_f_rozdzielnik_zmiana_stawki_vat, false), efs_odliczenie_vat_ujemne = p_odliczenie_vat_ujemne,
+           efs_eksport_do_excel = coalesce(p_efs_eksport_do_excel, false), efs_automatyczne_ksieg_kn_dm = coalesce(p_efs_automatyczne_ksieg_kn_dm, false),
+           efs_zmiana_rejestru_i_dok = coalesce(p_efs_zmiana_rejestru_i_dok, false), efs_auto_przewal_vat_dla_wal = coalesce(p_efs_auto_przewal_vat_dla_wal, false),
+           id_modyfikowal = p_id_uzytkownika, data_modyfikacji = getdate()
+     WHERE id_sciezki = p_id_sciezki AND id_firmy = p_id_firmy;
+    DELETE FROM efakt_sciezki_konta_kosztowe WHERE esk_id_sciezki = p_id_sciezki;
+    INSERT INTO efakt_sciezki_konta_kosztowe (esk_id_sciezki, esk_konto, esk_opis_kosztu)
+        SELECT p_id_sciezki, e->>'k3', e->>'k4' FROM jsonb_array_elements(coalesce(p_konta_kosztowe, '[]')) e WHERE e->>'k3' IS NOT NULL;
+    return_value := 0;
+END $$;
+
+-- a new path: its row, then its fields as efakt_sciezki_zmien writes them; P_ID_SCIEZKI gives back its id
+CREATE PROCEDURE efakt_sciezki_dodaj(p_id_uzytkownika numeric DEFAULT NULL, INOUT p_id_sciezki integer DEFAULT NULL, p_id_firmy numeric DEFAULT NULL,
+    p_id_rejestru numeric DEFAULT NULL, p_rodzaj varchar DEFAULT NULL, p_symbol_dokumentu varchar DEFAULT NULL, p_nazwa varchar DEFAULT NULL,
+    p_opis varchar DEFAULT NULL, p_komentarz varchar DEFAULT NULL, p_ks_konto_wn varchar DEFAULT NULL, p_id_dostawcy varchar DEFAULT NULL,
+    p_czy_ksiegowanie_reczne varchar DEFAULT NULL, p_czy_przelew varchar DEFAULT NULL, p_czy_ks_do_nowego_dok varchar DEFAULT NULL,
+    p_czy_aktywna varchar DEFAULT NULL, p_typ_odliczenia_vat varchar DEFAULT NULL, p_odliczenie_vat varchar DEFAULT NULL,
+    p_czy_weryfikacja_statusow varchar DEFAULT NULL, p_widoczne_kolumny varchar DEFAULT NULL, p_zmiana_mpz boolean DEFAULT NULL,
+    p_rozdzielnik_edok_powiazanych boolean DEFAULT NULL, p_przelew_reczny boolean DEFAULT NULL, p_typ_dokumentu varchar DEFAULT NULL,
+    p_dp_o_konto_wn varchar DEFAULT NULL, p_dp_o_konto_wn_przeciwny boolean DEFAULT NULL, p_dp_o_konto_ma varchar DEFAULT NULL,
+    p_dp_o_konto_ma_przeciwny boolean DEFAULT NULL, p_dp_u_konto_wn varchar DEFAULT NULL, p_dp_u_konto_wn_przeciwny boolean DEFAULT NULL,
+    p_dp_u_konto_ma varchar DEFAULT NULL, p_dp_u_konto_ma_przeciwny boolean DEFAULT NULL, p_f_obsluga_faktur_leasingu boolean DEFAULT NULL,
+    p_id_mpz_domyslny numeric DEFAULT NULL, p_ksieg_poz_niepodl_opodatk boolean DEFAULT NULL, p_konto_netto_niepodl_opodatk varchar DEFAULT NULL,
+    p_konto_wn_niepodl_opodatk varchar DEFAULT NULL, p_splitpayment boolean DEFAULT NULL, p_id_grupy_kth_splitpayment numeric DEFAULT NULL,
+    p_ostrzegac_o_potencjalnym_przelewie_sp boolean DEFAULT NULL, p_f_rozdzielnik_zmiana_stawki_vat boolean DEFAULT NULL,
+    p_odliczenie_vat_ujemne varchar DEFAULT NULL, p_efs_eksport_do_excel boolean DEFAULT NULL, p_efs_automatyczne_ksieg_kn_dm boolean DEFAULT NULL,
+    p_wywolanie_net boolean DEFAULT NULL, p_konta_kosztowe jsonb DEFAULT NULL, p_efs_zmiana_rejestru_i_dok boolean DEFAULT NULL,
+    p_efs_auto_przewal_vat_dla_wal boolean DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
+LANGUAGE plpgsql AS $$
+BEGIN
+    INSERT INTO efakt_sciezki (id_firmy, nazwa, id_utworzyl) VALUES (p_id_firmy, p_nazwa, p_id_uzytkownika) RETURNING id_sciezki INTO p_id_sciezki;
+    CALL efakt_sciezki_zmien(p_id_uzytkownika, p_id_sciezki, p_id_firmy, p_id_rejestru, p_rodzaj, p_symbol_dokumentu, p_nazwa, p_opis, p_komentarz,
+        p_ks_konto_wn, p_id_dostawcy, p_czy_ksiegowanie_reczne, p_czy_przelew, p_czy_ks_do_nowego_dok, p_czy_aktywna, p_typ_odliczenia_vat,
+        p_odliczenie_vat, p_czy_weryfikacja_statusow, p_widoczne_kolumny, p_zmiana_mpz, p_rozdzielnik_edok_powiazanych, p_przelew_reczny,
+        p_typ_dokumentu, p_dp_o_konto_wn, p_dp_o_konto_wn_przeciwny, p_dp_o_konto_ma, p_dp_o_konto_ma_przeciwny, p_dp_u_konto_wn,
+        p_dp_u_konto_wn_przeciwny, p_dp_u_konto_ma, p_dp_u_konto_ma_przeciwny, p_f_obsluga_faktur_leasingu, p_id_mpz_domyslny,
+        p_ksieg_poz_niepodl_opodatk, p_konto_netto_niepodl_opodatk, p_konto_wn_niepodl_opodatk, p_splitpayment, p_id_grupy_kth_splitpayment,
+        p_ostrzegac_o_potencjalnym_przelewie_sp, p_f_rozdzielnik_zmiana_stawki_vat, p_odliczenie_vat_ujemne, p_efs_eksport_do_excel,
+        p_efs_automatyczne_ksieg_kn_dm, p_wywolanie_net, p_konta_kosztowe, p_efs_zmiana_rejestru_i_dok, p_efs_auto_przewal_vat_dla_wal, return_value);
+    UPDATE efakt_sciezki SET id_modyfikowal = NULL, data_modyfikacji = NULL WHERE id_sciezki = p_id_sciezki;
     return_value := 0;
 END $$;
 

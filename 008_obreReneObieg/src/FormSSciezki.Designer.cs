@@ -15,23 +15,23 @@ namespace obreRen.eObieg
 
         private void InitializeComponent()
         {
-            ucSSciezki = new UCSSciezki();
+            ucEFaktSciezkiLista = new UCEFaktSciezkiLista();
             ucSSciezkiSzczegoly = new UCSSciezkiSzczegoly();
             SuspendLayout();
-            ucSSciezki.Dock = System.Windows.Forms.DockStyle.Fill;
-            ucSSciezki.Name = "ucSSciezki";
+            ucEFaktSciezkiLista.Dock = System.Windows.Forms.DockStyle.Fill;
+            ucEFaktSciezkiLista.Name = "ucEFaktSciezkiLista";
             ucSSciezkiSzczegoly.Dock = System.Windows.Forms.DockStyle.Bottom;
             ucSSciezkiSzczegoly.Height = 330;
             ucSSciezkiSzczegoly.Name = "ucSSciezkiSzczegoly";
             ClientSize = new System.Drawing.Size(900, 620);
-            Controls.Add(ucSSciezki);
+            Controls.Add(ucEFaktSciezkiLista);
             Controls.Add(ucSSciezkiSzczegoly);
             Name = "FormSSciezki";
             Text = "Ścieżki obiegu faktur";
             ResumeLayout(false);
         }
 
-        private UCSSciezki ucSSciezki;
+        private UCEFaktSciezkiLista ucEFaktSciezkiLista;
         private UCSSciezkiSzczegoly ucSSciezkiSzczegoly;
     }
 }

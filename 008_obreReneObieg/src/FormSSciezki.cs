@@ -1,13 +1,11 @@
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
+using System.Linq;
 using obreRen.DAL.Slowniki;
+using obreRen.eObieg.BOL;
 using obreRen.Utils;
 
 namespace obreRen.eObieg
 {
-    /// <summary>The company's e-invoice paths and the chosen path's details.</summary>
+    /// <summary>The company's e-invoice paths (added and edited in FormSSciezkiEdycja) and the chosen path's details.</summary>
     public partial class FormSSciezki : FormWzorzec
     {
         public FormSSciezki()
@@ -15,32 +13,21 @@ namespace obreRen.eObieg
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The details take the dictionary's record (SSciezka) of the path chosen in the list (EFaktSciezka).
+        /// </summary>
         protected override void KonfigurujUC()
         {
-            ucSSciezkiSzczegoly.Konfiguruj(ucSSciezki);
-            ucSSciezki.Konfiguruj();
-        }
-    }
-
-    /// <summary>The paths (SSciezkiDAL, all of them) the details follow.</summary>
-    public class UCSSciezki : UCWzorzecLista
-    {
-        public UCSSciezki()
-        {
-            var grid = new GridControl { Dock = DockStyle.Fill, DataSource = bsLista };
-            var widok = new GridView(grid);
-            grid.MainView = widok;
-            widok.OptionsBehavior.Editable = false;
-            foreach (var pole in new[] { "Nazwa", "Opis", "Symbol_Rejestru", "Symbol_Dokumentu", "Czy_Aktywna" }) widok.Columns.AddVisible(pole, pole.Replace('_', ' '));
-            Controls.Add(grid);
-            grid.BringToFront();
-            Size = new Size(700, 300);
+            ucSSciezkiSzczegoly.Konfiguruj();
+            ucEFaktSciezkiLista.SelectedEntityChanged += (s, e) => PokazSzczegoly();
+            ucEFaktSciezkiLista.Konfiguruj();
+            PokazSzczegoly();
         }
 
-        public override void Konfiguruj()
+        private void PokazSzczegoly()
         {
-            UstawPrzyciski(false, false, false, false);
-            bsLista.DataSource = new SSciezkiDAL(ParametryFK).ZwrocListe(false);
+            var sciezka = Selected<EFaktSciezka>();
+            ucSSciezkiSzczegoly.Master = sciezka == null ? null : new SSciezkiDAL(ParametryFK).ZwrocListe(false).FirstOrDefault(s => s.Id_Sciezki == sciezka.Id_Sciezki);
         }
     }
 }

@@ -155,7 +155,7 @@ namespace obreRen.NET.Tests
         {
             Ekran("obreRen.eObieg.FormSSciezki", f =>
             {
-                var sciezka = (SSciezka)Wiersze(f, "ucSSciezki")[0];
+                var sciezka = (obreRen.eObieg.BOL.EFaktSciezka)Wiersze(f, "ucEFaktSciezkiLista")[0];
                 Assert.Equal(sciezka.Nazwa, Kontrolka<Control>(Kontrolka<UCWzorzecLista>(f, "ucSSciezkiSzczegoly"), "teNazwa").Text);
             });
         }

@@ -727,6 +727,7 @@ namespace DevExpress.XtraEditors
             if (pc == null) return null;
             pc.OwnerEdit = this;
             pc.Parent?.Controls.Remove(pc);
+            pc.Location = Point.Empty;   // the designer's place on the form would push its bottom out of the drop-down
             pc.Visible = true;
             return pc;
         }
