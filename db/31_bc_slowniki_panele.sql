@@ -898,7 +898,8 @@ BEGIN
     return_value := 0;
 END $$;
 
--- INSERT adds the address for its use, DELETE removes it; another action (an edit: the caller sends none) changes nothing
+-- INSERT adds the address for its use, DELETE removes it; no action is an edit (the DAL maps only INSERT and DELETE and
+-- sends the e-mail and its use, no id): the e-mail's use becomes the one given (its first row, unless it has that use already)
 CREATE PROCEDURE efakt_slownik_email_batch(p_akcja varchar DEFAULT NULL, p_id_firmy numeric DEFAULT NULL, p_email varchar DEFAULT NULL,
     p_wyroznik varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -907,6 +908,11 @@ BEGIN
         INSERT INTO efakt_slownik_email (id_firmy, email, wyroznik) VALUES (p_id_firmy, trim(p_email), coalesce(trim(p_wyroznik), ''));
     ELSIF upper(trim(p_akcja)) = 'DELETE' THEN
         DELETE FROM efakt_slownik_email WHERE id_firmy = p_id_firmy AND email = trim(p_email) AND wyroznik = coalesce(trim(p_wyroznik), '');
+    ELSIF coalesce(trim(p_akcja), '') = '' THEN
+        UPDATE efakt_slownik_email SET wyroznik = coalesce(trim(p_wyroznik), '')
+         WHERE id = (SELECT min(e.id) FROM efakt_slownik_email e WHERE e.id_firmy = p_id_firmy AND e.email = trim(p_email))
+           AND NOT EXISTS (SELECT 1 FROM efakt_slownik_email e WHERE e.id_firmy = p_id_firmy AND e.email = trim(p_email)
+                                                                AND e.wyroznik = coalesce(trim(p_wyroznik), ''));
     END IF;
     return_value := 0;
 END $$;

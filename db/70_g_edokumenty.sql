@@ -402,7 +402,7 @@ BEGIN
     IF p_do_dnia IS NOT NULL AND p_od_dnia IS NOT NULL AND p_do_dnia < p_od_dnia THEN
         RAISE EXCEPTION 'Data do nie może być wcześniejsza niż data od';
     END IF;
-    CASE upper(trim(p_akcja))
+    CASE upper(coalesce(trim(p_akcja), ''))
     WHEN 'INSERT' THEN
         IF EXISTS (SELECT 1 FROM efakt_akceptacje_wymiany_elektronicznej WHERE id_firmy = p_id_firmy AND id_kontrahenta = p_id_kontrahenta) THEN
             RAISE EXCEPTION 'Kontrahent % ma już akceptację wymiany elektronicznej', p_id_kontrahenta;
@@ -412,6 +412,8 @@ BEGIN
     WHEN 'UPDATE' THEN
         UPDATE efakt_akceptacje_wymiany_elektronicznej SET od_dnia = p_od_dnia, do_dnia = p_do_dnia
          WHERE id_firmy = p_id_firmy AND id_kontrahenta = p_id_kontrahenta;
+    WHEN '' THEN   -- a delete: the DAL maps only INSERT and UPDATE and sends no action for the screen's "Usuń"
+        DELETE FROM efakt_akceptacje_wymiany_elektronicznej WHERE id_firmy = p_id_firmy AND id_kontrahenta = p_id_kontrahenta;
     ELSE
         RAISE EXCEPTION 'Nieznana operacja: %', p_akcja;
     END CASE;
