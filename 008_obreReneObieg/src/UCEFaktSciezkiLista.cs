@@ -28,6 +28,7 @@ namespace obreRen.eObieg
 
         public override void Konfiguruj()
         {
+            UstawPrzyciski(btnUsun: false);   // paths are added and edited here; the list is read-only, so none is deleted from it
             UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true);
         }
 
