@@ -209,6 +209,8 @@ BEGIN
     IF NOT FOUND THEN RAISE EXCEPTION 'Nie znaleziono noty.'; END IF;
     IF n.id_anulowal IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest anulowana.', n.numer_pelny; END IF;
     IF n.id_dokumentu IS NOT NULL THEN RAISE EXCEPTION 'Nota % jest już zaksięgowana.', n.numer_pelny; END IF;
+    -- a note with its amount only (the edit form has no net and VAT) posts its amount as the net side, with no VAT line
+    IF n.kwota_netto = 0 AND n.kwota_vat = 0 THEN n.kwota_netto := n.kwota_brutto; END IF;
     IF n.kwota_brutto <> n.kwota_netto + n.kwota_vat THEN
         RAISE EXCEPTION 'Kwota brutto noty % nie jest sumą kwot netto i VAT.', n.numer_pelny;
     END IF;

@@ -52,6 +52,10 @@ INSERT INTO mpz (id_mpz, id_firmy, id_mpz_przodka, id_firmy_przodka, kod, nazwa,
 VALUES (2, 1, 1, 1, 'ODDZIAL', 'Oddział Kraków', 2, 'K', 'Kraków', 'Długa', '5', '31-147', 'KRAKOW');
 INSERT INTO mpk (id_mpk, id_firmy, kod, nazwa) VALUES
     (1, 1, 'ADM', 'Administracja'), (2, 1, 'SPRZ', 'Dział sprzedaży'), (3, 1, 'USL', 'Usługi serwisowe');
+-- the MPKs as the program lists and picks them (the users screen's MPK tab, the MPK a settlement item is re-posted to):
+-- MPZ rows under the head office, each of its MPK's code
+INSERT INTO mpz (id_mpz, id_firmy, id_mpz_przodka, id_firmy_przodka, kod, nazwa, poziom)
+SELECT 2 + k.id_mpk, 1, 1, 1, k.kod, k.nazwa, 2 FROM mpk k WHERE k.id_firmy = 1;
 
 INSERT INTO waluty (symbol_waluty, nazwa, ilosc_jednostek) VALUES
     ('PLN', 'złoty polski', 1), ('EUR', 'euro', 1), ('USD', 'dolar amerykański', 1);

@@ -41,7 +41,7 @@ namespace obreRen.NET.Tests
                 Pole<obreRen.Slowniki.UCMiesiace>(uc, "ucMiesiace").Miesiac = DateTime.Today.Month;
                 var nota = new NotaOU_DTO { Id_Symbolu_Noty = Convert.ToInt32(Start.Skalar("SELECT id_symbolu_noty FROM noty_ou_symbole WHERE symbol_noty = 'NUR'")),
                     Kontrahent_Synorix = "K0002", Kontrahent_Pracownik = "K", Data_Wystawienia = DateTime.Today, Termin_Platnosci = DateTime.Today.AddDays(14),
-                    Obciazenie_Uznanie = "U", Tresc = "Rabat testowy", Kwota_Brutto = 123, Kwota_Netto = 100, Kwota_Vat = 23, Symbole_Dodatkowe = "", Dostawca_Synorix = "" };
+                    Obciazenie_Uznanie = "U", Tresc = "Rabat testowy", Kwota_Brutto = 123, Symbole_Dodatkowe = "", Dostawca_Synorix = "" };
                 Wywolaj(uc, "Wykonaj", OperacjaDB.INSERT, nota);
                 Wywolaj(uc, "Odswiez", OperacjaDB.INSERT, nota);
                 var dodana = Lista(uc).Cast<NotaOU_DTO>().Single(n => n.Id_Noty == nota.Id_Noty);
@@ -53,8 +53,8 @@ namespace obreRen.NET.Tests
             });
             try
             {
-                // the credit note's gross on BETA's receivable account (Ma), its net and VAT (Wn), as the symbol gives
-                Assert.Equal("200-K0002:0.00/123.00;700:100.00/0.00;221:23.00/0.00", Start.Skalar(
+                // the credit note's amount (all the edit form takes) on BETA's receivable account (Ma) and as the net (Wn), no VAT line
+                Assert.Equal("200-K0002:0.00/123.00;700:123.00/0.00", Start.Skalar(
                     @"SELECT string_agg(k.konto || ':' || k.kwota_wn || '/' || k.kwota_ma, ';' ORDER BY k.lp) FROM ksiegowania k JOIN noty_ou n ON n.id_dokumentu = k.id_dokumentu
                        WHERE n.id_noty_alt = @alt", new SqlParameter("@alt", alt)));
                 Otworz("obreRen.FK.FormObrazDokumentu", f =>

@@ -73,7 +73,8 @@ namespace obreRen.Raporty.Raporty
 
         /// <summary>
         /// Binds the rows and the further lists of dane; parametry give the description lines (RaportyParametry), the
-        /// heading (TekstNaglowka) and the values of the report's parameters of the same names.
+        /// heading (TekstNaglowka), the company's name and the footer (NazwaFirmy, StopkaTresc) and the values of the
+        /// report's parameters of the same names.
         /// </summary>
         public void WypelnijRaport(object dane, object parametry = null)
         {
@@ -87,6 +88,8 @@ namespace obreRen.Raporty.Raporty
             foreach (var l in _Listy) l.Value.DataSource = UkladProsty.Wiersze(UkladProsty.Pole(dane, l.Key));
             labDzien.Text = "Dnia: " + DateTime.Now.ToString("yyyy.MM.dd");
             if (parametry is RaportyParametry rp) labParametry.Text = rp.ToString();
+            if (UkladProsty.Pole(parametry, "NazwaFirmy") is string firma) NazwaFirmy = firma;
+            if (UkladProsty.Pole(parametry, "StopkaTresc") is string stopka) StopkaTresc = stopka;
             if (labTytul != null && UkladProsty.Pole(parametry, "TekstNaglowka") is string naglowek && naglowek != "") labTytul.Text = naglowek;
             foreach (var p in Parameters.Concat(_Listy.SelectMany(l => l.Value.Parameters)))
                 if (UkladProsty.Pole(parametry, p.Name) is object v) p.Value = v;

@@ -97,6 +97,7 @@ namespace obreRen.FP.ModulPS.UC
                 var rapDAL = new RapPotwierdzenieSaldDAL(ParametryFK);
                 var psDAL = new PotwierdzeniaSaldDAL(ParametryFK);
                 var dane = rapDAL.Wykonaj(p);
+                var nazwaFirmy = new obreRenDAL(ParametryFK).ZwrocNazweFirmy(ParametryFK.IdFirmy);
                 OknoOczekiwania.Wyswietl();
                 try
                 {
@@ -104,6 +105,8 @@ namespace obreRen.FP.ModulPS.UC
                     {
                         var pozycje = dane.ListTransakcje.Where(t => t.Id_Kth == kth.Id_Kth).ToList();
                         var raport = Raport(pozycje, p);
+                        raport.NazwaFirmy = nazwaFirmy;
+                        raport.StopkaTresc = StaleFK.STOPKA_RAPORTU;
                         raport.CreateDocument();
                         byte[] pdf;
                         using (var stream = new MemoryStream())
