@@ -75,7 +75,7 @@ namespace obreRen.NET.Tests
         [Fact]
         public void Mpz_in_tree_order()
         {
-            Ekran("obreRen.Slowniki.FormSMpz", f => Assert.Equal(new object[] { "CENTRALA", "CENTRALA/ODDZIAL" }, Pole(Wiersze(f), "Kod_Do_Tv")));
+            Ekran("obreRen.Slowniki.FormSMpz", f => Assert.Equal(new object[] { "CENTRALA", "CENTRALA/ADM", "CENTRALA/ODDZIAL", "CENTRALA/SPRZ", "CENTRALA/USL" }, Pole(Wiersze(f), "Kod_Do_Tv")));
         }
 
         [Fact]

@@ -348,7 +348,7 @@ namespace obreRen.NET.Tests
             Start.Skalar("UPDATE mpz SET aktywny = 'N' WHERE id_firmy = 1 AND id_mpz = 2");
             try
             {
-                Assert.Equal(new[] { "CENTRALA" }, dal.MpzLista(null, true, false, false).Select(m => m.Kod));
+                Assert.Equal(new[] { "ADM", "CENTRALA", "SPRZ", "USL" }, dal.MpzLista(null, true, false, false).Select(m => m.Kod));   // the MPKs are MPZ rows too
                 Assert.Contains(dal.MpzLista(null, false, false, false), m => m.Kod == "ODDZIAL" && !m.Aktywny);
             }
             finally { Start.Skalar("UPDATE mpz SET aktywny = 'T' WHERE id_firmy = 1 AND id_mpz = 2"); }
