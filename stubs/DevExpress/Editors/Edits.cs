@@ -727,7 +727,6 @@ namespace DevExpress.XtraEditors
             if (pc == null) return null;
             pc.OwnerEdit = this;
             pc.Parent?.Controls.Remove(pc);
-            pc.Location = Point.Empty;      // not the designer's place on its form: the drop-down would cut off its bottom
             pc.Visible = true;
             return pc;
         }
