@@ -244,6 +244,7 @@ namespace DevExpress.XtraGrid
 
         IList UnboundList => BindingContext == null && dataSource != null ? ListBindingHelper.GetList(dataSource, dataMember ?? "") as IList : null;
         internal int DataRowCount => UnboundList?.Count ?? Rows.Count;
+        int ListCount => (ListBindingHelper.GetList(dataSource, dataMember ?? "") as IList)?.Count ?? Rows.Count;
         internal object GetRow(int rowHandle)
         {
             var list = UnboundList;
@@ -377,10 +378,19 @@ namespace DevExpress.XtraGrid
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e) { base.OnDataBindingComplete(e); if (!rebinding) UpdateFooter(); }
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); CheckFocus(); }
+        /// <summary>A list swapped for a shorter one leaves the data manager's position past its end (Mono then moves the current cell there
+        /// and throws; its Position setter throws too): the last row is taken.</summary>
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            if (base.DataSource != null && BindingContext?[base.DataSource, base.DataMember] is CurrencyManager cm && cm.Position >= cm.Count)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(cm, cm.Count - 1);
+        }
         protected override void OnSelectionChanged(EventArgs e)
         {
             base.OnSelectionChanged(e);
-            if (!rebinding && mainView is GridView gv && gv.OptionsSelection.MultiSelect) gv.RaiseSelectionChanged();
+            // Not while the list is swapped (the rows are cleared and added again for the new list).
+            if (!rebinding && Rows.Count == ListCount && mainView is GridView gv && gv.OptionsSelection.MultiSelect) gv.RaiseSelectionChanged();
         }
         protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
         {
