@@ -92,7 +92,7 @@ namespace DevExpress.XtraGrid
         string dataMember;
         BaseView mainView;
         int init, lastRow = InvalidRowHandle;
-        bool rebinding, autoPopulate, leaving, pendingLayout;
+        bool rebinding, autoPopulate, leaving, pendingLayout, newFields;
         readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 18, Visible = false, AutoEllipsis = true };
 
         public GridControl()
@@ -118,8 +118,13 @@ namespace DevExpress.XtraGrid
                 Rebind(true);
             }
         }
-        // A source that gets its list later (a BindingSource) gives the columns then.
-        void SourceListChanged(object sender, ListChangedEventArgs e) { if (autoPopulate && e.ListChangedType == ListChangedType.Reset) LayoutChangedLater(); }
+        // A source that gets its list later (a BindingSource) gives the columns then; one given another list is bound again
+        // (a shown column takes its field when bound: bound to an empty source, it would show empty cells).
+        void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) { newFields = true; LayoutChangedLater(); }
+            else if (autoPopulate && e.ListChangedType == ListChangedType.Reset) LayoutChangedLater();
+        }
         public new string DataMember { get => dataMember; set { dataMember = value; Rebind(true); } }
         public BaseView MainView
         {
@@ -151,6 +156,7 @@ namespace DevExpress.XtraGrid
         {
             if (init > 0 || rebinding) return;
             pendingLayout = false;
+            resetData |= newFields; newFields = false;
             var view = View;
             var gv = mainView as GridView;
             int keep = lastRow;
