@@ -384,13 +384,18 @@ namespace DevExpress.XtraGrid
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e) { base.OnDataBindingComplete(e); if (!rebinding) UpdateFooter(); }
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); CheckFocus(); }
-        /// <summary>A list swapped for a shorter one leaves the data manager's position past its end (Mono then moves the current cell there
-        /// and throws; its Position setter throws too): the last row is taken.</summary>
+        /// <summary>
+        /// After rows are removed the data manager is on the row the grid shows: Mono moves it on to the next row while it removes the
+        /// current one (edit and delete then took another row), and a list swapped for a shorter one leaves its position past the end
+        /// (Mono then moves the current cell there and throws; its Position setter throws too): the last row is taken.
+        /// </summary>
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
         {
             base.OnRowsRemoved(e);
-            if (base.DataSource != null && BindingContext?[base.DataSource, base.DataMember] is CurrencyManager cm && cm.Position >= cm.Count)
+            if (base.DataSource == null || !(BindingContext?[base.DataSource, base.DataMember] is CurrencyManager cm)) return;
+            if (cm.Position >= cm.Count)
                 typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(cm, cm.Count - 1);
+            else if (CurrentCell != null && CurrentCell.RowIndex < cm.Count) cm.Position = CurrentCell.RowIndex;
         }
         protected override void OnSelectionChanged(EventArgs e)
         {
