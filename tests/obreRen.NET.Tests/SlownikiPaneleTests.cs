@@ -3,10 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
 using obreRen.Utils;
+using obreRen.Utils.Services;
 using Xunit;
 using static obreRen.NET.Tests.Start;
 
@@ -142,6 +144,37 @@ namespace obreRen.NET.Tests
         public void E_mail_addresses_with_their_use()
         {
             Ekran("obreRen.eObieg.FormAdresyEmail", f => Assert.Contains("Akceptacje faktur", Pole(Wiersze(f), "WYROZNIK_OPIS")));
+        }
+
+        class Tak : IDialogService
+        {
+            public void ShowInformation(string text) { }
+            public void ShowWarning(string text) { }
+            public void ShowError(string text, string details = null) { }
+            public bool Confirm(string text, DialogButtons dialogButtons = DialogButtons.YesNo) => true;
+        }
+
+        /// <summary>After the first row is deleted, Usuń deletes the row the grid shows in its place (a1, then a2; zarzad stays).</summary>
+        [Fact]
+        public void E_mail_address_deleted_after_a_delete_is_the_highlighted_one()
+        {
+            Start.Skalar("INSERT INTO efakt_slownik_email (id_firmy, email, wyroznik) VALUES (1, 'a1@test.localhost', 'A'), (1, 'a2@test.localhost', 'A')");
+            try
+            {
+                Ekran("obreRen.eObieg.FormAdresyEmail", f =>
+                {
+                    typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, new Tak());
+                    Kontrolka<Button>(f, "btnUsun").PerformClick();
+                    Kontrolka<Button>(f, "btnUsun").PerformClick();
+                });
+                Assert.Equal("zarzad@firma.localhost", Start.Skalar("SELECT string_agg(email, ',' ORDER BY email) FROM efakt_slownik_email WHERE wyroznik = 'A'"));
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM efakt_slownik_email WHERE email LIKE '%@test.localhost'");
+                Start.Skalar("INSERT INTO efakt_slownik_email (id_firmy, email, wyroznik) SELECT 1, 'zarzad@firma.localhost', 'A' " +
+                    "WHERE NOT EXISTS (SELECT 1 FROM efakt_slownik_email WHERE email = 'zarzad@firma.localhost')");
+            }
         }
 
         [Fact]
