@@ -92,7 +92,7 @@ namespace DevExpress.XtraGrid
         string dataMember;
         BaseView mainView;
         int init, lastRow = InvalidRowHandle;
-        bool rebinding, autoPopulate, leaving, pendingLayout;
+        bool rebinding, autoPopulate, leaving, pendingLayout, newFields;
         readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 18, Visible = false, AutoEllipsis = true };
 
         public GridControl()
@@ -118,8 +118,13 @@ namespace DevExpress.XtraGrid
                 Rebind(true);
             }
         }
-        // A source that gets its list later (a BindingSource) gives the columns then.
-        void SourceListChanged(object sender, ListChangedEventArgs e) { if (autoPopulate && e.ListChangedType == ListChangedType.Reset) LayoutChangedLater(); }
+        // A source that gets its list later (a BindingSource) gives the columns then; one given another list is bound again
+        // (a shown column takes its field when bound: bound to an empty source, it would show empty cells).
+        void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) { newFields = true; LayoutChangedLater(); }
+            else if (autoPopulate && e.ListChangedType == ListChangedType.Reset) LayoutChangedLater();
+        }
         public new string DataMember { get => dataMember; set { dataMember = value; Rebind(true); } }
         public BaseView MainView
         {
@@ -151,6 +156,7 @@ namespace DevExpress.XtraGrid
         {
             if (init > 0 || rebinding) return;
             pendingLayout = false;
+            resetData |= newFields; newFields = false;
             var view = View;
             var gv = mainView as GridView;
             int keep = lastRow;
@@ -244,6 +250,7 @@ namespace DevExpress.XtraGrid
 
         IList UnboundList => BindingContext == null && dataSource != null ? ListBindingHelper.GetList(dataSource, dataMember ?? "") as IList : null;
         internal int DataRowCount => UnboundList?.Count ?? Rows.Count;
+        int ListCount => (ListBindingHelper.GetList(dataSource, dataMember ?? "") as IList)?.Count ?? Rows.Count;
         internal object GetRow(int rowHandle)
         {
             var list = UnboundList;
@@ -291,7 +298,7 @@ namespace DevExpress.XtraGrid
         internal int[] GetSelectedRows()
         {
             var rows = SelectionMode == DataGridViewSelectionMode.FullRowSelect ? SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index) : SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
-            var result = rows.Distinct().OrderBy(i => i).ToArray();
+            var result = rows.Distinct().Where(i => i < ListCount).OrderBy(i => i).ToArray();
             return result.Length == 0 && CurrentCell != null ? new[] { CurrentCell.RowIndex } : result;
         }
         internal void SetRowSelected(int rowHandle, bool selected)
@@ -377,10 +384,24 @@ namespace DevExpress.XtraGrid
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e) { base.OnDataBindingComplete(e); if (!rebinding) UpdateFooter(); }
         protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); CheckFocus(); }
+        /// <summary>
+        /// After rows are removed the data manager is on the row the grid shows: Mono moves it on to the next row while it removes the
+        /// current one (edit and delete then took another row), and a list swapped for a shorter one leaves its position past the end
+        /// (Mono then moves the current cell there and throws; its Position setter throws too): the last row is taken.
+        /// </summary>
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            if (base.DataSource == null || !(BindingContext?[base.DataSource, base.DataMember] is CurrencyManager cm)) return;
+            if (cm.Position >= cm.Count)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(cm, cm.Count - 1);
+            else if (CurrentCell != null && CurrentCell.RowIndex < cm.Count) cm.Position = CurrentCell.RowIndex;
+        }
         protected override void OnSelectionChanged(EventArgs e)
         {
             base.OnSelectionChanged(e);
-            if (!rebinding && mainView is GridView gv && gv.OptionsSelection.MultiSelect) gv.RaiseSelectionChanged();
+            // Not while the list is swapped (the rows are cleared and added again for the new list).
+            if (!rebinding && Rows.Count == ListCount && mainView is GridView gv && gv.OptionsSelection.MultiSelect) gv.RaiseSelectionChanged();
         }
         protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
         {
