@@ -298,7 +298,8 @@ namespace DevExpress.XtraGrid
         internal int[] GetSelectedRows()
         {
             var rows = SelectionMode == DataGridViewSelectionMode.FullRowSelect ? SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index) : SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
-            var result = rows.Distinct().Where(i => i < ListCount).OrderBy(i => i).ToArray();
+            int count = ListCount;
+            var result = rows.Distinct().Where(i => i < count).OrderBy(i => i).ToArray();
             return result.Length == 0 && CurrentCell != null ? new[] { CurrentCell.RowIndex } : result;
         }
         internal void SetRowSelected(int rowHandle, bool selected)
