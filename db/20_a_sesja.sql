@@ -499,23 +499,23 @@ BEGIN
     return_value := 0;
 END $$;
 
--- the company's MPK tree with the user's right to each
+-- the company's MPK tree (its MPZ rows with a parent, as the program lists the MPKs) with the user's right to each
 CREATE PROCEDURE uzytk_mpk_prawa_lista(p_id_firmy numeric DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN rs1 FOR
-        SELECT k.id_mpk AS "Id_Mpz", k.kod AS "Kod", k.nazwa AS "Nazwa", k.id_mpk_przodka AS "Id_Mpz_Przodka",
+        SELECT k.id_mpz AS "Id_Mpz", k.kod AS "Kod", k.nazwa AS "Nazwa", k.id_mpz_przodka AS "Id_Mpz_Przodka",
                (k.kod || ' - ' || coalesce(k.nazwa, ''))::varchar AS "Kod_Nazwa",
-               CASE WHEN EXISTS (SELECT 1 FROM mpk_prawa mp WHERE mp.id_firmy = k.id_firmy AND mp.id_mpk = k.id_mpk
+               CASE WHEN EXISTS (SELECT 1 FROM mpz_prawa mp WHERE mp.id_firmy = k.id_firmy AND mp.id_mpz = k.id_mpz
                                     AND mp.id_uzytkownika = p_id_uzytkownika) THEN 'T' ELSE 'N' END::varchar AS "Prawo"
-          FROM mpk k
-         WHERE k.id_firmy = p_id_firmy
+          FROM mpz k
+         WHERE k.id_firmy = p_id_firmy AND k.id_mpz_przodka IS NOT NULL
          ORDER BY k.poziom, k.kod;
     return_value := 0;
 END $$;
 
--- gives ('T') or takes away a user's right to one MPZ/MPK, or (p_wszystkie) to all of the company's
+-- gives ('T') or takes away a user's right to one MPZ/MPK, or (p_wszystkie) to all of the company's (the MPKs: its MPZ rows with a parent)
 CREATE PROCEDURE mpz_mpk_prawa_ustaw(p_id_firmy numeric DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL, p_prawo varchar DEFAULT NULL,
     p_mpz_mpk varchar DEFAULT NULL, p_wszystkie boolean DEFAULT NULL, p_id_mpz numeric DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -529,46 +529,36 @@ BEGIN
              WHERE m.id_firmy = p_id_firmy AND (coalesce(p_wszystkie, false) OR m.id_mpz = p_id_mpz);
         END IF;
     ELSE
-        DELETE FROM mpk_prawa mp WHERE mp.id_firmy = p_id_firmy AND mp.id_uzytkownika = p_id_uzytkownika
-           AND (coalesce(p_wszystkie, false) OR mp.id_mpk = p_id_mpz);
+        DELETE FROM mpz_prawa mp WHERE mp.id_firmy = p_id_firmy AND mp.id_uzytkownika = p_id_uzytkownika
+           AND mp.id_mpz IN (SELECT k.id_mpz FROM mpz k WHERE k.id_firmy = p_id_firmy AND k.id_mpz_przodka IS NOT NULL
+                                AND (coalesce(p_wszystkie, false) OR k.id_mpz = p_id_mpz));
         IF p_prawo = 'T' THEN
-            INSERT INTO mpk_prawa (id_firmy, id_mpk, id_uzytkownika)
-            SELECT k.id_firmy, k.id_mpk, p_id_uzytkownika FROM mpk k
-             WHERE k.id_firmy = p_id_firmy AND (coalesce(p_wszystkie, false) OR k.id_mpk = p_id_mpz);
+            INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika)
+            SELECT k.id_firmy, k.id_mpz, p_id_uzytkownika FROM mpz k
+             WHERE k.id_firmy = p_id_firmy AND k.id_mpz_przodka IS NOT NULL AND (coalesce(p_wszystkie, false) OR k.id_mpz = p_id_mpz);
         END IF;
     END IF;
     return_value := 0;
 END $$;
 
--- gives ('T') or takes away a user's right to an MPZ/MPK (by code) and all below it
+-- gives ('T') or takes away a user's right to an MPZ/MPK (by code; an MPK is its MPZ row) and all below it
 CREATE PROCEDURE usr_prawa_grupa(id_firmy numeric DEFAULT NULL, id_uzytkownika numeric DEFAULT NULL, grupa varchar DEFAULT NULL,
     prawo varchar DEFAULT NULL, mp varchar DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE v_ids numeric[];
 BEGIN
-    IF upper(trim(mp)) = 'MPZ' THEN
-        WITH RECURSIVE g AS (SELECT m.id_mpz FROM mpz m WHERE m.id_firmy = usr_prawa_grupa.id_firmy AND m.kod = usr_prawa_grupa.grupa
-                             UNION SELECT m.id_mpz FROM mpz m JOIN g ON m.id_mpz_przodka = g.id_mpz WHERE m.id_firmy = usr_prawa_grupa.id_firmy)
-        SELECT array_agg(g.id_mpz) INTO v_ids FROM g;
-        DELETE FROM mpz_prawa p WHERE p.id_firmy = usr_prawa_grupa.id_firmy AND p.id_uzytkownika = usr_prawa_grupa.id_uzytkownika
-           AND p.id_mpz = ANY (v_ids);
-        IF prawo = 'T' THEN
-            INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT usr_prawa_grupa.id_firmy, unnest(v_ids), usr_prawa_grupa.id_uzytkownika;
-        END IF;
-    ELSE
-        WITH RECURSIVE g AS (SELECT k.id_mpk FROM mpk k WHERE k.id_firmy = usr_prawa_grupa.id_firmy AND k.kod = usr_prawa_grupa.grupa
-                             UNION SELECT k.id_mpk FROM mpk k JOIN g ON k.id_mpk_przodka = g.id_mpk)
-        SELECT array_agg(g.id_mpk) INTO v_ids FROM g;
-        DELETE FROM mpk_prawa p WHERE p.id_firmy = usr_prawa_grupa.id_firmy AND p.id_uzytkownika = usr_prawa_grupa.id_uzytkownika
-           AND p.id_mpk = ANY (v_ids);
-        IF prawo = 'T' THEN
-            INSERT INTO mpk_prawa (id_firmy, id_mpk, id_uzytkownika) SELECT usr_prawa_grupa.id_firmy, unnest(v_ids), usr_prawa_grupa.id_uzytkownika;
-        END IF;
+    WITH RECURSIVE g AS (SELECT m.id_mpz FROM mpz m WHERE m.id_firmy = usr_prawa_grupa.id_firmy AND m.kod = usr_prawa_grupa.grupa
+                         UNION SELECT m.id_mpz FROM mpz m JOIN g ON m.id_mpz_przodka = g.id_mpz WHERE m.id_firmy = usr_prawa_grupa.id_firmy)
+    SELECT array_agg(g.id_mpz) INTO v_ids FROM g;
+    DELETE FROM mpz_prawa p WHERE p.id_firmy = usr_prawa_grupa.id_firmy AND p.id_uzytkownika = usr_prawa_grupa.id_uzytkownika
+       AND p.id_mpz = ANY (v_ids);
+    IF prawo = 'T' THEN
+        INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT usr_prawa_grupa.id_firmy, unnest(v_ids), usr_prawa_grupa.id_uzytkownika;
     END IF;
     return_value := 0;
 END $$;
 
--- the users holding the right to an MPZ or MPK of the company
+-- the users holding the right to an MPZ or MPK of the company (the MPK/MPZ tab lists both as the MPZ rows with a parent)
 CREATE PROCEDURE mpk_mpz_uzytkownicy_wyswietl(mpk_mpz varchar DEFAULT NULL, id_firmy numeric DEFAULT NULL, id_mpk_mpz numeric DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -578,11 +568,8 @@ BEGIN
                u.id_uzytkownika AS "Id_Uzytkownika", u.wszystkie AS "Wszystkie", u.e_adres AS "E_Adres", u.grupa AS "Grupa",
                u.id_grupy AS "Id_Grupy", u.zablokowany AS "Zablokowany"
           FROM uzytkownicy u
-         WHERE CASE WHEN upper(trim(mpk_mpz)) = 'MPZ'
-                    THEN EXISTS (SELECT 1 FROM mpz_prawa p WHERE p.id_firmy = mpk_mpz_uzytkownicy_wyswietl.id_firmy AND p.id_mpz = id_mpk_mpz
-                                    AND p.id_uzytkownika = u.id_uzytkownika)
-                    ELSE EXISTS (SELECT 1 FROM mpk_prawa p WHERE p.id_firmy = mpk_mpz_uzytkownicy_wyswietl.id_firmy AND p.id_mpk = id_mpk_mpz
-                                    AND p.id_uzytkownika = u.id_uzytkownika) END
+         WHERE EXISTS (SELECT 1 FROM mpz_prawa p WHERE p.id_firmy = mpk_mpz_uzytkownicy_wyswietl.id_firmy AND p.id_mpz = id_mpk_mpz
+                          AND p.id_uzytkownika = u.id_uzytkownika)
          ORDER BY u.uzytkownik;
     return_value := 0;
 END $$;

@@ -552,7 +552,7 @@ INSERT INTO prawa_uzytkownikow (id_uzytkownika, id_firmy, prawo) VALUES
     (10, NULL, 'ROZRACHUNKI_EDYCJA'), (10, NULL, 'REJESTRY_VAT'), (2, 1, 'RAPORTY_ZADLUZENIA'), (2, 1, 'KONTRAHENCI_RACHUNKI'),
     (3, 1, 'PRZELEWY'), (11, NULL, 'RAPORTY_ZADLUZENIA'), (10, NULL, 'PRAWO_DO_EKSPORTU_DANYCH_Z_GRIDA'), (2, 1, 'PODGLAD_LIMITOW_KONTRAHENTA');
 INSERT INTO przyciski_odebrane (id_firmy, id_uzytkownika, id_przycisku) VALUES (1, 3, 2);
-INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) VALUES (1, 1, 2), (1, 2, 3);
+INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) VALUES (1, 1, 2), (1, 2, 3), (1, 4, 2), (1, 5, 2), (1, 5, 3);
 INSERT INTO mpk_prawa (id_firmy, id_mpk, id_uzytkownika) VALUES (1, 2, 2), (1, 3, 2), (1, 3, 3);
 INSERT INTO menu_prawa (id_firmy, id_uzytkownika, id_menu) SELECT 1, 2, id_menu FROM menu WHERE id_menu BETWEEN 1 AND 4 OR id_menu BETWEEN 9 AND 11;
 INSERT INTO menu_prawa (id_firmy, id_uzytkownika, id_menu) SELECT 1, 3, id_menu FROM menu WHERE id_menu IN (1, 3);

@@ -50,7 +50,9 @@ namespace obreRen.NET.Tests
                 var sciezki = Pole<UCWzorzecLista>(f, "ucUzSciezkiObiegu");
                 Assert.Same(uzytkownik, sciezki.Master);
                 Assert.Same(Lista(Pole<UCWzorzecLista>(f, "ucUzMpkMpz_MPK"))[0], Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK").Master);
-                Assert.NotEmpty(Lista(Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK")));
+                // the users holding the first MPK's right (its MPZ row's, in MPZ_PRAWA)
+                Assert.Equal(Convert.ToInt64(Start.Skalar("SELECT count(*) FROM mpz_prawa WHERE id_firmy = 1 AND id_mpz = @id", new System.Data.SqlClient.SqlParameter("@id",
+                    ((obreRen.DAL.Uzytkownicy.BOL.UMpzMpk)Lista(Pole<UCWzorzecLista>(f, "ucUzMpkMpz_MPK"))[0]).Id_Mpz))), Lista(Pole<UCWzorzecLista>(f, "ucUzUzytkownicyD_MPK")).Count);
             });
         }
 
