@@ -1202,7 +1202,8 @@ END $$;
 -- ---------------------------------------------------------------------------------------------------------------
 -- document symbols (SymboleDokumentowDAL, DokumentWyborDAL) and MPZ (MpzDAL)
 
--- the company's document symbols of a group (none given: of all groups)
+-- the company's document symbols of a group (none given: of all groups); a register kind (S, RS, RSW, ... / Z, RZK, RZW, ...)
+-- gives the symbols of its side's invoices (FS / FZ)
 CREATE PROCEDURE rap_s_dokumentow(p_id_firmy numeric DEFAULT NULL, p_typ_dokumentu varchar DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
@@ -1211,7 +1212,9 @@ BEGIN
         SELECT s.symbol_dokumentu, s.grupa AS typ, (row_number() OVER (ORDER BY s.grupa, s.symbol_dokumentu))::integer AS lp,
                s.opis AS nazwa_dokumentu, g.nazwa AS nazwa_grupy
           FROM s_dokumentow s JOIN grupy_dokumentow g ON g.grupa = s.grupa
-         WHERE s.id_firmy = p_id_firmy AND (coalesce(p_typ_dokumentu, '') = '' OR s.grupa = upper(p_typ_dokumentu))
+         WHERE s.id_firmy = p_id_firmy AND (coalesce(p_typ_dokumentu, '') = '' OR s.grupa = CASE
+                   WHEN upper(p_typ_dokumentu) IN ('S', 'RS', 'RSE', 'RSW', 'WWK', 'WWU', 'TXF', 'FDP') THEN 'FS'
+                   WHEN upper(p_typ_dokumentu) IN ('Z', 'RZ', 'RZK', 'RZW', 'RZI', 'I') THEN 'FZ' ELSE upper(p_typ_dokumentu) END)
          ORDER BY s.grupa, s.symbol_dokumentu;
     return_value := 0;
 END $$;

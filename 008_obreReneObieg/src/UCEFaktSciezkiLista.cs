@@ -13,8 +13,8 @@ using System.Linq;
 namespace obreRen.eObieg
 {
     /// <summary>
-    /// List of the company's active e-invoice paths (EFAKT_SCIEZKI_LISTA), shown by
-    /// FormEFakturySciezki for choosing one.
+    /// List of the company's e-invoice paths (EFAKT_SCIEZKI_LISTA): all of them on FormSSciezki, the active ones
+    /// when FormEFakturySciezki shows it for choosing one (Wybor).
     /// </summary>
     public class UCEFaktSciezkiLista : UCWzorzecLista
     {
@@ -29,7 +29,7 @@ namespace obreRen.eObieg
         public override void Konfiguruj()
         {
             UstawPrzyciski(btnUsun: false);   // paths are added and edited here; the list is read-only, so none is deleted from it
-            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true);
+            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(Wybor ? true : (bool?)null);
         }
 
         protected override FormWzorzecEdycja UtworzOknoEdycji() => new FormSSciezkiEdycja();
@@ -50,7 +50,7 @@ namespace obreRen.eObieg
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord)
         {
             new SSciezkiDAL(ParametryFK).Wykonaj(operacjaDB, (SSciezka)rekord);
-            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(true).AsReadOnly();
+            UCDataSource = new EFakturySciezkiDAL(ParametryFK).SciezkiLista(Wybor ? true : (bool?)null).AsReadOnly();
             Locate<EFaktSciezka>(s => s.Id_Sciezki == ((SSciezka)rekord).Id_Sciezki);
         }
 
