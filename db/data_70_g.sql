@@ -44,10 +44,10 @@ INSERT INTO efakt_sciezki_konta_kosztowe (esk_id_sciezki, esk_konto, esk_opis_ko
     (1, '402', 'Usługi obce'), (1, '401', 'Materiały biurowe'), (2, '401', 'Energia'), (2, '402', 'Telekomunikacja'), (3, '402', 'Licencje');
 
 INSERT INTO efakt_dostawca_odbiorca (id_firmy, id_dostawcy, id_odbiorcy, id_sciezki, automat_kancelaria, wykluczenie, dokumenty, uzytk_dodal, f_samofakturowanie) VALUES
-    (1, 'K0005', NULL, 2, 'T', 'N', 'FZ;KFZ', 'KSIEGOWA', false),
-    (1, 'K0006', NULL, 3, 'N', 'N', 'FZ', 'KSIEGOWA', false),
+    (1, 'K0005', NULL, 2, 'T', 'N', 'FV,FK', 'KSIEGOWA', false),
+    (1, 'K0006', NULL, 3, 'N', 'N', 'FV', 'KSIEGOWA', false),
     (1, 'K0002', NULL, NULL, 'N', 'T', NULL, 'ADMIN', false),
-    (1, NULL, 'K0001', 1, 'N', 'N', 'FS', 'ADMIN', true);
+    (1, NULL, 'K0001', 1, 'N', 'N', 'FV', 'ADMIN', true);
 
 INSERT INTO efakt_akceptacje_wymiany_elektronicznej (id_firmy, id_kontrahenta, od_dnia, do_dnia, apl_nazwa, id_utworzyl) VALUES
     (1, 'K0001', make_date(extract(year from getdate())::int, 1, 1), NULL, 'obreRen FK', 2),
@@ -74,9 +74,9 @@ SELECT k.id_faktury_zakupu, x.lp, x.nazwa || ' ' || k.efk_transakcji, 1, round(k
 -- eArchiwum automation: the energy supplier's archive documents go to the registry on path 2
 INSERT INTO earchiwum_automat_konfig (eak_eakid, eak_id_firmy, eak_id_dostawcy, eak_id_sciezki, eak_automat_kancelaria, eak_dokumenty, eak_id_rodzaju_dokumentu,
                                       eak_data_wystawienia_od, eak_id_utworzyl) VALUES
-    (1, 1, 'K0005', 2, true, 'FZ', 'a7000000-0000-4000-8000-000000000004', make_date(extract(year from getdate())::int, 1, 1), 2),
-    (2, 1, 'K0006', 3, false, 'FZ', 'a7000000-0000-4000-8000-000000000004', NULL, 2),
-    (3, 1, NULL, 1, false, 'FZ;KFZ', NULL, NULL, 1);
+    (1, 1, 'K0005', 2, true, 'FV', 'a7000000-0000-4000-8000-000000000004', make_date(extract(year from getdate())::int, 1, 1), 2),
+    (2, 1, 'K0006', 3, false, 'FV', 'a7000000-0000-4000-8000-000000000004', NULL, 2),
+    (3, 1, NULL, 1, false, 'FV,FK', NULL, NULL, 1);
 SELECT setval('earchiwum_automat_konfig_eak_eakid_seq', 3);
 INSERT INTO earchiwum_automat_mpz (eam_eakid, eam_id_mpz, eam_id_firmy) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1);
 INSERT INTO earchiwum_automat_wykluczone_mpz (eaw_eakid, eaw_id_mpz, eaw_id_firmy) VALUES (3, 2, 1);
