@@ -126,7 +126,7 @@ namespace obreRen.Slowniki
     {
     }
 
-    /// <summary>Month of the tax year, 1-12; the current month until the user picks another.</summary>
+    /// <summary>Month of the tax year, 1-12; the session's month until the user picks another.</summary>
     public class UCMiesiace : UCWzorzec
     {
         private readonly LookUpEdit lueMiesiac = new LookUpEdit { Name = "lueMiesiac", Dock = DockStyle.Fill };
@@ -137,14 +137,13 @@ namespace obreRen.Slowniki
             lueMiesiac.Properties.DisplayMember = "Opis";
             lueMiesiac.Properties.DataSource = Enumerable.Range(1, 12)
                 .Select(m => new Miesiac { Lp = m, Opis = System.Globalization.CultureInfo.GetCultureInfo("pl-PL").DateTimeFormat.GetMonthName(m) }).ToList();
-            lueMiesiac.EditValue = DateTime.Today.Month;
             Controls.Add(lueMiesiac);
             Size = new Size(120, 20);
         }
 
         public override void Konfiguruj()
         {
-            var miesiac = Miesiac;
+            var miesiac = lueMiesiac.EditValue ?? ParametryFK.MiesiacEwidencji;
             lueMiesiac.Properties.DataSource = new MiesiaceDAL(ParametryFK).MiesiacLista();
             lueMiesiac.EditValue = miesiac;
         }
@@ -165,7 +164,7 @@ namespace obreRen.Slowniki
         }
     }
 
-    /// <summary>Tax year of the company; the current year until the user picks another.</summary>
+    /// <summary>Tax year of the company; the session's year until the user picks another.</summary>
     public class UCLataPodatkowe : UCWzorzec
     {
         private readonly LookUpEdit lueRok = new LookUpEdit { Name = "lueRok", Dock = DockStyle.Fill };
@@ -175,7 +174,6 @@ namespace obreRen.Slowniki
             lueRok.Properties.ValueMember = "Rok";
             lueRok.Properties.DisplayMember = "Rok";
             lueRok.Properties.DataSource = new List<RokPodatkowy> { new RokPodatkowy { Rok = DateTime.Today.Year } };
-            lueRok.EditValue = DateTime.Today.Year;
             Controls.Add(lueRok);
             Size = new Size(80, 20);
         }
@@ -184,6 +182,7 @@ namespace obreRen.Slowniki
         {
             var lata = new LataPodatkoweDAL(ParametryFK).RokPodatkowyLista();
             lueRok.Properties.DataSource = lata;
+            lueRok.EditValue = lueRok.EditValue ?? ParametryFK.RokEwidencji;
             // The shown year stays when the company has it, else the latest year it has.
             if (lata.Count > 0 && !lata.Any(r => r.Rok == Rok)) lueRok.EditValue = lata.Max(r => r.Rok);
         }
