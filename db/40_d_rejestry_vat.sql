@@ -1698,7 +1698,8 @@ SELECT r.id_rejestru_alt, coalesce((SELECT x.konto FROM rozrachunki x WHERE x.id
 
 -- the corrections not yet confirmed by the buyer (as of P_NA_DZIEN: confirmed later counts as unconfirmed), with the
 -- payments made on the corrected invoice's transaction when asked; VAT: W all, B gross 0, V0 VAT 0, V1 VAT other than 0
--- (a correction's VAT is negative); P_POMIJAJ_Z_DATA_OB_PODATK: without those whose tax point date (DATA_SPRZEDAZY) is filled in
+-- (a correction's VAT is negative); P_POMIJAJ_Z_DATA_OB_PODATK: without those whose tax point date (DATA_SPRZEDAZY) is filled in;
+-- RODZAJ O: as of the tax point date (DATA_SPRZEDAZY) instead of the confirmation date (P)
 CREATE PROCEDURE rap__niepotwierdzone_korekty(id_firmy numeric DEFAULT NULL, id_mpz_dotyczy varchar DEFAULT NULL, konto varchar DEFAULT NULL,
     id_kontrahenta varchar DEFAULT NULL, id_poz_drzewo varchar DEFAULT NULL, data_wys_od timestamp DEFAULT NULL, data_wys_do timestamp DEFAULT NULL,
     miesiac numeric DEFAULT NULL, rok numeric DEFAULT NULL, narastajaco varchar DEFAULT NULL, id_mpz varchar DEFAULT NULL, na_dzien timestamp DEFAULT NULL,
@@ -1717,7 +1718,8 @@ BEGIN
           LEFT JOIN LATERAL (SELECT sum(rr.kwota) AS kwota FROM rozrachunki f JOIN rozrachunki_rozliczenia rr ON rr.id_rozr = f.id_rozr
                               WHERE f.id_firmy = rap__niepotwierdzone_korekty.id_firmy AND f.transakcja = k.transakcja AND f.czy_faktura
                                 AND rr.data_rozliczenia <= v_dzien) z ON true
-         WHERE (NOT k.czy_potwierdzona OR k.data_potwierdzenia > v_dzien)
+         WHERE (NOT k.czy_potwierdzona OR (CASE WHEN rap__niepotwierdzone_korekty.rodzaj = 'O' THEN (SELECT r.data_sprzedazy FROM rejestry_sprzedazy r
+                                            WHERE r.id_rejestru_alt = k.id_rejestru_alt) ELSE k.data_potwierdzenia END) > v_dzien)
            AND (coalesce(p_uwzgledniaj_anulowane, 'N') = 'T' OR NOT k.czy_anulowana)
            AND (CASE coalesce(rap__niepotwierdzone_korekty.vat, 'W') WHEN 'B' THEN k.kwota = 0 WHEN 'V0' THEN k.vat = 0 WHEN 'V1' THEN k.vat <> 0 ELSE true END)
            AND NOT (coalesce(p_pomijaj_z_data_ob_podatk, false)
@@ -1809,7 +1811,8 @@ SELECT k.konto, coalesce(k.transakcja, d.symbol_dokumentu || '/' || d.numer)::va
    AND d28_kth_w_grupie(p_id_poz_drzewo, coalesce(k.id_kth_alt, d.id_kth_alt)) AND d28_mpz_ok(p_mpztvp, k.id_mpz)$$;
 
 -- invoices against deliveries per transaction (GRUPA 1 settled, 2 with a difference); P_TYLKO_ROZNICE's first letter T: only
--- those (N all), its second N: the months up to P_MIESIAC, M: P_MIESIAC alone
+-- those (N all), its second N: the months up to P_MIESIAC, M: P_MIESIAC alone; P_RODZAJ_WARTOSCI W: all rows, U: those whose
+-- difference (invoices less deliveries) is negative, D: positive
 CREATE PROCEDURE rap__rejestry_zmit(p_id_firmy numeric DEFAULT NULL, p_rok numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_id_kontrahenta varchar DEFAULT NULL, p_id_mpk numeric DEFAULT NULL, p_tylko_roznice varchar DEFAULT NULL, p_id_poz_drzewo numeric DEFAULT NULL,
     p_rodzaj_wartosci varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -1825,11 +1828,13 @@ BEGIN
           FROM r JOIN t ON t.transakcja = r.transakcja
          WHERE left(coalesce(p_tylko_roznice, 'N'), 1) <> 'T' OR t.fa <> t.dm
          GROUP BY t.fa, t.dm, r.transakcja, r.rok, r.miesiac, r.dokument
+        HAVING CASE p_rodzaj_wartosci WHEN 'U' THEN sum(r.kwota_wn) < sum(r.kwota_ma) WHEN 'D' THEN sum(r.kwota_wn) > sum(r.kwota_ma) ELSE true END
          ORDER BY grupa, r.transakcja, okres, r.dokument;
     return_value := 0;
 END $$;
 
--- materials and goods in transit at the end of the month: transactions invoiced (Wn) but not (fully) delivered (Ma)
+-- materials and goods in transit at the end of the month: transactions invoiced (Wn) but not (fully) delivered (Ma);
+-- RODZAJ_WARTOSCI W: all rows, U: those whose Wn less Ma is negative, D: positive
 CREATE PROCEDURE rap__mit_w_drodze_2(id_firmy numeric DEFAULT NULL, rok numeric DEFAULT NULL, miesiac numeric DEFAULT NULL, konto varchar DEFAULT NULL,
     id_kontrahenta varchar DEFAULT NULL, id_mpk numeric DEFAULT NULL, id_poz_drzewo numeric DEFAULT NULL, rodzaj_wartosci varchar DEFAULT NULL,
     p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -1839,11 +1844,13 @@ BEGIN
         WITH r AS (SELECT * FROM d28_rozliczenie_zakupu(id_firmy, rok, miesiac, konto, id_kontrahenta, id_mpk, id_poz_drzewo, p_mpztvp))
         SELECT r.kontrahent AS nazwa, r.konto, r.kod_mpk, r.dokument, r.kwota_wn, r.kwota_ma, r.transakcja, r.numer, r.komentarz, r.id_kontrahenta
           FROM r WHERE r.transakcja IN (SELECT x.transakcja FROM r x GROUP BY x.transakcja HAVING sum(x.kwota_wn) > sum(x.kwota_ma))
+           AND (CASE rap__mit_w_drodze_2.rodzaj_wartosci WHEN 'U' THEN r.kwota_wn < r.kwota_ma WHEN 'D' THEN r.kwota_wn > r.kwota_ma ELSE true END)
          ORDER BY r.kontrahent, r.transakcja, r.numer;
     return_value := 0;
 END $$;
 
--- deliveries not invoiced by the end of the month: transactions delivered (Ma) beyond what was invoiced (Wn)
+-- deliveries not invoiced by the end of the month: transactions delivered (Ma) beyond what was invoiced (Wn);
+-- P_RODZAJ_WARTOSCI W: all deliveries, U: the negative ones (returns), D: the positive ones
 CREATE PROCEDURE rap__dostawy_niefakturowane(p_id_firmy numeric DEFAULT NULL, p_rok numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_id_kontrahenta varchar DEFAULT NULL, p_id_mpk numeric DEFAULT NULL, p_id_poz_drzewo numeric DEFAULT NULL, p_rodzaj_wartosci varchar DEFAULT NULL,
     p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -1852,7 +1859,7 @@ BEGIN
     OPEN rs1 FOR
         WITH r AS (SELECT * FROM d28_rozliczenie_zakupu(p_id_firmy, p_rok, p_miesiac, p_konto, p_id_kontrahenta, p_id_mpk, p_id_poz_drzewo, p_mpztvp))
         SELECT r.kontrahent, r.konto, r.transakcja, r.kod_mpk, r.dokument, r.kwota_ma, r.komentarz
-          FROM r WHERE r.kwota_ma <> 0
+          FROM r WHERE r.kwota_ma <> 0 AND (CASE p_rodzaj_wartosci WHEN 'U' THEN r.kwota_ma < 0 WHEN 'D' THEN r.kwota_ma > 0 ELSE true END)
            AND r.transakcja IN (SELECT x.transakcja FROM r x GROUP BY x.transakcja HAVING sum(x.kwota_ma) > sum(x.kwota_wn))
          ORDER BY r.kontrahent, r.transakcja, r.dokument;
     return_value := 0;

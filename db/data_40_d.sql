@@ -2,7 +2,7 @@
 -- internal-invoice and tax-free registers with entries in May and June, foreign contractors, an
 -- advance invoice chain and a cancelled invoice to print, a cancelled correction, JPK additional data with its log,
 -- declaration-only documents, bad-debt VAT relief cases, and the purchase settlement account (300) with goods receipts
--- and invoices: one settled, one in transit, one not invoiced, one with a difference.
+-- and invoices: one settled, one in transit, one not invoiced (with a return), one with a difference.
 
 -- ordinary invoices are of kind 'Z' (ObslugaRaportyFaktur.SymboleFaktur: Faktura_Zwykla); 'N' is a further advance
 UPDATE fakt_sprzedazy SET typ_zaliczki = 'Z' WHERE typ_zaliczki = 'N' AND czy_korygujaca = 'N';
@@ -201,7 +201,8 @@ BEGIN
     FOR r IN SELECT * FROM (VALUES ('PZ', 4, 2, 'K0005', 'PZ/1', 'D', 4000.00, 'WZ/0402'), ('FZ', 4, 6, 'K0005', 'PZ/1', 'F', 4000.00, 'F/0406/M'),
                                    ('FZ', 5, 12, 'K0006', 'PZ/2', 'F', 2500.00, 'F/0512/M'),
                                    ('PZ', 5, 20, 'K0005', 'PZ/3', 'D', 1800.00, 'WZ/0520'),
-                                   ('PZ', 6, 3, 'K0006', 'PZ/4', 'D', 3000.00, 'WZ/0603'), ('FZ', 6, 9, 'K0006', 'PZ/4', 'F', 3150.00, 'F/0609/M'))
+                                   ('PZ', 6, 3, 'K0006', 'PZ/4', 'D', 3000.00, 'WZ/0603'), ('FZ', 6, 9, 'K0006', 'PZ/4', 'F', 3150.00, 'F/0609/M'),
+                                   ('PZ', 5, 27, 'K0005', 'PZ/3', 'D', -300.00, 'ZW/0527'))   -- a return of part of PZ/3 (a negative delivery)
                         v(sym, m, dz, kth, tr, rodzaj, kwota, obcy) LOOP
         v_nr := v_nr + 1;
         INSERT INTO dok_ksieg (id_firmy, id_mpz, id_rok, rok, miesiac, symbol_dokumentu, numer, numer_obcy, data_wystawienia, data_operacji, id_kth_alt, opis, id_utworzyl)

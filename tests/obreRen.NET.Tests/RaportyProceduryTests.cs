@@ -154,5 +154,29 @@ namespace obreRen.NET.Tests
             Assert.Equal(3150m, wiersze.Sum(w => Kwota(w, "WartoscFA")));
             Assert.Equal(3000m, wiersze.Sum(w => Kwota(w, "WartoscDM")));
         }
+
+        [Fact]
+        public void Deliveries_not_invoiced_with_negative_values_only_list_the_return()
+        {
+            var wiersze = Raport("RapDostawyNiefakturowane", 6, f =>
+            {
+                Pole<UCMiesiace>(f, "ucMiesiace").Miesiac = 6;
+                Pole<ComboBox>(f, "cmbRodzajeWartosci").SelectedIndex = 1;   // Tylko ujemne
+            }).Cast<object>().ToList();
+            // May's PZ/3 delivered 1800 and returned 300: the return alone
+            Assert.Equal(new[] { -300m }, wiersze.Select(w => Kwota(w, "WartoscDM")));
+        }
+
+        [Fact]
+        public void Unconfirmed_corrections_for_tax_point_dates_take_the_tax_point_date()
+        {
+            var wiersze = Raport("obreRen.Raporty.FormNiepotwierdzoneKorekty", 6, f =>
+            {
+                Pole<DateTimePicker>(f, "dtpStanNadzien").Value = new DateTime(Rok, 4, 12);
+                Pole<RadioButton>(f, "rbtWydrukDlaOp1").Checked = true;   // Daty obowiązku podatkowego
+            }).Cast<object>().ToList();
+            // KFS/1's tax point is 10 April (confirmed 14 April): settled as of 12 April; KFS/3 is not confirmed
+            Assert.Equal(new[] { "KFS/3/" + Rok }, wiersze.Select(w => (string)Wartosc(w, "Korekta")));
+        }
     }
 }
