@@ -469,7 +469,7 @@ namespace obreRen.Raporty.Raporty
         public RapZestawienieTransakcjiRozrachunkiPozostale()
         {
             Uklad("Zestawienie transakcji - rozrachunki pozostałe", null, "Transakcja", "Mpk|MPK", "SymbolDokumentu|Dokument", "NumerDokumentu|Numer", "DataWystawienia|Data wyst.|d",
-                "TerminZaplaty|Termin zapłaty|d", "Komentarz", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "SymbolWaluty|Waluta", "WalutaWn|Waluta Wn|n2", "WalutaMa|Waluta Ma|n2");
+                "TerminZaplaty|Termin zapłaty|d", "Komentarz", "KwotaWn|Wn|n2", "KwotaMa|Ma|n2", "SymbolWaluty|Waluta", "WalutaWn|Waluta Wn|N2", "WalutaMa|Waluta Ma|N2");   // currencies not summed together
             Grupa("Konto", "Konto");
         }
     }
