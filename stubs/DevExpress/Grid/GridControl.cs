@@ -485,7 +485,19 @@ namespace DevExpress.XtraGrid
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; base.OnDataError(false, e); }
 
         bool mouseHandled;
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled; }
+        /// <summary>
+        /// Mono moves the bound list to a pressed cell's row first, and its answer to that leaves that row alone selected (a Ctrl+click
+        /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var ht = HitTest(e.X, e.Y);
+            var before = MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && (ModifierKeys & Keys.Control) != 0 && ht.Type == DataGridViewHitTestType.Cell
+                ? Rows.Cast<DataGridViewRow>().Select(r => r.Selected).ToArray() : null;
+            base.OnMouseDown(e);
+            for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex);
+            var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled;
+        }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
         protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); mainView?.RaiseMouse(false, DXMouseEventArgs.GetMouseArgs(e)); }
