@@ -203,7 +203,14 @@ namespace DevExpress.XtraGrid
             finally { rebinding = false; }
             CheckFocus();
             UpdateFooter();
+            // A list put in place with other rows selected than the last one tells the view once, when its owner's code has run (Mono
+            // selects the rows of a swapped list while the owner is still at it, and the rows bound again here come without a word).
+            if (!resetData) return;
+            var selected = GetSelectedRows().Select(GetRow).ToArray();
+            if (boundSelection != null && !selected.SequenceEqual(boundSelection) && gv != null && gv.OptionsSelection.MultiSelect) gv.RaiseSelectionChanged();
+            boundSelection = selected;
         }
+        object[] boundSelection;
 
         DataGridViewColumn MakeColumn(GridColumn c)
         {
