@@ -324,7 +324,13 @@ namespace DevExpress.XtraLayout
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() => ApplyState();
-        void ApplyState() { root?.ApplyState(false); foreach (var h in HiddenItems) h.ApplyState(false); }
+        void ApplyState()
+        {
+            // Controls the designer saved while the layout was scrolled lie above (or left of) its scrollable area: moved into it, as the layout lays its items from its top.
+            if (root != null && Origin(root) - (Size)AutoScrollPosition is Point o && (o.X < 0 || o.Y < 0))
+                foreach (Control c in Controls) c.Location -= new Size(Math.Min(o.X, 0), Math.Min(o.Y, 0));
+            root?.ApplyState(false); foreach (var h in HiddenItems) h.ApplyState(false);
+        }
         protected override void OnCreateControl() { ApplyState(); base.OnCreateControl(); }
         public void BeginUpdate() { }
         public void EndUpdate() { ApplyState(); Invalidate(); }
