@@ -48,6 +48,9 @@ namespace DevExpress.XtraEditors
             var m = b.BindingMemberInfo;
             if (b.DataSource is BindingSource bs && m.BindingPath.Length > 0)
                 b = new Binding(b.PropertyName, new PathValue(bs, m.BindingMember), m.BindingField, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
+            // An empty editor reads back as DBNull, which Mono writes as is: a string or Nullable member refuses it and the
+            // validation keeps the focus. .NET writes null there (DBNull still to a value type), so the parse hands on null.
+            b.Parse += (s, e) => { if (e.Value is DBNull) e.Value = null; };
             base.AddCore(b);
         }
     }
@@ -341,6 +344,7 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown drop;
+        bool shut;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && !(Inner is ComboBox && IsDropButton(b));
@@ -358,16 +362,21 @@ namespace DevExpress.XtraEditors
         {
             base.OnClickButton(e);
             if (IsDropButton(e.Button)) ShowPopup();
+            shut = false;
         }
         /// <summary>The control shown in the drop-down (none: no drop-down).</summary>
         protected virtual Control CreatePopupControl() => null;
         public virtual void ShowPopup()
         {
             if (Properties.ReadOnly) return;
+            if (shut) { shut = false; return; }
             if (Inner is ComboBox cb) { cb.DroppedDown = true; return; }
             var c = CreatePopupControl();
             if (c == null) return;
             drop = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            // Mono closes the drop-down on a press outside it before the press reaches the editor's own button: that click
+            // only closes it (as the editor's button does), not opens it again.
+            drop.Closed += (s, e) => { var p = PointToClient(MousePosition); shut = MouseButtons != MouseButtons.None && ClientRectangle.Contains(p) && !Inner.Bounds.Contains(p); };
             var host = new ToolStripControlHost(c) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = c.Size };
             drop.Items.Add(host);
             drop.Show(this, new Point(0, Height));
