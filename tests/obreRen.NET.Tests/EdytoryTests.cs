@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using obreRen.DAL.NotyOU.BOL;
+using Xunit;
+using static obreRen.NET.Tests.Start;
+
+namespace obreRen.NET.Tests
+{
+    /// <summary>The editors of the DevExpress stand-in on a screen from the start: focus and typing on an edit form.</summary>
+    public class EdytoryTests
+    {
+        /// <summary>Types into the field that has the focus, as keys do.</summary>
+        static void Wpisz(Form f, string tekst)
+        {
+            var pole = Kontrolki(f).OfType<TextBox>().Single(t => t.Focused);
+            pole.SelectAll();
+            pole.SelectedText = tekst;
+        }
+
+        [Fact]
+        public void On_a_new_note_the_focus_leaves_Numer_for_Tresc_and_the_typed_amount_reaches_the_record()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FP.NotyOU.FormNotyOU", Start.XmlOkresu()), f =>
+            {
+                Exception blad = null;
+                EventHandler idle = null;
+                idle = (s, e) =>
+                {
+                    var edycja = Application.OpenForms.OfType<obreRen.FP.NotyOU.FormNotyOUEdycja>().FirstOrDefault(o => o.Visible);
+                    if (edycja == null)
+                        return;
+                    Application.Idle -= idle;
+                    try
+                    {
+                        // the new note's number (read-only, empty) has the focus first; a click on Treść takes it there
+                        Assert.True(Pole<TextEdit>(edycja, "teNumer").ContainsFocus);
+                        Pole<TextEdit>(edycja, "teTresc").Focus();
+                        Wpisz(edycja, "Kara testowa");
+                        Pole<TextEdit>(edycja, "teKwotaNoty").Focus();
+                        Wpisz(edycja, "123,45");
+                        var nota = (NotaOU_DTO)Pole<BindingSource>(edycja, "bsRekord").Current;
+                        Assert.Equal("Kara testowa", nota.Tresc);
+                        Assert.Equal(123.45m, nota.Kwota_Brutto);
+                    }
+                    catch (Exception ex) { blad = ex; }
+                    finally { edycja.BeginInvoke(new Action(Pole<SimpleButton>(edycja, "btnAnuluj").PerformClick)); }
+                };
+                Application.Idle += idle;
+                Pole<SimpleButton>(Pole<object>(f, "ucNotyOU"), "btnDodaj").PerformClick();
+                if (blad != null)
+                    throw new Exception(blad.Message, blad);
+            });
+        }
+    }
+}
