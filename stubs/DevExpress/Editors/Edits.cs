@@ -48,9 +48,6 @@ namespace DevExpress.XtraEditors
             var m = b.BindingMemberInfo;
             if (b.DataSource is BindingSource bs && m.BindingPath.Length > 0)
                 b = new Binding(b.PropertyName, new PathValue(bs, m.BindingMember), m.BindingField, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
-            // An empty editor reads back as DBNull, which Mono writes as is: a string or Nullable member refuses it and the
-            // validation keeps the focus. .NET writes null there (DBNull still to a value type), so the parse hands on null.
-            b.Parse += (s, e) => { if (e.Value is DBNull) e.Value = null; };
             base.AddCore(b);
         }
     }
@@ -138,6 +135,17 @@ namespace DevExpress.XtraEditors
         object editValue;
         protected Control Inner;
         protected bool Syncing;
+        /// <summary>
+        /// Mono's binding writes the editor's value back on validation even when the user changed nothing (.NET writes only a
+        /// changed one), and an empty editor's DBNull then fails on a string or Nullable member and keeps the focus. What the
+        /// user changes is written at once (WriteBindings), so the validation writes nothing.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var ms = DataBindings.Cast<Binding>().Where(b => b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation).ToList();
+            ms.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.Never);
+            try { base.OnValidating(e); } finally { ms.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation); }
+        }
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
@@ -575,7 +583,7 @@ namespace DevExpress.XtraEditors
         {
             var mc = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime d) mc.SetDate(d);
-            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; EditValue = e.Start.Date + old.TimeOfDay; ClosePopup(); };
+            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); ClosePopup(); };
             return mc;
         }
         public override object EditValue
