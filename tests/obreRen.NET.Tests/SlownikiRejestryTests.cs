@@ -68,7 +68,12 @@ namespace obreRen.NET.Tests
             Ekran("obreRen.Slowniki.FormSRejestryVatMain", komunikaty, f =>
             {
                 var lista = Kontrolki(f).OfType<UCSRejestryVatMaster>().Single();
-                Edycja<SRejestrVatPelny>(lista, "btnDodaj", komunikaty, r => { r.Symbol = symbol; r.Nazwa = "Zakupy testowe"; r.Konto = "201"; r.Id_Mpk = 2; });
+                Edycja<SRejestrVatPelny>(lista, "btnDodaj", komunikaty, r =>
+                {
+                    r.Symbol = symbol; r.Nazwa = "Zakupy testowe"; r.Konto = "201";
+                    // the cost centre as the screen's picker takes it
+                    Kontrolki(Application.OpenForms.OfType<FormWzorzecEdycja>().First(o => o.Visible)).OfType<UCMpzWybor>().Single().IdMpz = 2;
+                });
                 Edycja<SRejestrVatPelny>(lista, "btnEdytuj", komunikaty, r => r.Nazwa = "Zakupy testowe zmienione");
             });
             Assert.Empty(komunikaty.Lista);
