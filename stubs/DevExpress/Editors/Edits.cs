@@ -135,6 +135,17 @@ namespace DevExpress.XtraEditors
         object editValue;
         protected Control Inner;
         protected bool Syncing;
+        /// <summary>
+        /// Mono's binding writes the editor's value back on validation even when the user changed nothing (.NET writes only a
+        /// changed one), and an empty editor's DBNull then fails on a string or Nullable member and keeps the focus. What the
+        /// user changes is written at once (WriteBindings), so the validation writes nothing.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var ms = DataBindings.Cast<Binding>().Where(b => b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation).ToList();
+            ms.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.Never);
+            try { base.OnValidating(e); } finally { ms.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation); }
+        }
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
@@ -341,6 +352,7 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown drop;
+        bool shut;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && !(Inner is ComboBox && IsDropButton(b));
@@ -358,16 +370,21 @@ namespace DevExpress.XtraEditors
         {
             base.OnClickButton(e);
             if (IsDropButton(e.Button)) ShowPopup();
+            shut = false;
         }
         /// <summary>The control shown in the drop-down (none: no drop-down).</summary>
         protected virtual Control CreatePopupControl() => null;
         public virtual void ShowPopup()
         {
             if (Properties.ReadOnly) return;
+            if (shut) { shut = false; return; }
             if (Inner is ComboBox cb) { cb.DroppedDown = true; return; }
             var c = CreatePopupControl();
             if (c == null) return;
             drop = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            // Mono closes the drop-down on a press outside it before the press reaches the editor's own button: that click
+            // only closes it (as the editor's button does), not opens it again.
+            drop.Closed += (s, e) => { var p = PointToClient(MousePosition); shut = MouseButtons != MouseButtons.None && ClientRectangle.Contains(p) && !Inner.Bounds.Contains(p); };
             var host = new ToolStripControlHost(c) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = c.Size };
             drop.Items.Add(host);
             drop.Show(this, new Point(0, Height));
@@ -566,7 +583,7 @@ namespace DevExpress.XtraEditors
         {
             var mc = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime d) mc.SetDate(d);
-            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; EditValue = e.Start.Date + old.TimeOfDay; ClosePopup(); };
+            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); ClosePopup(); };
             return mc;
         }
         public override object EditValue
