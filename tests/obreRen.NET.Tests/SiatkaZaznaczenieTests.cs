@@ -29,8 +29,10 @@ namespace obreRen.NET.Tests
 
         static void Kliknij(GridControl grid, int wiersz, bool ctrl = false)
         {
+            // scrolled to the row first, as a user does, and pressed near its top (the last row lies partly under the scroll bar)
+            grid.FirstDisplayedScrollingRowIndex = wiersz;
             var r = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, wiersz, false);
-            var lParam = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
+            var lParam = (IntPtr)(((r.Y + 3) << 16) | (r.X + r.Width / 2));
             var klawisze = (byte[])Type.GetType("System.Windows.Forms.X11Keyboard, System.Windows.Forms").GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic)
                 .GetValue(Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
             var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
