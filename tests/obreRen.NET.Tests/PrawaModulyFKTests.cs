@@ -16,7 +16,7 @@ using static obreRen.NET.Tests.Start;
 namespace obreRen.NET.Tests
 {
     /// <summary>
-    /// Issue 43 from the start: users' menu and MPZ rights, re-posting other settlements, interest notes' texts, sales
+    /// Issue 43 from the start: users' menu, MPZ and MPK rights, re-posting other settlements, interest notes' texts, sales
     /// corrections' agreement date, JPK verification, eObieg's contractor look-up and path editor, eArchiwum's "Status FK".
     /// Tests that write put back what they changed.
     /// </summary>
@@ -76,6 +76,30 @@ namespace obreRen.NET.Tests
                 Assert.Equal(1, Ile("SELECT count(*) FROM mpz_prawa WHERE id_uzytkownika = 2 AND id_mpz = 2"));
                 DwuKlik(prawa, 2m);
                 Assert.Equal(0, Ile("SELECT count(*) FROM mpz_prawa WHERE id_uzytkownika = 2 AND id_mpz = 2"));
+            });
+        }
+
+        /// <summary>Issue 58 item 1: the MPK tab lists the MPZ rows with a parent; a double-click gives or takes away the right to that row in MPZ_PRAWA, which the MPK/MPZ tab's users read.</summary>
+        [Fact]
+        public void Users_screen_mpk_tab_double_click_gives_and_takes_away_the_right_to_the_mpks_mpz_row()
+        {
+            const string adm = "SELECT count(*) FROM mpz_prawa p JOIN mpz m ON m.id_firmy = p.id_firmy AND m.id_mpz = p.id_mpz WHERE p.id_firmy = 1 AND p.id_uzytkownika = 2 AND m.kod = 'ADM'";
+            Otworz("obreRen.FK.Uzytkownicy.FormMUzytkownicy", f =>
+            {
+                WybierzKsiegowa(Pole<Control>(f, "ucUzUzytkownicy2Z"));
+                Pole<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControlUR").SelectedTabPage = Pole<DevExpress.XtraTab.XtraTabPage>(f, "xTP_MPK");
+                var mpk = Pole<Control>(f, "ucUzMpkPrawa");
+                var idAdm = Lista(mpk).Cast<UPrawaKnUz>().Single(m => m.Kod == "ADM").Id_Mpz;
+                Assert.Equal(0, Ile(adm));
+                DwuKlik(mpk, idAdm);
+                Assert.Equal(1, Ile(adm));
+                // the MPK/MPZ tab's MPK list: ADM's users
+                var bs = Pole<BindingSource>(Pole<Control>(f, "ucUzMpkMpz_MPK"), "bsLista");
+                bs.Position = bs.Count - 1;
+                bs.Position = bs.List.Cast<UMpzMpk>().ToList().FindIndex(m => m.Kod == "ADM");
+                Assert.Equal(new[] { "KSIEGOWA" }, Lista(Pole<Control>(f, "ucUzUzytkownicyD_MPK")).Cast<obreRen.DAL.Uzytkownicy.DTO.UUzytkownikMpkMpz>().Select(u => u.Uzytkownik));
+                DwuKlik(mpk, idAdm);
+                Assert.Equal(0, Ile(adm));
             });
         }
 
