@@ -76,7 +76,7 @@ INSERT INTO earchiwum_automat_konfig (eak_eakid, eak_id_firmy, eak_id_dostawcy, 
                                       eak_data_wystawienia_od, eak_id_utworzyl) VALUES
     (1, 1, 'K0005', 2, true, 'FV', 'a7000000-0000-4000-8000-000000000004', make_date(extract(year from getdate())::int, 1, 1), 2),
     (2, 1, 'K0006', 3, false, 'FV', 'a7000000-0000-4000-8000-000000000004', NULL, 2),
-    (3, 1, NULL, 1, false, 'FV,FK', NULL, NULL, 1);
+    (3, 1, 'K0002', 1, false, 'FV,FK', NULL, NULL, 1);
 SELECT setval('earchiwum_automat_konfig_eak_eakid_seq', 3);
 INSERT INTO earchiwum_automat_mpz (eam_eakid, eam_id_mpz, eam_id_firmy) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1);
 INSERT INTO earchiwum_automat_wykluczone_mpz (eaw_eakid, eaw_id_mpz, eaw_id_firmy) VALUES (3, 2, 1);

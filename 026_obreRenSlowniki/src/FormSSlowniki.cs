@@ -501,7 +501,6 @@ namespace obreRen.Slowniki
             _Przebiegi = przebiegi;
             speMiesiac.Properties.MinValue = 1;
             speMiesiac.Properties.MaxValue = 12;
-            speMiesiac.EditValue = DateTime.Today.Month;
             dteData.EditValue = DateTime.Today;
             lueSymbol.Properties.ValueMember = "Symbol_Dokumentu";
             lueSymbol.Properties.DisplayMember = "Symbol_Dokumentu";
@@ -512,6 +511,7 @@ namespace obreRen.Slowniki
 
         protected override void Konfiguruj()
         {
+            speMiesiac.EditValue = ParametryFK.MiesiacEwidencji;
             lueSymbol.Properties.DataSource = new SPrzeksiegowaniaDAL(ParametryFK).ZwrocListeDP();
             Zaladuj(_Przebiegi.Distinct(), Convert.ToString, p => true);
         }
