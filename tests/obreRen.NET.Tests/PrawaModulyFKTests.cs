@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using obreRen.DAL;
 using obreRen.DAL.RozrachunkiPozostale.BOL;
+using obreRen.DAL.Uzytkownicy;
 using obreRen.DAL.Uzytkownicy.BOL;
 using obreRen.Utils;
 using Obreren.Jpk.Verification;
@@ -100,6 +101,25 @@ namespace obreRen.NET.Tests
                 Assert.Equal(new[] { "KSIEGOWA" }, Lista(Pole<Control>(f, "ucUzUzytkownicyD_MPK")).Cast<obreRen.DAL.Uzytkownicy.DTO.UUzytkownikMpkMpz>().Select(u => u.Uzytkownik));
                 DwuKlik(mpk, idAdm);
                 Assert.Equal(0, Ile(adm));
+            });
+        }
+
+        /// <summary>Issue 63 item 2: the rights copy's MPK option copies the MPZ_PRAWA rows of MPZ with a parent, which the MPK tab shows.</summary>
+        [Fact]
+        public void Users_screen_rights_copy_with_the_mpk_option_copies_what_the_mpk_tab_shows()
+        {
+            Otworz("obreRen.FK.Uzytkownicy.FormMUzytkownicy", f =>
+            {
+                var uzytkownicy = Pole<Control>(f, "ucUzUzytkownicy2Z");
+                Pole<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControlUR").SelectedTabPage = Pole<DevExpress.XtraTab.XtraTabPage>(f, "xTP_MPK");
+                Pole<UUzystkownicyDAL>(uzytkownicy, "_UUzystkownicyDAL").KopiujPrawa(new KopiujPrawaParametry { UzytkZ = 2, UzytkDO = 3, Mpk = true });
+                Pole<BindingSource>(uzytkownicy, "bsLista").Position = Lista(uzytkownicy).Cast<UUzytkownik>().ToList().FindIndex(u => u.Uzytkownik == "KADRY");
+                var mpk = Pole<Control>(f, "ucUzMpkPrawa");
+                var prawa = Lista(mpk).Cast<UPrawaKnUz>().ToList();
+                Assert.Equal(new[] { "SPRZ", "USL" }, prawa.Where(m => m.Prawo == "T").Select(m => m.Kod));
+                // KADRY's MPK rights put back: ODDZIAL and USL
+                DwuKlik(mpk, prawa.Single(m => m.Kod == "SPRZ").Id_Mpz);
+                DwuKlik(mpk, prawa.Single(m => m.Kod == "ODDZIAL").Id_Mpz);
             });
         }
 
