@@ -575,7 +575,7 @@ BEGIN
 END $$;
 
 -- copies the chosen kinds of rights of one user (p_id_uzytkownika) in the company to another (p_id_uzytkownika_kopiuj):
--- the target's rights of those kinds become the source's (MPZ: the MPZ_PRAWA rows of MPZ without a parent; MPK: those of MPZ with one)
+-- the target's rights of those kinds become the source's, as each tab shows them (MPZ: all MPZ_PRAWA rows; MPK: those of MPZ with a parent)
 CREATE PROCEDURE prawa_kopiuj(p_id_firmy numeric DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL, p_id_uzytkownika_kopiuj numeric DEFAULT NULL,
     p_mpz integer DEFAULT NULL, p_mpk integer DEFAULT NULL, p_menu integer DEFAULT NULL, p_przyciski integer DEFAULT NULL,
     p_uprawnienia integer DEFAULT NULL, p_sciezki_obiegu boolean DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -588,9 +588,8 @@ BEGIN
     INSERT INTO firmy_prawa (fpr_id_firmy, fpr_id_uzytkownika, fpr_domyslny)
     SELECT f, d, false WHERE EXISTS (SELECT 1 FROM firmy_prawa WHERE fpr_id_firmy = f AND fpr_id_uzytkownika = z) ON CONFLICT DO NOTHING;
     IF coalesce(p_mpz, 0) <> 0 THEN
-        DELETE FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = d AND id_mpz IN (SELECT id_mpz FROM mpz WHERE id_firmy = f AND id_mpz_przodka IS NULL);
-        INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT id_firmy, id_mpz, d FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = z
-           AND id_mpz IN (SELECT id_mpz FROM mpz WHERE id_firmy = f AND id_mpz_przodka IS NULL);
+        DELETE FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = d;
+        INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT id_firmy, id_mpz, d FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = z;
     END IF;
     IF coalesce(p_mpk, 0) <> 0 THEN
         DELETE FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = d AND id_mpz IN (SELECT id_mpz FROM mpz WHERE id_firmy = f AND id_mpz_przodka IS NOT NULL);
