@@ -575,7 +575,7 @@ BEGIN
 END $$;
 
 -- copies the chosen kinds of rights of one user (p_id_uzytkownika) in the company to another (p_id_uzytkownika_kopiuj):
--- the target's rights of those kinds become the source's
+-- the target's rights of those kinds become the source's, as each tab shows them (MPZ: all MPZ_PRAWA rows; MPK: those of MPZ with a parent)
 CREATE PROCEDURE prawa_kopiuj(p_id_firmy numeric DEFAULT NULL, p_id_uzytkownika numeric DEFAULT NULL, p_id_uzytkownika_kopiuj numeric DEFAULT NULL,
     p_mpz integer DEFAULT NULL, p_mpk integer DEFAULT NULL, p_menu integer DEFAULT NULL, p_przyciski integer DEFAULT NULL,
     p_uprawnienia integer DEFAULT NULL, p_sciezki_obiegu boolean DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -592,8 +592,9 @@ BEGIN
         INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT id_firmy, id_mpz, d FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = z;
     END IF;
     IF coalesce(p_mpk, 0) <> 0 THEN
-        DELETE FROM mpk_prawa WHERE id_firmy = f AND id_uzytkownika = d;
-        INSERT INTO mpk_prawa (id_firmy, id_mpk, id_uzytkownika) SELECT id_firmy, id_mpk, d FROM mpk_prawa WHERE id_firmy = f AND id_uzytkownika = z;
+        DELETE FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = d AND id_mpz IN (SELECT id_mpz FROM mpz WHERE id_firmy = f AND id_mpz_przodka IS NOT NULL);
+        INSERT INTO mpz_prawa (id_firmy, id_mpz, id_uzytkownika) SELECT id_firmy, id_mpz, d FROM mpz_prawa WHERE id_firmy = f AND id_uzytkownika = z
+           AND id_mpz IN (SELECT id_mpz FROM mpz WHERE id_firmy = f AND id_mpz_przodka IS NOT NULL);
     END IF;
     IF coalesce(p_menu, 0) <> 0 THEN
         DELETE FROM menu_prawa WHERE id_firmy = f AND id_uzytkownika = d;
