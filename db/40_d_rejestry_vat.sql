@@ -1811,8 +1811,8 @@ SELECT k.konto, coalesce(k.transakcja, d.symbol_dokumentu || '/' || d.numer)::va
    AND d28_kth_w_grupie(p_id_poz_drzewo, coalesce(k.id_kth_alt, d.id_kth_alt)) AND d28_mpz_ok(p_mpztvp, k.id_mpz)$$;
 
 -- invoices against deliveries per transaction (GRUPA 1 settled, 2 with a difference); P_TYLKO_ROZNICE's first letter T: only
--- those (N all), its second N: the months up to P_MIESIAC, M: P_MIESIAC alone; P_RODZAJ_WARTOSCI W: all rows, U: those whose
--- difference (invoices less deliveries) is negative, D: positive
+-- those (N all), its second N: the months up to P_MIESIAC, M: P_MIESIAC alone; P_RODZAJ_WARTOSCI W: all transactions, U: those
+-- whose difference (invoices less deliveries) is negative, D: positive, each with all its rows
 CREATE PROCEDURE rap__rejestry_zmit(p_id_firmy numeric DEFAULT NULL, p_rok numeric DEFAULT NULL, p_miesiac numeric DEFAULT NULL, p_konto varchar DEFAULT NULL,
     p_id_kontrahenta varchar DEFAULT NULL, p_id_mpk numeric DEFAULT NULL, p_tylko_roznice varchar DEFAULT NULL, p_id_poz_drzewo numeric DEFAULT NULL,
     p_rodzaj_wartosci varchar DEFAULT NULL, p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -1828,13 +1828,13 @@ BEGIN
           FROM r JOIN t ON t.transakcja = r.transakcja
          WHERE left(coalesce(p_tylko_roznice, 'N'), 1) <> 'T' OR t.fa <> t.dm
          GROUP BY t.fa, t.dm, r.transakcja, r.rok, r.miesiac, r.dokument
-        HAVING CASE p_rodzaj_wartosci WHEN 'U' THEN sum(r.kwota_wn) < sum(r.kwota_ma) WHEN 'D' THEN sum(r.kwota_wn) > sum(r.kwota_ma) ELSE true END
+        HAVING CASE p_rodzaj_wartosci WHEN 'U' THEN t.fa < t.dm WHEN 'D' THEN t.fa > t.dm ELSE true END
          ORDER BY grupa, r.transakcja, okres, r.dokument;
     return_value := 0;
 END $$;
 
 -- materials and goods in transit at the end of the month: transactions invoiced (Wn) but not (fully) delivered (Ma);
--- RODZAJ_WARTOSCI W: all rows, U: those whose Wn less Ma is negative, D: positive
+-- RODZAJ_WARTOSCI W: all of them, U: those whose Wn less Ma is negative (so none), D: positive, each with all its rows
 CREATE PROCEDURE rap__mit_w_drodze_2(id_firmy numeric DEFAULT NULL, rok numeric DEFAULT NULL, miesiac numeric DEFAULT NULL, konto varchar DEFAULT NULL,
     id_kontrahenta varchar DEFAULT NULL, id_mpk numeric DEFAULT NULL, id_poz_drzewo numeric DEFAULT NULL, rodzaj_wartosci varchar DEFAULT NULL,
     p_mpztvp jsonb DEFAULT NULL, INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -1843,8 +1843,8 @@ BEGIN
     OPEN rs1 FOR
         WITH r AS (SELECT * FROM d28_rozliczenie_zakupu(id_firmy, rok, miesiac, konto, id_kontrahenta, id_mpk, id_poz_drzewo, p_mpztvp))
         SELECT r.kontrahent AS nazwa, r.konto, r.kod_mpk, r.dokument, r.kwota_wn, r.kwota_ma, r.transakcja, r.numer, r.komentarz, r.id_kontrahenta
-          FROM r WHERE r.transakcja IN (SELECT x.transakcja FROM r x GROUP BY x.transakcja HAVING sum(x.kwota_wn) > sum(x.kwota_ma))
-           AND (CASE rap__mit_w_drodze_2.rodzaj_wartosci WHEN 'U' THEN r.kwota_wn < r.kwota_ma WHEN 'D' THEN r.kwota_wn > r.kwota_ma ELSE true END)
+          FROM r WHERE r.transakcja IN (SELECT x.transakcja FROM r x GROUP BY x.transakcja HAVING sum(x.kwota_wn) > sum(x.kwota_ma)
+           AND (CASE rap__mit_w_drodze_2.rodzaj_wartosci WHEN 'U' THEN sum(x.kwota_wn) < sum(x.kwota_ma) WHEN 'D' THEN sum(x.kwota_wn) > sum(x.kwota_ma) ELSE true END))
          ORDER BY r.kontrahent, r.transakcja, r.numer;
     return_value := 0;
 END $$;

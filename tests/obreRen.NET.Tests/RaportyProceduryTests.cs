@@ -156,6 +156,20 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void Purchase_settlement_with_negative_values_only_lists_the_transactions_delivered_beyond_their_invoices()
+        {
+            var wiersze = Raport("RapRozliczenieZakupuMaterialowiTowarow", 6, f =>
+            {
+                Pole<UCMiesiace>(f, "ucMiesiace").Miesiac = 6;
+                Pole<ComboBox>(f, "cmbFiltrTransakcji").SelectedIndex = 2;   // Wszystkie transakcje (NARASTAJĄCO)
+                Pole<ComboBox>(f, "cmbRodzajeWartosci").SelectedIndex = 1;   // Tylko ujemne
+            }).Cast<object>().ToList();
+            // May's PZ/3 (delivered 1800, returned 300, not invoiced) with both its rows; not PZ/1 (settled) nor PZ/4 (invoiced 150 more)
+            Assert.Equal(new[] { "PZ/3/" + Rok }, wiersze.Select(w => (string)Wartosc(w, "Transakcja")).Distinct());
+            Assert.Equal(1500m, wiersze.Sum(w => Kwota(w, "WartoscDM")));
+        }
+
+        [Fact]
         public void Deliveries_not_invoiced_with_negative_values_only_list_the_return()
         {
             var wiersze = Raport("RapDostawyNiefakturowane", 6, f =>
