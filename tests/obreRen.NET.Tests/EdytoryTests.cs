@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using obreRen.DAL.NotyOU.BOL;
@@ -51,6 +52,21 @@ namespace obreRen.NET.Tests
                 Pole<SimpleButton>(Pole<object>(f, "ucNotyOU"), "btnDodaj").PerformClick();
                 if (blad != null)
                     throw new Exception(blad.Message, blad);
+            });
+        }
+
+        [Fact]
+        public void A_date_picked_in_the_calendar_is_shown_in_the_editor()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormAnalizaZadluzenZaOkres", Start.XmlOkresu()), f =>
+            {
+                var data = Pole<DateEdit>(f, "deDO");
+                var dzien = DateTime.Today.AddDays(-5);
+                data.ShowPopup();
+                // the day clicked in the drop-down's calendar
+                var kalendarz = (MonthCalendar)((ToolStripControlHost)Pole<ToolStripDropDown>(data, "drop").Items[0]).Control;
+                typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalendarz, new object[] { new DateRangeEventArgs(dzien, dzien) });
+                Assert.Equal(dzien.ToString("d"), Kontrolki(data).OfType<TextBox>().Single().Text);
             });
         }
     }

@@ -384,12 +384,13 @@ namespace DevExpress.XtraEditors
             drop = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             // Mono closes the drop-down on a press outside it before the press reaches the editor's own button: that click
             // only closes it (as the editor's button does), not opens it again.
-            drop.Closed += (s, e) => { var p = PointToClient(MousePosition); shut = MouseButtons != MouseButtons.None && ClientRectangle.Contains(p) && !Inner.Bounds.Contains(p); };
+            drop.Closed += (s, e) => { var p = PointToClient(MousePosition); shut = MouseButtons != MouseButtons.None && ClientRectangle.Contains(p) && !Inner.Bounds.Contains(p); Inner.Focus(); };
             var host = new ToolStripControlHost(c) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = c.Size };
             drop.Items.Add(host);
             drop.Show(this, new Point(0, Height));
         }
-        internal override void ClosePopupCore() { if (Inner is ComboBox cb) cb.DroppedDown = false; else drop?.Close(); }
+        // Mono's Close leaves the keyboard with the closed drop-down (the keys typed next were lost): its Esc key lets it go.
+        internal override void ClosePopupCore() { if (Inner is ComboBox cb) cb.DroppedDown = false; else if (drop != null) { drop.Close(); var m = Message.Create(drop.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Escape, IntPtr.Zero); drop.PreProcessMessage(ref m); } }
     }
 
     /// <summary>Base of the list editors: a WinForms ComboBox holding the items; the chosen item's value is the EditValue.</summary>
@@ -581,9 +582,9 @@ namespace DevExpress.XtraEditors
         }
         protected override Control CreatePopupControl()
         {
-            var mc = new MonthCalendar { MaxSelectionCount = 1 };
+            var mc = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont };   // the drop-down's font: sized for it before the host takes its size
             if (EditValue is DateTime d) mc.SetDate(d);
-            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); ClosePopup(); };
+            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); UpdateDisplay(); ClosePopup(); };
             return mc;
         }
         public override object EditValue
