@@ -18,6 +18,11 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>
+        /// Mono validates every child, shown or not, before a form closes, and one that fails (a binding it cannot write back)
+        /// cancels the close without a word; .NET lets no validation stop a modal form's close.
+        /// </summary>
+        public override bool ValidateChildren() => base.ValidateChildren() || Modal;
     }
 
     public class XtraUserControl : UserControl
