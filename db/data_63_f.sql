@@ -2,7 +2,7 @@
 -- trigger yet: the contractors of the group Handel but for K0003, and K0002 besides, on account 200, items more than 30 days
 -- overdue, a contractor's overdue balance of at least 500
 INSERT INTO wind_automatyczna (id_firmy, wau_nazwa, wau_konfiguracja, wau_id_utworzyl, wau_data_utworzenia)
-VALUES (1, 'Wezwania - branża handel',
+VALUES (1, 'Przypomnienia - branża handel',
 '<?xml version="1.0" encoding="utf-16"?>
 <WindykacjaDluznik xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance" xmlns:xsd="http://www.w3.org/2001/XMLSchema">
   <IdFirmy>1</IdFirmy>

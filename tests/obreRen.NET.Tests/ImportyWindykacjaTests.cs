@@ -224,6 +224,47 @@ namespace obreRen.NET.Tests
             }
         }
 
+        class Potwierdzenia : obreRen.Utils.Services.IDialogService
+        {
+            public void ShowInformation(string text) { }
+            public void ShowWarning(string text) { }
+            public void ShowError(string text, string details = null) => throw new Exception(text);
+            public bool Confirm(string text, obreRen.Utils.Services.DialogButtons dialogButtons = obreRen.Utils.Services.DialogButtons.YesNo) => true;
+        }
+
+        [Fact]
+        public void Debt_collection_configuration_is_added_in_its_list_with_its_editors_defaults_and_deleted()
+        {
+            var nazwa = "Test " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Otworz("obreRen.FK.ModulAWindykacji.FormKonfiguracjeWindykacji", f =>
+            {
+                typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", Wszystkie).SetValue(f, new Potwierdzenia());
+                var lista = Start.Kontrolki(f).OfType<obreRen.FK.ModulAWindykacji.UCKonfiguracjeWindykacji>().Single();
+                var wiersze = Start.Pole<BindingSource>(lista, "bsLista");
+                Assert.Contains("Przypomnienia - branża handel", wiersze.List.Cast<obreRen.FK.ModulAWindykacji.BOL.WindykacjaKonfiguracjaDTO>().Select(k => k.Wau_Nazwa));
+                var zegar = new System.Windows.Forms.Timer { Interval = 300 };
+                zegar.Tick += (s, e) =>
+                {
+                    var okno = Application.OpenForms.OfType<obreRen.FK.ModulAWindykacji.FormEdycjaKonfiguracji>().FirstOrDefault(o => o.Visible);
+                    if (okno == null) return;
+                    zegar.Stop();
+                    var pole = Start.Kontrolki(Start.Pole<Control>(okno, "textEdit1")).OfType<TextBox>().Single();
+                    pole.Focus();
+                    pole.SelectedText = nazwa;
+                    Start.Pole<Control>(okno, "btnZatwierdz").Focus();
+                    ((IButtonControl)Start.Pole<Control>(okno, "btnZatwierdz")).PerformClick();
+                    if (okno.Visible) okno.Close();
+                };
+                zegar.Start();
+                ((IButtonControl)Start.Pole<Control>(lista, "btnDodaj")).PerformClick();
+                zegar.Dispose();
+                Assert.Contains("<NazwaPlikowPDF>Nierozliczone płatności</NazwaPlikowPDF>", (string)Sql("SELECT wau_konfiguracja FROM wind_automatyczna WHERE wau_nazwa = @p0 AND id_firmy = 1", nazwa));
+                Assert.Equal(nazwa, ((obreRen.FK.ModulAWindykacji.BOL.WindykacjaKonfiguracjaDTO)wiersze.Current).Wau_Nazwa);
+                ((IButtonControl)Start.Pole<Control>(lista, "btnUsun")).PerformClick();
+                Assert.Equal(0L, Convert.ToInt64(Sql("SELECT count(*) FROM wind_automatyczna WHERE wau_nazwa = @p0", nazwa)));
+            });
+        }
+
         [Fact]
         public void Uokik_reports_measure_payment_delays_of_receivables()
         {
