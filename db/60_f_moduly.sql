@@ -1318,7 +1318,8 @@ CREATE OR REPLACE FUNCTION f60_kompensata(p_alt uuid, p_zmien_strone boolean) RE
             JOIN rozrachunki_rozliczenia rr ON rr.id_rozr_splata = s.id_rozr
             JOIN rozrachunki f ON f.id_rozr = rr.id_rozr)
     SELECT p.nasze, p.id_firmy::int, p.id_mpk::int, p.konto, p.transakcja, p.data_wystawienia, p.kwota, p.przed, p.kompensata,
-           p.kwota - p.przed - p.kompensata, p.wyroznik, p.id_dokumentu_alt, p.id_kontrahenta, 0, p.data_kom, p.transakcja, p.termin_zaplaty,
+           p.kwota - p.przed - p.kompensata, (CASE WHEN p.nasze THEN 'N' ELSE 'P' END)::varchar, p.id_dokumentu_alt, p.id_kontrahenta, 0, p.data_kom,
+           f60_dokument((SELECT d.id_dokumentu FROM d)), p.termin_zaplaty,   -- the side (N ours, P theirs) and the offset's number, as RapKompensataA prints them
            p.wyroznik_s, coalesce(k.nazwa_pelna_1, k.nazwa_skr)::varchar,
            concat_ws(', ', concat_ws(' ', k.ulica, k.nr_domu), concat_ws(' ', k.kod_pocztowy, k.miasto))::varchar,
            concat_ws(' ', k.ulica, k.nr_domu)::varchar, concat_ws(' ', k.kod_pocztowy, k.miasto)::varchar, fm.nazwa::varchar,

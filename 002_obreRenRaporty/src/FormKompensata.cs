@@ -54,10 +54,11 @@ namespace obreRen.Raporty
                 ZmienStroneKorekt = cbUjemneKorekty.Checked,
                 DrukujDateWydruku = cbDrukujDateWydruku.Checked
             };
-            _RaportDAL.Wykonaj(parametry, false);
+            // The print takes both sides in one list (N, P), ours first, as RapKompensata_Generowanie does; the export two lists.
+            _RaportDAL.Wykonaj(parametry, !_Eksport);
 
             // When both lists are empty, no report is built and null is returned.
-            if ((_RaportDAL.listaNaszeZobowiazania.Count == 0) && (_RaportDAL.listaPanstwaZobowiazania.Count == 0))
+            if ((_RaportDAL.listaNaszeZobowiazania.Count == 0) && ((_RaportDAL.listaPanstwaZobowiazania?.Count ?? 0) == 0))
             {
                 MessageBox.Show("Brak danych", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
                 return null;
@@ -78,9 +79,24 @@ namespace obreRen.Raporty
 
             parametry.ParametryPolozenia = tmpFUK;
 
-            var rap = new RapKompensata();
+            if (_Eksport)
+            {
+                var arkusze = new RapKompensata();
+                arkusze.WypelnijRaport(_RaportDAL, parametry);
+                return arkusze;
+            }
+            var rap = new RapKompensataA();
             rap.WypelnijRaport(_RaportDAL, parametry);
             return rap;
+        }
+
+        /// <summary>The export takes both sides as sheets (RapKompensata), the print the compensation document's layout.</summary>
+        private bool _Eksport;
+
+        public override object UtworzRaport(bool export)
+        {
+            _Eksport = export;
+            return base.UtworzRaport(export);
         }
 
         private void btUstawienia_Click(object sender, EventArgs e)

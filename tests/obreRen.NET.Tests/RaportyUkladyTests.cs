@@ -148,6 +148,33 @@ namespace obreRen.NET.Tests
             Assert.Null(razem[naglowek.FindIndex(c => c.Text == "Waluta Ma")].Value);   // not 2 460 EUR + 1 230 USD
         }
 
+        [Fact]
+        public void Purchase_settlement_prints_the_comment_column_only_when_asked()
+        {
+            foreach (var drukuj in new[] { true, false })
+            {
+                var wydruk = Wydruk(Raport("RapRozliczenieZakupuMaterialowiTowarow", f => Pole<CheckBox>(f, "cbxDrukujKomentarz").Checked = drukuj));
+                Assert.Equal(drukuj, wydruk.Any(w => w.Any(c => c.Text == "Komentarz")));
+            }
+        }
+
+        [Fact]
+        public void Offset_prints_its_document_with_the_typed_header_and_without_the_print_date()
+        {
+            string alt = Start.Skalar("SELECT k.id_ksiegowania_alt FROM ksiegowania k JOIN dok_ksieg d USING (id_dokumentu) WHERE d.symbol_dokumentu = 'KOM' ORDER BY k.lp LIMIT 1").ToString();
+            XtraReport raport = null;
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormKompensata", Start.XmlOkresu("@P_ID_KSIEGOWANIA_ALT", alt)), f =>
+            {
+                Pole<MemoEdit>(Pole<obreRen.Slowniki.UCRaportOpis>(f, "ucRaportOpisNag"), "memTekst").Text = "Potrącamy wzajemne należności";
+                Pole<CheckBox>(f, "cbDrukujDateWydruku").Checked = false;
+                raport = (XtraReport)((FormRaport)f).UtworzRaport(false);
+            });
+            var wydruk = Wydruk(raport);
+            Assert.Contains(wydruk, w => w.Any(c => c.Text == "Potrącamy wzajemne należności"));
+            Assert.DoesNotContain(wydruk, w => w.Any(c => c.Text.StartsWith("Dnia:")));
+            Assert.Contains(wydruk, w => w.Any(c => c.Text.StartsWith("KOMPENSATA z dnia") && c.Text.EndsWith(" Nr KOM/1/" + Rok)));   // the offset document's number
+        }
+
         [Theory]
         [InlineData("obreRen.Raporty.FormKompensata")]
         [InlineData("obreRen.Raporty.FormKompensataValbebex")]

@@ -22,6 +22,7 @@ namespace obreRen.Raporty.Raporty
         private UkladProsty.Kolumna[] _Kolumny = new UkladProsty.Kolumna[0];
         private readonly List<KeyValuePair<string, XtraReport>> _Listy = new List<KeyValuePair<string, XtraReport>>();
         private readonly List<KeyValuePair<string, XRRichText>> _Teksty = new List<KeyValuePair<string, XRRichText>>();
+        private readonly List<KeyValuePair<string, XRControl>> _Opcje = new List<KeyValuePair<string, XRControl>>();
         private string[] _Arkusze;
         protected XRLabel labTytul;
         /// <summary>A flag of the rows (set before Uklad) that leaves a row out of the sums.</summary>
@@ -71,13 +72,31 @@ namespace obreRen.Raporty.Raporty
             return t;
         }
 
+        /// <summary>A control printed only when the report option opcja (a property of the parameters) is on.</summary>
+        protected T Opcja<T>(string opcja, T kontrolka) where T : XRControl
+        {
+            _Opcje.Add(new KeyValuePair<string, XRControl>(opcja, kontrolka));
+            return kontrolka;
+        }
+
+        /// <summary>An option the parameters hold off (false, "N"); a column or control without one always prints.</summary>
+        private static bool Wylaczona(object parametry, string opcja) =>
+            opcja != null && (Equals(UkladProsty.Pole(parametry, opcja), false) || Equals(UkladProsty.Pole(parametry, opcja), "N"));
+
+        private static IEnumerable<XRTableRow> Wiersze(XtraReportBase raport) => raport.Bands.Cast<Band>().SelectMany(b => b is XtraReportBase d ? Wiersze(d)
+            : b.Controls.OfType<XRTable>().SelectMany(t => t.Rows.Cast<XRTableRow>()));
+
         /// <summary>
         /// Binds the rows and the further lists of dane; parametry give the description lines (RaportyParametry), the
         /// heading (TekstNaglowka), the company's name and the footer (NazwaFirmy, StopkaTresc) and the values of the
-        /// report's parameters of the same names.
+        /// report's parameters of the same names; the columns and controls whose option they hold off are left out.
         /// </summary>
         public void WypelnijRaport(object dane, object parametry = null)
         {
+            foreach (var w in Wiersze(this).Concat(_Listy.SelectMany(l => Wiersze(l.Value))))
+                foreach (var k in w.Cells.Cast<XRTableCell>().Where(k => Wylaczona(parametry, k.Tag as string)).ToList()) w.Cells.Remove(k);
+            _Kolumny = _Kolumny.Where(k => !Wylaczona(parametry, k.Opcja)).ToArray();
+            foreach (var o in _Opcje) o.Value.Visible = !Wylaczona(parametry, o.Key);
             DataSource = _Arkusze == null ? UkladProsty.Wiersze(UkladProsty.Pole(dane, _Wiersze)) : _Arkusze.Select(a => a.Split('|')).Select(a => new EksportParametry
             {
                 Nazwa = a[1], Opis = a[1], Dane = (System.Collections.IList)UkladProsty.Wiersze(UkladProsty.Pole(dane, a[0])),
@@ -102,8 +121,10 @@ namespace obreRen.Raporty.Raporty
     {
         public RapRejestryVatSprzedazKrajowa()
         {
-            Uklad("Rejestr VAT sprzedaży krajowej", "ListaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu", "DataWystawienia|Data wyst.|d",
-                "DataObPodatk|Data ob. podatk.|d", "KthNazwa|Kontrahent", "KthNip|NIP", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Uklad("Rejestr VAT sprzedaży krajowej", "ListaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu||WyswietlNumerDok", "DataWystawienia|Data wyst.|d",
+                "DataObPodatk|Data ob. podatk.|d", "KthNazwa|Kontrahent", "KthNip|NIP||DrukujNip", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2",
+                "SymbolWaluty|Waluta||RaportWalutowy", "WalutaNetto|Netto w walucie|N2|RaportWalutowy", "WalutaVat|VAT w walucie|N2|RaportWalutowy", "WalutaBrutto|Brutto w walucie|N2|RaportWalutowy",
+                "SposobPotwKor|Sposób potwierdzenia korekty||SposobPotwKor");
             Grupa("KtoryMiesiac", "Okres");
             Lista("ListaPodsumowania", "Podsumowanie", "SymbolStVat|St. VAT", "RodzajRejestru|Rodzaj rejestru", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
         }
@@ -145,8 +166,10 @@ namespace obreRen.Raporty.Raporty
     {
         public RapRejestryImport()
         {
-            Uklad("Rejestr VAT importu", null, "LP|Lp", "NumerDokumentu|Numer dokumentu", "DataWystawienia|Data wyst.|d", "DataObPodatk|Data ob. podatk.|d", "Nazwa1|Kontrahent", "Nip|NIP",
-                "SymbolVat|St. VAT", "Netto||n2", "Vat|VAT|n2", "Brutto||n2", "KwotaCla|Cło|n2");
+            Uklad("Rejestr VAT importu", null, "LP|Lp", "NumerDokumentu|Numer dokumentu||DrukujNumerDokumentuKsiegowego", "DataWystawienia|Data wyst.|d", "DataObPodatk|Data ob. podatk.|d",
+                "Nazwa1|Kontrahent", "Nip|NIP||DrukujNip", "SymbolVat|St. VAT", "RokOdliczenia|Rok odliczenia|0|DrukujSposobOdliczenia", "MiesiacOdliczenia|Miesiąc odliczenia|0|DrukujSposobOdliczenia",
+                "Netto||n2", "Vat|VAT|n2", "Brutto||n2", "KwotaCla|Cło|n2|DrukujClo", "KwotaImp|Podatek importowy|n2|DrukujPodatekImportowy", "KwotaAk|Podatek akcyzowy|n2|DrukujPodatekAkcyzowy",
+                "KosztyManip|Koszty manipulacyjne|n2|DrukujKosztyManipulacyjne");
             Grupa("KtoryMiesiac", "Okres");
         }
     }
@@ -154,8 +177,8 @@ namespace obreRen.Raporty.Raporty
     {
         public RapNabycieWewnatrzwspolnotowe()
         {
-            Uklad("Nabycie wewnątrzwspólnotowe", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu", "DataWystawienia|Data wyst.|d", "KthNazwa|Kontrahent",
-                "KthNip|NIP", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Uklad("Nabycie wewnątrzwspólnotowe", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu||DrukujNumerDokKsiegowego", "DataWystawienia|Data wyst.|d",
+                "MiesiacOdliczenia|Miesiąc odliczenia||DrukujMiesiacOdliczenia", "KthNazwa|Kontrahent", "KthNip|NIP||DrukujNip", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
             Grupa("KtoryMiesiac", "Okres");
             Lista("listaPodsumiowania", "Podsumowanie", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
         }
@@ -173,8 +196,8 @@ namespace obreRen.Raporty.Raporty
     {
         public RapFakturyWewnetrzneKrajowe()
         {
-            Uklad("Faktury wewnętrzne krajowe", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu", "DataWystawienia|Data wyst.|d", "KthNazwa|Kontrahent",
-                "KthNip|NIP", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Uklad("Faktury wewnętrzne krajowe", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu||DrukujNumerDokKsiegowego", "DataWystawienia|Data wyst.|d", "KthNazwa|Kontrahent",
+                "KthNip|NIP||DrukujNip", "Mpk|MPK||DrukujMpk", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
             Grupa("KtoryMiesiac", "Okres");
             Lista("listaPodsumiowania", "Podsumowanie", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
         }
@@ -192,8 +215,8 @@ namespace obreRen.Raporty.Raporty
     {
         public RapRejestrTaxFree()
         {
-            Uklad("Rejestr TAX FREE", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu", "DataObPodatk|Data ob. podatk.|d", "ZwrotVatData|Data zwrotu VAT|d",
-                "KthNazwa|Kontrahent", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
+            Uklad("Rejestr TAX FREE", "listaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu||DrukujNumerDokKsiegowego", "DataObPodatk|Data ob. podatk.|d", "ZwrotVatData|Data zwrotu VAT|d",
+                "KthNazwa|Kontrahent", "KthNip|NIP||DrukujNip", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
             var podsumowanie = Lista("listaPodsumiowania", new SubRapRejestrTaxFreeRI(), Grupa("KtoryMiesiac", "Okres"));
             podsumowanie.ParameterBindings.Add(new ParameterBinding("KtoryMiesiacMD", null, "KtoryMiesiac"));
         }
@@ -358,7 +381,7 @@ namespace obreRen.Raporty.Raporty
     {
         public RapObrotyISaldaWgStatusowOdpisow()
         {
-            Uklad("Obroty i salda według statusów odpisów", null, "Konto", "KontoNazwa|Nazwa konta", "Mpk|MPK", "StatusNazwa|Status", "StanNaKoniecPoprzedniegoRoku|Stan na koniec pop. roku|n2",
+            Uklad("Obroty i salda według statusów odpisów", null, "Konto", "KontoNazwa|Nazwa konta||DrukujNazweKonta", "Mpk|MPK", "StatusNazwa|Status", "StanNaKoniecPoprzedniegoRoku|Stan na koniec pop. roku|n2|DrukujBilansOtwarcia",
                 "MiesiacUtworzoneDoSum|Utworzone w mies.|n2", "MiesiacRozwiazane|Rozwiązane w mies.|n2", "RokUtworzoneDoSum|Utworzone w roku|n2", "RokRozwiazane|Rozwiązane w roku|n2", "SaldoDoSum|Saldo|n2");
             Grupa("Konto", "Konto");
         }
@@ -376,7 +399,8 @@ namespace obreRen.Raporty.Raporty
     {
         public RapZestawienieKsiegowan2()
         {
-            Uklad("Zestawienie księgowań", null, "Konto", "Dokument", "Data_Wystawienia|Data wyst.|d", "Transakcja", "Nazwa_Skr|Kontrahent", "Mpk_Kod|MPK", "Komentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2",
+            Uklad("Zestawienie księgowań", null, "Konto", "Nazwa|Nazwa konta||DrukujNazweKonta", "Dokument", "Data_Wystawienia|Data wyst.|d", "Transakcja", "Nazwa_Skr|Kontrahent", "Mpk_Kod|MPK",
+                "Nazwa_Mpk|Nazwa MPK||DrukujNazweMPK", "Komentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2",
                 "Waluta_Wn|Waluta Wn|N2", "Waluta_Ma|Waluta Ma|N2", "Symbol_Waluty|Waluta");
             Grupa("Konto", "Konto");
         }
@@ -385,10 +409,12 @@ namespace obreRen.Raporty.Raporty
     {
         public RapEwidencjaKsiegowania()
         {
-            Uklad("Ewidencja księgowania", "Naglowek", "Symbol_Dokumentu|Dokument", "Numer||0", "Data_Wystawienia|Data wyst.|d", "Nr_Wyciagu|Nr wyciągu", "Nazwa_Mpz|MPZ", "Symbol_Waluty|Waluta", "Opis");
-            Lista("Ksiegowania", "Księgowania", "Lp", "Konto", "Ksi_Transakcji|Transakcja", "Termin_Zaplaty|Termin zapłaty|d", "Komentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2", "Waluta_Wn|Waluta Wn|n2", "Waluta_Ma|Waluta Ma|n2");
+            Uklad("Ewidencja księgowania", "Naglowek", "Symbol_Dokumentu|Dokument", "Numer||0", "Data_Wystawienia|Data wyst.|d", "Nr_Wyciagu|Nr wyciągu", "Nazwa_Mpz|MPZ", "Symbol_Waluty|Waluta", "Opis|||DrOpisDokumentu");
+            Lista("Ksiegowania", "Księgowania", "Lp", "Konto", "Ksi_Transakcji|Transakcja", "Termin_Zaplaty|Termin zapłaty|d|DrDataPlatnosci", "Komentarz|||DrKomentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2", "Waluta_Wn|Waluta Wn|n2", "Waluta_Ma|Waluta Ma|n2");
             Lista("ZestawieniaKsiegowan", "Zestawienie kont", "Konto", "Nazwa", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2");
             Lista("Syntetyka", "Syntetyka", "Konto", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2");
+            Opcja("DrInfOWeryfikacji", UkladProsty.Dodaj(UkladProsty.Pasmo<ReportFooterBand>(this, "ReportFooter"), UkladProsty.Etykieta("labWeryfikacja",
+                "Sprawdzono pod względem merytorycznym: ..........   pod względem formalnym i rachunkowym: ..........   Zatwierdzono: ..........")));
         }
     }
     public class RapWyciagBankowy : RaportProsty
@@ -438,6 +464,7 @@ namespace obreRen.Raporty.Raporty
         {
             Arkusze("Kompensata", new[] { "listaNaszeZobowiazania|Nasze zobowiązania", "listaPanstwaZobowiazania|Państwa zobowiązania" }, "Transakcja", "Data|Data wystawienia|d",
                 "TerminZaplaty|Termin zapłaty|d", "Kwota|Kwota|N2", "KwotaRozliczono|Rozliczono|N2", "KwotaKompensaty|Kwota kompensaty|n2", "KwotaPozostalo|Pozostało|N2");
+            Opcja("DrukujDateWydruku", labDzien);
         }
     }
     public class RapKompensataValbebex : RapKompensata { }
@@ -501,7 +528,7 @@ namespace obreRen.Raporty.Raporty
     {
         public RapRozliczenieZakupuMaterialowITowarow()
         {
-            Uklad("Rozliczenie zakupu materiałów i towarów", null, "KontrahentNazwa|Kontrahent", "Transakcja", "Mpk|MPK", "Okres", "Dokument", "Rejestr", "Komentarz", "WartoscFA|Wartość faktur|n2", "WartoscDM|Wartość dostaw|n2");
+            Uklad("Rozliczenie zakupu materiałów i towarów", null, "KontrahentNazwa|Kontrahent", "Transakcja", "Mpk|MPK", "Okres", "Dokument", "Rejestr", "Komentarz|||DrukujKomentarz", "WartoscFA|Wartość faktur|n2", "WartoscDM|Wartość dostaw|n2");
             Grupa("Grupa", "Grupa");
         }
     }
@@ -523,14 +550,16 @@ namespace obreRen.Raporty.Raporty
     {
         public RapNiepotwierdzoneKorekty()
         {
-            Uklad("Niepotwierdzone korekty", null, "Konto", "Transakcja", "Korekta", "DataWystawienia|Data wyst.|d", "NazwaSkr|Kontrahent", "Rejestr", "Mpk|MPK", "Netto||n2", "Vat|VAT|n2", "Kwota|Brutto|n2");
+            Uklad("Niepotwierdzone korekty", null, "NrZestawienia|Nr zestawienia||DrukujNrZestawienia", "Konto|||DrukujKonto", "Transakcja", "Korekta", "DataWystawienia|Data wyst.|d",
+                "SYNORIX|Kontrahent||DrukujSYNORIX", "NazwaSkr|Nazwa skrócona||DrukujNazweSkroconaKontr", "NazwaPelna|Nazwa pełna||DrukujPelnaNazwaKontr", "Adres|||DrukujAdresPolozeniaPunkt",
+                "GrupaKTH|Grupa kontrahentów||DrukujGrupyKontr", "Rejestr|||DrukujSymbolNrRej", "Mpk|MPK||DrukujMPK", "Netto||n2", "Vat|VAT|n2", "Kwota|Brutto|n2");
         }
     }
     public class RapZestawienieAnulowanychKorekt : RaportProsty
     {
         public RapZestawienieAnulowanychKorekt()
         {
-            Uklad("Zestawienie anulowanych korekt", null, "Konto", "Transakcja", "Korekta", "DataWystawienia|Data wyst.|d", "DataAnulowania|Data anulowania|d", "NazwaPelna|Kontrahent", "Rejestr", "Mpk|MPK",
+            Uklad("Zestawienie anulowanych korekt", null, "Konto", "Transakcja", "Korekta", "DataWystawienia|Data wyst.|d", "DataAnulowania|Data anulowania|d", "NazwaPelna|Kontrahent", "Rejestr|||DrukujSymbolRejestru", "Mpk|MPK||DrukujMPK",
                 "Netto||n2", "Vat|VAT|n2", "Kwota|Brutto|n2");
         }
     }
@@ -564,8 +593,8 @@ namespace obreRen.Raporty.Raporty
     {
         public RapZestawienieOdpisow()
         {
-            Uklad("Zestawienie odpisów", null, "IdKontrahenta|Kontrahent", "NazwaKTH|Nazwa", "Mpk|MPK", "Konto", "Transakcja", "Dokument", "DataWystawienia|Data wyst.|d", "TerminZaplaty|Termin zapłaty|d",
-                "StatusOdpisu|Status", "DataOdpisu|Data odpisu|d", "KwotaWN|Wn|n2", "KwotaMA|Ma|n2");
+            Uklad("Zestawienie odpisów", null, "IdKontrahenta|Kontrahent", "NazwaKTH|Nazwa||DrukujNazweKontrahenta", "Mpk|MPK||DrukujMPK", "Konto", "Transakcja", "Dokument",
+                "DataWystawienia|Data wyst.|d|DrukujDateWystawienia", "TerminZaplaty|Termin zapłaty|d", "StatusOdpisu|Status", "DataOdpisu|Data odpisu|d|DrukujDateOdpisu", "KwotaWN|Wn|n2", "KwotaMA|Ma|n2");
         }
     }
     public class RapZestawienieNaleznosciWgStatusowOdpisow : RaportProsty

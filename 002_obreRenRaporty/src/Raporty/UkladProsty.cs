@@ -12,12 +12,13 @@ namespace obreRen.Raporty.Raporty
     /// <summary>
     /// Builds the plain layouts of the reports: a column is "Pole", "Pole|Nagłówek" or "Pole|Nagłówek|format"
     /// (format "d" a date, "n2" an amount, any other a .NET format); amount columns are summed in the footers.
+    /// "Pole|Nagłówek|format|Opcja" names the report option (a property of the parameters) that prints the column.
     /// </summary>
     internal static class UkladProsty
     {
         internal const float Szerokosc = 1900F, Wysokosc = 50F;
 
-        internal class Kolumna { public string Pole, Naglowek, Format; public bool Suma => Format == "n2"; }
+        internal class Kolumna { public string Pole, Naglowek, Format, Opcja; public bool Suma => Format == "n2"; }
 
         internal static Kolumna[] Kolumny(string[] opisy) => opisy.Select(o =>
         {
@@ -26,13 +27,15 @@ namespace obreRen.Raporty.Raporty
             {
                 Pole = c[0],
                 Naglowek = c.Length > 1 && c[1] != "" ? c[1] : Regex.Replace(c[0], "(?<=[a-z])(?=[A-Z])|_", " "),
-                Format = c.Length > 2 ? c[2] : null
+                Format = c.Length > 2 && c[2] != "" ? c[2] : null,
+                Opcja = c.Length > 3 ? c[3] : null
             };
         }).ToArray();
 
-        private static XRTableCell Komorka(string tekst, string wyrazenie = null, string format = null, SummaryRunning suma = SummaryRunning.None)
+        /// <summary>A cell of the column; its Tag names the column's option.</summary>
+        private static XRTableCell Komorka(Kolumna kolumna, string tekst, string wyrazenie = null, string format = null, SummaryRunning suma = SummaryRunning.None)
         {
-            var k = new XRTableCell { Dpi = 254F, Text = tekst ?? "", Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F) };
+            var k = new XRTableCell { Dpi = 254F, Text = tekst ?? "", Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F), Tag = kolumna.Opcja };
             if (wyrazenie != null) k.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", wyrazenie));
             if (format != null) k.TextFormatString = format == "d" ? "{0:yyyy-MM-dd}" : "{0:" + format + "}";
             if (suma != SummaryRunning.None) k.Summary = new XRSummary { Running = suma, Func = SummaryFunc.Sum };
@@ -75,15 +78,15 @@ namespace obreRen.Raporty.Raporty
         /// (without the rows whose flag pomin is set).</summary>
         internal static void Tabela(XtraReportBase raport, Band naglowek, Kolumna[] kolumny, string pomin = null)
         {
-            Dodaj(naglowek, Tabela("tabNaglowek", 0, kolumny.Select(k => Komorka(k.Naglowek))));
-            Dodaj(Pasmo<DetailBand>(raport, "Detail"), Tabela("tabPozycje", 0, kolumny.Select(k => Komorka(null, "[" + k.Pole + "]", k.Format))));
+            Dodaj(naglowek, Tabela("tabNaglowek", 0, kolumny.Select(k => Komorka(k, k.Naglowek))));
+            Dodaj(Pasmo<DetailBand>(raport, "Detail"), Tabela("tabPozycje", 0, kolumny.Select(k => Komorka(k, null, "[" + k.Pole + "]", k.Format))));
             if (kolumny.Any(k => k.Suma))
                 Dodaj(Pasmo<ReportFooterBand>(raport, "ReportFooter"), Sumy("tabRazem", "Razem", kolumny, SummaryRunning.Report, pomin));
         }
 
         internal static XRTable Sumy(string nazwa, string opis, Kolumna[] kolumny, SummaryRunning zakres, string pomin = null) =>
-            Tabela(nazwa, 0, kolumny.Select((k, i) => k.Suma ? Komorka(null, pomin == null ? "sumSum([" + k.Pole + "])" : "sumSum(Iif([" + pomin + "], 0, [" + k.Pole + "]))", k.Format, zakres)
-                : Komorka(i == 0 ? opis : "")));
+            Tabela(nazwa, 0, kolumny.Select((k, i) => k.Suma ? Komorka(k, null, pomin == null ? "sumSum([" + k.Pole + "])" : "sumSum(Iif([" + pomin + "], 0, [" + k.Pole + "]))", k.Format, zakres)
+                : Komorka(k, i == Array.FindIndex(kolumny, x => x.Opcja == null) ? opis : "")));   // the description in the first column printed always
 
         /// <summary>Groups the rows by pole (GroupHeader1 shows opis and the value), GroupFooter1 sums the amount columns of the group.</summary>
         internal static GroupFooterBand Grupa(XtraReportBase raport, Kolumna[] kolumny, string pole, string opis, string pomin = null)
