@@ -284,10 +284,10 @@ namespace obreRen.NET.Tests
             Otworz("obreRen.Raporty.FormKompensata", f =>
             {
                 Assert.NotNull(((obreRen.Raporty.FormRaport)f).UtworzRaport());
-                var dal = Pole<RapKompensataDAL>(f, "_RaportDAL");
-                Assert.Equal("B/06/" + Rok, dal.listaNaszeZobowiazania.Single().Transakcja);
-                Assert.Equal(2460m, dal.listaPanstwaZobowiazania.Single().KwotaKompensaty);
-                Assert.Equal(2460m, dal.listaPanstwaZobowiazania.Single().KwotaPozostalo);
+                var dal = Pole<RapKompensataDAL>(f, "_RaportDAL");   // the printed document's one list: ours, then theirs
+                Assert.Equal(new[] { "B/06/" + Rok, "FS/6/" + Rok }, dal.listaNaszeZobowiazania.Select(k => k.Transakcja));
+                Assert.Equal(2460m, dal.listaNaszeZobowiazania[1].KwotaKompensaty);
+                Assert.Equal(2460m, dal.listaNaszeZobowiazania[1].KwotaPozostalo);
             }, "@P_ID_KSIEGOWANIA_ALT", alt);
             Otworz("obreRen.Raporty.FormKompensataValbebex", f =>
             {

@@ -79,9 +79,14 @@ namespace obreRen.Raporty.Raporty
             return kontrolka;
         }
 
-        /// <summary>An option the parameters hold off (false, "N"); a column or control without one always prints.</summary>
-        private static bool Wylaczona(object parametry, string opcja) =>
-            opcja != null && (Equals(UkladProsty.Pole(parametry, opcja), false) || Equals(UkladProsty.Pole(parametry, opcja), "N"));
+        /// <summary>An option the parameters hold and do not hold on (true, "T"); a column or control without one, or
+        /// with parameters that have no such option, always prints.</summary>
+        private static bool Wylaczona(object parametry, string opcja)
+        {
+            if (opcja == null || parametry?.GetType().GetProperty(opcja) == null) return false;
+            var v = UkladProsty.Pole(parametry, opcja);
+            return !Equals(v, true) && !Equals(v, "T");
+        }
 
         private static IEnumerable<XRTableRow> Wiersze(XtraReportBase raport) => raport.Bands.Cast<Band>().SelectMany(b => b is XtraReportBase d ? Wiersze(d)
             : b.Controls.OfType<XRTable>().SelectMany(t => t.Rows.Cast<XRTableRow>()));
