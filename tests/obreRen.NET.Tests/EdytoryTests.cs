@@ -69,5 +69,42 @@ namespace obreRen.NET.Tests
                 Assert.Equal(dzien.ToString("d"), Kontrolki(data).OfType<TextBox>().Single().Text);
             });
         }
+
+        [Fact]
+        public void The_dates_emptied_on_a_trigger_are_saved_as_none()
+        {
+            Start.Skalar("UPDATE quartz_fktriggers SET qft_data_rozpoczecia = '2026-12-01', qft_data_zakonczenia = '2026-12-31' WHERE qft_qftid = 6");
+            try
+            {
+                Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Slowniki.FormZadania", Start.XmlOkresu()), f =>
+                {
+                    var lista = Kontrolki(f).OfType<obreRen.Slowniki.UCHarmonogramWyzwalacze>().Single();
+                    var bs = Pole<BindingSource>(lista, "bsLista");
+                    bs.Position = bs.List.Cast<obreRen.BOL.Harmonogram.Quartz_FkTrigger>().ToList().FindIndex(t => t.QFT_QFTId == 6);
+                    EventHandler idle = null;
+                    idle = (s, e) =>
+                    {
+                        var edycja = Application.OpenForms.OfType<obreRen.Slowniki.FormHarmonogramEdycja>().FirstOrDefault(o => o.Visible);
+                        if (edycja == null)
+                            return;
+                        Application.Idle -= idle;
+                        // each date selected and deleted, as BackSpace does
+                        foreach (var pole in new[] { "edbDataRozpoczecia", "edbDataZakonczenia" })
+                        {
+                            Pole<DateEdit>(edycja, pole).Focus();
+                            Wpisz(edycja, "");
+                        }
+                        edycja.BeginInvoke(new Action(Pole<SimpleButton>(edycja, "btnZatwierdz").PerformClick));
+                    };
+                    Application.Idle += idle;
+                    Pole<SimpleButton>(lista, "btnEdytuj").PerformClick();
+                });
+                Assert.Equal(DBNull.Value, Start.Skalar("SELECT coalesce(qft_data_rozpoczecia, qft_data_zakonczenia) FROM quartz_fktriggers WHERE qft_qftid = 6"));
+            }
+            finally
+            {
+                Start.Skalar("UPDATE quartz_fktriggers SET qft_data_rozpoczecia = NULL, qft_data_zakonczenia = NULL WHERE qft_qftid = 6");
+            }
+        }
     }
 }

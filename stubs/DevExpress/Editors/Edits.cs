@@ -37,6 +37,7 @@ namespace DevExpress.XtraEditors
     /// The stand-in controls' bindings. Mono's WinForms cannot bind a member path through nested objects ("A.B.KwotaA") on a
     /// BindingSource: it throws while the designer adds it and finds no manager even once the source has data. Such a
     /// binding is added as one to a <see cref="PathValue"/> on that path (by the path's last name); the rest go in unchanged.
+    /// Mono's binding writes an empty editor's null as DBNull, which a Nullable member refuses: such a member gets null.
     /// </summary>
     internal class EditBindings : ControlBindingsCollection
     {
@@ -48,6 +49,7 @@ namespace DevExpress.XtraEditors
             var m = b.BindingMemberInfo;
             if (b.DataSource is BindingSource bs && m.BindingPath.Length > 0)
                 b = new Binding(b.PropertyName, new PathValue(bs, m.BindingMember), m.BindingField, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
+            b.Parse += (s, e) => { if (e.Value is DBNull && Nullable.GetUnderlyingType(e.DesiredType) != null) e.Value = null; };
             base.AddCore(b);
         }
     }
