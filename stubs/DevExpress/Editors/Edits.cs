@@ -255,7 +255,7 @@ namespace DevExpress.XtraEditors
         protected TextBox TextBox => Inner as TextBox;
         /// <summary>Setting the text sets the value the text reads as (a number under a numeric mask).</summary>
         public override string Text { get => base.Text; set => EditValue = Properties.ParseText(value); }
-        public string EditText => Properties.EditFormat.IsEmpty || EditValue == null || EditValue is DBNull ? (EditValue is string s ? s : Properties.Mask.Format(EditValue)) : Properties.EditFormat.GetDisplayText(EditValue);
+        public virtual string EditText => Properties.EditFormat.IsEmpty || EditValue == null || EditValue is DBNull ? (EditValue is string s ? s : Properties.Mask.Format(EditValue)) : Properties.EditFormat.GetDisplayText(EditValue);
         /// <summary>The user typed: the text becomes the edit value (parsed by the mask).</summary>
         protected virtual void OnInnerTextChanged()
         {
@@ -552,6 +552,7 @@ namespace DevExpress.XtraEditors
             }
         }
         public override string DisplayText => string.Join(Sep, Properties.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.ToString()));
+        public override string EditText => DisplayText;
         void SyncFromItems()
         {
             var vals = Properties.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
