@@ -408,6 +408,13 @@ namespace DevExpress.XtraEditors
             return cb;
         }
         protected override void OnInnerTextChanged() { }
+        /// <summary>Esc in the open list closes the list only: Mono's ComboBox passes it on to the form's cancel button.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Escape || !Combo.DroppedDown) return base.ProcessDialogKey(keyData);
+            Combo.DroppedDown = false;
+            return true;
+        }
         protected abstract IEnumerable<Entry> GetEntries();
         protected virtual void OnUserSelected()
         {
