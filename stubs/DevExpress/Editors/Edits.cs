@@ -594,7 +594,7 @@ namespace DevExpress.XtraEditors
         {
             var mc = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont };   // the drop-down's font: sized for it before the host takes its size
             if (EditValue is DateTime d) mc.SetDate(d);
-            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); UpdateDisplay(); ClosePopup(); };
+            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); UpdateDisplay(); ClosePopup(); TextBox.SelectAll(); };
             return mc;
         }
         public override object EditValue
