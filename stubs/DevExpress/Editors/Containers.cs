@@ -23,6 +23,11 @@ namespace DevExpress.XtraEditors
         /// cancels the close without a word; .NET lets no validation stop a modal form's close.
         /// </summary>
         public override bool ValidateChildren() => base.ValidateChildren() || Modal;
+        /// <summary>
+        /// Mono moves the focus to the form's first control on a click on the form's background (the keys typed after
+        /// closing a drop-down with such a click went to a button); .NET leaves the focus where it is.
+        /// </summary>
+        protected override void Select(bool directed, bool forward) { if (!directed || !ContainsFocus) base.Select(directed, forward); }
     }
 
     public class XtraUserControl : UserControl
