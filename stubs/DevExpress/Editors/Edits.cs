@@ -37,6 +37,7 @@ namespace DevExpress.XtraEditors
     /// The stand-in controls' bindings. Mono's WinForms cannot bind a member path through nested objects ("A.B.KwotaA") on a
     /// BindingSource: it throws while the designer adds it and finds no manager even once the source has data. Such a
     /// binding is added as one to a <see cref="PathValue"/> on that path (by the path's last name); the rest go in unchanged.
+    /// Mono's binding writes an empty editor's null as DBNull, which a Nullable member refuses: such a member gets null.
     /// </summary>
     internal class EditBindings : ControlBindingsCollection
     {
@@ -48,6 +49,7 @@ namespace DevExpress.XtraEditors
             var m = b.BindingMemberInfo;
             if (b.DataSource is BindingSource bs && m.BindingPath.Length > 0)
                 b = new Binding(b.PropertyName, new PathValue(bs, m.BindingMember), m.BindingField, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString, b.FormatInfo);
+            b.Parse += (s, e) => { if (e.Value is DBNull && Nullable.GetUnderlyingType(e.DesiredType) != null) e.Value = null; };
             base.AddCore(b);
         }
     }
@@ -253,7 +255,7 @@ namespace DevExpress.XtraEditors
         protected TextBox TextBox => Inner as TextBox;
         /// <summary>Setting the text sets the value the text reads as (a number under a numeric mask).</summary>
         public override string Text { get => base.Text; set => EditValue = Properties.ParseText(value); }
-        public string EditText => Properties.EditFormat.IsEmpty || EditValue == null || EditValue is DBNull ? (EditValue is string s ? s : Properties.Mask.Format(EditValue)) : Properties.EditFormat.GetDisplayText(EditValue);
+        public virtual string EditText => Properties.EditFormat.IsEmpty || EditValue == null || EditValue is DBNull ? (EditValue is string s ? s : Properties.Mask.Format(EditValue)) : Properties.EditFormat.GetDisplayText(EditValue);
         /// <summary>The user typed: the text becomes the edit value (parsed by the mask).</summary>
         protected virtual void OnInnerTextChanged()
         {
@@ -406,6 +408,13 @@ namespace DevExpress.XtraEditors
             return cb;
         }
         protected override void OnInnerTextChanged() { }
+        /// <summary>Esc in the open list closes the list only: Mono's ComboBox passes it on to the form's cancel button.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Escape || !Combo.DroppedDown) return base.ProcessDialogKey(keyData);
+            Combo.DroppedDown = false;
+            return true;
+        }
         protected abstract IEnumerable<Entry> GetEntries();
         protected virtual void OnUserSelected()
         {
@@ -550,6 +559,7 @@ namespace DevExpress.XtraEditors
             }
         }
         public override string DisplayText => string.Join(Sep, Properties.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.ToString()));
+        public override string EditText => DisplayText;
         void SyncFromItems()
         {
             var vals = Properties.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
@@ -584,7 +594,7 @@ namespace DevExpress.XtraEditors
         {
             var mc = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont };   // the drop-down's font: sized for it before the host takes its size
             if (EditValue is DateTime d) mc.SetDate(d);
-            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); UpdateDisplay(); ClosePopup(); };
+            mc.DateSelected += (s, e) => { var old = EditValue is DateTime o ? o : DateTime.MinValue; SetEditValue(e.Start.Date + old.TimeOfDay, true); UpdateDisplay(); ClosePopup(); TextBox.SelectAll(); };
             return mc;
         }
         public override object EditValue
