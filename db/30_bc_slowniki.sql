@@ -932,15 +932,15 @@ BEGIN
 END $$;
 
 -- the procedures a bank operation may run: those of its kind (OPIS lists the kinds, WP in, WY out), the exchange
--- differences only for foreign currencies
+-- differences only for foreign currencies; Opis is what the edit dialog shows: the procedure's name
 CREATE PROCEDURE list_banki_operacje_procedury(p_waluta varchar DEFAULT NULL, p_typ_operacji varchar DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN rs1 FOR
-        SELECT '<Brak procedury>'::varchar AS "Nazwa", ''::varchar AS "Opis", ''::varchar AS "Wartosc", -1 AS sort
+        SELECT '<Brak procedury>'::varchar AS "Nazwa", '<Brak procedury>'::varchar AS "Opis", ''::varchar AS "Wartosc", -1 AS sort
         UNION ALL
-        SELECT s.nazwa, coalesce(s.opis, ''), s.wartosc, s.sort
+        SELECT s.nazwa, s.nazwa, s.wartosc, s.sort
           FROM slownik s
          WHERE s.grupa = 'BANKI_OPERACJE_PROCEDURY'
            AND (p_typ_operacji IS NULL OR coalesce(s.opis, '') = '' OR position(upper(p_typ_operacji) IN upper(s.opis)) > 0)
