@@ -18,7 +18,7 @@ namespace obreRen.Slowniki
     // The dictionary windows the host opens by name (BramkaFK) and the dialogs the panels open.
 
     /// <summary>
-    /// VAT registers by kind. The kinds in this order are the numbers (from 1) the master list's
+    /// VAT registers by kind, the chosen register's positions below them. The kinds in this order are the numbers (from 1) the master list's
     /// UstawTrypPracy takes; SymboleRejestrow gives each kind's register symbol.
     /// </summary>
     public class FormSRejestryVatMain : FormWzorzec
@@ -51,6 +51,7 @@ namespace obreRen.Slowniki
 
         private readonly UCSRejestryVatMaster ucMaster = new UCSRejestryVatMaster { Dock = DockStyle.Fill };
         private readonly ComboBoxEdit cmbRodzaj = new ComboBoxEdit { Name = "cmbRodzaj", Dock = DockStyle.Top };
+        private readonly UCSRejestryVatPozycje ucPozycje = new UCSRejestryVatPozycje { Name = "ucSRejestryVatPozycje", Dock = DockStyle.Bottom, Height = 220 };
 
         public FormSRejestryVatMain()
         {
@@ -58,10 +59,22 @@ namespace obreRen.Slowniki
             foreach (var tryb in SymboleRejestrow.Keys) cmbRodzaj.Properties.Items.Add(tryb.ToString().Replace('_', ' '));
             cmbRodzaj.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             cmbRodzaj.SelectedIndex = 0;
-            cmbRodzaj.SelectedIndexChanged += (s, e) => ucMaster.UstawTrypPracy(cmbRodzaj.SelectedIndex + 1, SymboleRejestrow[(eRejestryVat)cmbRodzaj.SelectedIndex]);
+            cmbRodzaj.SelectedIndexChanged += (s, e) =>
+            {
+                ucPozycje.TrybPracy = (eRejestryVat)cmbRodzaj.SelectedIndex;
+                ucMaster.UstawTrypPracy(cmbRodzaj.SelectedIndex + 1, SymboleRejestrow[(eRejestryVat)cmbRodzaj.SelectedIndex]);
+            };
             Controls.Add(ucMaster);
             Controls.Add(cmbRodzaj);
-            ClientSize = new Size(900, 500);
+            Controls.Add(ucPozycje);
+            ClientSize = new Size(900, 720);
+        }
+
+        /// <summary>The positions follow the register chosen on the list.</summary>
+        protected override void KonfigurujUC()
+        {
+            ucPozycje.Konfiguruj(ucMaster);
+            ucMaster.Konfiguruj();
         }
 
         public FormSRejestryVatMain(ParametryCOM parametry) : this() { }
