@@ -24,7 +24,7 @@ namespace obreRen.NET.Tests
         static void Klik(object c, string nazwa) => Pole<Button>(c, nazwa).PerformClick();
 
 
-        class Komunikaty : IDialogService
+        internal class Komunikaty : IDialogService
         {
             public readonly List<string> Lista = new List<string>();
             public void ShowInformation(string text) => Lista.Add(text);
@@ -35,7 +35,7 @@ namespace obreRen.NET.Tests
 
         /// <summary>Clicks <paramref name="przycisk"/> of the list panel; the edit window it opens gets <paramref name="edytuj"/>
         /// (its messages recorded in <paramref name="komunikaty"/>), then is confirmed.</summary>
-        static void Edycja<T>(UCWzorzecLista lista, string przycisk, Komunikaty komunikaty, Action<T> edytuj)
+        internal static void Edycja<T>(UCWzorzecLista lista, string przycisk, Komunikaty komunikaty, Action<T> edytuj)
         {
             var zegar = new Timer { Interval = 300 };
             zegar.Tick += (s, e) =>
@@ -53,7 +53,7 @@ namespace obreRen.NET.Tests
             zegar.Dispose();
         }
 
-        static void Ekran(string metoda, Komunikaty komunikaty, Action<Form> ogladaj) =>
+        internal static void Ekran(string metoda, Komunikaty komunikaty, Action<Form> ogladaj) =>
             Start.Ekran(() => Start.Bramka().WykonajMetode(metoda, Start.XmlOkresu()), f =>
             {
                 typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, komunikaty);

@@ -427,5 +427,92 @@ namespace obreRen.NET.Tests
             Assert.Equal(new[] { 1, 2 }, new StanySprawDAL(p).RodzajSprawyLista().Select(r => r.IdRodzaju));
             Assert.Equal(5, new StanySprawDAL(p).StanSprawyLista(1).Count);
         }
+
+        // The dictionaries that open by name through a plain list (db/32_bc_slowniki_listy.sql): the list's Dodaj and Edytuj open
+        // the first-commit dialog with the row (its messages recorded), the DAL saves it.
+
+        static T Panel<T>(Form f) => Kontrolki(f).OfType<T>().Single();
+
+        static string Kolejnosc(string sql) => (string)Start.Skalar(sql);
+
+        [Fact]
+        public void A_cash_desk_added_on_its_list_is_saved_in_the_session_cost_centre()
+        {
+            string symbol = "T" + DateTime.Now.Ticks % 10000;
+            var komunikaty = new SlownikiRejestryTests.Komunikaty();
+            try
+            {
+                SlownikiRejestryTests.Ekran("obreRen.Slowniki.FormSKasy", komunikaty, f => SlownikiRejestryTests.Edycja<Kasy>(Panel<obreRen.Slowniki.UCSKasy>(f), "btnDodaj",
+                    komunikaty, k => { k.Nazwa = "Kasa testowa"; k.Symbol_Kasy = symbol; k.Symbol_Waluty = "PLN"; }));
+                Assert.Empty(komunikaty.Lista);
+                Assert.Equal("Kasa testowa 1 T", Start.Skalar("SELECT nazwa || ' ' || id_mpz || ' ' || auto_kpkw FROM kasy WHERE symbol_kasy = @s", new SqlParameter("@s", symbol)));
+            }
+            finally { Start.Skalar("DELETE FROM kasy WHERE symbol_kasy = @s", new SqlParameter("@s", symbol)); }
+        }
+
+        [Fact]
+        public void A_bank_operation_added_on_an_operation_of_a_group_takes_the_groups_kind_and_currency()
+        {
+            string nazwa = "Test " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var komunikaty = new SlownikiRejestryTests.Komunikaty();
+            try
+            {
+                SlownikiRejestryTests.Ekran("obreRen.Slowniki.FormSOperacjeBankowe", komunikaty, f =>
+                {
+                    var lista = Panel<obreRen.Slowniki.UCSOperacjeBankowe>(f);
+                    var bs = Start.Pole<BindingSource>(lista, "bsLista");
+                    bs.Position = bs.List.Cast<SOperacjaBankowa>().ToList().FindIndex(o => o.Nazwa == "Zapłata dostawcy zagranicznego");
+                    SlownikiRejestryTests.Edycja<SOperacjaBankowa>(lista, "btnDodaj", komunikaty, o => o.Nazwa = nazwa);
+                });
+                Assert.Empty(komunikaty.Lista);
+                Assert.Equal("Wypłaty EUR WY EUR", Start.Skalar("SELECT g.nazwa || ' ' || o.typ_operacji || ' ' || o.waluta FROM banki_operacje o " +
+                    "JOIN banki_operacje g ON g.id_operacji = o.id_operacji_przodka WHERE o.nazwa = @n", new SqlParameter("@n", nazwa)));
+            }
+            finally { Start.Skalar("DELETE FROM banki_operacje WHERE nazwa = @n", new SqlParameter("@n", nazwa)); }
+        }
+
+        [Fact]
+        public void A_transaction_format_position_given_another_number_moves_there_and_back()
+        {
+            const string pozycje = "SELECT string_agg(nazwa, ',' ORDER BY lp) FROM transakcje_formaty_pozycje WHERE id_formatu = 'f0000000-0000-4000-8000-000000000002'";
+            var komunikaty = new SlownikiRejestryTests.Komunikaty();
+            string wGorze = null;
+            SlownikiRejestryTests.Ekran("obreRen.Slowniki.FormSFormatTransakcji", komunikaty, f =>
+            {
+                var formaty = Start.Pole<BindingSource>(Panel<obreRen.Slowniki.UCSFormatTransakcji>(f), "bsLista");
+                formaty.Position = formaty.List.Cast<SFormatTransakcji>().ToList().FindIndex(x => x.Nazwa == "CSV (średnik)");
+                var lista = Panel<obreRen.Slowniki.UCSFormatTransakcjiPozycje>(f);
+                var bs = Start.Pole<BindingSource>(lista, "bsLista");
+                bs.Position = 2;
+                SlownikiRejestryTests.Edycja<SFormatTransakcjiPozycja>(lista, "btnEdytuj", komunikaty, p => p.LP = 1);
+                wGorze = Kolejnosc(pozycje);
+                Assert.Equal("Kwota", ((SFormatTransakcjiPozycja)bs.List[0]).Nazwa);   // the list shows the new order
+                SlownikiRejestryTests.Edycja<SFormatTransakcjiPozycja>(lista, "btnEdytuj", komunikaty, p => p.LP = 3);
+            });
+            Assert.Empty(komunikaty.Lista);
+            Assert.Equal("Kwota,Rachunek odbiorcy,Nazwa odbiorcy,Tytuł", wGorze);
+            Assert.Equal("Rachunek odbiorcy,Nazwa odbiorcy,Kwota,Tytuł", Kolejnosc(pozycje));
+        }
+
+        [Fact]
+        public void A_vat_register_position_moved_up_and_down_changes_places_with_its_neighbour()
+        {
+            const string pozycje = "SELECT string_agg(symbol, ',' ORDER BY sortowanie) FROM s_pozycji_rejestru_vat WHERE id_rejestru = 1";
+            var komunikaty = new SlownikiRejestryTests.Komunikaty();
+            string wGorze = null;
+            SlownikiRejestryTests.Ekran("obreRen.Slowniki.FormSRejestryVatMain", komunikaty, f =>
+            {
+                Start.Kontrolki(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single(c => c.Name == "cmbRodzaj").SelectedIndex = 3;   // domestic sales
+                var lista = Panel<obreRen.Slowniki.UCSRejestryVatPozycje>(f);
+                var bs = Start.Pole<BindingSource>(lista, "bsLista");
+                bs.Position = bs.List.Cast<SPozycjaRejestruVatP>().ToList().FindIndex(p => p.Symbol == "5%");
+                Kontrolki(lista).OfType<Button>().Single(b => b.Name == "btnWGore").PerformClick();
+                wGorze = Kolejnosc(pozycje);
+                Kontrolki(lista).OfType<Button>().Single(b => b.Name == "btnWDol").PerformClick();
+            });
+            Assert.Empty(komunikaty.Lista);
+            Assert.Equal("23%,5%,8%,ZW", wGorze);
+            Assert.Equal("23%,8%,5%,ZW", Kolejnosc(pozycje));
+        }
     }
 }
