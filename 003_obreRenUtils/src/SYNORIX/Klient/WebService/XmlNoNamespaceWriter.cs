@@ -28,7 +28,9 @@ namespace SYNORIX.Klient.WebService
                 _PomijajAtrybut = true;
                 return;
             }
-            base.WriteStartAttribute(null, localName, null);
+            // xsi:nil (a null Nullable<T>) keeps its namespace, which the serializer reads it back by
+            bool xsi = ns == System.Xml.Schema.XmlSchema.InstanceNamespace;
+            base.WriteStartAttribute(xsi ? prefix : null, localName, xsi ? ns : null);
         }
 
         public override void WriteString(string text)
