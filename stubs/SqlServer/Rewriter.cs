@@ -95,6 +95,8 @@ static class Rewriter
                 if (par) { while (k < n && sql[k] != ')') k++; k++; }
                 i = k; return;
             }
+            // a temp table's column type (DDJ_GTU_01 BIT NOT NULL DEFAULT 0)
+            if (tempCreate && depth == 1 && prevWord != null && !bracketed && Types.TryGetValue(low, out var colType)) { sb.Append(colType); prevWord = low; return; }
             if (prevWord == "as" && Types.TryGetValue(low, out var pgType) && (At(j) == ')' || At(j) == '('))
             {
                 if (At(j) == '(' && (low is "datetime2" or "varbinary" or "money" or "image" || Regex.IsMatch(sql[j..], @"^\(\s*max\s*\)", RegexOptions.IgnoreCase)))
@@ -127,7 +129,9 @@ static class Rewriter
             {
                 var name = new StringBuilder(); int e = i + 1;
                 while (e < n) { if (sql[e] == ']') { if (At(e + 1) == ']') { name.Append(']'); e += 2; continue; } break; } name.Append(sql[e++]); }
-                i = e + 1; Ident(name.ToString(), true);
+                i = e + 1;
+                if (name.Length > 1 && name[0] == '#') Ident(name.ToString(1, name.Length - 1), false);   // EF's [dbo].[#t]: the temp table t
+                else Ident(name.ToString(), true);
             }
             else if (c == '"') { int e = sql.IndexOf('"', i + 1); e = e < 0 ? n : e + 1; sb.Append(sql, i, e - i); i = e; }
             else if (c == '@' || c == '#')

@@ -10,6 +10,15 @@ namespace obreRen.DAL.FakturyDoParagonow
         public FakturyDoParagonowDAL(ParametryFK parametry) : base(parametry) { }
 
         /// <summary>
+        /// The company's invoices issued to receipts.
+        /// </summary>
+        public List<FakturyDoParagonowDTO> ZwrocListe()
+        {
+            return db.StoredProc("FAKTURY_DO_PARAGONU_LISTA",
+                Parameter("@P_ID_FIRMY", ParametryFK.IdFirmy, SqlDbType.Decimal, 10, 0)).GetListEF<FakturyDoParagonowDTO>();
+        }
+
+        /// <summary>
         /// VAT rate lines of the invoice with this FDP id.
         /// </summary>
         public List<FakturyDoParagonowPozDTO> ZwrocListePozycji(int idFaktury)

@@ -10,6 +10,8 @@ namespace obreRen.DAL.FakturyDoParagonow.BOL
     {
         public int? FDP_FDPID { get; set; }
         public Guid? FDP_ID_FAKTURY { get; set; }
+        /// <summary>The invoice's number, as the list shows it.</summary>
+        public string NUMER_FAKTURY { get; set; }
         public DateTime? DATA_WPLYWU { get; set; }
         public bool? KOMPLET { get; set; }
         public string UWAGI { get; set; }
