@@ -9,9 +9,12 @@ using obreRen.DAL;
 using obreRen.DAL.OdsetkiOdZobowiazanINaleznosci;
 using obreRen.DAL.OdsetkiOdZobowiazanINaleznosci.BOL;
 using obreRen.DAL.Raporty;
+using obreRen.DAL.FakturyDoParagonow.BOL;
 using obreRen.DAL.Raporty.BOL;
+using obreRen.DAL.Slowniki.BOL;
 using obreRen.DAL.RozrachunkiPozostale.BOL;
 using obreRen.Utils;
+using obreRen.Utils.Services;
 using Xunit;
 
 namespace obreRen.NET.Tests
@@ -294,6 +297,125 @@ namespace obreRen.NET.Tests
                 Assert.NotNull(((obreRen.Raporty.FormRaport)f).UtworzRaport());
                 Assert.Equal("FS/6/" + Rok, Pole<RapKompensataValbebexDAL>(f, "_RaportDAL").listaPanstwaZobowiazania.Single().Transakcja);
             }, "@P_ID_KSIEGOWANIA_ALT", alt);
+        }
+
+        /// <summary>A protected method chosen by its arguments' types (Wykonaj(OperacjaDB, ..) beside Wykonaj(OperacjaEF, ..)).</summary>
+        static object Metoda(object o, string nazwa, params object[] a) => o.GetType().GetMethods(Wszystkie)
+            .First(m => m.Name == nazwa && m.GetParameters().Length == a.Length && m.GetParameters().Zip(a, (p, x) => p.ParameterType.IsInstanceOfType(x)).All(b => b))
+            .Invoke(o, a);
+
+        /// <summary>A message the screen shows fails the test instead of waiting for a click.</summary>
+        class Komunikaty : IDialogService
+        {
+            public void ShowInformation(string text) { }
+            public void ShowWarning(string text) => throw new Exception(text);
+            public void ShowError(string text, string details = null) => throw new Exception(text);
+            public bool Confirm(string text, DialogButtons dialogButtons = DialogButtons.YesNo) => true;
+        }
+
+        static T Okno<T>(UCWzorzecLista lista, ParametryFK p, OperacjaDB operacja, object rekord) where T : FormWzorzecEdycja
+        {
+            var okno = (T)Metoda(lista, "UtworzOknoEdycji");
+            typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", Wszystkie).SetValue(okno, new Komunikaty());
+            okno.Konfiguruj(p, operacja, rekord);
+            return okno;
+        }
+
+        /// <summary>A configuration added in its dialog (with the session's MPZ) is listed and its dialog reads it back.</summary>
+        [Fact]
+        public void Offset_configuration_added_in_its_dialog_is_read_back()
+        {
+            try
+            {
+                Otworz("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", f =>
+                {
+                    var lista = Start.Pole<UCWzorzecLista>(f, "ucKAKonfiguracje");
+                    Assert.Contains("Wszystkie rozrachunki w PLN", Lista(Start.Pole<BindingSource>(lista, "bsLista")).Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KAKonfiguracja>().Select(k => k.Kak_Nazwa));
+                    var nowa = new obreRen.DAL.KompensatyAutomatyczne.BOL.KAKonfiguracja();
+                    using (var okno = Okno<obreRen.FK.KompensatyAutomatyczne.FormSKAEdycja>(lista, Parametry(f), OperacjaDB.Insert, nowa))
+                    {
+                        Start.Pole<DevExpress.XtraEditors.TextEdit>(okno, "teNazwa").Text = "Test: zobowiązania do 14 dni";
+                        Start.Pole<DevExpress.XtraEditors.TextEdit>(okno, "teZobDo").EditValue = 14;
+                        Assert.True((bool)Metoda(okno, "PoprawneDane"));
+                    }
+                    Metoda(lista, "Wykonaj", OperacjaDB.Insert, nowa);
+                    var zapisana = new obreRen.DAL.KompensatyAutomatyczne.KompensatyAutomatyczneDAL(Parametry(f)).ZwrocListeKonfiguracji().Single(k => k.Kak_Kakid == nowa.Kak_Kakid);
+                    using (var okno = Okno<obreRen.FK.KompensatyAutomatyczne.FormSKAEdycja>(lista, Parametry(f), OperacjaDB.Update, zapisana))
+                        Assert.Equal(14, Start.Pole<DevExpress.XtraEditors.TextEdit>(okno, "teZobDo").EditValue);
+                });
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM kompensaty_automat_konfig WHERE kak_nazwa LIKE 'Test: %'");
+            }
+        }
+
+        /// <summary>The operations follow the chosen import; one added there is listed with the import's id.</summary>
+        [Fact]
+        public void Payment_import_lists_its_operations_and_adds_one()
+        {
+            try
+            {
+                Otworz("obreRen.FK.ImportAllegro.UC.FormImportPlatnosci", f =>
+                {
+                    var importy = Start.Pole<BindingSource>(Start.Pole<UCWzorzecLista>(f, "ucImportPlatnosci"), "bsLista");
+                    var lista = Start.Pole<UCWzorzecLista>(f, "ucImportPlatnosciOperacje");
+                    Func<IEnumerable<IPOperacja>> operacje = () => Lista(Start.Pole<BindingSource>(lista, "bsLista")).Cast<IPOperacja>();
+                    importy.Position = importy.List.Cast<ImportInfo>().ToList().FindIndex(i => i.Nazwa == "PayU - wypłaty");
+                    Assert.Empty(operacje());
+                    Metoda(lista, "Wykonaj", OperacjaDB.Insert, new IPOperacja { Operator = "PayU", Operacja = "Test", Konto_Wn = "130", Konto_Ma = "200", Symbol_Waluty = "PLN" });
+                    importy.Position = importy.List.Cast<ImportInfo>().ToList().FindIndex(i => i.Nazwa == "Allegro - płatności");
+                    Assert.Equal(new[] { "402" }, operacje().Where(o => o.Operacja == "prowizja").Select(o => o.Konto_Wn));
+                    importy.Position = importy.List.Cast<ImportInfo>().ToList().FindIndex(i => i.Nazwa == "PayU - wypłaty");
+                    Assert.Equal("130", operacje().Single().Konto_Wn);
+                });
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM import_platnosci_operacje WHERE operacja = 'Test'");
+            }
+        }
+
+        /// <summary>An invoice to receipts' arrival date, completeness and remarks are saved with the JPK data its form read for the register entry.</summary>
+        [Fact]
+        public void Invoice_to_receipts_saves_its_arrival_and_JPK_data()
+        {
+            try
+            {
+                Otworz("obreRen.FK.FakturyDoParagonow.FormFakturyDoParagonow", f =>
+                {
+                    var lista = Start.Pole<UCWzorzecLista>(f, "ucFakturyDoParagonow");
+                    var bs = Start.Pole<BindingSource>(lista, "bsLista");
+                    bs.Position = bs.List.Cast<FakturyDoParagonowDTO>().ToList().FindIndex(r => r.NUMER_FAKTURY == "FS/6/" + Rok);
+                    var stawka = Lista(Start.Pole<BindingSource>(Start.Pole<UCWzorzecLista>(f, "ucFakturyDoParagonowPoz"), "bsLista")).Cast<FakturyDoParagonowPozDTO>().Single();
+                    Assert.Equal(920m, stawka.FPP_KWOTA_VAT);
+                    using (var okno = Okno<obreRen.FK.FakturyDoParagonow.FormFakturyDoParagonowEdit>(lista, Parametry(f), OperacjaDB.Update, bs.Current))
+                    {
+                        var rekord = (FakturyDoParagonowDTO)bs.Current;   // as the dialog's editors write it
+                        rekord.DATA_WPLYWU = new DateTime(Rok, 6, 12);
+                        rekord.KOMPLET = true;
+                        rekord.UWAGI = "Test";
+                        // what Dane JPK's dialog does: the register entry's data read into the temp table, GTU 12 ticked and saved there
+                        var jpk = Start.Pole<obreRen.DAL.JPKDane.DaneDodatkoweJPKDAL>(okno, "_dal");
+                        jpk.WczytajDaneJPK_IdRejestru(((FakturyDoParagonowDTO)bs.Current).FDP_ID_FAKTURY.Value);
+                        jpk.context.EntityList.Single().DDJ_GTU_12 = true;
+                        jpk.context.SaveChanges();
+                        Metoda(okno, "Zatwierdz");
+                        Assert.Equal(DialogResult.OK, okno.DialogResult);
+                    }
+                });
+                Assert.Equal(Rok + "-06-12 true Test true", Start.Skalar(@"SELECT to_char(f.fdp_data_wplywu, 'YYYY-MM-DD') || ' ' || f.fdp_komplet
+                    || ' ' || f.fdp_uwagi || ' ' || j.ddj_gtu_12 FROM faktury_do_paragonu f JOIN dane_dodatkowe_jpk j ON j.ddj_id_rejestru_alt = f.fdp_id_faktury
+                    JOIN rejestry_sprzedazy r ON r.id_rejestru_alt = f.fdp_id_faktury WHERE r.numer_faktury = @n", new SqlParameter("@n", "FS/6/" + Rok)));
+            }
+            finally
+            {
+                Start.Skalar(@"UPDATE faktury_do_paragonu f SET fdp_data_wplywu = NULL, fdp_komplet = false, fdp_uwagi = NULL, fdp_id_modyfikowal = NULL, fdp_data_modyfikacji = NULL
+                    FROM rejestry_sprzedazy r WHERE r.id_rejestru_alt = f.fdp_id_faktury AND r.numer_faktury = @n;
+                    DELETE FROM dane_dodatkowe_jpk_log l USING rejestry_sprzedazy r WHERE r.id_rejestru_alt = l.ddj_id_rejestru_alt AND r.numer_faktury = @n;
+                    DELETE FROM dane_dodatkowe_jpk j USING rejestry_sprzedazy r WHERE r.id_rejestru_alt = j.ddj_id_rejestru_alt AND r.numer_faktury = @n",
+                    new SqlParameter("@n", "FS/6/" + Rok));
+            }
         }
     }
 }
