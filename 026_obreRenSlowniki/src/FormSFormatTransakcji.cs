@@ -26,13 +26,8 @@ namespace obreRen.Slowniki
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.Wykonaj(operacjaDB, (SFormatTransakcji)rekord);
 
         /// <summary>A format made the default takes the flag from the others: the list is read again.</summary>
-        protected override void Odswiez(OperacjaDB operacjaDB, object rekord)
-        {
-            var id = ((SFormatTransakcji)rekord).Id_Formatu;
-            var lista = _DAL.ZwrocListe();
-            bsLista.DataSource = lista;
-            bsLista.Position = lista.FindIndex(f => f.Id_Formatu == id);
-        }
+        protected override void Odswiez(OperacjaDB operacjaDB, object rekord) =>
+            CzytajPonownie<SFormatTransakcji>(_DAL.ZwrocListe(), f => f.Id_Formatu == ((SFormatTransakcji)rekord).Id_Formatu);
     }
 
     /// <summary>The positions of the format chosen on the list (TRANSAKCJE_FORMATY_POZYCJE, in LP order), edited in FormSFormatTransakcjiPozycjeEdycja.</summary>
@@ -52,12 +47,8 @@ namespace obreRen.Slowniki
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.WykonajPozycje(operacjaDB, (SFormatTransakcjiPozycja)rekord);
 
         /// <summary>A position given another LP moves the ones between it and its old place: the positions are read again.</summary>
-        protected override void Odswiez(OperacjaDB operacjaDB, object rekord)
-        {
-            var id = ((SFormatTransakcjiPozycja)rekord).Id_Pozycji;
-            Master = Master;
-            bsLista.Position = bsLista.List.Cast<SFormatTransakcjiPozycja>().ToList().FindIndex(p => p.Id_Pozycji == id);
-        }
+        protected override void Odswiez(OperacjaDB operacjaDB, object rekord) =>
+            CzytajPonownie<SFormatTransakcjiPozycja>(null, p => p.Id_Pozycji == ((SFormatTransakcjiPozycja)rekord).Id_Pozycji);
 
         protected override void AfterDelete(object rekord) => Master = Master;
     }

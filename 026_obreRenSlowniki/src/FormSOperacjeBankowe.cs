@@ -41,13 +41,8 @@ namespace obreRen.Slowniki
         protected override void Wykonaj(OperacjaDB operacjaDB, object rekord) => _DAL.Wykonaj(operacjaDB, (SOperacjaBankowa)rekord);
 
         /// <summary>The list is read again: the kind, procedure and rate names come from the database, the new row under its group.</summary>
-        protected override void Odswiez(OperacjaDB operacjaDB, object rekord)
-        {
-            var id = ((SOperacjaBankowa)rekord).Id_Operacji;
-            var lista = _DAL.ZwrocListe();
-            bsLista.DataSource = lista;
-            bsLista.Position = lista.FindIndex(o => o.Id_Operacji == id);
-        }
+        protected override void Odswiez(OperacjaDB operacjaDB, object rekord) =>
+            CzytajPonownie<SOperacjaBankowa>(_DAL.ZwrocListe(), o => o.Id_Operacji == ((SOperacjaBankowa)rekord).Id_Operacji);
     }
 
     public class FormSOperacjeBankowe : FormSListaProsta

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using System.Linq;
 using DevExpress.XtraEditors;
 using obreRen.BOL.Slowniki;
 using obreRen.DAL.Slowniki;
@@ -58,10 +57,6 @@ namespace obreRen.Slowniki
             }
         }
 
-        private void Pokaz(decimal idPozycji)
-        {
-            Master = Master;
-            bsLista.Position = bsLista.List.Cast<SPozycjaRejestruVatP>().ToList().FindIndex(p => p.Id_Pozycji == idPozycji);
-        }
+        private void Pokaz(decimal idPozycji) => CzytajPonownie<SPozycjaRejestruVatP>(null, p => p.Id_Pozycji == idPozycji);
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -65,6 +66,13 @@ namespace obreRen.Slowniki
         {
             Grid = Siatka.Utworz(this, bsLista, pola);
             Size = new Size(700, 400);
+        }
+
+        /// <summary>The rows read again (the given list, or the master's details when it is null), on the row that jest finds.</summary>
+        protected void CzytajPonownie<T>(IList lista, Predicate<T> jest)
+        {
+            if (lista == null) Master = Master; else bsLista.DataSource = lista;
+            bsLista.Position = bsLista.List.Cast<T>().ToList().FindIndex(jest);
         }
     }
 
