@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using obreRen.DAL;
 using obreRen.DAL.Raporty;
@@ -208,6 +209,7 @@ namespace obreRen.Raporty
 
         /// <summary>
         /// Makra wiadomości (WindykacjaDluznikDAL.ZwrocListeMakrMail) wypełnione danymi dłużnika; salda i dane kontrahenta z pierwszego wiersza.
+        /// W treści HTML (FormEdycjaRTF) makro stoi jako &amp;lt;$Makro$&amp;gt;.
         /// </summary>
         internal static string Makra(string tekst, List<WezwanieDoZaplatyNaleznosciPrzedsadoweDTO> wiersze)
         {
@@ -219,7 +221,7 @@ namespace obreRen.Raporty
                     + "</td><td>" + r.Dni_Po_Terminie + "</td><td>" + r.Do_Zaplaty?.ToString("N2", pl) + "</td></tr>");
             tabela.Append("</table>");
 
-            return tekst
+            return Regex.Replace(tekst, @"&lt;(\$\w+\$)&gt;", "<$1>")
                 .Replace("<$SaldoPrzeterminowanych$>", (w.Saldo_Przeterminowanych ?? 0m).ToString("N2", pl))
                 .Replace("<$SaldoTermin$>", (w.Saldo_Terminowych ?? 0m).ToString("N2", pl))
                 .Replace("<$Saldo$>", (w.Saldo ?? 0m).ToString("N2", pl))

@@ -224,6 +224,58 @@ namespace obreRen.NET.Tests
             }
         }
 
+        // a debt-collection configuration as its editor saves it (FormEdycjaKonfiguracji: the rule set's XML), on no trigger
+        static int Konfiguracja(obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik w) =>
+            Convert.ToInt32(Sql("INSERT INTO wind_automatyczna (id_firmy, wau_nazwa, wau_konfiguracja) VALUES (1, @p0, @p1) RETURNING wau_wauid",
+                "Test " + Guid.NewGuid().ToString("N").Substring(0, 8), global::SYNORIX.Klient.WebService.Uzytki.ObiektDoXml(w)));
+
+        [Fact]
+        public void Automatic_demands_take_the_contractors_of_the_chosen_groups_but_for_the_left_out_ones()
+        {
+            var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnieniaDni = 14,
+                GrupyKth = new List<obreRen.FK.ModulAWindykacji.BOL.GrupaKth> { new obreRen.FK.ModulAWindykacji.BOL.GrupaKth { IdGrupy = 2 } },        // Usługi
+                GrupyKthPomin = new List<obreRen.FK.ModulAWindykacji.BOL.GrupaKth> { new obreRen.FK.ModulAWindykacji.BOL.GrupaKth { IdGrupy = 6 } } }); // Pozostałe
+            try
+            {
+                Otworz("obreRen.FK.ModulAWindykacji.FormKonfiguracjeWindykacji", f =>
+                    Assert.Equal(new[] { "K0002", "K0004" }, new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).WykonajDoGen(wauId, out _)
+                        .Select(w => w.Id_Kontrahenta).Distinct().OrderBy(k => k)));          // not ALFA (Handel) nor SIGMA (Usługi, Pozostałe)
+            }
+            finally { Sql("DELETE FROM wind_automatyczna WHERE wau_wauid = @p0", wauId); }
+        }
+
+        [Fact]
+        public void Demand_mail_written_as_html_gets_its_balances_and_settlements()
+        {
+            var temat = "Wezwanie " + Guid.NewGuid().ToString("N");
+            var od = (DateTime)Start.Skalar("SELECT getdate()");
+            // the body FormEdycjaRTF gives (tekstHTML) with the macros put in by "Wstaw"
+            var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnieniaDni = 14,
+                ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K0004" } },
+                ParEmail = new obreRen.FK.ModulAWindykacji.BOL.ParametryEmail { KthWezwTemat = temat,
+                    KthWezwTresc = "<p>Saldo: &lt;$SaldoPrzeterminowanych$&gt; zł<br>&lt;$TabelaRozrachunkow$&gt;</p>" },
+                ZakresWiadomosciMail = new obreRen.FK.ModulAWindykacji.BOL.ZakresWiadomosciMail { WezwaniaDlaKontrahentow = true } });
+            try
+            {
+                Otworz("obreRen.FK.ModulAWindykacji.FormKonfiguracjeWindykacji", f =>
+                {
+                    var generowanie = new obreRen.Raporty.RapWezwanieDoZaplaty_Generowanie(Parametry(f), new Potwierdzenia());
+                    generowanie.GetType().GetMethod("GenerowanieRaportuDeklaracji", Wszystkie).Invoke(generowanie, new object[] { wauId });
+                });
+                var skrzynka = Path.Combine(Environment.GetEnvironmentVariable("OBREREN_SMTP_MAILDIR") ?? "/tmp/obreren-smtp/maildir", "new");
+                var list = Directory.GetFiles(skrzynka).Select(File.ReadAllText).Single(t => t.Contains(temat));
+                var html = list.Split(new[] { "base64\n\n" }, StringSplitOptions.None)[1].Split(new[] { "\n\n" }, StringSplitOptions.None)[0];   // the body, first part
+                var tresc = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(html.Replace("\n", "")));
+                Assert.Contains("Saldo: 25\u00a0476,67 zł", tresc);
+                Assert.Contains("<td>FS/3/" + Rok + "</td>", tresc);
+            }
+            finally
+            {
+                Sql("DELETE FROM wind_automatyczna_wezwania WHERE wau_wauid = @p0", wauId);
+                Sql("DELETE FROM wind_automatyczna WHERE wau_wauid = @p0", wauId);
+            }
+        }
+
         class Potwierdzenia : obreRen.Utils.Services.IDialogService
         {
             public void ShowInformation(string text) { }
