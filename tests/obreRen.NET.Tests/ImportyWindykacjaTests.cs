@@ -248,7 +248,6 @@ namespace obreRen.NET.Tests
         public void Demand_mail_written_as_html_gets_its_balances_and_settlements()
         {
             var temat = "Wezwanie " + Guid.NewGuid().ToString("N");
-            var od = (DateTime)Start.Skalar("SELECT getdate()");
             // the body FormEdycjaRTF gives (tekstHTML) with the macros put in by "Wstaw"
             var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnieniaDni = 14,
                 ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K0004" } },
