@@ -463,7 +463,7 @@ $$;
 -- prepares the offsets of the contractors chosen: P_RODZAJ WSZYSTKIE offsets our liabilities against theirs, ZOB_KOR our
 -- liabilities against their corrections, NAL_KOR their liabilities against the corrections; per contractor the smaller
 -- side in full against the other side's items by due date; items by currency, due date (of the side P_TERMIN_RODZAJ), days
--- overdue (P_ZOB_OD..P_NAL_KOR_DO, 0 and 0: any), contractors (list or groups), document symbols, accounts and MPZ
+-- overdue (P_ZOB_OD..P_NAL_KOR_DO, 0 and 0: any), contractors (list or groups), VAT registers, document symbols, accounts and MPZ
 CREATE OR REPLACE PROCEDURE kompensaty_automat_wygeneruj(p_id_firmy numeric DEFAULT NULL, p_rodzaj varchar DEFAULT NULL, p_symbol_waluty varchar DEFAULT NULL,
     p_termin_zaplaty_od timestamp DEFAULT NULL, p_termin_zaplaty_do timestamp DEFAULT NULL, p_termin_rodzaj varchar DEFAULT NULL,
     p_zob_od integer DEFAULT NULL, p_zob_do integer DEFAULT NULL, p_zob_kor_od integer DEFAULT NULL, p_zob_kor_do integer DEFAULT NULL,
@@ -503,16 +503,21 @@ BEGIN
            AND NOT coalesce(o.symbol_dokumentu = ANY (f60_lista(p_wykluczone_dokumenty)), false)
            AND (cardinality(f60_lista(p_wybrane_konta)) = 0 OR EXISTS (SELECT 1 FROM unnest(f60_lista(p_wybrane_konta)) w WHERE o.konto LIKE w || '%'))
            AND NOT EXISTS (SELECT 1 FROM unnest(f60_lista(p_wykluczone_konta)) w WHERE o.konto LIKE w || '%')
+           AND (SELECT (cardinality(f60_lista(p_wybrane_rejestry)) = 0 OR coalesce(rj && f60_lista(p_wybrane_rejestry), false))
+                       AND NOT coalesce(rj && f60_lista(p_wykluczone_rejestry), false)
+                  FROM (SELECT array_agg(v.id_rejestru_slownik::text) AS rj FROM rozrachunki r
+                          JOIN (SELECT id_dokumentu, id_rejestru_slownik FROM rejestry_sprzedazy UNION ALL SELECT rzk_id_dokumentu, id_rejestru_slownik FROM rejestry_zakupu) v
+                            ON v.id_dokumentu = r.id_dokumentu WHERE r.id_rozr = o.id_rozr) g)
            AND f60_mpz_ok(p_mpztvp, o.id_mpz);
         SELECT coalesce(sum(abs(otwarte)) FILTER (WHERE strona_a), 0), coalesce(sum(abs(otwarte)) FILTER (WHERE NOT strona_a), 0) INTO v_a, v_b FROM f62_ka;
         v_kwota := least(v_a, v_b);
+        DELETE FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = k.id_kontrahenta;
         IF v_kwota <= 0 THEN CONTINUE; END IF;
         -- each side's items, oldest due first, take the amount until it is used up
         UPDATE f62_ka t SET kompensata = sign(t.otwarte) * greatest(least(abs(t.otwarte), v_kwota - s.przed), 0)
           FROM (SELECT x.id_rozr, coalesce(sum(abs(x.otwarte)) OVER (PARTITION BY x.strona_a ORDER BY x.termin, x.id_rozr
                         ROWS BETWEEN UNBOUNDED PRECEDING AND 1 PRECEDING), 0) AS przed FROM f62_ka x) s
          WHERE s.id_rozr = t.id_rozr;
-        DELETE FROM kompensaty_automat a WHERE a.koa_id_firmy = p_id_firmy AND a.koa_id_kontrahenta = k.id_kontrahenta;
         INSERT INTO kompensaty_automat (koa_id_firmy, koa_id_kontrahenta, koa_id_rozr, koa_rodzaj, koa_lp, koa_kwota_kompensaty, koa_symbol_waluty,
                                         koa_sporzadzil, koa_data_do_wydruku)
         SELECT p_id_firmy, k.id_kontrahenta, t.id_rozr, t.rodzaj, row_number() OVER (PARTITION BY t.rodzaj ORDER BY t.termin, t.id_rozr), t.kompensata,
