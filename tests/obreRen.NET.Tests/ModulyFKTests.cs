@@ -350,6 +350,44 @@ namespace obreRen.NET.Tests
             }
         }
 
+        /// <summary>An offsets' generation takes the items whose document is in a chosen VAT register and in no excluded one; one
+        /// that finds nothing for a contractor takes away the offsets prepared for it before.</summary>
+        [Fact]
+        public void Offsets_generation_keeps_to_the_chosen_VAT_registers_and_drops_what_it_no_longer_finds()
+        {
+            // a sales invoice to SIGMA of the test's own in the sales register RS (SIGMA's penalty KAR/1 is in no register)
+            int dok = Convert.ToInt32(Start.Skalar("SELECT f60_nowy_dokument(1, 1, @rok, 6, 'FS', 'test', make_date(@rok, 6, 1), id_kth_alt) FROM kontrahenci WHERE id_kontrahenta = 'K0006'",
+                new SqlParameter("@rok", Rok)));
+            try
+            {
+                Start.Skalar(@"INSERT INTO rejestry_sprzedazy (id_firmy, id_mpz, id_rok, rok, miesiac, id_rejestru_slownik, id_dokumentu, id_kontrahenta, numer_faktury, data_wystawienia)
+                        VALUES (1, 1, 1, @rok, 6, 1, @d, 'K0006', 'T/SIGMA', make_date(@rok, 6, 1));
+                    SELECT f60_nowe_ksiegowanie(@d, '200-K0006', 500, 0, NULL, 'T/SIGMA', 'F', 'test', make_date(@rok, 6, 15), true)",
+                    new SqlParameter("@rok", Rok), new SqlParameter("@d", dok));
+                Otworz("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", f =>
+                {
+                    var dal = new obreRen.DAL.KompensatyAutomatyczne.KompensatyAutomatyczneDAL(Parametry(f));
+                    Func<string, string, object> generuj = (wybrane, wykluczone) =>
+                    {
+                        dal.WygenerujKompensaty(new obreRen.DAL.KompensatyAutomatyczne.WygenerujKompensatyParametry { Rodzaj = "WSZYSTKIE", SymbolWaluty = "PLN",
+                            TerminRodzaj = "WSZYSTKIE", ListaKth = "K0006", WybraneRejestry = wybrane, WykluczoneRejestry = wykluczone, Sporzadzil = "ADMIN",
+                            DataDoWydruku = "BRAK_DATY", MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
+                        return Start.Skalar(@"SELECT coalesce(string_agg(r.transakcja || ':' || a.koa_kwota_kompensaty, ';' ORDER BY r.transakcja), '') FROM kompensaty_automat a
+                            JOIN rozrachunki r ON r.id_rozr = a.koa_id_rozr WHERE a.koa_id_kontrahenta = 'K0006' AND a.koa_kwota_kompensaty <> 0");
+                    };
+                    // RS and RZ chosen: the invoice against the oldest purchase invoice of SIGMA, the penalty left out
+                    Assert.Equal("S/2101/" + Rok + ":500.00;T/SIGMA:500.00", generuj("1,2", ""));
+                    // RS excluded too: nothing to offset, and what was prepared goes
+                    Assert.Equal("", generuj("1,2", "1"));
+                });
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K0006'; DELETE FROM rejestry_sprzedazy WHERE id_dokumentu = @d; DELETE FROM dok_ksieg WHERE id_dokumentu = @d",
+                    new SqlParameter("@d", dok));
+            }
+        }
+
         /// <summary>The operations follow the chosen import; one added there is listed with the import's id.</summary>
         [Fact]
         public void Payment_import_lists_its_operations_and_adds_one()
