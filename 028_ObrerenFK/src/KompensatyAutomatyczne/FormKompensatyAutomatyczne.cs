@@ -45,6 +45,8 @@ namespace obreRen.FK.KompensatyAutomatyczne
         {
             _DAL = new KompensatyAutomatyczneDAL(ParametryFK);
             bsLista.DataSource = _DAL.ZwrocListeKonfiguracji();
+            // FormSKAEdycja adds, edits and deletes: no browsing
+            UstawPrzyciski(false);
         }
 
         protected override FormWzorzecEdycja UtworzOknoEdycji() => new FormSKAEdycja();

@@ -19,6 +19,8 @@ namespace obreRen.FK.ModulAWindykacji
         {
             _DAL = new WindykacjaDluznikDAL(ParametryFK);
             bsLista.DataSource = _DAL.ZwrocListeKonfiguracja();
+            // FormEdycjaKonfiguracji adds and edits: no browsing
+            UstawPrzyciski(false);
         }
 
         protected override FormWzorzecEdycja UtworzOknoEdycji() => new FormEdycjaKonfiguracji();
