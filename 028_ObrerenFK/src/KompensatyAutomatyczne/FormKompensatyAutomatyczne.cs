@@ -60,5 +60,8 @@ namespace obreRen.FK.KompensatyAutomatyczne
                 case OperacjaDB.Delete: _DAL.UsunKonfiguracje((KAKonfiguracja)rekord); break;
             }
         }
+
+        /// <summary>The generation panel (the detail) takes the saved configuration again.</summary>
+        protected override void Odswiez(OperacjaDB operacjaDB, object rekord) => RefreshDetails();
     }
 }
