@@ -45,6 +45,8 @@ namespace obreRen.FK.KompensatyAutomatyczne
         {
             _DAL = new KompensatyAutomatyczneDAL(ParametryFK);
             bsLista.DataSource = _DAL.ZwrocListeKonfiguracji();
+            // FormSKAEdycja adds, edits and deletes: no browsing
+            UstawPrzyciski(false);
         }
 
         protected override FormWzorzecEdycja UtworzOknoEdycji() => new FormSKAEdycja();
@@ -58,5 +60,8 @@ namespace obreRen.FK.KompensatyAutomatyczne
                 case OperacjaDB.Delete: _DAL.UsunKonfiguracje((KAKonfiguracja)rekord); break;
             }
         }
+
+        /// <summary>The generation panel (the detail) takes the saved configuration again.</summary>
+        protected override void Odswiez(OperacjaDB operacjaDB, object rekord) => RefreshDetails();
     }
 }
