@@ -128,7 +128,7 @@ namespace obreRen.Raporty.Raporty
         {
             Uklad("Rejestr VAT sprzedaży krajowej", "ListaDane", "NumerRejestru|Lp|0", "Transakcja", "NumerDokumentu|Numer dokumentu||WyswietlNumerDok", "DataWystawienia|Data wyst.|d",
                 "DataObPodatk|Data ob. podatk.|d", "KthNazwa|Kontrahent", "KthNip|NIP||DrukujNip", "SymbolStVat|St. VAT", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2",
-                "SymbolWaluty|Waluta||RaportWalutowy", "WalutaNetto|Netto w walucie|N2|RaportWalutowy", "WalutaVat|VAT w walucie|N2|RaportWalutowy", "WalutaBrutto|Brutto w walucie|N2|RaportWalutowy",
+                "SymbolWaluty|Waluta||RaportWalutowy", "WalutaNetto|Netto w walucie|N2|RaportWalutowy", "WalutaVat|VAT w walucie|N2|RaportWalutowy", "Waluta|Brutto w walucie|N2|RaportWalutowy",
                 "SposobPotwKor|Sposób potwierdzenia korekty||SposobPotwKor");
             Grupa("KtoryMiesiac", "Okres");
             Lista("ListaPodsumowania", "Podsumowanie", "SymbolStVat|St. VAT", "RodzajRejestru|Rodzaj rejestru", "KwotaNetto|Netto|n2", "KwotaVat|VAT|n2", "KwotaBrutto|Brutto|n2");
