@@ -159,6 +159,18 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void Posting_record_prints_only_the_sections_ticked()
+        {
+            string dok = Start.Skalar("SELECT min(id_dokumentu)::text FROM dok_ksieg WHERE symbol_dokumentu = 'FS'").ToString();
+            var sekcje = new[] { "ceSekKsiegowania|Księgowania", "ceSekZestawienieKsiegowan|Zestawienie kont", "ceSekSyntetyka|Syntetyka" }.Select(s => s.Split('|')).ToList();
+            foreach (var wylaczona in sekcje)
+            {
+                var wydruk = Wydruk(Raport("obreRen.Raporty.FormEwidencjaKsiegowania", f => sekcje.ForEach(s => Pole<CheckEdit>(f, s[0]).Checked = s != wylaczona), "@P_ID_DOKUMENTU", dok));
+                Assert.Equal(sekcje.Select(s => s != wylaczona), sekcje.Select(s => wydruk.Any(w => w.Any(c => c.Text == s[1]))));
+            }
+        }
+
+        [Fact]
         public void Offset_prints_its_document_with_the_typed_header_and_without_the_print_date()
         {
             string alt = Start.Skalar("SELECT k.id_ksiegowania_alt FROM ksiegowania k JOIN dok_ksieg d USING (id_dokumentu) WHERE d.symbol_dokumentu = 'KOM' ORDER BY k.lp LIMIT 1").ToString();

@@ -415,9 +415,9 @@ namespace obreRen.Raporty.Raporty
         public RapEwidencjaKsiegowania()
         {
             Uklad("Ewidencja księgowania", "Naglowek", "Symbol_Dokumentu|Dokument", "Numer||0", "Data_Wystawienia|Data wyst.|d", "Nr_Wyciagu|Nr wyciągu", "Nazwa_Mpz|MPZ", "Symbol_Waluty|Waluta", "Opis|||DrOpisDokumentu");
-            Lista("Ksiegowania", "Księgowania", "Lp", "Konto", "Ksi_Transakcji|Transakcja", "Termin_Zaplaty|Termin zapłaty|d|DrDataPlatnosci", "Komentarz|||DrKomentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2", "Waluta_Wn|Waluta Wn|n2", "Waluta_Ma|Waluta Ma|n2");
-            Lista("ZestawieniaKsiegowan", "Zestawienie kont", "Konto", "Nazwa", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2");
-            Lista("Syntetyka", "Syntetyka", "Konto", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2");
+            Opcja("SkKsieg", Lista("Ksiegowania", "Księgowania", "Lp", "Konto", "Ksi_Transakcji|Transakcja", "Termin_Zaplaty|Termin zapłaty|d|DrDataPlatnosci", "Komentarz|||DrKomentarz", "Kwota_Wn|Wn|n2", "Kwota_Ma|Ma|n2", "Waluta_Wn|Waluta Wn|n2", "Waluta_Ma|Waluta Ma|n2"));
+            Opcja("SkZestawienieKsieg", Lista("ZestawieniaKsiegowan", "Zestawienie kont", "Konto", "Nazwa", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2"));
+            Opcja("SkSyntetyka", Lista("Syntetyka", "Syntetyka", "Konto", "Suma_Wn|Wn|n2", "Suma_Ma|Ma|n2"));
             Opcja("DrInfOWeryfikacji", UkladProsty.Dodaj(UkladProsty.Pasmo<ReportFooterBand>(this, "ReportFooter"), UkladProsty.Etykieta("labWeryfikacja",
                 "Sprawdzono pod względem merytorycznym: ..........   pod względem formalnym i rachunkowym: ..........   Zatwierdzono: ..........")));
         }
