@@ -349,7 +349,7 @@ CREATE TABLE s_rejestru_vat (
     konto               varchar(25),
     konto_podatek_vat   varchar(25),
     platnosc_od_daty    varchar(20) NOT NULL DEFAULT 'W',
-    ilosc_dni_na_zaplate numeric(10,0) NOT NULL DEFAULT 14,
+    ilosc_dni_na_zaplate numeric(10,0) DEFAULT 14,
     odliczenie_vat      varchar(20) NOT NULL DEFAULT 'T',
     srodki_trwale       varchar(1) NOT NULL DEFAULT 'N',
     wyposazenie         varchar(1) NOT NULL DEFAULT 'N',

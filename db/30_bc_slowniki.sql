@@ -1151,7 +1151,7 @@ BEGIN
         konto_koszty_manipul_wn = batch_s_rejestru_vat.konto_koszty_manipul_wn, konto_koszty_manipul_ma = batch_s_rejestru_vat.konto_koszty_manipul_ma,
         konto_podatek_vat = batch_s_rejestru_vat.konto_podatek_vat,
         platnosc_od_daty = coalesce(nullif(batch_s_rejestru_vat.platnosc_od_daty, ''), r.platnosc_od_daty),
-        ilosc_dni_na_zaplate = coalesce(batch_s_rejestru_vat.ilosc_dni_na_zaplate, r.ilosc_dni_na_zaplate),
+        ilosc_dni_na_zaplate = batch_s_rejestru_vat.ilosc_dni_na_zaplate,
         podpowiedz_data_wplywu = coalesce(nullif(batch_s_rejestru_vat.podpowiedz_data_wplywu, ''), r.podpowiedz_data_wplywu),
         odliczenie_vat = coalesce(nullif(batch_s_rejestru_vat.odliczenie_vat, ''), r.odliczenie_vat),
         zmiana_mpk = coalesce(nullif(batch_s_rejestru_vat.zmiana_mpk, ''), r.zmiana_mpk),
