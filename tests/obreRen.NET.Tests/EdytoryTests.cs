@@ -56,6 +56,52 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void The_registers_ticked_in_the_drop_down_are_all_confirmed_by_its_button()
+        {
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", Start.XmlOkresu()), f =>
+            {
+                string wybrane = null;
+                Exception blad = null;
+                EventHandler idle = null;
+                idle = (s, e) =>
+                {
+                    var edycja = Application.OpenForms.OfType<obreRen.FK.KompensatyAutomatyczne.FormSKAEdycja>().FirstOrDefault(o => o.Visible);
+                    if (edycja == null)
+                        return;
+                    Application.Idle -= idle;
+                    try
+                    {
+                        var rejestry = Pole<obreRen.Slowniki.UCRejestryVatV3>(edycja, "ucRejestryVatV3Wyb");
+                        Pole<PopupContainerEdit>(rejestry, "popupContainerEdit").ShowPopup();
+                        Application.DoEvents();
+                        // RS, then RZ: a click on each one's box, the grid's own WM_LBUTTONDOWN/WM_LBUTTONUP
+                        var grid = Pole<DevExpress.XtraGrid.GridControl>(rejestry, "gridControlM");
+                        int kolumna = grid.Columns.OfType<DataGridViewCheckBoxColumn>().Single().Index;
+                        foreach (var symbol in new[] { "RS", "RZ" })
+                        {
+                            var r = grid.GetCellDisplayRectangle(kolumna, grid.Rows.Cast<DataGridViewRow>().Single(w => ((obreRen.BOL.Slowniki.SRejestrVatEXT)w.DataBoundItem).Symbol == symbol).Index, false);
+                            var lParam = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
+                            foreach (var m in new[] { 0x0201, 0x0202 })
+                                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, m, (IntPtr)(m == 0x0201 ? 1 : 0), lParam) });
+                            Application.DoEvents();
+                        }
+                        Pole<SimpleButton>(rejestry, "sbZatwierdz").PerformClick();
+                        wybrane = Pole<PopupContainerEdit>(rejestry, "popupContainerEdit").Text;
+                    }
+                    catch (Exception ex) { blad = ex; }
+                    finally { edycja.BeginInvoke(new Action(Pole<SimpleButton>(edycja, "btnAnuluj").PerformClick)); }
+                };
+                Application.Idle += idle;
+                var konfiguracje = Pole<Control>(f, "ucKAKonfiguracje");
+                Pole<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControlM").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)konfiguracje.Parent;
+                Pole<SimpleButton>(konfiguracje, "btnDodaj").PerformClick();
+                if (blad != null)
+                    throw new Exception(blad.Message, blad);
+                Assert.Equal("RS,RZ", wybrane);
+            });
+        }
+
+        [Fact]
         public void A_date_picked_in_the_calendar_is_shown_in_the_editor()
         {
             Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormAnalizaZadluzenZaOkres", Start.XmlOkresu()), f =>

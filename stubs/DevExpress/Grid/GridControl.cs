@@ -462,11 +462,11 @@ namespace DevExpress.XtraGrid
         /// <summary>CellValueChanging comes with each change of the editor's text, and with each click of a check box (which posts its value at once).</summary>
         void RaiseChanging(object value) { if (CurrentCell != null) View?.RaiseCellValueChanged(true, CurrentCell.RowIndex, CurrentCell.OwningColumn.Tag as GridColumn, value); }
         void EditorTextChanged(object sender, EventArgs e) => RaiseChanging(((Control)sender).Text);
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        /// <summary>Mono's check box cell keeps a click's value in its editor, with no CurrentCellDirtyStateChanged, until the row is left: it is posted to the row at once.</summary>
+        void PostCheck()
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (!IsCurrentCellDirty || !(CurrentCell is DataGridViewCheckBoxCell)) return;
-            RaiseChanging(CurrentCell.EditedFormattedValue);
+            if (!(CurrentCell is DataGridViewCheckBoxCell ch) || !ch.EditingCellValueChanged) return;
+            RaiseChanging(ch.EditedFormattedValue);
             CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
@@ -480,6 +480,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
             base.OnCellContentClick(e);
+            PostCheck();
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit be && Columns[e.ColumnIndex] is DataGridViewButtonColumn)
                 be.RaiseButtonClick(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : null));
         }
