@@ -383,6 +383,10 @@ namespace DevExpress.XtraEditors
             if (Inner is ComboBox cb) { cb.DroppedDown = true; return; }
             var c = CreatePopupControl();
             if (c == null) return;
+            // One drop-down for its control, released with the editor or when another control (made for its opening) takes
+            // its place: one left to its finalizer ran after the X connection was gone and the host ended with code 255.
+            if (drop != null && ((ToolStripControlHost)drop.Items[0]).Control == c) { drop.Show(this, new Point(0, Height)); return; }
+            drop?.Dispose();
             drop = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             // Mono closes the drop-down on a press outside it before the press reaches the editor's own button: that click
             // only closes it (as the editor's button does), not opens it again.
@@ -391,6 +395,7 @@ namespace DevExpress.XtraEditors
             drop.Items.Add(host);
             drop.Show(this, new Point(0, Height));
         }
+        protected override void Dispose(bool disposing) { if (disposing) drop?.Dispose(); base.Dispose(disposing); }
         // Mono's Close leaves the keyboard with the closed drop-down (the keys typed next were lost): its Esc key lets it go.
         internal override void ClosePopupCore() { if (Inner is ComboBox cb) cb.DroppedDown = false; else if (drop != null) { drop.Close(); var m = Message.Create(drop.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Escape, IntPtr.Zero); drop.PreProcessMessage(ref m); } }
     }
@@ -754,7 +759,7 @@ namespace DevExpress.XtraEditors
             var pc = Properties.PopupControl;
             if (pc == null) return null;
             pc.OwnerEdit = this;
-            pc.Parent?.Controls.Remove(pc);
+            if (!(pc.Parent is ToolStripDropDown)) pc.Parent?.Controls.Remove(pc);   // opened again, it stays in its drop-down
             pc.Location = Point.Empty;   // the designer's place on the form would push its bottom out of the drop-down
             pc.Visible = true;
             return pc;
