@@ -178,7 +178,7 @@ CREATE TABLE kursy_walut (
 CREATE INDEX kursy_walut_od_dnia ON kursy_walut (symbol_waluty, od_dnia);
 
 -- chart of accounts of a company's tax year; flags 'T'/'N'; SUBKONTO names the analytic below a synthetic account
--- ('KTH': one account a contractor, e.g. 201-K0001)
+-- ('KTH': one account a contractor, e.g. 201-K00001)
 CREATE TABLE plan_kont (
     id_konta                numeric(10,0) PRIMARY KEY,
     id_firmy                numeric(10,0) NOT NULL REFERENCES firmy,

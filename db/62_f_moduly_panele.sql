@@ -190,7 +190,7 @@ BEGIN
     return_value := 0;
 END $$;
 
--- an account of a note symbol for a contractor: a settlement account gets the contractor's sub-account (200 -> 200-K0001)
+-- an account of a note symbol for a contractor: a settlement account gets the contractor's sub-account (200 -> 200-K00001)
 CREATE OR REPLACE FUNCTION f62_konto(p_konto varchar, p_rok numeric, p_id_firmy numeric, p_id_kontrahenta varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
     SELECT CASE WHEN pk.f_rozrachunkowe = 'T' AND p_id_kontrahenta IS NOT NULL THEN p_konto || '-' || p_id_kontrahenta ELSE p_konto END
       FROM plan_kont pk JOIN lata_podatkowe l ON l.id_rok = pk.id_rok

@@ -2,7 +2,7 @@
 -- current year and head office cost centre, the FK users (an administrator and a bookkeeper in the bookkeeping group),
 -- rights, the settings read at start; below: the example ledger, every setting the program reads, area A's data.
 
-INSERT INTO firmy (id_firmy, skrot, nazwa, id_kontrahenta, nip) VALUES (1, 'FIRMA', 'Firma Przykładowa Sp. z o.o.', 'K0000', '5250000000');
+INSERT INTO firmy (id_firmy, skrot, nazwa, id_kontrahenta, nip) VALUES (1, 'FIRMA', 'Firma Przykładowa Sp. z o.o.', 'K00000', '5250000000');
 INSERT INTO lata_podatkowe (id_rok, id_firmy, rok, rok_nazwa, status)
 VALUES (1, 1, extract(year from getdate()), extract(year from getdate())::text, 'O');
 INSERT INTO mpz (id_mpz, id_firmy, kod, nazwa, miasto) VALUES (1, 1, 'CENTRALA', 'Centrala', 'Warszawa');
@@ -72,24 +72,24 @@ SELECT w, make_date(extract(year from getdate())::int, m, 1) + interval '1 month
   FROM (VALUES ('EUR', 1, 4.2650), ('EUR', 2, 4.2810), ('EUR', 3, 4.3000), ('EUR', 4, 4.2720), ('EUR', 5, 4.2590), ('EUR', 6, 4.2480),
                ('USD', 1, 3.9820), ('USD', 2, 3.9540), ('USD', 3, 3.9310), ('USD', 4, 3.9120), ('USD', 5, 3.9000), ('USD', 6, 3.8750)) v(w, m, r);
 
--- the contractors (K0000 is the company itself); DELTA is blocked
+-- the contractors (K00000 is the company itself); DELTA is blocked
 INSERT INTO kontrahenci (id_kth_alt, id_kontrahenta, nazwa_skr, nazwa_pelna_1, nazwa_pelna_2, nip, regon, dostawca, odbiorca, email,
                          f_zablokowany, kraj, miasto, ulica, nr_domu, kod_pocztowy, kth_id_kraju, kth_podatnik_vat_czynny,
                          kth_nr_telefonu, kth_adres_email, termin_platnosci, dodatkowe_informacje) VALUES
-    ('c0000000-0000-4000-8000-000000000000', 'K0000', 'FIRMA', 'Firma Przykładowa Sp. z o.o.', NULL, '5250000000', '012345678', 'N', 'N',
+    ('c0000000-0000-4000-8000-000000000000', 'K00000', 'FIRMA', 'Firma Przykładowa Sp. z o.o.', NULL, '5250000000', '012345678', 'N', 'N',
      'biuro@firma.localhost', false, 'Polska', 'Warszawa', 'Marszałkowska', '100', '00-026', 616, true, '22 100 00 00', 'biuro@firma.localhost', NULL, NULL),
-    ('c0000000-0000-4000-8000-000000000001', 'K0001', 'ALFA', 'ALFA Handel Sp. z o.o.', NULL, '5260102036', '140000111', 'N', 'T',
+    ('c0000000-0000-4000-8000-000000000001', 'K00001', 'ALFA', 'ALFA Handel Sp. z o.o.', NULL, '5260102036', '140000111', 'N', 'T',
      'ksiegowosc@alfa.localhost', false, 'Polska', 'Warszawa', 'Prosta', '12', '00-850', 616, true, '22 111 11 11', 'ksiegowosc@alfa.localhost', 14, 'Stały odbiorca.'),
-    ('c0000000-0000-4000-8000-000000000002', 'K0002', 'BETA', 'BETA Serwis S.A.', NULL, '6771234561', '350000222', 'N', 'T',
+    ('c0000000-0000-4000-8000-000000000002', 'K00002', 'BETA', 'BETA Serwis S.A.', NULL, '6771234561', '350000222', 'N', 'T',
      'faktury@beta.localhost', false, 'Polska', 'Kraków', 'Wielicka', '40', '30-552', 616, true, '12 222 22 22', 'faktury@beta.localhost', 14, NULL),
-    ('c0000000-0000-4000-8000-000000000003', 'K0003', 'GAMMA', 'GAMMA Trade Polska Sp. z o.o.', 'Rozliczenia w EUR', '7792001118', '630000333', 'N', 'T',
+    ('c0000000-0000-4000-8000-000000000003', 'K00003', 'GAMMA', 'GAMMA Trade Polska Sp. z o.o.', 'Rozliczenia w EUR', '7792001118', '630000333', 'N', 'T',
      'finanse@gamma.localhost', false, 'Polska', 'Poznań', 'Głogowska', '7', '60-702', 616, true, '61 333 33 33', 'finanse@gamma.localhost', 14, NULL),
-    ('c0000000-0000-4000-8000-000000000004', 'K0004', 'DELTA', 'DELTA Budownictwo Sp. z o.o.', NULL, '9512345675', '140000444', 'N', 'T',
+    ('c0000000-0000-4000-8000-000000000004', 'K00004', 'DELTA', 'DELTA Budownictwo Sp. z o.o.', NULL, '9512345675', '140000444', 'N', 'T',
      'biuro@delta.localhost', true, 'Polska', 'Warszawa', 'Puławska', '300', '02-819', 616, true, '22 444 44 44', 'biuro@delta.localhost', 14,
      'Zablokowany: nie płaci faktur w terminie.'),
-    ('c0000000-0000-4000-8000-000000000005', 'K0005', 'OMEGA', 'OMEGA Energia S.A.', NULL, '1130040501', '010000555', 'T', 'N',
+    ('c0000000-0000-4000-8000-000000000005', 'K00005', 'OMEGA', 'OMEGA Energia S.A.', NULL, '1130040501', '010000555', 'T', 'N',
      'bok@omega.localhost', false, 'Polska', 'Warszawa', 'Grzybowska', '5', '00-132', 616, true, '22 555 55 55', 'bok@omega.localhost', 14, NULL),
-    ('c0000000-0000-4000-8000-000000000006', 'K0006', 'SIGMA', 'SIGMA Software Sp. z o.o.', 'Licencje rozliczane w USD', '5840192837', '190000666', 'T', 'N',
+    ('c0000000-0000-4000-8000-000000000006', 'K00006', 'SIGMA', 'SIGMA Software Sp. z o.o.', 'Licencje rozliczane w USD', '5840192837', '190000666', 'T', 'N',
      'sales@sigma.localhost', false, 'Polska', 'Gdańsk', 'Grunwaldzka', '472', '80-309', 616, true, '58 666 66 66', 'sales@sigma.localhost', 14, NULL);
 UPDATE firmy SET id_kth_alt = 'c0000000-0000-4000-8000-000000000000' WHERE id_firmy = 1;
 INSERT INTO rachunki_kth (id_kth_alt, id_banku, rachunek_numer, rachunek_nazwa, symbol_waluty, konto_podst, kwp_status, kwp_data_sprawdzenia) VALUES
@@ -375,54 +375,54 @@ BEGIN
     PERFORM pg_temp.ks(d, '130-01', 50000, 0);
     PERFORM pg_temp.ks(d, '100', 2000, 0);
     PERFORM pg_temp.ks(d, '800', 0, 52000);
-    PERFORM pg_temp.fs(1, 1, 10, 'K0001', '[{"nazwa": "Usługa wdrożeniowa", "netto": 10000, "vat": "23%"}]');
-    PERFORM pg_temp.fz(1, 1, 12, 'K0005', 'E/0112/' || y, ('[{"nazwa": "Energia elektryczna 12/' || (y - 1) || '", "netto": 2000, "vat": "23%", "konto": "401", "mpk": "ADM"}]')::jsonb);
+    PERFORM pg_temp.fs(1, 1, 10, 'K00001', '[{"nazwa": "Usługa wdrożeniowa", "netto": 10000, "vat": "23%"}]');
+    PERFORM pg_temp.fz(1, 1, 12, 'K00005', 'E/0112/' || y, ('[{"nazwa": "Energia elektryczna 12/' || (y - 1) || '", "netto": 2000, "vat": "23%", "konto": "401", "mpk": "ADM"}]')::jsonb);
     d := pg_temp.dok('WB1', 1, 1, 25, 'Wyciąg bankowy nr 1', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '1/' || y);
     PERFORM pg_temp.ks(d, '130-01', 12300, 0, NULL, NULL, NULL, 'Wpłata ALFA za FS/1/' || y);
-    PERFORM pg_temp.ks(d, '200-K0001', 0, 12300, NULL, 'FS/1/' || y, 'Z', 'Zapłata za FS/1/' || y);
-    PERFORM pg_temp.ks(d, '201-K0005', 2460, 0, NULL, 'E/0112/' || y, 'Z', 'Zapłata za E/0112/' || y);
+    PERFORM pg_temp.ks(d, '200-K00001', 0, 12300, NULL, 'FS/1/' || y, 'Z', 'Zapłata za FS/1/' || y);
+    PERFORM pg_temp.ks(d, '201-K00005', 2460, 0, NULL, 'E/0112/' || y, 'Z', 'Zapłata za E/0112/' || y);
     PERFORM pg_temp.ks(d, '130-01', 0, 2460, NULL, NULL, NULL, 'Przelew do OMEGA');
     -- February
-    PERFORM pg_temp.fs(1, 2, 5, 'K0002', '[{"nazwa": "Serwis urządzeń", "netto": 8000, "vat": "23%", "mpk": "USL"}]');
-    PERFORM pg_temp.fz(1, 2, 10, 'K0006', 'S/2025/' || y, '[{"nazwa": "Abonament oprogramowania", "netto": 5000, "vat": "23%", "konto": "402", "mpk": "ADM"}]');
-    PERFORM pg_temp.fs(1, 2, 15, 'K0004', '[{"nazwa": "Projekt instalacji", "netto": 20000, "vat": "23%", "mpk": "USL"}]');
+    PERFORM pg_temp.fs(1, 2, 5, 'K00002', '[{"nazwa": "Serwis urządzeń", "netto": 8000, "vat": "23%", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(1, 2, 10, 'K00006', 'S/2025/' || y, '[{"nazwa": "Abonament oprogramowania", "netto": 5000, "vat": "23%", "konto": "402", "mpk": "ADM"}]');
+    PERFORM pg_temp.fs(1, 2, 15, 'K00004', '[{"nazwa": "Projekt instalacji", "netto": 20000, "vat": "23%", "mpk": "USL"}]');
     d := pg_temp.dok('WB1', 1, 2, 28, 'Wyciąg bankowy nr 2', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '2/' || y);
     PERFORM pg_temp.ks(d, '130-01', 5000, 0, NULL, NULL, NULL, 'Wpłata BETA (część FS/2/' || y || ')');
-    PERFORM pg_temp.ks(d, '200-K0002', 0, 5000, NULL, 'FS/2/' || y, 'Z', 'Częściowa zapłata za FS/2/' || y);
-    PERFORM pg_temp.ks(d, '201-K0006', 6150, 0, NULL, 'S/2025/' || y, 'Z', 'Zapłata za S/2025/' || y);
+    PERFORM pg_temp.ks(d, '200-K00002', 0, 5000, NULL, 'FS/2/' || y, 'Z', 'Częściowa zapłata za FS/2/' || y);
+    PERFORM pg_temp.ks(d, '201-K00006', 6150, 0, NULL, 'S/2025/' || y, 'Z', 'Zapłata za S/2025/' || y);
     PERFORM pg_temp.ks(d, '130-01', 0, 6150, NULL, NULL, NULL, 'Przelew do SIGMA');
     -- March
-    PERFORM pg_temp.fs(1, 3, 8, 'K0001', '[{"nazwa": "Licencje i wdrożenie", "netto": 15000, "vat": "23%"}, {"nazwa": "Szkolenie", "netto": 1000, "vat": "8%"}]');
-    PERFORM pg_temp.fs(1, 3, 12, 'K0003', '[{"nazwa": "Usługa doradcza (EUR)", "netto": 2000, "vat": "23%"}]', 'EUR', 4.3000);
-    PERFORM pg_temp.fz(1, 3, 20, 'K0005', 'E/0320/' || y, ('[{"nazwa": "Energia elektryczna 02/' || y || '", "netto": 2500, "vat": "23%", "konto": "401", "mpk": "USL"}]')::jsonb);
+    PERFORM pg_temp.fs(1, 3, 8, 'K00001', '[{"nazwa": "Licencje i wdrożenie", "netto": 15000, "vat": "23%"}, {"nazwa": "Szkolenie", "netto": 1000, "vat": "8%"}]');
+    PERFORM pg_temp.fs(1, 3, 12, 'K00003', '[{"nazwa": "Usługa doradcza (EUR)", "netto": 2000, "vat": "23%"}]', 'EUR', 4.3000);
+    PERFORM pg_temp.fz(1, 3, 20, 'K00005', 'E/0320/' || y, ('[{"nazwa": "Energia elektryczna 02/' || y || '", "netto": 2500, "vat": "23%", "konto": "401", "mpk": "USL"}]')::jsonb);
     d := pg_temp.dok('WB1', 1, 3, 31, 'Wyciąg bankowy nr 3', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '3/' || y);
     PERFORM pg_temp.ks(d, '130-01', 10000, 0, NULL, NULL, NULL, 'Wpłata ALFA (część FS/4/' || y || ')');
-    PERFORM pg_temp.ks(d, '200-K0001', 0, 10000, NULL, 'FS/4/' || y, 'Z', 'Częściowa zapłata za FS/4/' || y);
+    PERFORM pg_temp.ks(d, '200-K00001', 0, 10000, NULL, 'FS/4/' || y, 'Z', 'Częściowa zapłata za FS/4/' || y);
     d := pg_temp.dok('WB2', 1, 3, 31, 'Wyciąg walutowy nr 1', NULL, 'EUR', 4.3000, 'a0000000-0000-4000-8000-000000000002', '1/' || y || '/EUR');
     PERFORM pg_temp.ks(d, '130-02', 10578, 0, NULL, NULL, NULL, 'Wpłata GAMMA za FS/5/' || y, NULL, 2460);
-    PERFORM pg_temp.ks(d, '200-K0003', 0, 10578, NULL, 'FS/5/' || y, 'Z', 'Zapłata za FS/5/' || y, NULL, 2460);
+    PERFORM pg_temp.ks(d, '200-K00003', 0, 10578, NULL, 'FS/5/' || y, 'Z', 'Zapłata za FS/5/' || y, NULL, 2460);
     -- April
-    PERFORM pg_temp.fs(1, 4, 10, 'K0002', '[{"nazwa": "Rabat do serwisu urządzeń", "netto": -1000, "vat": "23%", "mpk": "USL"}]', 'PLN', NULL,
+    PERFORM pg_temp.fs(1, 4, 10, 'K00002', '[{"nazwa": "Rabat do serwisu urządzeń", "netto": -1000, "vat": "23%", "mpk": "USL"}]', 'PLN', NULL,
                        'FS/2/' || y, 'Rabat posprzedażowy');
-    PERFORM pg_temp.fz(2, 4, 15, 'K0006', 'S/2101/' || y, '[{"nazwa": "Serwis sprzętu IT", "netto": 3000, "vat": "23%", "konto": "402", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(2, 4, 15, 'K00006', 'S/2101/' || y, '[{"nazwa": "Serwis sprzętu IT", "netto": 3000, "vat": "23%", "konto": "402", "mpk": "USL"}]');
     d := pg_temp.dok('RK', 1, 4, 30, 'Raport kasowy nr 1', NULL, 'PLN', NULL, NULL, '1/' || y);
     PERFORM pg_temp.ks(d, '403', 300, 0, 'ADM', NULL, NULL, 'Opłata skarbowa');
     PERFORM pg_temp.ks(d, '100', 0, 300, NULL, NULL, NULL, 'KW 1 opłata skarbowa');
     PERFORM pg_temp.ks(d, '240', 1000, 0, NULL, 'ZAL/1/' || y, 'Z', 'Zaliczka dla pracownika J. Kowalski', 30);
     PERFORM pg_temp.ks(d, '100', 0, 1000, NULL, NULL, NULL, 'KW 2 zaliczka');
     d := pg_temp.dok('WB1', 1, 4, 30, 'Wyciąg bankowy nr 4', NULL, 'PLN', NULL, 'a0000000-0000-4000-8000-000000000001', '4/' || y);
-    PERFORM pg_temp.ks(d, '201-K0006', 2000, 0, NULL, 'S/2101/' || y, 'Z', 'Częściowa zapłata za S/2101/' || y);
+    PERFORM pg_temp.ks(d, '201-K00006', 2000, 0, NULL, 'S/2101/' || y, 'Z', 'Częściowa zapłata za S/2101/' || y);
     PERFORM pg_temp.ks(d, '130-01', 0, 2000, NULL, NULL, NULL, 'Przelew do SIGMA');
     PERFORM pg_temp.ks(d, '402', 15, 0, 'ADM', NULL, NULL, 'Prowizja bankowa');
     PERFORM pg_temp.ks(d, '130-01', 0, 15, NULL, NULL, NULL, 'Prowizja bankowa');
     -- May
-    PERFORM pg_temp.fs(2, 5, 6, 'K0002', '[{"nazwa": "Przegląd okresowy", "netto": 4000, "vat": "23%", "mpk": "USL"}]');
-    PERFORM pg_temp.fz(1, 5, 10, 'K0006', 'INV-0510-' || y, '[{"nazwa": "Licencja roczna (USD)", "netto": 1000, "vat": "23%", "konto": "402", "mpk": "ADM"}]', 'USD', 3.9000);
+    PERFORM pg_temp.fs(2, 5, 6, 'K00002', '[{"nazwa": "Przegląd okresowy", "netto": 4000, "vat": "23%", "mpk": "USL"}]');
+    PERFORM pg_temp.fz(1, 5, 10, 'K00006', 'INV-0510-' || y, '[{"nazwa": "Licencja roczna (USD)", "netto": 1000, "vat": "23%", "konto": "402", "mpk": "ADM"}]', 'USD', 3.9000);
     d := pg_temp.dok('PK', 1, 5, 31, 'Rozliczenie zaliczki J. Kowalski');
     PERFORM pg_temp.ks(d, '402', 500, 0, 'USL', NULL, NULL, 'Koszty delegacji');
     PERFORM pg_temp.ks(d, '240', 0, 500, NULL, 'ZAL/1/' || y, 'Z', 'Rozliczenie części zaliczki');
     -- June
-    PERFORM pg_temp.fs(2, 6, 3, 'K0001', '[{"nazwa": "Szkolenie zespołu", "netto": 5000, "vat": "8%"}]');
+    PERFORM pg_temp.fs(2, 6, 3, 'K00001', '[{"nazwa": "Szkolenie zespołu", "netto": 5000, "vat": "8%"}]');
 END $$;
 
 -- settlements: an item settles the invoice item of the same account and transaction

@@ -73,9 +73,9 @@ INSERT INTO s_odpisow_aktualizacyjnych (id_firmy, status, nazwa, aktywny) VALUES
 
 -- employees: contractors kept as the company's employees (advances on 240)
 INSERT INTO kontrahenci (id_kth_alt, id_kontrahenta, nazwa_skr, nazwa_pelna_1, imie, nazwisko, pesel, miasto, ulica, nr_domu, kod_pocztowy, kraj) VALUES
-    ('c0000000-0000-4000-8000-000000002701', 'P0001', 'KOWALSKI J', 'Jan Kowalski', 'Jan', 'Kowalski', '80010112345', 'Warszawa', 'Miodowa', '3', '00-251', 'Polska'),
-    ('c0000000-0000-4000-8000-000000002702', 'P0002', 'WISNIEWSKA M', 'Maria Wiśniewska', 'Maria', 'Wiśniewska', '85051554321', 'Kraków', 'Floriańska', '8', '31-019', 'Polska'),
-    ('c0000000-0000-4000-8000-000000002703', 'P0003', 'ZIELINSKI P', 'Piotr Zieliński', 'Piotr', 'Zieliński', '90120398765', 'Warszawa', 'Hoża', '15', '00-528', 'Polska');
+    ('c0000000-0000-4000-8000-000000002701', 'P00001', 'KOWALSKI J', 'Jan Kowalski', 'Jan', 'Kowalski', '80010112345', 'Warszawa', 'Miodowa', '3', '00-251', 'Polska'),
+    ('c0000000-0000-4000-8000-000000002702', 'P00002', 'WISNIEWSKA M', 'Maria Wiśniewska', 'Maria', 'Wiśniewska', '85051554321', 'Kraków', 'Floriańska', '8', '31-019', 'Polska'),
+    ('c0000000-0000-4000-8000-000000002703', 'P00003', 'ZIELINSKI P', 'Piotr Zieliński', 'Piotr', 'Zieliński', '90120398765', 'Warszawa', 'Hoża', '15', '00-528', 'Polska');
 INSERT INTO kth_pracownicy (id_kth_alt, id_firmy) VALUES
     ('c0000000-0000-4000-8000-000000002701', 1), ('c0000000-0000-4000-8000-000000002702', 1), ('c0000000-0000-4000-8000-000000002703', 1);
 INSERT INTO rachunki_kth (id_kth_alt, id_banku, rachunek_numer, rachunek_nazwa, symbol_waluty, konto_podst, aktywne) VALUES
@@ -118,7 +118,7 @@ INSERT INTO slownik (grupa, wartosc, nazwa, opis, sort) VALUES
     ('WYROZNIK_VAT', 'ZW', 'Zwolnione', NULL, 1), ('WYROZNIK_VAT', 'NP', 'Nie podlega', NULL, 2)
 ON CONFLICT (grupa, wartosc) DO NOTHING;
 
--- settlements with employees, kept by employee code (the account picker asks for the employee: 234-P0001)
+-- settlements with employees, kept by employee code (the account picker asks for the employee: 234-P00001)
 INSERT INTO plan_kont (id_konta, id_firmy, id_rok, konto, nazwa, poziom, subkonto, dlugosc_subkonta, f_ksiegowanie_dozwolone, f_rozrachunkowe,
                        f_bilansowe, f_saldo)
 VALUES (2701, 1, 1, '234', 'Pozostałe rozrachunki z pracownikami', 1, 'PRC', 5, 'T', 'N', 'T', 'N');
@@ -136,8 +136,8 @@ INSERT INTO s_rodzaje_platnosci (srp_nazwa, srp_konto_ma, id_utworzyl) VALUES
     ('Przelew', '130-01', 1), ('Gotówka', '100', 1), ('Karta płatnicza', '130-01', 1), ('Kompensata', '', 1);
 
 INSERT INTO s_towary (id_towaru, id_firmy, indeks, tytul, id_kontrahenta, f_ksiegowania) VALUES
-    ('e0000000-0000-4000-8000-000000000001', 1, 'USL-SERWIS', 'Usługa serwisowa', 'K0002', 'T'),
-    ('e0000000-0000-4000-8000-000000000002', 1, 'TOW-PAPIER', 'Papier biurowy A4', 'K0001', 'T'),
+    ('e0000000-0000-4000-8000-000000000001', 1, 'USL-SERWIS', 'Usługa serwisowa', 'K00002', 'T'),
+    ('e0000000-0000-4000-8000-000000000002', 1, 'TOW-PAPIER', 'Papier biurowy A4', 'K00001', 'T'),
     ('e0000000-0000-4000-8000-000000000003', 1, 'TOW-TONER', 'Toner do drukarki', NULL, 'N');
 
 INSERT INTO automatyczne_ksieg (id_firmy, id_rok, konto_z, strona_z, konto_na, strona_na, f_znak_przeciwny, wyroznik_na, id_utworzyl) VALUES

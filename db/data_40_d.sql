@@ -14,10 +14,10 @@ SELECT 1, NULL, extract(year from getdate()), m, 2 FROM generate_series(1, 6) m;
 
 INSERT INTO kontrahenci (id_kth_alt, id_kontrahenta, nazwa_skr, nazwa_pelna_1, nip, euronip, dostawca, odbiorca, kraj, miasto, ulica, nr_domu, kod_pocztowy,
                          kth_id_kraju, kth_podatnik_vat_czynny, termin_platnosci) VALUES
-    ('d2800000-0000-4000-8000-000000000101', 'K2801', 'MUELLER', 'Müller Maschinenbau GmbH', NULL, 'DE811234567', 'T', 'N', 'Niemcy', 'München', 'Industriestraße', '12', '80331', 2, NULL, 30),
-    ('d2800000-0000-4000-8000-000000000102', 'K2802', 'NOVAK', 'Novák Obchod s.r.o.', NULL, 'CZ27123456', 'N', 'T', 'Czechy', 'Praha', 'Václavské náměstí', '1', '11000', 3, NULL, 14),
-    ('d2800000-0000-4000-8000-000000000103', 'K2803', 'SHENZHEN', 'Shenzhen Electronics Co. Ltd.', NULL, NULL, 'T', 'N', 'Chiny', 'Shenzhen', 'Nanshan Road', '88', '518000', NULL, NULL, 30),
-    ('d2800000-0000-4000-8000-000000000104', 'K2804', 'PODROZNY', 'John Smith (podróżny, tax free)', NULL, NULL, 'N', 'T', 'Wielka Brytania', 'London', 'Baker Street', '221B', 'NW1 6XE', 6, NULL, 0);
+    ('d2800000-0000-4000-8000-000000000101', 'K02801', 'MUELLER', 'Müller Maschinenbau GmbH', NULL, 'DE811234567', 'T', 'N', 'Niemcy', 'München', 'Industriestraße', '12', '80331', 2, NULL, 30),
+    ('d2800000-0000-4000-8000-000000000102', 'K02802', 'NOVAK', 'Novák Obchod s.r.o.', NULL, 'CZ27123456', 'N', 'T', 'Czechy', 'Praha', 'Václavské náměstí', '1', '11000', 3, NULL, 14),
+    ('d2800000-0000-4000-8000-000000000103', 'K02803', 'SHENZHEN', 'Shenzhen Electronics Co. Ltd.', NULL, NULL, 'T', 'N', 'Chiny', 'Shenzhen', 'Nanshan Road', '88', '518000', NULL, NULL, 30),
+    ('d2800000-0000-4000-8000-000000000104', 'K02804', 'PODROZNY', 'John Smith (podróżny, tax free)', NULL, NULL, 'N', 'T', 'Wielka Brytania', 'London', 'Baker Street', '221B', 'NW1 6XE', 6, NULL, 0);
 
 INSERT INTO s_rejestru_vat (id_rejestru, id_firmy, symbol, nazwa, rodzaj, konto, konto_podatek_vat, ilosc_dni_na_zaplate, symbol_dokumentu, id_mpk) VALUES
     (40, 1, 'WDT', 'Dostawa wewnątrzwspólnotowa', 'RSW', '200', '221', 14, 'FS', 2),
@@ -77,28 +77,28 @@ DECLARE y int := extract(year from getdate()); m1 int := 5; m2 int := 6;
     v uuid;
 BEGIN
     -- intra-Community supply to Czechia (0%), acquisition from Germany (23% self-assessed), import from China with customs duty
-    PERFORM pg_temp.rej(true, 40, m1, 5, 'K2802', 'WDT/1/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 12000, "vat": "0%"}]', 'EUR', 4.25);
+    PERFORM pg_temp.rej(true, 40, m1, 5, 'K02802', 'WDT/1/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 12000, "vat": "0%"}]', 'EUR', 4.25);
     -- WDT/1 is evidenced in m1 with its tax point (the supply) in m2: VAT of a later period
     UPDATE rejestry_sprzedazy SET data_sprzedazy = make_date(y, m2, 2) WHERE numer_faktury = 'WDT/1/' || y AND m1 < m2;
-    PERFORM pg_temp.rej(true, 40, m2, 3, 'K2802', 'WDT/2/' || y, '[{"nazwa": "Części zamienne", "netto": 3000, "vat": "0%"}, {"nazwa": "Montaż", "netto": 500, "vat": "0%", "tu": "U"}]', 'EUR', 4.24);
-    PERFORM pg_temp.rej(false, 41, m1, 8, 'K2801', 'DE-' || y || '-' || m1 || '-118', '[{"nazwa": "Linia produkcyjna", "netto": 20000, "vat": "23%", "st": "T"}]', 'EUR', 4.25);
-    PERFORM pg_temp.rej(false, 41, m2, 4, 'K2801', 'DE-' || y || '-' || m2 || '-131', '[{"nazwa": "Narzędzia", "netto": 1500, "vat": "23%"}, {"nazwa": "Serwis", "netto": 400, "vat": "23%", "tu": "U"}]', 'EUR', 4.24);
-    PERFORM pg_temp.rej(false, 42, m2, 6, 'K2803', 'SAD/' || m2 || '/' || y, '[{"nazwa": "Podzespoły elektroniczne (wartość celna z cłem)", "netto": 10400, "vat": "23%"},
+    PERFORM pg_temp.rej(true, 40, m2, 3, 'K02802', 'WDT/2/' || y, '[{"nazwa": "Części zamienne", "netto": 3000, "vat": "0%"}, {"nazwa": "Montaż", "netto": 500, "vat": "0%", "tu": "U"}]', 'EUR', 4.24);
+    PERFORM pg_temp.rej(false, 41, m1, 8, 'K02801', 'DE-' || y || '-' || m1 || '-118', '[{"nazwa": "Linia produkcyjna", "netto": 20000, "vat": "23%", "st": "T"}]', 'EUR', 4.25);
+    PERFORM pg_temp.rej(false, 41, m2, 4, 'K02801', 'DE-' || y || '-' || m2 || '-131', '[{"nazwa": "Narzędzia", "netto": 1500, "vat": "23%"}, {"nazwa": "Serwis", "netto": 400, "vat": "23%", "tu": "U"}]', 'EUR', 4.24);
+    PERFORM pg_temp.rej(false, 42, m2, 6, 'K02803', 'SAD/' || m2 || '/' || y, '[{"nazwa": "Podzespoły elektroniczne (wartość celna z cłem)", "netto": 10400, "vat": "23%"},
         {"nazwa": "Cło", "netto": 400, "vat": "ZW", "vat_kwota": 0, "rodzaj": "C"}, {"nazwa": "Koszty manipulacyjne", "netto": 150, "vat": "ZW", "vat_kwota": 0, "rodzaj": "M"}]');
     -- and one in the current month (when it is not May or June): the screen opens on the current month
     IF extract(month from getdate()) NOT IN (5, 6) THEN
-        PERFORM pg_temp.rej(true, 40, extract(month from getdate())::int, 1, 'K2802', 'WDT/3/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 8000, "vat": "0%"}]', 'EUR', 4.22);
+        PERFORM pg_temp.rej(true, 40, extract(month from getdate())::int, 1, 'K02802', 'WDT/3/' || y, '[{"nazwa": "Maszyny pakujące", "netto": 8000, "vat": "0%"}]', 'EUR', 4.22);
     END IF;
     -- internal invoices (own use) and tax free sales
-    PERFORM pg_temp.rej(true, 43, m1, 20, 'K0000', 'FWK/1/' || y, '[{"nazwa": "Przekazanie towarów na cele reprezentacji", "netto": 800, "vat": "23%"}]');
-    PERFORM pg_temp.rej(true, 43, m2, 2, 'K0000', 'FWK/2/' || y, '[{"nazwa": "Nieodpłatne przekazanie próbek", "netto": 300, "vat": "23%"}, {"nazwa": "Książki", "netto": 100, "vat": "5%"}]');
-    PERFORM pg_temp.rej(true, 44, m2, 7, 'K2804', 'TF/1/' || y, '[{"nazwa": "Zegarek", "netto": 2000, "vat": "23%"}]');
+    PERFORM pg_temp.rej(true, 43, m1, 20, 'K00000', 'FWK/1/' || y, '[{"nazwa": "Przekazanie towarów na cele reprezentacji", "netto": 800, "vat": "23%"}]');
+    PERFORM pg_temp.rej(true, 43, m2, 2, 'K00000', 'FWK/2/' || y, '[{"nazwa": "Nieodpłatne przekazanie próbek", "netto": 300, "vat": "23%"}, {"nazwa": "Książki", "netto": 100, "vat": "5%"}]');
+    PERFORM pg_temp.rej(true, 44, m2, 7, 'K02804', 'TF/1/' || y, '[{"nazwa": "Zegarek", "netto": 2000, "vat": "23%"}]');
     UPDATE rejestry_sprzedazy SET termin_zaplaty = data_wystawienia + interval '10 days' WHERE numer_faktury = 'TF/1/' || y;
-    PERFORM pg_temp.rej(true, 44, m2, 9, 'K2804', 'TF/2/' || y, '[{"nazwa": "Perfumy", "netto": 500, "vat": "23%"}, {"nazwa": "Kosmetyki", "netto": 200, "vat": "8%"}]');
+    PERFORM pg_temp.rej(true, 44, m2, 9, 'K02804', 'TF/2/' || y, '[{"nazwa": "Perfumy", "netto": 500, "vat": "23%"}, {"nazwa": "Kosmetyki", "netto": 200, "vat": "8%"}]');
     UPDATE rejestry_sprzedazy SET termin_zaplaty = NULL WHERE numer_faktury = 'TF/2/' || y;
 
     -- a correction of FS/7 (ALFA, June) that was cancelled in July
-    v := pg_temp.rej(true, 1, 6, 20, 'K0001', 'KFS/2/' || y, '[{"nazwa": "Korekta ceny szkolenia", "netto": -500, "vat": "8%"}]');
+    v := pg_temp.rej(true, 1, 6, 20, 'K00001', 'KFS/2/' || y, '[{"nazwa": "Korekta ceny szkolenia", "netto": -500, "vat": "8%"}]');
     UPDATE rejestry_sprzedazy SET korekta = 'T', transakcja = 'FS/7/' || y,
            id_rejestru_alt_kor = (SELECT id_rejestru_alt FROM rejestry_sprzedazy WHERE numer_faktury = 'FS/7/' || y), id_mpz = 2 WHERE id_rejestru_alt = v;
     INSERT INTO rejestry_sprzedazy_kor (id_rejestru_alt, id_rejestru_alt_korygowany, id_firmy, przyczyna, czy_anulowana, data_modyfikacji, id_modyfikowal)
@@ -158,13 +158,13 @@ SELECT setval(pg_get_serial_sequence('dane_dodatkowe_jpk_zakupy_log', 'ddzl_id')
 INSERT INTO dane_dodatkowe_jpk_dekl_sprzedaz (id_firmy, dsk_rok, dsk_miesiac, dsk_data_sprzedazy, dsk_data_wystawienia, dsk_nr_dokumentu, dsk_id_kontrahenta,
                                               dsk_kwota_netto, dsk_kwota_vat, dsk_uwagi)
 SELECT 1, y, m, make_date(y::int, m::int, 15), make_date(y::int, m::int, 15), v.nr || '/' || y, v.kth, v.n, v.v, v.u
-  FROM (SELECT extract(year from getdate()) y) a, (VALUES (3, 'RF/3', 'K0001', 400.00, 92.00, 'Sprzedaż na rzecz osoby fizycznej - raport fiskalny'),
+  FROM (SELECT extract(year from getdate()) y) a, (VALUES (3, 'RF/3', 'K00001', 400.00, 92.00, 'Sprzedaż na rzecz osoby fizycznej - raport fiskalny'),
                                                          (5, 'RF/5', NULL, 1000.00, 230.00, 'Utarg kasy fiskalnej')) v(m, nr, kth, n, v, u);
 INSERT INTO dane_dodatkowe_jpk (ddj_dskid, ddj_typ_dokumentu, ddj_id_utworzyl)
 SELECT dsk_dskid, 'RO', 2 FROM dane_dodatkowe_jpk_dekl_sprzedaz;
 INSERT INTO dane_dodatkowe_jpk_dekl_zakupy (id_firmy, dzk_rok, dzk_miesiac, dzk_data_wplywu_faktury, dzk_nr_faktury, dzk_id_kontrahenta, dzk_kwota_netto,
                                             dzk_kwota_vat, dzk_data_zakupu_faktury, dzk_uwagi)
-SELECT 1, y, 3, make_date(y::int, 3, 28), 'P/0328/' || y, 'K0005', 150.00, 34.50, make_date(y::int, 3, 25), 'Paragon z NIP za paliwo'
+SELECT 1, y, 3, make_date(y::int, 3, 28), 'P/0328/' || y, 'K00005', 150.00, 34.50, make_date(y::int, 3, 25), 'Paragon z NIP za paliwo'
   FROM (SELECT extract(year from getdate()) y) a;
 INSERT INTO dane_dodatkowe_jpk_zakupy (dzk_dzkid, jpk_dokument_zakupu, id_utworzyl) SELECT dzk_dzkid, 'VAT_RR', 2 FROM dane_dodatkowe_jpk_dekl_zakupy;
 
@@ -198,11 +198,11 @@ DO $$
 DECLARE y int := extract(year from getdate()); d int; k int; rz uuid; v_nr int := 0; r record;
 BEGIN
     -- (doc symbol, month, day, supplier, transaction, kind: D delivery / F invoice, amount, external number)
-    FOR r IN SELECT * FROM (VALUES ('PZ', 4, 2, 'K0005', 'PZ/1', 'D', 4000.00, 'WZ/0402'), ('FZ', 4, 6, 'K0005', 'PZ/1', 'F', 4000.00, 'F/0406/M'),
-                                   ('FZ', 5, 12, 'K0006', 'PZ/2', 'F', 2500.00, 'F/0512/M'),
-                                   ('PZ', 5, 20, 'K0005', 'PZ/3', 'D', 1800.00, 'WZ/0520'),
-                                   ('PZ', 6, 3, 'K0006', 'PZ/4', 'D', 3000.00, 'WZ/0603'), ('FZ', 6, 9, 'K0006', 'PZ/4', 'F', 3150.00, 'F/0609/M'),
-                                   ('PZ', 5, 27, 'K0005', 'PZ/3', 'D', -300.00, 'ZW/0527'))   -- a return of part of PZ/3 (a negative delivery)
+    FOR r IN SELECT * FROM (VALUES ('PZ', 4, 2, 'K00005', 'PZ/1', 'D', 4000.00, 'WZ/0402'), ('FZ', 4, 6, 'K00005', 'PZ/1', 'F', 4000.00, 'F/0406/M'),
+                                   ('FZ', 5, 12, 'K00006', 'PZ/2', 'F', 2500.00, 'F/0512/M'),
+                                   ('PZ', 5, 20, 'K00005', 'PZ/3', 'D', 1800.00, 'WZ/0520'),
+                                   ('PZ', 6, 3, 'K00006', 'PZ/4', 'D', 3000.00, 'WZ/0603'), ('FZ', 6, 9, 'K00006', 'PZ/4', 'F', 3150.00, 'F/0609/M'),
+                                   ('PZ', 5, 27, 'K00005', 'PZ/3', 'D', -300.00, 'ZW/0527'))   -- a return of part of PZ/3 (a negative delivery)
                         v(sym, m, dz, kth, tr, rodzaj, kwota, obcy) LOOP
         v_nr := v_nr + 1;
         INSERT INTO dok_ksieg (id_firmy, id_mpz, id_rok, rok, miesiac, symbol_dokumentu, numer, numer_obcy, data_wystawienia, data_operacji, id_kth_alt, opis, id_utworzyl)

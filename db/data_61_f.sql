@@ -31,8 +31,8 @@ SELECT r.id_firmy, 1, r.id_rozr, r.termin_zaplaty, 2 FROM v61_naleznosci r WHERE
 INSERT INTO windykacje_sprawy (id_sprawy, id_windykacji, id_stanu, data, opis, id_utworzyl)
 SELECT gen_random_uuid(), w.id_windykacji, v.stan, getdate()::date - v.dni, v.opis, 2
   FROM windykacje w JOIN rozrachunki r ON r.id_rozr = w.id_rozr
-  JOIN (VALUES ('K0004', 'FS/', 1, 30, 'Rozmowa z księgową, obiecana zapłata'), ('K0004', 'FS/', 2, 20, 'Wezwanie wysłane pocztą'),
-               ('K0001', 'FS/4/', 1, 10, 'Telefon: zapłata w przyszłym tygodniu')) v(kth, tr, stan, dni, opis)
+  JOIN (VALUES ('K00004', 'FS/', 1, 30, 'Rozmowa z księgową, obiecana zapłata'), ('K00004', 'FS/', 2, 20, 'Wezwanie wysłane pocztą'),
+               ('K00001', 'FS/4/', 1, 10, 'Telefon: zapłata w przyszłym tygodniu')) v(kth, tr, stan, dni, opis)
     ON r.id_kontrahenta = v.kth AND r.transakcja LIKE v.tr || '%';
 
 -- automatic demands on the scheduler's WindykacjaJob trigger: receivables on 200 overdue more than 14 days, a demand mailed to
@@ -43,7 +43,7 @@ SELECT 1, 'Wezwania do zapłaty - odbiorcy krajowi',
 <WindykacjaDluznik xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance" xmlns:xsd="http://www.w3.org/2001/XMLSchema">
   <IdFirmy>1</IdFirmy>
   <IdMpz>0</IdMpz>
-  <ListaKthPomin><Kth><SYNORIX>K0003</SYNORIX></Kth></ListaKthPomin>
+  <ListaKthPomin><Kth><SYNORIX>K00003</SYNORIX></Kth></ListaKthPomin>
   <Konto>200</Konto>
   <KryteriaPrzedawnieniaDni>14</KryteriaPrzedawnieniaDni>
   <KryteriaPrzedawnieniaDniDo>0</KryteriaPrzedawnieniaDniDo>
@@ -78,4 +78,4 @@ SELECT 1, 'Wezwania do zapłaty - odbiorcy krajowi',
 
 -- an Excel import of contractors done earlier
 INSERT INTO import_excel (id_firmy, rodzaj, wierszy, dodanych, zmienionych, dane, id_utworzyl, data_utworzenia)
-VALUES (1, 'KONTRAHENCI', 1, 0, 1, '[{"k1": "K0002", "k2": "BETA", "k3": "BETA Serwis S.A."}]', 2, getdate() - interval '60 days');
+VALUES (1, 'KONTRAHENCI', 1, 0, 1, '[{"k1": "K00002", "k2": "BETA", "k3": "BETA Serwis S.A."}]', 2, getdate() - interval '60 days');

@@ -1,5 +1,5 @@
 -- Example data of issue 68 for company 1 (after db/data_61_f.sql): a second automatic demand configuration, on no scheduler
--- trigger yet: the contractors of the group Handel but for K0003, on account 200, items more than 30 days
+-- trigger yet: the contractors of the group Handel but for K00003, on account 200, items more than 30 days
 -- overdue, a contractor's overdue balance of at least 500
 INSERT INTO wind_automatyczna (id_firmy, wau_nazwa, wau_konfiguracja, wau_id_utworzyl, wau_data_utworzenia)
 VALUES (1, 'Przypomnienia - branża handel',
@@ -8,7 +8,7 @@ VALUES (1, 'Przypomnienia - branża handel',
   <IdFirmy>1</IdFirmy>
   <IdMpz>0</IdMpz>
   <GrupyKth><GrupaKth><IdGrupy>1</IdGrupy></GrupaKth></GrupyKth>
-  <ListaKthPomin><Kth><SYNORIX>K0003</SYNORIX></Kth></ListaKthPomin>
+  <ListaKthPomin><Kth><SYNORIX>K00003</SYNORIX></Kth></ListaKthPomin>
   <Konto>200</Konto>
   <KryteriaPrzedawnienia>PP</KryteriaPrzedawnienia>
   <KryteriaPrzedawnieniaDni>30</KryteriaPrzedawnieniaDni>

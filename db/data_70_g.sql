@@ -18,15 +18,15 @@ ON CONFLICT (nazwa, grupa, id_firmy, id_mpz) DO UPDATE SET wartosc = EXCLUDED.wa
 -- a foreign buyer for the export invoices
 INSERT INTO kontrahenci (id_kth_alt, id_kontrahenta, nazwa_skr, nazwa_pelna_1, nip, euronip, dostawca, odbiorca, email, kraj, miasto, ulica, nr_domu,
                          kod_pocztowy, kth_id_kraju, kth_adres_email, termin_platnosci) VALUES
-    ('c0000000-0000-4000-8000-000000000101', 'K0101', 'EPSILON', 'EPSILON Maschinenbau GmbH', NULL, 'DE811234567', 'N', 'T', 'buchhaltung@epsilon.localhost',
+    ('c0000000-0000-4000-8000-000000000101', 'K00101', 'EPSILON', 'EPSILON Maschinenbau GmbH', NULL, 'DE811234567', 'N', 'T', 'buchhaltung@epsilon.localhost',
      'Niemcy', 'Berlin', 'Friedrichstraße', '120', '10117', 276, 'buchhaltung@epsilon.localhost', 30);
 
 -- eObieg paths (purchase register RZ, document FZ), their stages and cost accounts
 INSERT INTO efakt_sciezki (id_sciezki, id_firmy, nazwa, opis, komentarz, id_rejestru, symbol_dokumentu, ks_konto_wn, id_dostawcy, czy_przelew,
                            widoczne_kolumny, id_mpz_domyslny, efs_eksport_do_excel, id_utworzyl) VALUES
     (1, 1, 'Koszty administracyjne', 'Faktury za materiały biurowe i usługi', 'Akceptuje kierownik administracji', 2, 'FZ', '402', NULL, 'T', 'NETTO,VAT,BRUTTO', 1, true, 2),
-    (2, 1, 'Media', 'Energia, woda, telekomunikacja', NULL, 2, 'FZ', '401', 'K0005', 'T', 'NETTO,BRUTTO', 1, true, 2),
-    (3, 1, 'Licencje IT', 'Oprogramowanie i licencje', 'Rozliczane w walucie', 3, 'FZ', '402', 'K0006', 'N', NULL, 2, false, 1);
+    (2, 1, 'Media', 'Energia, woda, telekomunikacja', NULL, 2, 'FZ', '401', 'K00005', 'T', 'NETTO,BRUTTO', 1, true, 2),
+    (3, 1, 'Licencje IT', 'Oprogramowanie i licencje', 'Rozliczane w walucie', 3, 'FZ', '402', 'K00006', 'N', NULL, 2, false, 1);
 INSERT INTO efakt_sciezki (id_sciezki, id_firmy, nazwa, opis, id_rejestru, symbol_dokumentu, czy_aktywna, id_utworzyl) VALUES
     (4, 1, 'Archiwalna', 'Ścieżka wycofana', 2, 'FZ', 'N', 1);
 SELECT setval('efakt_sciezki_id_sciezki_seq', 4);
@@ -44,15 +44,15 @@ INSERT INTO efakt_sciezki_konta_kosztowe (esk_id_sciezki, esk_konto, esk_opis_ko
     (1, '402', 'Usługi obce'), (1, '401', 'Materiały biurowe'), (2, '401', 'Energia'), (2, '402', 'Telekomunikacja'), (3, '402', 'Licencje');
 
 INSERT INTO efakt_dostawca_odbiorca (id_firmy, id_dostawcy, id_odbiorcy, id_sciezki, automat_kancelaria, wykluczenie, dokumenty, uzytk_dodal, f_samofakturowanie) VALUES
-    (1, 'K0005', NULL, 2, 'T', 'N', 'FV,FK', 'KSIEGOWA', false),
-    (1, 'K0006', NULL, 3, 'N', 'N', 'FV', 'KSIEGOWA', false),
-    (1, 'K0002', NULL, NULL, 'N', 'T', NULL, 'ADMIN', false),
-    (1, NULL, 'K0001', 1, 'N', 'N', 'FV', 'ADMIN', true);
+    (1, 'K00005', NULL, 2, 'T', 'N', 'FV,FK', 'KSIEGOWA', false),
+    (1, 'K00006', NULL, 3, 'N', 'N', 'FV', 'KSIEGOWA', false),
+    (1, 'K00002', NULL, NULL, 'N', 'T', NULL, 'ADMIN', false),
+    (1, NULL, 'K00001', 1, 'N', 'N', 'FV', 'ADMIN', true);
 
 INSERT INTO efakt_akceptacje_wymiany_elektronicznej (id_firmy, id_kontrahenta, od_dnia, do_dnia, apl_nazwa, id_utworzyl) VALUES
-    (1, 'K0001', make_date(extract(year from getdate())::int, 1, 1), NULL, 'obreRen FK', 2),
-    (1, 'K0002', make_date(extract(year from getdate())::int, 2, 1), make_date(extract(year from getdate())::int, 12, 31), 'Portal eFaktur', 2),
-    (1, 'K0003', make_date(extract(year from getdate())::int, 3, 15), NULL, 'obreRen FK', 1);
+    (1, 'K00001', make_date(extract(year from getdate())::int, 1, 1), NULL, 'obreRen FK', 2),
+    (1, 'K00002', make_date(extract(year from getdate())::int, 2, 1), make_date(extract(year from getdate())::int, 12, 31), 'Portal eFaktur', 2),
+    (1, 'K00003', make_date(extract(year from getdate())::int, 3, 15), NULL, 'obreRen FK', 1);
 
 -- registry documents on the paths and their cost split
 INSERT INTO efakt_kancelaria (id_faktury_zakupu, id_firmy, id_mpz, id_mpk, id_sciezki, id_etapu, id_dostawcy, efk_transakcji, data_wystawienia, data_sprzedazy,
@@ -61,10 +61,10 @@ SELECT v.id::uuid, 1, 1, v.mpk, v.sc, (SELECT min(id_etapu) FROM efakt_etapy WHE
        make_date(extract(year from getdate())::int, v.m, 5), make_date(extract(year from getdate())::int, v.m, 5),
        make_date(extract(year from getdate())::int, v.m, 7), make_date(extract(year from getdate())::int, v.m, 19), make_date(extract(year from getdate())::int, v.m, 8),
        v.n, round(v.n * 0.23, 2), v.n + round(v.n * 0.23, 2), v.k
-  FROM (VALUES ('e0000000-0000-4000-8000-000000000001', 1, 2, 'K0005', 'EN/0001/01', 1, 1200.00, 'Energia styczeń'),
-               ('e0000000-0000-4000-8000-000000000002', 2, 2, 'K0005', 'EN/0002/02', 1, 1350.00, 'Energia luty'),
-               ('e0000000-0000-4000-8000-000000000003', 3, 3, 'K0006', 'SIG/2024/77', 3, 4000.00, 'Licencje roczne'),
-               ('e0000000-0000-4000-8000-000000000004', 3, 1, 'K0002', 'BS/15/03', 1, 800.00, 'Serwis drukarek')) v(id, m, sc, kth, nr, mpk, n, k);
+  FROM (VALUES ('e0000000-0000-4000-8000-000000000001', 1, 2, 'K00005', 'EN/0001/01', 1, 1200.00, 'Energia styczeń'),
+               ('e0000000-0000-4000-8000-000000000002', 2, 2, 'K00005', 'EN/0002/02', 1, 1350.00, 'Energia luty'),
+               ('e0000000-0000-4000-8000-000000000003', 3, 3, 'K00006', 'SIG/2024/77', 3, 4000.00, 'Licencje roczne'),
+               ('e0000000-0000-4000-8000-000000000004', 3, 1, 'K00002', 'BS/15/03', 1, 800.00, 'Serwis drukarek')) v(id, m, sc, kth, nr, mpk, n, k);
 INSERT INTO efakt_rozdzielnik (id_faktury_zakupu, lp, nazwa, ilosc, cena, symbol_vat, wartosc_netto, wartosc_vat, konto_netto, konto_vat, konto_kosztu, id_mpk_kosztu, komentarz_kosztow)
 SELECT k.id_faktury_zakupu, x.lp, x.nazwa || ' ' || k.efk_transakcji, 1, round(k.kwota_netto * x.udzial, 2), '23%', round(k.kwota_netto * x.udzial, 2),
        round(k.kwota_vat * x.udzial, 2), '401', '222', x.konto, x.mpk, x.opis
@@ -74,9 +74,9 @@ SELECT k.id_faktury_zakupu, x.lp, x.nazwa || ' ' || k.efk_transakcji, 1, round(k
 -- eArchiwum automation: the energy supplier's archive documents go to the registry on path 2
 INSERT INTO earchiwum_automat_konfig (eak_eakid, eak_id_firmy, eak_id_dostawcy, eak_id_sciezki, eak_automat_kancelaria, eak_dokumenty, eak_id_rodzaju_dokumentu,
                                       eak_data_wystawienia_od, eak_id_utworzyl) VALUES
-    (1, 1, 'K0005', 2, true, 'FV', 'a7000000-0000-4000-8000-000000000004', make_date(extract(year from getdate())::int, 1, 1), 2),
-    (2, 1, 'K0006', 3, false, 'FV', 'a7000000-0000-4000-8000-000000000004', NULL, 2),
-    (3, 1, 'K0002', 1, false, 'FV,FK', NULL, NULL, 1);
+    (1, 1, 'K00005', 2, true, 'FV', 'a7000000-0000-4000-8000-000000000004', make_date(extract(year from getdate())::int, 1, 1), 2),
+    (2, 1, 'K00006', 3, false, 'FV', 'a7000000-0000-4000-8000-000000000004', NULL, 2),
+    (3, 1, 'K00002', 1, false, 'FV,FK', NULL, NULL, 1);
 SELECT setval('earchiwum_automat_konfig_eak_eakid_seq', 3);
 INSERT INTO earchiwum_automat_mpz (eam_eakid, eam_id_mpz, eam_id_firmy) VALUES (1, 1, 1), (1, 2, 1), (2, 1, 1);
 INSERT INTO earchiwum_automat_wykluczone_mpz (eaw_eakid, eaw_id_mpz, eaw_id_firmy) VALUES (3, 2, 1);

@@ -45,7 +45,7 @@ namespace obreRen.NET.Tests
             // the statement's debit is on the ING account's ledger account and the supplier's account, on a WB5 document
             Assert.Equal(1L, System.Convert.ToInt64(Start.Skalar(
                 "SELECT count(*) FROM ksiegowania k JOIN dok_ksieg d ON d.id_dokumentu = k.id_dokumentu WHERE d.symbol_dokumentu = 'WB5' " +
-                "AND k.konto = '201-K0006' AND k.kwota_wn = @k AND k.komentarz = @t", new SqlParameter("@k", kwota), new SqlParameter("@t", tytul))));
+                "AND k.konto = '201-K00006' AND k.kwota_wn = @k AND k.komentarz = @t", new SqlParameter("@k", kwota), new SqlParameter("@t", tytul))));
         }
 
         [Fact]

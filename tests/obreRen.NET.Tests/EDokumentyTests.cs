@@ -70,24 +70,24 @@ namespace obreRen.NET.Tests
             Otworz("obreRen.eObieg.FormDostawcyOdbiorcy", f =>
             {
                 var reguly = Lista(Pole<Control>(f, "ucDostawcyOdbiorcy")).Cast<EFaktDostawcaOdbiorca>().ToList();
-                Assert.Contains(reguly, r => r.Id_Dostawcy == "K0005" && r.Nazwa == "Media" && r.Automat_Kancelaria == "T");
+                Assert.Contains(reguly, r => r.Id_Dostawcy == "K00005" && r.Nazwa == "Media" && r.Automat_Kancelaria == "T");
                 var archiwum = Pole<obreRen.eObieg.UCEArchiwumKonfigLista>(f, "ucEArchiwumKonfigLista");
                 archiwum.OdswiezAutomatKonfigLista();
                 var konfig = Lista(archiwum).Cast<EArchiwumAutomatKonfig>().ToList();
-                Assert.Contains(konfig, k => k.Eak_Id_Dostawcy == "K0005" && k.Dostawca_Nip == "1130040501");
-                var mpz = new EArchiwumKonfigDAL(Parametry(f)).EArchiwumAutomatMPZLista(konfig.First(k => k.Eak_Id_Dostawcy == "K0005").Eak_EakId);
+                Assert.Contains(konfig, k => k.Eak_Id_Dostawcy == "K00005" && k.Dostawca_Nip == "1130040501");
+                var mpz = new EArchiwumKonfigDAL(Parametry(f)).EArchiwumAutomatMPZLista(konfig.First(k => k.Eak_Id_Dostawcy == "K00005").Eak_EakId);
                 Assert.Equal(new[] { "CENTRALA", "ODDZIAL" }, mpz.Select(m => m.Kod).OrderBy(k => k));
 
                 // the edit dialogs: a new rule's recipient is the company's own contractor, a rule's MPZ are read
                 var dodawana = new EFaktDostawcaOdbiorca();
                 using (var edycja = new obreRen.eObieg.FormDostawcyOdbiorcyEdycja())
                     edycja.Konfiguruj(Parametry(f), OperacjaDB.Insert, dodawana);
-                Assert.Equal("K0000", dodawana.Id_Odbiorcy);
+                Assert.Equal("K00000", dodawana.Id_Odbiorcy);
                 using (var edycja = new obreRen.eObieg.FormEArchiwumKonfigEdycja(new EArchiwumKonfigDAL(Parametry(f))))
-                    edycja.Konfiguruj(Parametry(f), OperacjaDB.Update, konfig.First(k => k.Eak_Id_Dostawcy == "K0005"));
+                    edycja.Konfiguruj(Parametry(f), OperacjaDB.Update, konfig.First(k => k.Eak_Id_Dostawcy == "K00005"));
 
                 var dal = new EFakturyDostawcyOdbiorcyDAL(Parametry(f));
-                var nowa = new EFaktDostawcaOdbiorca { Id_Firmy = 1, Id_Dostawcy = "K0003", Id_Sciezki = 1, Automat_Kancelaria = "N", Wykluczenie = "N", Dokumenty = "FZ" };
+                var nowa = new EFaktDostawcaOdbiorca { Id_Firmy = 1, Id_Dostawcy = "K00003", Id_Sciezki = 1, Automat_Kancelaria = "N", Wykluczenie = "N", Dokumenty = "FZ" };
                 dal.DostawcyOdbiorcyZapisz(OperacjaDB.Insert, nowa);
                 Assert.Contains(dal.DostawcyOdbiorcyLista(), r => r.Edo_Id_Wpisu == nowa.Edo_Id_Wpisu && r.Dostawca_Nazwa.StartsWith("GAMMA"));
                 dal.DostawcyOdbiorcyZapisz(OperacjaDB.Delete, nowa);
@@ -102,13 +102,13 @@ namespace obreRen.NET.Tests
             {
                 var uc = Pole<Control>(f, "ucAkceptacjeWymianyElektronicznej1");
                 var lista = Lista(uc).Cast<AkceptacjaWymianyElektronicznej>().ToList();
-                Assert.Equal("ksiegowosc@alfa.localhost", lista.Single(a => a.ID_KONTRAHENTA == "K0001").KEL_ADRES_EMAIL);
+                Assert.Equal("ksiegowosc@alfa.localhost", lista.Single(a => a.ID_KONTRAHENTA == "K00001").KEL_ADRES_EMAIL);
                 var dal = new AkceptacjeWymianyElektronicznejDAL(Parametry(f));
-                var gamma = lista.Single(a => a.ID_KONTRAHENTA == "K0003");
+                var gamma = lista.Single(a => a.ID_KONTRAHENTA == "K00003");
                 var stary = gamma.DO_DNIA;
                 gamma.DO_DNIA = new DateTime(DateTime.Today.Year, 12, 30);
                 dal.ZapiszAkceptacjeWymianyWlektronicznej(OperacjaDB.Update, gamma);
-                Assert.Equal(gamma.DO_DNIA, dal.ZwrocAkceptacjeWymianyElektronicznej().Single(a => a.ID_KONTRAHENTA == "K0003").DO_DNIA);
+                Assert.Equal(gamma.DO_DNIA, dal.ZwrocAkceptacjeWymianyElektronicznej().Single(a => a.ID_KONTRAHENTA == "K00003").DO_DNIA);
                 gamma.DO_DNIA = stary;
                 dal.ZapiszAkceptacjeWymianyWlektronicznej(OperacjaDB.Update, gamma);
             });
@@ -195,7 +195,7 @@ namespace obreRen.NET.Tests
             bramka.eArch_Konfiguruj(Start.Serwer, Start.Baza, "sa", "x", "ADMIN", "x", 1, Tekst("SELECT id_firmy_alt FROM firmy WHERE id_firmy = 1"));
             var plik = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllText(plik, "potwierdzenie");
-            bramka.eArch_OBRERENDokDodaj("a7000000-0000-4000-8000-000000000008", "K0001", "0200", plik, "2025-01-31", out string idDok);
+            bramka.eArch_OBRERENDokDodaj("a7000000-0000-4000-8000-000000000008", "K00001", "0200", plik, "2025-01-31", out string idDok);
             Assert.Contains("a7000000-0000-4000-8000-000000000008", bramka.eArch_OBRERENRodzajeDokLista());
             Assert.Contains(idDok, Archiwum().eArchiwumCOM_OBRERENDokumentyLista(1));              // MPZ 0200, "Status FK" N
             Assert.Contains("LiczbaPlikow=\"1\"", bramka.eArch_OBRERENDokumentyLiczbaPlikow(new List<string> { idDok }));
@@ -278,7 +278,7 @@ namespace obreRen.NET.Tests
                     KursKsieg = 1, KursVat = 1, OdliczenieVat = "T", SYNORIX = dal.ZwrocSYNORIX("1130040501"), NumerKSeF = numerKsef, RodzajRejestru = "RZK",
                     ListaPozycjiRejestru = new List<PozycjaRejestruDTO> { new PozycjaRejestruDTO { Lp = 1, SymbolStawkiVat = "23%", KontoNetto = "401", KwotaNetto = 100m, KontoVat = "222", KwotaVat = 23m } },
                 });
-                Assert.Equal("K0005|100.00|23.00", Tekst("SELECT id_kontrahenta || '|' || kwota_netto || '|' || kwota_vat FROM rejestry_zakupu WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt)));
+                Assert.Equal("K00005|100.00|23.00", Tekst("SELECT id_kontrahenta || '|' || kwota_netto || '|' || kwota_vat FROM rejestry_zakupu WHERE id_rejestru_alt = @a", new SqlParameter("@a", alt)));
             });
         }
 

@@ -53,17 +53,17 @@ namespace obreRen.NET.Tests
                     var plik = dal.ZwrocListe().Single(p => p.Id_Importu == id);
                     Assert.Equal(173.45m, plik.Kwota_Ma);
                     var poz = dal.ZwrocListePozycji(plik.Mt9_Mt9id);
-                    Assert.Equal(new[] { "200-K0005", "240" }, poz.Select(p => p.Konto));
-                    dal.PrzypiszKontrahenta(nieznany, "K0005", "I");
+                    Assert.Equal(new[] { "200-K00005", "240" }, poz.Select(p => p.Konto));
+                    dal.PrzypiszKontrahenta(nieznany, "K00005", "I");
                     var teraz = dal.ZwrocListePozycji(plik.Mt9_Mt9id).Single(p => p.Rachunek == nieznany);
-                    Assert.Equal(("K0005", "200-K0005", "T"), (teraz.Id_Kontrahenta, teraz.Konto, teraz.Zaksiegowany));
+                    Assert.Equal(("K00005", "200-K00005", "T"), (teraz.Id_Kontrahenta, teraz.Konto, teraz.Zaksiegowany));
                     Assert.Equal(173.45m, Convert.ToDecimal(Sql("SELECT sum(k.kwota_wn) FROM ksiegowania k JOIN mt940_pliki f ON f.id_dokumentu = k.id_dokumentu WHERE f.id_importu = @p0 AND k.konto = '130-01'", id)));
                     Assert.Throws<SqlException>(() => dal.ImportujELIXIR(Guid.NewGuid(), elixir.Replace("04102010260000112233445566", "11111111111111111111111111"), "x.txt", "ELX", false));
                 }
                 finally
                 {
                     dal.Wykonaj(OperacjaDB.Delete, id, null, null);
-                    dal.PrzypiszKontrahenta(nieznany, "K0005", "D");
+                    dal.PrzypiszKontrahenta(nieznany, "K00005", "D");
                 }
                 Assert.Equal(0L, Convert.ToInt64(Sql("SELECT count(*) FROM ksiegowania WHERE komentarz LIKE @p0", "%" + nr + "%")));
             });
@@ -80,7 +80,7 @@ namespace obreRen.NET.Tests
             {
                 var p = Parametry(f);
                 var dane = new ImportDanychDAL(p).ZwrocListe(jpk);
-                Assert.Equal(new[] { "200-K0001", "200" }, dane.Naglowek.Select(n => n.Konto));
+                Assert.Equal(new[] { "200-K00001", "200" }, dane.Naglowek.Select(n => n.Konto));
                 Assert.StartsWith("Brak kontrahenta", dane.Naglowek[1].Komunikat);
                 var myjnia = new DataTable();
                 for (int k = 1; k <= 50; k++) myjnia.Columns.Add("K" + k);
@@ -92,7 +92,7 @@ namespace obreRen.NET.Tests
                 dal.RejestrSprzedazyXML(dane.Naglowek[0].RejestrXml, false);
                 try
                 {
-                    Assert.Equal(123m, Convert.ToDecimal(Sql("SELECT r.kwota FROM rozrachunki r WHERE r.transakcja = @p0 AND r.czy_faktura AND r.konto = '200-K0001'", nr)));
+                    Assert.Equal(123m, Convert.ToDecimal(Sql("SELECT r.kwota FROM rozrachunki r WHERE r.transakcja = @p0 AND r.czy_faktura AND r.konto = '200-K00001'", nr)));
                     Assert.Throws<SqlException>(() => dal.RejestrSprzedazyXML(dane.Naglowek[0].RejestrXml, true));   // already in the register
                 }
                 finally { Sql("DELETE FROM rejestry_sprzedazy WHERE numer_faktury = @p0; DELETE FROM dok_ksieg WHERE numer_obcy = @p0", nr); }
@@ -107,7 +107,7 @@ namespace obreRen.NET.Tests
             Otworz("obreRen.FK.ImportDanych.FormImportujFlotex", f =>
             {
                 var dane = new ImportDanychDAL(Parametry(f)).ZwrocListeFlotex(plik);
-                Assert.Equal((135.3m, "201-K0005", (string)null), (dane.Naglowek[0].Kwota.Value, dane.Naglowek[0].Konto, dane.Naglowek[0].Komunikat));
+                Assert.Equal((135.3m, "201-K00005", (string)null), (dane.Naglowek[0].Kwota.Value, dane.Naglowek[0].Konto, dane.Naglowek[0].Komunikat));
                 Assert.Equal(110m, dane.Pozycje.Single(x => x.IdFaktZewn == 1).KwotaNetto);
                 Assert.NotNull(dane.Naglowek[1].Komunikat);
                 new obreRenDAL(Parametry(f)).RejestrZakupuXML(dane.Naglowek[0].RejestrXml, true);
@@ -143,8 +143,8 @@ namespace obreRen.NET.Tests
             {
                 f.GetType().GetMethod("Odswiez").Invoke(f, null);
                 var alerty = ((BindingSource)Pole<object>(f, "bsListaM")).List.Cast<WindykacjaAlertyDTO>().ToList();
-                var delta = alerty.Single(a => a.Synorix == "K0004" && a.LpAlertu == 3);             // 14 days after the demand
-                Assert.Contains(alerty, a => a.Synorix == "K0002" && a.LpAlertu == 2 && a.DniPoTerminiePlatnosci > 14);
+                var delta = alerty.Single(a => a.Synorix == "K00004" && a.LpAlertu == 3);             // 14 days after the demand
+                Assert.Contains(alerty, a => a.Synorix == "K00002" && a.LpAlertu == 2 && a.DniPoTerminiePlatnosci > 14);
                 var dal = new WindykacjaAlertyDAL(Parametry(f));
                 var stan = new WykonajAlert { IdSprawy = Guid.NewGuid(), IdStanu = 3, IdFirmy = 1, IdWindykacji = delta.IdWindykacji, Data = DateTime.Today, Opis = "test" };
                 dal.WykonajAlert(OperacjaDB.Insert, stan);
@@ -179,7 +179,7 @@ namespace obreRen.NET.Tests
             Otworz("obreRen.Raporty.FormWezwanieDoZaplatyNaleznosciPrzedsadowe", f =>
             {
                 var wiersze = new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).Wykonaj(new WezwanieDoZaplatyNPParametry
-                    { NaKiedy = "PRZETERM", DniPrzeterminowania = 30, DataWezwania = DateTime.Today, Konta = "200", Kontrahenci = "K0004", CzyOdsetki = true,
+                    { NaKiedy = "PRZETERM", DniPrzeterminowania = 30, DataWezwania = DateTime.Today, Konta = "200", Kontrahenci = "K00004", CzyOdsetki = true,
                       MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
                 var fs3 = wiersze.Single(w => w.Transakcja == "FS/3/" + Rok);
                 Assert.Equal((24600m, wiersze.Sum(w => w.Do_Zaplaty.Value)), (fs3.Do_Zaplaty.Value, fs3.Saldo_Przeterminowanych.Value));
@@ -212,7 +212,7 @@ namespace obreRen.NET.Tests
                 ((System.Threading.Tasks.Task)fk.GetType().GetMethods().First(m => m.Name == "TriggerJob" && m.GetParameters().Length == 3).Invoke(fk, new[] { klucz, dane, CancellationToken.None })).Wait();
                 Func<long> wezwania = () => Convert.ToInt64(Sql("SELECT count(*) FROM wind_automatyczna_wezwania WHERE data >= @p0", od));
                 for (int i = 0; i < 600 && wezwania() < 4; i++) Thread.Sleep(100);
-                Assert.Equal(new[] { "K0001", "K0002", "K0004", "K0006" }, ((string)Sql("SELECT string_agg(id_kontrahenta, ',' ORDER BY id_kontrahenta) FROM wind_automatyczna_wezwania WHERE data >= @p0", od)).Split(','));
+                Assert.Equal(new[] { "K00001", "K00002", "K00004", "K00006" }, ((string)Sql("SELECT string_agg(id_kontrahenta, ',' ORDER BY id_kontrahenta) FROM wind_automatyczna_wezwania WHERE data >= @p0", od)).Split(','));
                 var listy = Directory.GetFiles(skrzynka).Where(p => File.GetLastWriteTime(p) >= od.AddSeconds(-5)).Select(File.ReadAllText).ToList();
                 Assert.Contains(listy, t => t.Contains("To: biuro@delta.localhost") && t.Contains("JVBERi0"));      // the demand's PDF
                 Assert.Contains(listy, t => t.Contains("To: windykacja@firma.localhost"));                          // the summary
@@ -238,7 +238,7 @@ namespace obreRen.NET.Tests
             try
             {
                 Otworz("obreRen.FK.ModulAWindykacji.FormKonfiguracjeWindykacji", f =>
-                    Assert.Equal(new[] { "K0002", "K0004" }, new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).WykonajDoGen(wauId, out _)
+                    Assert.Equal(new[] { "K00002", "K00004" }, new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).WykonajDoGen(wauId, out _)
                         .Select(w => w.Id_Kontrahenta).Distinct().OrderBy(k => k)));          // not ALFA (Handel) nor SIGMA (Usługi, Pozostałe)
             }
             finally { Sql("DELETE FROM wind_automatyczna WHERE wau_wauid = @p0", wauId); }
@@ -250,7 +250,7 @@ namespace obreRen.NET.Tests
             var temat = "Wezwanie " + Guid.NewGuid().ToString("N");
             // the body FormEdycjaRTF gives (tekstHTML) with the macros put in by "Wstaw"
             var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnieniaDni = 14,
-                ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K0004" } },
+                ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K00004" } },
                 ParEmail = new obreRen.FK.ModulAWindykacji.BOL.ParametryEmail { KthWezwTemat = temat,
                     KthWezwTresc = "<p>Saldo: &lt;$SaldoPrzeterminowanych$&gt; zł<br>&lt;$TabelaRozrachunkow$&gt;</p>" },
                 ZakresWiadomosciMail = new obreRen.FK.ModulAWindykacji.BOL.ZakresWiadomosciMail { WezwaniaDlaKontrahentow = true } });
@@ -328,7 +328,7 @@ namespace obreRen.NET.Tests
                 Assert.Empty(new RaportUOKiK_DAL(Parametry(f)).Wykonaj1K(Rok, false, "N"));
                 var roz = new RapZobowiazaniaINaleznosciRozliczoneUOKiKDAL(Parametry(f)).Wykonaj(new ZobowiazaniaINaleznosciRozliczoneUOKiKParametry
                     { Zobow = "NAL", RodzajDaty = "WYST_ZAP", DataOd = new DateTime(Rok, 1, 1), DataDo = new DateTime(Rok, 12, 31), MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
-                Assert.Equal(22840m, roz.Single(r => r.IdKontrahenta == "K0001").Przedzial_1_30);      // FS/1 1 day, FS/4 9 days, FS/7 3 days late
+                Assert.Equal(22840m, roz.Single(r => r.IdKontrahenta == "K00001").Przedzial_1_30);      // FS/1 1 day, FS/4 9 days, FS/7 3 days late
             });
         }
     }

@@ -30,12 +30,12 @@ namespace obreRen.NET.Tests
                 Assert.Equal("Wybrany kontrahent", kontrahenci.Text);
                 var wybor = Pole<UCKontrahenciWybor>(f, "ucKontrahenciWybor");
                 Assert.True(wybor.Visible);
-                wybor.SYNORIX = "K0001";
+                wybor.SYNORIX = "K00001";
                 Pole<LookUpEdit>(f, "lueNaleznosciZobowiazania").ItemIndex = 1;
                 var parametry = f.GetType().GetMethod("ZwrocParametry", Wszystkie).Invoke(f, null);
-                Assert.Equal("K0001", parametry.GetType().GetProperty("IdKontrahenta").GetValue(parametry));
+                Assert.Equal("K00001", parametry.GetType().GetProperty("IdKontrahenta").GetValue(parametry));
                 Assert.Equal("Z", parametry.GetType().GetProperty("NaleznosciZobowiazania").GetValue(parametry));
-                // K0001 is a customer only: its payables' ageing holds no debt (all suppliers' 201/202 before the DAL sent the contractor)
+                // K00001 is a customer only: its payables' ageing holds no debt (all suppliers' 201/202 before the DAL sent the contractor)
                 var eksport = (IEnumerable<EksportParametry>)((FormRaport)f).UtworzRaport(true);
                 Assert.All(eksport.SelectMany(e => e.Dane.Cast<obreRen.DAL.Raporty.BOL.WiekowanieZNDTO>()), w => Assert.Equal(0m, w.Zadluz_Ogolem ?? 0m));
             });

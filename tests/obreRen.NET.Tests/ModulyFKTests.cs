@@ -244,15 +244,15 @@ namespace obreRen.NET.Tests
                 Assert.Equal(2, dal.ZwrocListeKomentarzy(nok, "O").Count);
                 Assert.Empty(dal.ZwrocListeKomentarzy(nok, "U"));
                 Assert.Equal("Oddział Kraków", dal.ZwrocNazweMpz("ODDZIAL"));
-                Assert.Equal(new[] { "CENTRALA" }, dal.ZwrocPartnerzySalonikiLista("K0001", Rok, 7, "N").Select(s => s.Kod));
-                Assert.Equal(2, dal.ZwrocPartnerzySalonikiLista("K0001", Rok, 4, "N").Count);
+                Assert.Equal(new[] { "CENTRALA" }, dal.ZwrocPartnerzySalonikiLista("K00001", Rok, 7, "N").Select(s => s.Kod));
+                Assert.Equal(2, dal.ZwrocPartnerzySalonikiLista("K00001", Rok, 4, "N").Count);
             }, "@P_MPZ_KOD", "CENTRALA");
         }
 
         [Fact]
         public void Balance_confirmation_prints_the_open_items_and_a_confirmation_is_added()
         {
-            const string Ile = "SELECT count(*) FROM potwierdzenie_sald p JOIN kontrahenci k ON k.kth_kthid = p.psa_kthid WHERE k.id_kontrahenta = 'K0004'";
+            const string Ile = "SELECT count(*) FROM potwierdzenie_sald p JOIN kontrahenci k ON k.kth_kthid = p.psa_kthid WHERE k.id_kontrahenta = 'K00004'";
             long przed = Convert.ToInt64(Start.Skalar(Ile));
             Otworz("obreRen.FP.ModulPS.UC.FormPotwierdzenieSalda", f =>
             {
@@ -261,10 +261,10 @@ namespace obreRen.NET.Tests
                 {
                     Id_Firmy = 1, Id_Mpz = 1, Dzien = new DateTime(Rok, 6, 30), Koniec = "DNIA", Symbol_Waluty = "<>", MpzLista = new List<obreRen.BOL.Slowniki.Mpz>()
                 });
-                var delta = dane.ListTransakcje.Where(t => t.Id_Kth == "K0004").ToList();
+                var delta = dane.ListTransakcje.Where(t => t.Id_Kth == "K00004").ToList();
                 Assert.Equal(24600m + 876.67m - 10000m, delta[0].Suma);
-                Assert.Contains(dane.ListWydrukowane, w => w.ID_KONTRAHENTA == "K0001");
-                var kth = dane.ListDaneKth.Single(k => k.Id_Kth == "K0004");
+                Assert.Contains(dane.ListWydrukowane, w => w.ID_KONTRAHENTA == "K00001");
+                var kth = dane.ListDaneKth.Single(k => k.Id_Kth == "K00004");
                 var ps = new obreRen.DAL.ModulPotwierdzeniaSald.PotwierdzeniaSaldDAL(Parametry(f));
                 // the code of the next confirmation, as the screen's Generuj takes it (NEXT VALUE FOR dbo.SeqKodEAN)
                 string ean = ps.ZwrocEAN13zCK(new RapPotwierdzenieSaldDAL(Parametry(f)).PobierzNastepnyEAN().ToString("D12"));
@@ -356,13 +356,13 @@ namespace obreRen.NET.Tests
         public void Offsets_generation_keeps_to_the_chosen_VAT_registers_and_drops_what_it_no_longer_finds()
         {
             // a sales invoice to SIGMA of the test's own in the sales register RS (SIGMA's penalty KAR/1 is in no register)
-            int dok = Convert.ToInt32(Start.Skalar("SELECT f60_nowy_dokument(1, 1, @rok, 6, 'FS', 'test', make_date(@rok, 6, 1), id_kth_alt) FROM kontrahenci WHERE id_kontrahenta = 'K0006'",
+            int dok = Convert.ToInt32(Start.Skalar("SELECT f60_nowy_dokument(1, 1, @rok, 6, 'FS', 'test', make_date(@rok, 6, 1), id_kth_alt) FROM kontrahenci WHERE id_kontrahenta = 'K00006'",
                 new SqlParameter("@rok", Rok)));
             try
             {
                 Start.Skalar(@"INSERT INTO rejestry_sprzedazy (id_firmy, id_mpz, id_rok, rok, miesiac, id_rejestru_slownik, id_dokumentu, id_kontrahenta, numer_faktury, data_wystawienia)
-                        VALUES (1, 1, 1, @rok, 6, 1, @d, 'K0006', 'T/SIGMA', make_date(@rok, 6, 1));
-                    SELECT f60_nowe_ksiegowanie(@d, '200-K0006', 500, 0, NULL, 'T/SIGMA', 'F', 'test', make_date(@rok, 6, 15), true)",
+                        VALUES (1, 1, 1, @rok, 6, 1, @d, 'K00006', 'T/SIGMA', make_date(@rok, 6, 1));
+                    SELECT f60_nowe_ksiegowanie(@d, '200-K00006', 500, 0, NULL, 'T/SIGMA', 'F', 'test', make_date(@rok, 6, 15), true)",
                     new SqlParameter("@rok", Rok), new SqlParameter("@d", dok));
                 Otworz("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", f =>
                 {
@@ -370,10 +370,10 @@ namespace obreRen.NET.Tests
                     Func<string, string, object> generuj = (wybrane, wykluczone) =>
                     {
                         dal.WygenerujKompensaty(new obreRen.DAL.KompensatyAutomatyczne.WygenerujKompensatyParametry { Rodzaj = "WSZYSTKIE", SymbolWaluty = "PLN",
-                            TerminRodzaj = "WSZYSTKIE", ListaKth = "K0006", WybraneRejestry = wybrane, WykluczoneRejestry = wykluczone, Sporzadzil = "ADMIN",
+                            TerminRodzaj = "WSZYSTKIE", ListaKth = "K00006", WybraneRejestry = wybrane, WykluczoneRejestry = wykluczone, Sporzadzil = "ADMIN",
                             DataDoWydruku = "BRAK_DATY", MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
                         return Start.Skalar(@"SELECT coalesce(string_agg(r.transakcja || ':' || a.koa_kwota_kompensaty, ';' ORDER BY r.transakcja), '') FROM kompensaty_automat a
-                            JOIN rozrachunki r ON r.id_rozr = a.koa_id_rozr WHERE a.koa_id_kontrahenta = 'K0006' AND a.koa_kwota_kompensaty <> 0");
+                            JOIN rozrachunki r ON r.id_rozr = a.koa_id_rozr WHERE a.koa_id_kontrahenta = 'K00006' AND a.koa_kwota_kompensaty <> 0");
                     };
                     // RS and RZ chosen: the invoice against the oldest purchase invoice of SIGMA, the penalty left out
                     Assert.Equal("S/2101/" + Rok + ":500.00;T/SIGMA:500.00", generuj("1,2", ""));
@@ -383,7 +383,7 @@ namespace obreRen.NET.Tests
             }
             finally
             {
-                Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K0006'; DELETE FROM rejestry_sprzedazy WHERE id_dokumentu = @d; DELETE FROM dok_ksieg WHERE id_dokumentu = @d",
+                Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K00006'; DELETE FROM rejestry_sprzedazy WHERE id_dokumentu = @d; DELETE FROM dok_ksieg WHERE id_dokumentu = @d",
                     new SqlParameter("@d", dok));
             }
         }

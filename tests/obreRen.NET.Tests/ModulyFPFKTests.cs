@@ -40,7 +40,7 @@ namespace obreRen.NET.Tests
                 // a new note goes to the session's month
                 Pole<obreRen.Slowniki.UCMiesiace>(uc, "ucMiesiace").Miesiac = DateTime.Today.Month;
                 var nota = new NotaOU_DTO { Id_Symbolu_Noty = Convert.ToInt32(Start.Skalar("SELECT id_symbolu_noty FROM noty_ou_symbole WHERE symbol_noty = 'NUR'")),
-                    Kontrahent_Synorix = "K0002", Kontrahent_Pracownik = "K", Data_Wystawienia = DateTime.Today, Termin_Platnosci = DateTime.Today.AddDays(14),
+                    Kontrahent_Synorix = "K00002", Kontrahent_Pracownik = "K", Data_Wystawienia = DateTime.Today, Termin_Platnosci = DateTime.Today.AddDays(14),
                     Obciazenie_Uznanie = "U", Tresc = "Rabat testowy", Kwota_Brutto = 123, Symbole_Dodatkowe = "", Dostawca_Synorix = "" };
                 Wywolaj(uc, "Wykonaj", OperacjaDB.INSERT, nota);
                 Wywolaj(uc, "Odswiez", OperacjaDB.INSERT, nota);
@@ -54,11 +54,11 @@ namespace obreRen.NET.Tests
             try
             {
                 // the credit note's amount (all the edit form takes) on BETA's receivable account (Ma) and as the net (Wn), no VAT line
-                Assert.Equal("200-K0002:0.00/123.00;700:123.00/0.00", Start.Skalar(
+                Assert.Equal("200-K00002:0.00/123.00;700:123.00/0.00", Start.Skalar(
                     @"SELECT string_agg(k.konto || ':' || k.kwota_wn || '/' || k.kwota_ma, ';' ORDER BY k.lp) FROM ksiegowania k JOIN noty_ou n ON n.id_dokumentu = k.id_dokumentu
                        WHERE n.id_noty_alt = @alt", new SqlParameter("@alt", alt)));
                 Otworz("obreRen.FK.FormObrazDokumentu", f =>
-                    Assert.Contains("<Odbiorca><Kod>K0002</Kod>", f.Controls.OfType<DevExpress.XtraEditors.MemoEdit>().Single().Text), "@P_ID_DOKUMENTU", alt.ToString());
+                    Assert.Contains("<Odbiorca><Kod>K00002</Kod>", f.Controls.OfType<DevExpress.XtraEditors.MemoEdit>().Single().Text), "@P_ID_DOKUMENTU", alt.ToString());
             }
             finally
             {
@@ -118,14 +118,14 @@ namespace obreRen.NET.Tests
                             ListaKth = "", Sporzadzil = "ADMIN", DataDoWydruku = "BRAK_DATY", MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() });
                     obsluga.Odswiez();
                     var bs = Pole<BindingSource>(obsluga, "bsTMain");
-                    bs.Position = bs.List.Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataKontrahenciA>().ToList().FindIndex(k => k.Id_Kontrahenta == "K0006");
+                    bs.Position = bs.List.Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataKontrahenciA>().ToList().FindIndex(k => k.Id_Kontrahenta == "K00006");
                     // SIGMA's penalty (2 000) against the company's oldest invoices of SIGMA
                     Assert.Equal("2 000,00", ((Control)Pole<object>(obsluga, "lcAKwKom")).Text.Replace('\u00a0', ' '));
                     Assert.Equal("2 000,00", ((Control)Pole<object>(obsluga, "lcBKwKom")).Text.Replace('\u00a0', ' '));
                     Wywolaj(obsluga, "sbZatwierdzZaz_Click", null, EventArgs.Empty);
                     var archiwum = Pole<object>(f, "ucKompensatyAutomatyczneEArch");
                     Wywolaj(archiwum, "sbOdswiez_Click", null, EventArgs.Empty);
-                    var k = Lista(archiwum).Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataArchiwum>().Single(a => a.Id_Kontrahenta == "K0006");
+                    var k = Lista(archiwum).Cast<obreRen.DAL.KompensatyAutomatyczne.BOL.KompensataArchiwum>().Single(a => a.Id_Kontrahenta == "K00006");
                     Assert.Equal("kompensaty@sigma.localhost", k.Adres_Email);
                     dok = k.Era_Ksiid;
                     // "Wyślij raport" mails the offset's archived printout; its message box is closed once shown
@@ -137,7 +137,7 @@ namespace obreRen.NET.Tests
                 });
                 var mail = System.IO.Directory.GetFiles(maildir).Except(przed).Select(System.IO.File.ReadAllText).Single(t => t.Contains("kompensaty@sigma.localhost"));
                 Assert.Contains("filename=kompensata.pdf", mail);
-                Assert.Equal("200-K0006:0.00/2000.00;201-K0006:2000.00/0.00", Start.Skalar(
+                Assert.Equal("200-K00006:0.00/2000.00;201-K00006:2000.00/0.00", Start.Skalar(
                     "SELECT string_agg(konto || ':' || wn || '/' || ma, ';' ORDER BY konto) FROM (SELECT konto, sum(kwota_wn) wn, sum(kwota_ma) ma FROM ksiegowania WHERE id_dokumentu = @d GROUP BY konto) s",
                     new SqlParameter("@d", dok)));
                 Assert.Equal(0m, Start.Skalar("SELECT kwota - kwota_rozliczona FROM rozrachunki WHERE transakcja = @t", new SqlParameter("@t", "KAR/1/" + Rok)));

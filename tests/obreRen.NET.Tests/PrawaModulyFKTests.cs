@@ -223,14 +223,14 @@ namespace obreRen.NET.Tests
         {
             Otworz("obreRen.eObieg.FormAkceptacjeWymianyElektronicznej", f =>
             {
-                var rekord = new obreRen.eObieg.BOL.AkceptacjaWymianyElektronicznej { ID_KONTRAHENTA = "K0006", OD_DNIA = new DateTime(Rok, 1, 1) };
+                var rekord = new obreRen.eObieg.BOL.AkceptacjaWymianyElektronicznej { ID_KONTRAHENTA = "K00006", OD_DNIA = new DateTime(Rok, 1, 1) };
                 using (var edycja = new obreRen.eObieg.FormAkceptacjeWymianyElektronicznejEdycja())
                 {
                     edycja.Konfiguruj(Parametry(f), OperacjaDB.Insert, rekord);
                     Pole<DevExpress.XtraEditors.DateEdit>(edycja, "deOD_DNIA").EditValue = rekord.OD_DNIA;
                     Wywolaj(edycja, "Zatwierdz");
                 }
-                Assert.Equal(Start.Skalar("SELECT nazwa_skr FROM kontrahenci WHERE id_kontrahenta = 'K0006'"), rekord.NAZWA_SKR);
+                Assert.Equal(Start.Skalar("SELECT nazwa_skr FROM kontrahenci WHERE id_kontrahenta = 'K00006'"), rekord.NAZWA_SKR);
             });
         }
 

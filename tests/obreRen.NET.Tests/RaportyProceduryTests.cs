@@ -88,8 +88,8 @@ namespace obreRen.NET.Tests
                     Pole<DateEdit>(f, "deOkresDo").DateTime = new DateTime(Rok, 12, 31);
                 }, false,
                 "@P_ANALIZA_OBROTY", "1").Cast<AnalizaZadluzenWgTerminowPlatnosciKontrahentamiDTO>();
-            Assert.Equal(Sql("SELECT sum(kwota_wn) FROM ksiegowania WHERE id_firmy = 1 AND konto = '200-K0001' AND id_mpz = 1"),
-                wiersze.Single(w => w.IdKontrahenta == "K0001").Obroty_Wn.Value);
+            Assert.Equal(Sql("SELECT sum(kwota_wn) FROM ksiegowania WHERE id_firmy = 1 AND konto = '200-K00001' AND id_mpz = 1"),
+                wiersze.Single(w => w.IdKontrahenta == "K00001").Obroty_Wn.Value);
         }
 
         [Fact]

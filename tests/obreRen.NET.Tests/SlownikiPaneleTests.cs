@@ -92,7 +92,7 @@ namespace obreRen.NET.Tests
         {
             Ekran("obreRen.Slowniki.FormSPracownicy", f =>
             {
-                Assert.Equal("P0001", ((SPracownik)Wiersze(f, "ucSPracownicy")[0]).Id_Kontrahenta);
+                Assert.Equal("P00001", ((SPracownik)Wiersze(f, "ucSPracownicy")[0]).Id_Kontrahenta);
                 Assert.Equal("91102010260000120200998877", ((SRachunkiKth)Wiersze(f, "ucSRachunkiKth").Cast<SRachunkiKth>().Single()).Rachunek_Numer);
                 Assert.Equal(new object[] { "Siedziba", "Korespondencyjny" }, Pole(Wiersze(f, "ucSPracownikAdresy"), "Typ_Adresu"));
             });
@@ -103,7 +103,7 @@ namespace obreRen.NET.Tests
         {
             Ekran("obreRen.Slowniki.FormSKontrahenciRachunkiBankowe", f =>
             {
-                Kontrolka<Control>(f, "edbSYNORIX").Text = "K0001";
+                Kontrolka<Control>(f, "edbSYNORIX").Text = "K00001";
                 Kontrolka<Button>(f, "btnWyswietl").PerformClick();
                 Assert.Contains("11114020040000300212345678", Pole(Wiersze(f, "ucSKontrahenciZ3RachunkiBankowe"), "Rachunek_Numer"));
             });
@@ -126,7 +126,7 @@ namespace obreRen.NET.Tests
             {
                 Kontrolka<Control>(f, "teTransakcja").Text = "FS/1/";
                 Kontrolka<Button>(f, "sbFiltruj").PerformClick();
-                Assert.Equal(new object[] { "K0001" }, Pole(Wiersze(f), "Id_Kontrahenta").Distinct());
+                Assert.Equal(new object[] { "K00001" }, Pole(Wiersze(f), "Id_Kontrahenta").Distinct());
             });
         }
 

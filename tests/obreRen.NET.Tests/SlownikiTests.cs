@@ -226,17 +226,17 @@ namespace obreRen.NET.Tests
             {
                 Kontrolka<Control>(f, "edbNazwaSkrocona").Text = "BETA";
                 Kontrolka<Button>(f, "btnWyswietl").PerformClick();
-                Assert.Equal("K0002", ((Kontrahent)Wiersze(f)[0]).IdKontrahenta);
+                Assert.Equal("K00002", ((Kontrahent)Wiersze(f)[0]).IdKontrahenta);
                 f.DialogResult = DialogResult.OK;
             });
-            Assert.Equal("200-K0002", Parametr(xml, "Konto"));
+            Assert.Equal("200-K00002", Parametr(xml, "Konto"));
         }
 
         [Fact]
         public void Account_picker_asks_for_the_employee_of_an_account_kept_by_employee()
         {
             var xml = WeWyOkna("_KontaService.FnWyszukajKonto2", Wybierz<KontoPK>(k => k.Konto == "234"), Wybierz<Pracownik>(p => p.Nazwisko == "Zieliński"));
-            Assert.Equal("234-P0003", Parametr(xml, "Konto"));
+            Assert.Equal("234-P00003", Parametr(xml, "Konto"));
             Assert.Equal("Pozostałe rozrachunki z pracownikami - ZIELINSKI P", Parametr(xml, "NazwaKonta"));
         }
 
@@ -246,11 +246,11 @@ namespace obreRen.NET.Tests
             var dal = new KontaDAL(Parametry());
             dal.WybierzKonto("200", out var rz, out var pk, out var id, out var maska, out var analityka, out var kth);
             Assert.Equal(("200", "*****", false), (pk, maska, analityka));
-            dal.WybierzKonto("200-K0002", out rz, out pk, out id, out maska, out analityka, out kth);
-            Assert.Equal(("200-K0002", true, "K0002"), (rz, analityka, kth));
+            dal.WybierzKonto("200-K00002", out rz, out pk, out id, out maska, out analityka, out kth);
+            Assert.Equal(("200-K00002", true, "K00002"), (rz, analityka, kth));
             dal.WybierzKonto("200-X9999", out rz, out pk, out id, out maska, out analityka, out kth);
             Assert.False(analityka);
-            dal.DodajKonto(id, "200-K0002", out var idKonta, out var nazwa);
+            dal.DodajKonto(id, "200-K00002", out var idKonta, out var nazwa);
             Assert.Equal("Rozrachunki z odbiorcami - BETA", nazwa);
         }
 
@@ -308,9 +308,9 @@ namespace obreRen.NET.Tests
         [Fact]
         public void Contractor_account_picker_returns_the_main_account_first()
         {
-            var xml = WeWy("obreRen.Slowniki.FormSRachunkiBankoweKthWybor", Start.Xml("@P_ID_KONTRAHENTA", "K0001"), f =>
+            var xml = WeWy("obreRen.Slowniki.FormSRachunkiBankoweKthWybor", Start.Xml("@P_ID_KONTRAHENTA", "K00001"), f =>
             {
-                Assert.Equal(Convert.ToInt32(Start.Skalar("SELECT count(*) FROM rachunki_kth r JOIN kontrahenci k USING (id_kth_alt) WHERE k.id_kontrahenta = 'K0001'")), Wiersze(f).Count);
+                Assert.Equal(Convert.ToInt32(Start.Skalar("SELECT count(*) FROM rachunki_kth r JOIN kontrahenci k USING (id_kth_alt) WHERE k.id_kontrahenta = 'K00001'")), Wiersze(f).Count);
                 Kontrolka<Button>(f, "btnPrzegladaj").PerformClick();
             });
             Assert.Equal("11114020040000300212345678", Start.Skalar("SELECT rachunek_numer FROM rachunki_kth WHERE id_konta = @id",
@@ -324,8 +324,8 @@ namespace obreRen.NET.Tests
         public void Contractors_employees_and_groups_filter_by_what_they_get()
         {
             var p = Parametry();
-            Assert.Equal(new[] { "K0002" }, new KontrahenciDAL(p).KontrahentLista("", "", "serwis", "").Select(k => k.IdKontrahenta));
-            Assert.Equal(new[] { "P0003" }, new PracownicyDAL(p).PracownikLista("", "ZIEL", "", "", "").Select(k => k.IdKontrahenta));
+            Assert.Equal(new[] { "K00002" }, new KontrahenciDAL(p).KontrahentLista("", "", "serwis", "").Select(k => k.IdKontrahenta));
+            Assert.Equal(new[] { "P00003" }, new PracownicyDAL(p).PracownikLista("", "ZIEL", "", "", "").Select(k => k.IdKontrahenta));
             Assert.All(new GrupyKthDAL(p).GrupaKthLista(2, null), g => Assert.Equal(2, g.IdGrupy));
             Assert.Equal("Usługi", new GrupyKthDAL(p).GrupaKthRekord(2).Opis);
         }
