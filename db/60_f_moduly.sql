@@ -242,7 +242,7 @@ BEGIN
     RETURN v_id;
 END $$;
 
--- a posting of a document (konto 'SSS-Kxxxx': synthetic account SSS, contractor Kxxxx); on a settlement account it makes
+-- a posting of a document (konto 'SSS-Kxxxxx': synthetic account SSS, contractor Kxxxxx); on a settlement account it makes
 -- a settlement item, on an account of other settlements an item of those (with the posting's id as RPO_RPOID)
 CREATE OR REPLACE FUNCTION f60_nowe_ksiegowanie(p_dok integer, p_konto varchar, p_wn numeric, p_ma numeric, p_id_mpk numeric,
     p_transakcja varchar, p_wyroznik varchar, p_komentarz varchar, p_termin timestamp DEFAULT NULL, p_czy_faktura boolean DEFAULT false,

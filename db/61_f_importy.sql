@@ -90,7 +90,7 @@ CREATE OR REPLACE FUNCTION f61_rachunek_firmy(p_id_firmy numeric, p_rachunek tex
     SELECT rf.id_konta FROM rachunki_firmy rf JOIN banki b ON b.id_banku = rf.id_banku JOIN mpz m ON m.id_mpz_alt = rf.id_mpz_alt
      WHERE m.id_firmy = p_id_firmy AND rf.liczba_kontrolna || b.konto || rf.konto = f61_nrb(p_rachunek) AND f61_nrb(p_rachunek) <> '' LIMIT 1 $$;
 
--- a posting on a document; on a settlement account of a contractor ('SSS-Kxxxx') it makes a settlement item, on an account
+-- a posting on a document; on a settlement account of a contractor ('SSS-Kxxxxx') it makes a settlement item, on an account
 -- of other settlements an item of those
 CREATE OR REPLACE FUNCTION f61_ksieguj(p_dok int, p_konto varchar, p_wn numeric, p_ma numeric, p_transakcja varchar, p_komentarz varchar,
     p_data date, p_wyroznik varchar DEFAULT 'Z') RETURNS int LANGUAGE plpgsql AS $$

@@ -84,15 +84,15 @@ SELECT rf.id_konta FROM rachunki_firmy rf JOIN mpz m ON m.id_mpz_alt = rf.id_mpz
  WHERE (p_id_firmy IS NULL OR m.id_firmy = p_id_firmy) AND rf.liczba_kontrolna || b.konto || rf.konto = h81_nrb(p_rachunek)
  LIMIT 1$$;
 
--- a posting on a statement document (as the example ledger books them): a contractor's settlement account ('SSS-Kxxxx')
+-- a posting on a statement document (as the example ledger books them): a contractor's settlement account ('SSS-Kxxxxx')
 -- makes a settlement item; a payment item settles the open item of the same transaction
 CREATE OR REPLACE FUNCTION h81_ksieguj(p_dok int, p_konto varchar, p_wn numeric, p_ma numeric, p_transakcja varchar, p_komentarz varchar,
     p_data timestamp) RETURNS int LANGUAGE plpgsql AS $$
 DECLARE d dok_ksieg; pk plan_kont; v_kth varchar; v_id_konta int; v_id int; v_lp int; v_rozr int; o rozrachunki; v_kwota numeric;
 BEGIN
     SELECT * INTO d FROM dok_ksieg WHERE id_dokumentu = p_dok;
-    v_kth := CASE WHEN p_konto LIKE '%-K____' THEN right(p_konto, 5) END;
-    SELECT * INTO pk FROM plan_kont WHERE id_rok = d.id_rok AND konto = CASE WHEN v_kth IS NULL THEN p_konto ELSE left(p_konto, length(p_konto) - 6) END;
+    v_kth := CASE WHEN p_konto ~ '-K[0-9]+$' THEN substring(p_konto from '-(K[0-9]+)$') END;
+    SELECT * INTO pk FROM plan_kont WHERE id_rok = d.id_rok AND konto = CASE WHEN v_kth IS NULL THEN p_konto ELSE left(p_konto, length(p_konto) - length(v_kth) - 1) END;
     IF pk.id_konta IS NULL THEN RAISE EXCEPTION 'Brak konta % w planie kont', p_konto; END IF;
     INSERT INTO konta (id_firmy, id_rok, konto, id_konta_pk, subkonto, id_kontrahenta, nazwa)
     VALUES (d.id_firmy, d.id_rok, p_konto, pk.id_konta, v_kth, v_kth,

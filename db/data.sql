@@ -214,7 +214,7 @@ BEGIN
     RETURN v_id;
 END $$;
 
--- a posting (konto 'SSS-Kxxxx' = synthetic account SSS, contractor Kxxxx); a posting on a settlement account makes a
+-- a posting (konto 'SSS-Kxxxxx' = synthetic account SSS, contractor Kxxxxx); a posting on a settlement account makes a
 -- settlement item, one on an account of other settlements an item of those
 CREATE FUNCTION pg_temp.ks(p_dok int, p_konto varchar, p_wn numeric, p_ma numeric, p_mpk varchar DEFAULT NULL, p_transakcja varchar DEFAULT NULL,
     p_wyroznik varchar DEFAULT NULL, p_komentarz varchar DEFAULT NULL, p_termin_dni int DEFAULT NULL, p_waluta numeric DEFAULT 0,
@@ -222,8 +222,8 @@ CREATE FUNCTION pg_temp.ks(p_dok int, p_konto varchar, p_wn numeric, p_ma numeri
 DECLARE d dok_ksieg; pk plan_kont; v_kth varchar; v_id_konta int; v_id int; v_lp int; v_mpk numeric; v_termin timestamp;
 BEGIN
     SELECT * INTO d FROM dok_ksieg WHERE id_dokumentu = p_dok;
-    v_kth := CASE WHEN p_konto LIKE '%-K____' THEN right(p_konto, 5) END;
-    SELECT * INTO pk FROM plan_kont WHERE id_rok = 1 AND konto = CASE WHEN v_kth IS NULL THEN p_konto ELSE left(p_konto, length(p_konto) - 6) END;
+    v_kth := CASE WHEN p_konto ~ '-K[0-9]+$' THEN substring(p_konto from '-(K[0-9]+)$') END;
+    SELECT * INTO pk FROM plan_kont WHERE id_rok = 1 AND konto = CASE WHEN v_kth IS NULL THEN p_konto ELSE left(p_konto, length(p_konto) - length(v_kth) - 1) END;
     IF pk.id_konta IS NULL THEN RAISE EXCEPTION 'no account %', p_konto; END IF;
     INSERT INTO konta (id_firmy, id_rok, konto, id_konta_pk, subkonto, id_kontrahenta, nazwa)
     VALUES (1, 1, p_konto, pk.id_konta, v_kth, v_kth,
