@@ -1032,7 +1032,7 @@ ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS konto_podatek_akcyzowy_wn va
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS konto_podatek_akcyzowy_ma varchar(25);
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS konto_koszty_manipul_wn varchar(25);
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS konto_koszty_manipul_ma varchar(25);
-ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS podpowiedz_data_wplywu varchar(20) NOT NULL DEFAULT 'N';
+ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS podpowiedz_data_wplywu varchar(20) NOT NULL DEFAULT 'WYSTAWIENIA';
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS zmiana_mpk varchar(1) NOT NULL DEFAULT 'N';
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS zmiana_platnosc varchar(1) NOT NULL DEFAULT 'N';
 ALTER TABLE s_rejestru_vat ADD COLUMN IF NOT EXISTS zmiana_odliczenie varchar(1) NOT NULL DEFAULT 'N';

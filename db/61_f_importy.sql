@@ -1156,7 +1156,7 @@ BEGIN
            NULL::uuid AS "IdPozycji", v.id_vat AS "IdVat", NULL::uuid AS "IdPozaRej", p.stawka AS "SymbolStawkiVat", m.kod AS "MpkNetto",
            f61_konto_stawki(rj.id_rejestru, p.stawka, false) AS "KontoNetto", p.netto AS "KwotaNetto", 0::numeric AS "WalutaNetto", p.nazwa AS "KomentarzNetto",
            NULL::varchar AS "MpkVat", f61_konto_stawki(rj.id_rejestru, p.stawka, true) AS "KontoVat", p.vat AS "KwotaVat", 0::numeric AS "WalutaVat",
-           NULL::varchar AS "KomentarzVat", rj.odliczenie_vat AS "TypOdliczeniaVat", 'N'::varchar AS "SrodkiTrwale", 'N'::varchar AS "Wyposazenie",
+           NULL::varchar AS "KomentarzVat", 'T'::varchar AS "TypOdliczeniaVat", 'N'::varchar AS "SrodkiTrwale", 'N'::varchar AS "Wyposazenie",
            p_miesiac::int AS "MiesiacOdliczenia", p_rok::int AS "RokOdliczenia", 'N'::varchar AS "RodzajPozycjiRejestru", 'N'::varchar AS "VatRozliczaNabywca",
            rj.id_mpk AS "IdMpkNetto", NULL::numeric AS "IdMpkVat", NULL::int AS "IdKontaNetto", NULL::int AS "IdKontaVat", NULL::varchar AS "RozniceKursoweVatStrona",
            NULL::uuid AS "IdPozFakturyWew", false AS "Niskowartosciowy", 'T'::varchar AS "TowarUsluga", NULL::int AS "LpZrodla", NULL::varchar AS "CoKontoKosztu",
@@ -1218,7 +1218,7 @@ BEGIN
                                      numer_faktury, rzk_transakcji, data_wystawienia, data_wplywu, data_zakupu, termin_zaplaty, miesiac_odliczenia, rok_odliczenia,
                                      kwota_netto, kwota_vat, kwota_brutto, odliczenie_vat, komentarz)
         VALUES (v_firma, v_mpz, v_rok.id_rok, v_rok.rok, v_mies, rj.id_rejestru, v_dok, k.id_kth_alt, k.id_kontrahenta, rj.id_mpk, v_numer, v_numer,
-                v_data, v_data, v_sprz, v_termin, v_mies, v_rok.rok, v_netto, v_vat, v_netto + v_vat, rj.odliczenie_vat, v_kom)
+                v_data, v_data, v_sprz, v_termin, v_mies, v_rok.rok, v_netto, v_vat, v_netto + v_vat, DEFAULT, v_kom)
         RETURNING id_rejestru_alt INTO v_alt;
     END IF;
     FOREACH p IN ARRAY xpath('/Rejestr/Pozycja', p_xml) LOOP
@@ -1237,7 +1237,7 @@ BEGIN
                                                  typ_odliczenia_vat, towar_usluga)
             VALUES (v_alt, v_lp, (SELECT id_vat FROM s_vat WHERE id_firmy = v_firma AND symbol = (xpath('/Pozycja/@Stawka', p))[1]::text),
                     (xpath('/Pozycja/@Stawka', p))[1]::text, (xpath('/Pozycja/@KontoNetto', p))[1]::text, (xpath('/Pozycja/@Netto', p))[1]::text::numeric,
-                    rj.id_mpk, (xpath('/Pozycja/@KontoVat', p))[1]::text, (xpath('/Pozycja/@Vat', p))[1]::text::numeric, rj.odliczenie_vat, 'T');
+                    rj.id_mpk, (xpath('/Pozycja/@KontoVat', p))[1]::text, (xpath('/Pozycja/@Vat', p))[1]::text::numeric, DEFAULT, 'T');
             PERFORM f61_ksieguj(v_dok, (xpath('/Pozycja/@KontoNetto', p))[1]::text, (xpath('/Pozycja/@Netto', p))[1]::text::numeric, 0, NULL, v_kom, v_data);
             IF (xpath('/Pozycja/@Vat', p))[1]::text::numeric <> 0 THEN
                 PERFORM f61_ksieguj(v_dok, (xpath('/Pozycja/@KontoVat', p))[1]::text, (xpath('/Pozycja/@Vat', p))[1]::text::numeric, 0, NULL, v_kom, v_data);

@@ -91,7 +91,7 @@ SELECT w, getdate()::date - d, r, r - 0.05, r + 0.05, r, 'PKO/' || to_char(getda
 -- the settings of the example registers beyond the base columns
 UPDATE s_rejestru_vat SET konto_tytuly = '401', zmiana_mpk = 'T', zmiana_platnosc = 'T', czy_analityka_zapisow = 'T', f_towary = true, f_uslugi = true
  WHERE id_firmy = 1 AND symbol IN ('RZ', 'RZW');
-UPDATE s_rejestru_vat SET podpowiedz_data_wplywu = 'T', czy_zaliczki = 'T' WHERE id_firmy = 1 AND symbol = 'RS';
+UPDATE s_rejestru_vat SET podpowiedz_data_wplywu = 'DOSTAWY', czy_zaliczki = 'T' WHERE id_firmy = 1 AND symbol = 'RS';
 
 -- value lists of the dictionaries' screens
 INSERT INTO slownik (grupa, wartosc, nazwa, opis, sort) VALUES

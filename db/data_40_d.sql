@@ -25,6 +25,7 @@ INSERT INTO s_rejestru_vat (id_rejestru, id_firmy, symbol, nazwa, rodzaj, konto,
     (42, 1, 'IMP', 'Import towarów', 'I', '202', '222', 30, 'FZ', 1),
     (43, 1, 'FWK', 'Faktury wewnętrzne krajowe', 'WWK', '200', '221', 0, 'FS', 1),
     (44, 1, 'TXF', 'Sprzedaż tax free', 'TXF', '200', '221', 0, 'FS', 2);
+UPDATE s_rejestru_vat SET odliczenie_vat = 'T' WHERE id_rejestru = 41;   -- WNT's editor lists ODLICZENIE_VAT_RZW (T/N)
 
 -- register entries (header amounts are their positions' sums) in May (m1) and June (m2)
 CREATE FUNCTION pg_temp.rej(p_sprz boolean, p_rejestr numeric, p_miesiac int, p_dzien int, p_kth varchar, p_numer varchar, p_poz jsonb,
