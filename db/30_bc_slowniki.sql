@@ -666,8 +666,8 @@ END $$;
 -- employee's ('$') code for accounts kept by contractor ('KTH') or employee ('PRC')
 CREATE OR REPLACE FUNCTION bc_maska_subkonta(p plan_kont) RETURNS varchar LANGUAGE sql STABLE AS $$
 SELECT CASE WHEN coalesce(trim(p.konto_maska), '') <> '' THEN trim(p.konto_maska)
-            WHEN upper(p.subkonto) = 'KTH' THEN repeat('*', coalesce(nullif(p.dlugosc_subkonta, 0), 5)::int)
-            WHEN upper(p.subkonto) = 'PRC' THEN repeat('$', coalesce(nullif(p.dlugosc_subkonta, 0), 5)::int)
+            WHEN upper(p.subkonto) = 'KTH' THEN repeat('*', coalesce(nullif(p.dlugosc_subkonta, 0), 6)::int)
+            WHEN upper(p.subkonto) = 'PRC' THEN repeat('$', coalesce(nullif(p.dlugosc_subkonta, 0), 6)::int)
             ELSE '' END::varchar $$;
 
 -- resolves a typed account: the longest plan account of the year that is the account or its prefix (PKONTO_PK,

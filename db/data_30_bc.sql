@@ -121,7 +121,7 @@ ON CONFLICT (grupa, wartosc) DO NOTHING;
 -- settlements with employees, kept by employee code (the account picker asks for the employee: 234-P00001)
 INSERT INTO plan_kont (id_konta, id_firmy, id_rok, konto, nazwa, poziom, subkonto, dlugosc_subkonta, f_ksiegowanie_dozwolone, f_rozrachunkowe,
                        f_bilansowe, f_saldo)
-VALUES (2701, 1, 1, '234', 'Pozostałe rozrachunki z pracownikami', 1, 'PRC', 5, 'T', 'N', 'T', 'N');
+VALUES (2701, 1, 1, '234', 'Pozostałe rozrachunki z pracownikami', 1, 'PRC', 6, 'T', 'N', 'T', 'N');
 
 -- the dictionaries of the panels the start opens through their own forms (db/31_bc_slowniki_panele.sql)
 UPDATE mpz SET rodzaj = 'C', czynny_od = make_date(extract(year from getdate())::int - 1, 1, 1) WHERE id_firmy = 1 AND id_mpz = 1;

@@ -245,7 +245,7 @@ namespace obreRen.NET.Tests
         {
             var dal = new KontaDAL(Parametry());
             dal.WybierzKonto("200", out var rz, out var pk, out var id, out var maska, out var analityka, out var kth);
-            Assert.Equal(("200", "*****", false), (pk, maska, analityka));
+            Assert.Equal(("200", "******", false), (pk, maska, analityka));
             dal.WybierzKonto("200-K00002", out rz, out pk, out id, out maska, out analityka, out kth);
             Assert.Equal(("200-K00002", true, "K00002"), (rz, analityka, kth));
             dal.WybierzKonto("200-X9999", out rz, out pk, out id, out maska, out analityka, out kth);
