@@ -37,7 +37,12 @@ namespace obreRen.Slowniki
 
         protected override void Wykonaj(OperacjaEF operacjaEF, object rekord)
         {
-            if (operacjaEF.OperacjaDB == OperacjaDB.Insert) ((Quartz_FkTrigger)rekord).QFT_QFJId = ((Quartz_FkJob)Master).QFJ_QFJId;
+            if (operacjaEF.OperacjaDB == OperacjaDB.Insert)
+            {
+                ((Quartz_FkTrigger)rekord).QFT_QFJId = ((Quartz_FkJob)Master).QFJ_QFJId;
+                // the company the job's run works for (ZWROC_ID_FIRMY_DLA_WYZWALACZA): the one the program runs for
+                ((Quartz_FkTrigger)rekord).QFT_Id_Firmy = ParametryFK.IdFirmy;
+            }
             WykonajEF(operacjaEF, rekord);
         }
     }

@@ -117,6 +117,23 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void A_trigger_added_on_the_screen_works_for_the_company_the_program_runs_for()
+        {
+            Quartz_FkTrigger nowy = null;
+            var komunikaty = new Komunikaty();
+            Ekran("obreRen.Slowniki.FormZadania", komunikaty, f =>
+                Edycja<Quartz_FkTrigger>(Kontrolki(f).OfType<UCHarmonogramWyzwalacze>().Single(), "btnDodaj", komunikaty, t => { nowy = t; t.QFT_Minuta = 44; t.QFT_G_22 = true; }));
+            try
+            {
+                Assert.Equal(1m, Start.Skalar("SELECT qft_id_firmy FROM quartz_fktriggers WHERE qft_qftid = @id", new SqlParameter("@id", nowy.QFT_QFTId)));
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM quartz_fktriggers WHERE qft_qftid = @id", new SqlParameter("@id", nowy.QFT_QFTId));
+            }
+        }
+
+        [Fact]
         public void The_rate_picker_of_an_unknown_currency_answers_that_nothing_was_chosen()
         {
             string wynik = null;

@@ -200,6 +200,8 @@ namespace obreRen.BOL.Harmonogram
 
         public bool? QFT_Tygodnie_Parzyste { get; set; }
 
+        public decimal? QFT_Id_Firmy { get; set; }
+
         /// <summary>
         /// Null unless the day mode is weekdays, so the even-week flag only counts in that mode.
         /// </summary>
