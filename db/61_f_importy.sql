@@ -740,14 +740,14 @@ BEGIN
 END $$;
 
 -- the rows of the demands a configuration makes today (the rule set's XML: IdMpz, ListaKth/ListaKthPomin, GrupyKth/GrupyKthPomin
--- (kth_tree positions), Konto, the days
--- overdue from KryteriaPrzedawnieniaDni to ...DniDo (0: no limit), KryteriumSalda: the least overdue balance of a contractor,
+-- (kth_tree positions), Konto, KryteriaPrzedawnienia: N all unsettled, P overdue, TD falling due within KryteriaPrzedawnieniaDni days,
+-- PP/TP overdue from KryteriaPrzedawnieniaDni to ...DniDo (0: no limit), KryteriumSalda: the least overdue balance of a contractor,
 -- Wyrozniki: the kinds of items); the run is kept as a report (P_ID_RAPORTU) with its rows
 CREATE OR REPLACE PROCEDURE wind_automatyczna_raport(p_wauid integer DEFAULT NULL, p_test boolean DEFAULT NULL, INOUT p_id_raportu integer DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
 LANGUAGE plpgsql AS $$
 DECLARE w wind_automatyczna; x xml; v_mpz numeric[]; v_kth text[]; v_pomin text[]; v_konto text[]; v_od int; v_do int; v_saldo numeric; v_wyr text[];
-    v_odsetki boolean; v_grupy text[]; v_grupy_pomin text[];
+    v_odsetki boolean; v_grupy text[]; v_grupy_pomin text[]; v_kryt text;
 BEGIN
     SELECT * INTO w FROM wind_automatyczna WHERE wau_wauid = p_wauid;
     IF w.wau_wauid IS NULL THEN RAISE EXCEPTION 'Nie ma konfiguracji windykacji %', p_wauid; END IF;
@@ -758,6 +758,7 @@ BEGIN
     v_grupy := (xpath('/*/GrupyKth/GrupaKth/IdGrupy/text()', x))::text[];
     v_grupy_pomin := (xpath('/*/GrupyKthPomin/GrupaKth/IdGrupy/text()', x))::text[];
     v_konto := f60_lista((xpath('/*/Konto/text()', x))[1]::text);
+    v_kryt := (xpath('/*/KryteriaPrzedawnienia/text()', x))[1]::text;
     v_od := coalesce((xpath('/*/KryteriaPrzedawnieniaDni/text()', x))[1]::text::int, 0);
     v_do := coalesce((xpath('/*/KryteriaPrzedawnieniaDniDo/text()', x))[1]::text::int, 0);
     v_saldo := coalesce((xpath('/*/KryteriumSalda/text()', x))[1]::text::numeric, 0);
@@ -768,7 +769,9 @@ BEGIN
     DELETE FROM t61_wezwanie;
     INSERT INTO t61_wezwanie
     SELECT r.* FROM f61_wezwanie(w.id_firmy, v_mpz, getdate()::date, NULL, v_konto, v_kth, v_odsetki) r
-     WHERE r."Dni_Po_Terminie" > v_od AND (v_do = 0 OR r."Dni_Po_Terminie" <= v_do)
+     WHERE CASE v_kryt WHEN 'N' THEN true WHEN 'P' THEN r."Dni_Po_Terminie" > 0
+                       WHEN 'TD' THEN r."Termin_Zaplaty"::date BETWEEN getdate()::date AND getdate()::date + v_od
+                       ELSE r."Dni_Po_Terminie" > v_od AND (v_do = 0 OR r."Dni_Po_Terminie" <= v_do) END
        AND NOT (r."Id_Kontrahenta" = ANY (coalesce(v_pomin, '{}')))
        AND (coalesce(array_length(v_grupy, 1), 0) = 0 OR EXISTS (SELECT 1 FROM kontrahenci k JOIN kth_tree t ON t.id_kth_alt = k.id_kth_alt
                                                                     WHERE k.id_kontrahenta = r."Id_Kontrahenta" AND t.id_poz_drzewo::text = ANY (v_grupy)))
