@@ -630,7 +630,9 @@ namespace obreRen.Raporty.Raporty
                 "Do_Zaplaty|Do zapłaty|n2", "Odsetki||n2");
             var naglowek = UkladProsty.Pasmo<GroupHeaderBand>(this, "GroupHeader1");
             Grupa("Id_Kontrahenta", "Kontrahent");
-            UkladProsty.Dodaj(naglowek, UkladProsty.Etykieta("labAdresKth", "", "[Nazwa_Kth] + NewLine() + [Adres_Pelny_Kth] + NewLine() + 'NIP: ' + [Nip_Kth]"));
+            UkladProsty.Dodaj(naglowek, UkladProsty.Etykieta("labNazwaKth", "", "[Nazwa_Kth]"));
+            UkladProsty.Dodaj(naglowek, UkladProsty.Etykieta("labAdresKth", "", "[Adres_Pelny_Kth]"));
+            UkladProsty.Dodaj(naglowek, UkladProsty.Etykieta("labNipKth", "", "'NIP: ' + [Nip_Kth]"));
             Tekst("NaglowekTekst", naglowek);
             Tekst("TekstNadWezwaniem", naglowek);
             var stopka = UkladProsty.Pasmo<GroupFooterBand>(this, "GroupFooter1");
