@@ -258,7 +258,7 @@ namespace obreRen.NET.Tests
                     {
                         Sql("UPDATE rozrachunki SET termin_zaplaty = getdate()::date + @p1 WHERE transakcja = @p0 AND czy_faktura", "NOK/1/" + Rok, dni);
                         var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnienia = kryterium,
-                            KryteriaPrzedawnieniaDni = kryteriumDni, ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K0003" } } });
+                            KryteriaPrzedawnieniaDni = kryteriumDni, ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K00003" } } });
                         try
                         {
                             Assert.True(bierze == new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).WykonajDoGen(wauId, out _).Any(w => w.Transakcja == "NOK/1/" + Rok),
