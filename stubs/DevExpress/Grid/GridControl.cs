@@ -307,7 +307,7 @@ namespace DevExpress.XtraGrid
             var rows = SelectionMode == DataGridViewSelectionMode.FullRowSelect ? SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index) : SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
             int count = ListCount;
             var result = rows.Distinct().Where(i => i < count).OrderBy(i => i).ToArray();
-            return result.Length == 0 && CurrentCell != null ? new[] { CurrentCell.RowIndex } : result;
+            return result.Length == 0 && CurrentCell != null && !MultiSelect ? new[] { CurrentCell.RowIndex } : result;
         }
         internal void SetRowSelected(int rowHandle, bool selected)
         {
