@@ -447,7 +447,6 @@ namespace DevExpress.XtraGrid
             View.RaiseCellValueChanged(true, row, col, value);
             View.SetRowCellValue(row, col, value);
         }
-        protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); ToggleCell(e.RowIndex, e.ColumnIndex); }
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (e.KeyCode == Keys.Space && CurrentCell != null) ToggleCell(CurrentCell.RowIndex, CurrentCell.ColumnIndex); }
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
@@ -495,7 +494,8 @@ namespace DevExpress.XtraGrid
         bool mouseHandled;
         /// <summary>
         /// Mono moves the bound list to a pressed cell's row first, and its answer to that leaves that row alone selected (a Ctrl+click
-        /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one.
+        /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one. A check editor's cell is
+        /// toggled after the view's MouseDown, unless that marked the press Handled (Mono's CellClick comes before it).
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -505,6 +505,7 @@ namespace DevExpress.XtraGrid
             base.OnMouseDown(e);
             for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex);
             var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled;
+            if (!mouseHandled) ToggleCell(ht.RowIndex, ht.ColumnIndex);
         }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
         protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
