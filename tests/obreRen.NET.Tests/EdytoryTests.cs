@@ -102,6 +102,25 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void A_contractor_unticked_last_in_the_offsets_list_leaves_none_selected()
+        {
+            Start.Skalar("CALL kompensaty_automat_wygeneruj(p_id_firmy => 1, p_rodzaj => 'WSZYSTKIE', p_symbol_waluty => 'PLN', p_lista_kth => 'K0006')");
+            try
+            {
+                Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", Start.XmlOkresu()), f =>
+                {
+                    var obsluga = Pole<Control>(f, "ucKAObsluga");
+                    var grid = Pole<DevExpress.XtraGrid.GridControl>(obsluga, "gcMain");
+                    // ticked, then unticked with Ctrl (the list is MultiSelect): nothing for "Usuń zaznaczone", not the focused row
+                    SiatkaZaznaczenieTests.Kliknij(grid, 0);
+                    SiatkaZaznaczenieTests.Kliknij(grid, 0, ctrl: true);
+                    Assert.Empty(Pole<DevExpress.XtraGrid.Views.Grid.GridView>(obsluga, "gridView1").GetSelectedRows());
+                });
+            }
+            finally { Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K0006'"); }
+        }
+
+        [Fact]
         public void A_date_picked_in_the_calendar_is_shown_in_the_editor()
         {
             Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormAnalizaZadluzenZaOkres", Start.XmlOkresu()), f =>

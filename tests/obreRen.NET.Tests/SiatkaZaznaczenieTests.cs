@@ -27,7 +27,7 @@ namespace obreRen.NET.Tests
             Application.DoEvents();
         }
 
-        static void Kliknij(GridControl grid, int wiersz, bool ctrl = false)
+        internal static void Kliknij(GridControl grid, int wiersz, bool ctrl = false)
         {
             // scrolled to the row first, as a user does, and pressed near its top (the last row lies partly under the scroll bar)
             grid.FirstDisplayedScrollingRowIndex = wiersz;
