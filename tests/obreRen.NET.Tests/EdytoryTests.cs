@@ -104,7 +104,7 @@ namespace obreRen.NET.Tests
         [Fact]
         public void A_contractor_unticked_last_in_the_offsets_list_leaves_none_selected()
         {
-            Start.Skalar("CALL kompensaty_automat_wygeneruj(p_id_firmy => 1, p_rodzaj => 'WSZYSTKIE', p_symbol_waluty => 'PLN', p_lista_kth => 'K0006')");
+            Start.Skalar("CALL kompensaty_automat_wygeneruj(p_id_firmy => 1, p_rodzaj => 'WSZYSTKIE', p_symbol_waluty => 'PLN', p_lista_kth => 'K00006')");
             try
             {
                 Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.KompensatyAutomatyczne.FormKompensatyAutomatyczne", Start.XmlOkresu()), f =>
@@ -117,7 +117,7 @@ namespace obreRen.NET.Tests
                     Assert.Empty(Pole<DevExpress.XtraGrid.Views.Grid.GridView>(obsluga, "gridView1").GetSelectedRows());
                 });
             }
-            finally { Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K0006'"); }
+            finally { Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K00006'"); }
         }
 
         [Fact]
