@@ -6,6 +6,7 @@ using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
@@ -26,7 +27,14 @@ namespace ObslugaEDeklaracji.Tests
             var losowe = new SecureRandom();
             var generator = new RsaKeyPairGenerator();
             generator.Init(new KeyGenerationParameters(losowe, 2048));
-            var klucze = generator.GenerateKeyPair();
+            // Mono's store gives a certificate its key as PKCS#8 with each number zero-padded to the key's width, which the
+            // btls certificate refuses (and leaves the certificate without its private key) when a number is a byte or more
+            // shorter than that, as one key pair in about twenty has: such a pair is drawn again.
+            AsymmetricCipherKeyPair klucze;
+            RsaPrivateCrtKeyParameters k;
+            do
+                k = (RsaPrivateCrtKeyParameters)(klucze = generator.GenerateKeyPair()).Private;
+            while (k.Exponent.BitLength < 2040 || k.DP.BitLength < 1016 || k.DQ.BitLength < 1016 || k.QInv.BitLength < 1016);
             var nazwa = new X509Name("CN=Deklarant Testowy");
             var cert = new X509V3CertificateGenerator();
             cert.SetSerialNumber(BigInteger.ProbablePrime(64, losowe));
@@ -56,10 +64,6 @@ namespace ObslugaEDeklaracji.Tests
                 store.Open(OpenFlags.ReadWrite);
                 store.Add(Cert);
             }
-            // Under Mono, the key objects left over from building the certificate, when finalized while the module
-            // reads the certificate back from the store, now and then leave it without its private key.
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
         }
 
         readonly RSACryptoServiceProvider klucz;
