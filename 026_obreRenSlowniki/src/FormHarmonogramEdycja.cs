@@ -141,7 +141,7 @@ namespace obreRen.Slowniki
             Type cronExpressionType = quartzAssembly.GetType("Quartz.CronExpression");
             dynamic cronExpression = Activator.CreateInstance(cronExpressionType, edbCronExpression.EditValue);
             #endregion
-            List<DateTime> dates = null;
+            List<DateTime> dates = new List<DateTime>();
             while (dtTest <= dtEnd)
             {
                 DateTimeOffset? dtNext = cronExpression.GetTimeAfter(dtTest);
@@ -170,11 +170,6 @@ namespace obreRen.Slowniki
                         harmonogram.OstatniDzienMiesiaca(),
                         harmonogram.TygodnieParzyste()))
                     {
-                        // The result stays null, not empty, when no time passes the filters.
-                        if (dates == null)
-                        {
-                            dates = new List<DateTime>();
-                        }
                         dates.Add(dtNext.Value.LocalDateTime);
                     }
                 }
