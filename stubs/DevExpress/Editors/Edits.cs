@@ -185,7 +185,8 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Writes a value the user gave to the bound member at once: Mono validates no editor whose focus moves between
         /// containers (or that a click does not focus), so a binding that waits for validation would never write it. A value
-        /// the member's type does not take is left unwritten, as validation leaves it.
+        /// the member's type does not take is left unwritten, as validation leaves it. Mono's binding tells no other binding
+        /// of the member about the write (.NET does), so the other bindings of the member on the same manager read it again.
         /// </summary>
         void WriteBindings()
         {
@@ -194,6 +195,10 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || !b.IsBinding) continue;
                 try { b.WriteValue(); } catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException || e is OverflowException) { }
             }
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.IsBinding)
+                    foreach (Binding o in b.BindingManagerBase.Bindings)
+                        if (o != b && o.BindingMemberInfo.BindingField == b.BindingMemberInfo.BindingField) o.ReadValue();
         }
         protected virtual void OnEditValueChanging(ChangingEventArgs e) => EditValueChanging?.Invoke(this, e);
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
