@@ -741,7 +741,7 @@ END $$;
 
 -- the rows of the demands a configuration makes today (the rule set's XML: IdMpz, ListaKth/ListaKthPomin, GrupyKth/GrupyKthPomin
 -- (kth_tree positions), Konto, KryteriaPrzedawnienia: N all unsettled, P overdue, TD falling due within KryteriaPrzedawnieniaDni days,
--- PP/TP overdue from KryteriaPrzedawnieniaDni to ...DniDo (0: no limit), KryteriumSalda: the least overdue balance of a contractor,
+-- PP overdue more than ...Dni days, TP overdue from ...Dni to ...DniDo (0: no limit), KryteriumSalda: the least overdue balance of a contractor,
 -- Wyrozniki: the kinds of items); the run is kept as a report (P_ID_RAPORTU) with its rows
 CREATE OR REPLACE PROCEDURE wind_automatyczna_raport(p_wauid integer DEFAULT NULL, p_test boolean DEFAULT NULL, INOUT p_id_raportu integer DEFAULT NULL,
     INOUT rs1 refcursor DEFAULT NULL, INOUT return_value integer DEFAULT NULL)
@@ -771,6 +771,7 @@ BEGIN
     SELECT r.* FROM f61_wezwanie(w.id_firmy, v_mpz, getdate()::date, NULL, v_konto, v_kth, v_odsetki) r
      WHERE CASE v_kryt WHEN 'N' THEN true WHEN 'P' THEN r."Dni_Po_Terminie" > 0
                        WHEN 'TD' THEN r."Termin_Zaplaty"::date BETWEEN getdate()::date AND getdate()::date + v_od
+                       WHEN 'PP' THEN r."Dni_Po_Terminie" > v_od
                        ELSE r."Dni_Po_Terminie" > v_od AND (v_do = 0 OR r."Dni_Po_Terminie" <= v_do) END
        AND NOT (r."Id_Kontrahenta" = ANY (coalesce(v_pomin, '{}')))
        AND (coalesce(array_length(v_grupy, 1), 0) = 0 OR EXISTS (SELECT 1 FROM kontrahenci k JOIN kth_tree t ON t.id_kth_alt = k.id_kth_alt

@@ -248,21 +248,23 @@ namespace obreRen.NET.Tests
         public void Automatic_demands_take_the_items_of_the_chosen_kind_of_overdue_criterion()
         {
             var termin = Sql("SELECT termin_zaplaty FROM rozrachunki WHERE transakcja = @p0 AND czy_faktura", "NOK/1/" + Rok);
-            // GAMMA's NOK/1 due in 10 days, then due yesterday: the criterion (kind, days) and whether it takes NOK/1
-            var przypadki = new[] { (10, "N", 1, true), (10, "P", 1, false), (10, "TD", 30, true), (10, "TD", 5, false), (-1, "P", 1, true), (-1, "TD", 30, false) };
+            // GAMMA's NOK/1 due in 10 days, then due yesterday, then 10 days ago: the criterion (kind, days, upper days kept from
+            // an earlier TP) and whether it takes NOK/1
+            var przypadki = new[] { (10, "N", 1, 0, true), (10, "P", 1, 0, false), (10, "TD", 30, 0, true), (10, "TD", 5, 0, false), (-1, "P", 1, 0, true),
+                (-1, "TD", 30, 0, false), (-10, "PP", 5, 7, true) };
             try
             {
                 Otworz("obreRen.FK.ModulAWindykacji.FormKonfiguracjeWindykacji", f =>
                 {
-                    foreach (var (dni, kryterium, kryteriumDni, bierze) in przypadki)
+                    foreach (var (dni, kryterium, kryteriumDni, kryteriumDniDo, bierze) in przypadki)
                     {
                         Sql("UPDATE rozrachunki SET termin_zaplaty = getdate()::date + @p1 WHERE transakcja = @p0 AND czy_faktura", "NOK/1/" + Rok, dni);
                         var wauId = Konfiguracja(new obreRen.FK.ModulAWindykacji.BOL.WindykacjaDluznik { IdFirmy = 1, Konto = "200", KryteriaPrzedawnienia = kryterium,
-                            KryteriaPrzedawnieniaDni = kryteriumDni, ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K00003" } } });
+                            KryteriaPrzedawnieniaDni = kryteriumDni, KryteriaPrzedawnieniaDniDo = kryteriumDniDo, ListaKth = new List<obreRen.FK.ModulAWindykacji.BOL.Kth> { new obreRen.FK.ModulAWindykacji.BOL.Kth { SYNORIX = "K00003" } } });
                         try
                         {
                             Assert.True(bierze == new WezwanieDoZaplatyNaleznosciPrzedsadoweDAL(Parametry(f)).WykonajDoGen(wauId, out _).Any(w => w.Transakcja == "NOK/1/" + Rok),
-                                $"{kryterium} {kryteriumDni}, termin za {dni} dni");
+                                $"{kryterium} {kryteriumDni}-{kryteriumDniDo}, termin za {dni} dni");
                         }
                         finally { Sql("DELETE FROM wind_automatyczna WHERE wau_wauid = @p0", wauId); }
                     }
