@@ -644,6 +644,14 @@ namespace obreRen.Raporty.Raporty
     }
     public class RapWezwanieDoZaplatyNaleznosciPrzedsadoweATS : RapWezwanieDoZaplatyNaleznosciPrzedsadowe { }
     public class RapWezwanieDoZaplatyNaleznosciPrzedsadoweV2 : RapWezwanieDoZaplatyNaleznosciPrzedsadowe { }
+    public class RapPotwierdzenieSalda : RaportProsty
+    {
+        public RapPotwierdzenieSalda()
+        {
+            Uklad("", null, "Lp", "Id_Kth", "Transakcja", "Data_Wys||d", "Kwota_Wn||n2", "Kwota_Ma||n2", "Termin_Zap||d", "Komentarz", "Suma||N2", "Opis_A", "Opis_B", "Opis",
+                "Symbol_Waluty");   // Suma: the contractor's balance on each row, not summed
+        }
+    }
     public class RapNotyOdsetkowe : RaportProsty
     {
         public RapNotyOdsetkowe()

@@ -84,7 +84,7 @@ namespace obreRen.FP.ModulPS.UC
 
         private static RaportProsty Raport(List<PotwierdzenieSaldaTransakcjeDTO> pozycje, PotwierdzenieSaldParametry p)
         {
-            var raport = new RaportProsty();
+            var raport = new RapPotwierdzenieSalda();
             raport.WypelnijRaport(pozycje, p);
             return raport;
         }
