@@ -111,10 +111,13 @@ namespace obreRen.NET.Tests
                 {
                     var obsluga = Pole<Control>(f, "ucKAObsluga");
                     var grid = Pole<DevExpress.XtraGrid.GridControl>(obsluga, "gcMain");
+                    var widok = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(obsluga, "gridView1");
+                    // the list just loaded (check box selection): none selected, not the row made current
+                    Assert.Empty(widok.GetSelectedRows());
                     // ticked, then unticked with Ctrl (the list is MultiSelect): nothing for "Usuń zaznaczone", not the focused row
                     SiatkaZaznaczenieTests.Kliknij(grid, 0);
                     SiatkaZaznaczenieTests.Kliknij(grid, 0, ctrl: true);
-                    Assert.Empty(Pole<DevExpress.XtraGrid.Views.Grid.GridView>(obsluga, "gridView1").GetSelectedRows());
+                    Assert.Empty(widok.GetSelectedRows());
                 });
             }
             finally { Start.Skalar("DELETE FROM kompensaty_automat WHERE koa_id_kontrahenta = 'K00006'"); }

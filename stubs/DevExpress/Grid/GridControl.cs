@@ -312,9 +312,27 @@ namespace DevExpress.XtraGrid
         internal void SetRowSelected(int rowHandle, bool selected)
         {
             if (rowHandle < 0 || rowHandle >= Rows.Count) return;
+            userSelects = true;
             if (SelectionMode == DataGridViewSelectionMode.FullRowSelect) Rows[rowHandle].Selected = selected;
             else foreach (DataGridViewCell c in Rows[rowHandle].Cells) c.Selected = selected;
+            userSelects = false;
         }
+        /// <summary>
+        /// With check box selection (CheckBoxRowSelect) a row is selected only by the user's click or the code (SelectRow): Mono selects the row
+        /// it makes current by itself and unselects the others (the first row once a list loads, the next row once the current one is removed,
+        /// a row focused by code or keys); such a move keeps the rows selected before it.
+        /// </summary>
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            if (userSelects || !(mainView is GridView gv && MultiSelect && gv.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect)) base.SetSelectedRowCore(rowIndex, selected);
+            else if (!selected) { if (Rows[rowIndex].Selected) unselected.Add(Rows[rowIndex]); base.SetSelectedRowCore(rowIndex, false); }
+            else { foreach (var r in unselected.Where(r => r.DataGridView == this)) base.SetSelectedRowCore(r.Index, true); unselected.Clear(); }
+        }
+        bool userSelects;
+        /// <summary>The rows Mono unselected since it began to move the current cell (a removed row is unselected before that).</summary>
+        readonly List<DataGridViewRow> unselected = new List<DataGridViewRow>();
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        { unselected.Clear(); return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
         internal GridCell[] GetSelectedCells() => Flushed().SelectedCells.Cast<DataGridViewCell>().OrderBy(c => c.RowIndex).ThenBy(c => c.OwningColumn.DisplayIndex)
             .Select(c => new GridCell(c.RowIndex, c.OwningColumn.Tag as GridColumn)).ToArray();
         internal void SetCellSelected(int rowHandle, GridColumn column, bool selected)
@@ -502,8 +520,9 @@ namespace DevExpress.XtraGrid
             var ht = HitTest(e.X, e.Y);
             var before = MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && (ModifierKeys & Keys.Control) != 0 && ht.Type == DataGridViewHitTestType.Cell
                 ? Rows.Cast<DataGridViewRow>().Select(r => r.Selected).ToArray() : null;
-            base.OnMouseDown(e);
-            for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex);
+            userSelects = true;
+            try { base.OnMouseDown(e); for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex); }
+            finally { userSelects = false; }
             var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled;
             if (!mouseHandled) ToggleCell(ht.RowIndex, ht.ColumnIndex);
         }
