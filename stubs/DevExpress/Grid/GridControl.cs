@@ -513,7 +513,7 @@ namespace DevExpress.XtraGrid
         /// <summary>
         /// Mono moves the bound list to a pressed cell's row first, and its answer to that leaves that row alone selected (a Ctrl+click
         /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one. A check editor's cell is
-        /// toggled after the view's MouseDown, unless that marked the press Handled (Mono's CellClick comes before it).
+        /// toggled by the left button after the view's MouseDown, unless that marked the press Handled (Mono's CellClick comes before it).
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -524,7 +524,7 @@ namespace DevExpress.XtraGrid
             try { base.OnMouseDown(e); for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex); }
             finally { userSelects = false; }
             var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled;
-            if (!mouseHandled) ToggleCell(ht.RowIndex, ht.ColumnIndex);
+            if (!mouseHandled && e.Button == MouseButtons.Left) ToggleCell(ht.RowIndex, ht.ColumnIndex);
         }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
         protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
