@@ -67,7 +67,7 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
-        public void After_Nierozliczone_shortens_the_list_the_screen_sums_the_row_left_selected()
+        public void After_Nierozliczone_drops_the_row_chosen_the_screen_sums_no_row()
         {
             Otworz(f =>
             {
@@ -82,8 +82,8 @@ namespace obreRen.NET.Tests
                 nierozliczone.Checked = true;
                 Application.DoEvents();
                 Assert.True(grid.Rows.Count < wszystkie);
-                Assert.Equal(new[] { grid.Rows.Count - 1 }, widok.GetSelectedRows());
-                Assert.Equal("1", Start.Pole<TextEdit>(f, "teIRZaz").Text);
+                Assert.Empty(widok.GetSelectedRows());
+                Assert.Equal("0", Start.Pole<TextEdit>(f, "teIRZaz").Text);
                 Assert.Equal(Suma(widok, r => r.Kwota_Ma), Start.Pole<TextEdit>(f, "teSumMAZaz").Text);
             });
         }
