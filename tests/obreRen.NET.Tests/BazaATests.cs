@@ -134,8 +134,10 @@ namespace obreRen.NET.Tests
             ((System.Threading.Tasks.Task)typ.GetMethod("Start").Invoke(harmonogram, null)).Wait();
             try
             {
+                var wTabeli = Start.Skalar("SELECT string_agg(qfj_nazwa, ',' ORDER BY qfj_nazwa) FROM quartz_fkjobs j WHERE EXISTS (SELECT 1 FROM quartz_fktriggers t WHERE t.qft_qfjid = j.qfj_qfjid AND t.qft_aktywny)");
+                // The jobs are added one by one after the scheduler starts: wait until every one is there
                 var zadania = new List<string>();
-                for (int i = 0; i < 150 && zadania.Count == 0; i++, Thread.Sleep(100))
+                for (int i = 0; i < 150 && !Equals(wTabeli, string.Join(",", zadania.OrderBy(z => z, StringComparer.Ordinal))); i++, Thread.Sleep(100))
                 {
                     var fk = Pole<object>(harmonogram, "_SchedulerFK");
                     if (fk == null) continue;
@@ -146,7 +148,6 @@ namespace obreRen.NET.Tests
                     t.Wait();
                     zadania = ((IEnumerable)t.GetType().GetProperty("Result").GetValue(t)).Cast<object>().Select(k => (string)jobKey.GetProperty("Name").GetValue(k)).ToList();
                 }
-                var wTabeli = Start.Skalar("SELECT string_agg(qfj_nazwa, ',' ORDER BY qfj_nazwa) FROM quartz_fkjobs j WHERE EXISTS (SELECT 1 FROM quartz_fktriggers t WHERE t.qft_qfjid = j.qfj_qfjid AND t.qft_aktywny)");
                 Assert.Equal(wTabeli, string.Join(",", zadania.OrderBy(z => z, StringComparer.Ordinal)));
                 Assert.Contains("TestJob", zadania);
                 Assert.Equal(1, Ile("SELECT count(*) FROM log_wywolan WHERE procedura = 'obreRen.Harmonogram' AND data >= @od", new SqlParameter("@od", od)));
