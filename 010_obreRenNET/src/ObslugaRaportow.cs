@@ -575,8 +575,9 @@ namespace obreRen.NET
             else
             {
                 // Names not matched above are resolved by type name. A name starting with "Rap" is
-                // used as given. Any other name is prefixed, so "Abc" becomes
-                // "obreRen.Raporty.FormAbc".
+                // passed as given and resolves to the report's window ("RapAbc" to
+                // obreRen.Raporty.FormAbc), or to nothing. Any other name is prefixed, so "Abc"
+                // becomes "obreRen.Raporty.FormAbc".
                 string className = nazwa.StartsWith("Rap") ? nazwa : $"obreRen.Raporty.Form{nazwa}";
                 // Only the report type resolver is used here. Dictionaries also add the resolver
                 // from obreRen.Slowniki.

@@ -93,7 +93,8 @@ namespace obreRen.Raporty.Tests
             var serwis = new TypeResolverService(new Helpers.TypeResolver());
             Assert.Equal(typeof(FormBilansZamkniecia), serwis.ResolveType("obreRen.Raporty.FormBilansZamkniecia"));
             Assert.Equal(typeof(FormEwidencjaFakturExp), serwis.ResolveType("obreRen.Faktury.FormEwidencjaFakturExp"));
-            Assert.Equal(typeof(RapKompensataA), serwis.ResolveType("RapKompensataA"));
+            Assert.Equal(typeof(FormSlPlanKont), serwis.ResolveType("RapSlPlanKont"));
+            Assert.Null(serwis.ResolveType("RapKompensataA"));
             Assert.Null(serwis.ResolveType("obreRen.Slowniki.FormSKursyWalut"));
             Assert.Null(serwis.ResolveType("RapNieMaTakiego"));
         }

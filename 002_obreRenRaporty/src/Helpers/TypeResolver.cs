@@ -6,8 +6,9 @@ namespace obreRen.Raporty.Helpers
 {
     /// <summary>
     /// Resolves the report screens and invoice forms of this assembly: names under obreRen.Raporty.
-    /// and obreRen.Faktury. as given, a bare name starting with "Rap" to the class of that name in
-    /// this assembly; any other name resolves to null.
+    /// and obreRen.Faktury. as given, a bare name starting with "Rap" to the report's window, the
+    /// class of that name with "Form" for "Rap" ("RapSlPlanKont" to FormSlPlanKont); any other name,
+    /// and a report with no window, resolves to null.
     /// </summary>
     public class TypeResolver : ITypeResolver
     {
@@ -16,7 +17,7 @@ namespace obreRen.Raporty.Helpers
             if (name.StartsWith("obreRen.Raporty.") || name.StartsWith("obreRen.Faktury."))
                 return name;
             if (name.StartsWith("Rap"))
-                return typeof(TypeResolver).Assembly.GetTypes().FirstOrDefault(t => t.Name == name)?.FullName;
+                return typeof(TypeResolver).Assembly.GetTypes().FirstOrDefault(t => t.Name == "Form" + name.Substring(3))?.FullName;
             return null;
         }
 
