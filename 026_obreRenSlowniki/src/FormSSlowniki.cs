@@ -200,8 +200,9 @@ namespace obreRen.Slowniki
         public FormSPlanKont()
         {
             Text = "Plan kont";
-            Controls.Add(new UCPlanKont { Name = "ucPlanKont", Dock = DockStyle.Fill });
-            ClientSize = new Size(1000, 600);
+            var ucPlanKont = new UCPlanKont { Name = "ucPlanKont", Dock = DockStyle.Fill };
+            ClientSize = new Size(ucPlanKont.Width, 600);   // as wide as the panel, so that Drukuj clears its buttons on the right
+            Controls.Add(ucPlanKont);
         }
 
         public FormSPlanKont(ParametryCOM parametry) : this() { }
