@@ -567,7 +567,7 @@ namespace obreRen.Slowniki
         private void Odswiez()
         {
             lbDaty.Items.Clear();
-            foreach (var d in _Daty(DateTime.Now, Convert.ToDateTime(dteDo.EditValue).Date.AddDays(1))) lbDaty.Items.Add(d.ToString("yyyy-MM-dd HH:mm"));
+            lbDaty.Items.AddRange(_Daty(DateTime.Now, Convert.ToDateTime(dteDo.EditValue).Date.AddDays(1)).Select(d => d.ToString("yyyy-MM-dd HH:mm")).ToArray());
         }
     }
 
