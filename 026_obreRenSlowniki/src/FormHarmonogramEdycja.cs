@@ -145,7 +145,7 @@ namespace obreRen.Slowniki
             while (dtTest <= dtEnd)
             {
                 DateTimeOffset? dtNext = cronExpression.GetTimeAfter(dtTest);
-                if (dtNext.HasValue)
+                if (dtNext.HasValue && dtNext.Value < dtEnd)
                 {
                     // The cursor advances even when a time is filtered out. Without this the loop
                     // would ask for the same time again forever.
@@ -175,7 +175,8 @@ namespace obreRen.Slowniki
                 }
                 else
                 {
-                    // A null from GetTimeAfter means the expression has no later fire time.
+                    // A null from GetTimeAfter means the expression has no later fire time; a time at or
+                    // past the end (the start of the day after the chosen one) is not listed.
                     break;
                 }
             }
