@@ -493,9 +493,10 @@ namespace DevExpress.XtraGrid
             e.Control.TextChanged += EditorTextChanged;
             View?.RaiseEditor(true);
         }
-        /// <summary>A click on a button cell is the ButtonEdit's ButtonClick (its first button).</summary>
+        /// <summary>A click on a button cell is the ButtonEdit's ButtonClick (its first button). Only the left button toggles a check box cell (Mono's flips it on a click of any button).</summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
+            if (otherButton && Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
             base.OnCellContentClick(e);
             PostCheck();
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit be && Columns[e.ColumnIndex] is DataGridViewButtonColumn)
@@ -509,7 +510,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); View?.RaiseEditor(false); }
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; base.OnDataError(false, e); }
 
-        bool mouseHandled;
+        bool mouseHandled, otherButton;
         /// <summary>
         /// Mono moves the bound list to a pressed cell's row first, and its answer to that leaves that row alone selected (a Ctrl+click
         /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one. A check editor's cell is
@@ -527,7 +528,7 @@ namespace DevExpress.XtraGrid
             if (!mouseHandled && e.Button == MouseButtons.Left) ToggleCell(ht.RowIndex, ht.ColumnIndex);
         }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
-        protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) base.OnMouseClick(e); }
+        protected override void OnMouseClick(MouseEventArgs e) { if (!mouseHandled) { otherButton = e.Button != MouseButtons.Left; base.OnMouseClick(e); otherButton = false; } }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); mainView?.RaiseMouse(false, DXMouseEventArgs.GetMouseArgs(e)); }
         protected override void OnEnter(EventArgs e) { leaving = false; base.OnEnter(e); mainView?.RaiseGotFocus(); }
         protected override void OnLeave(EventArgs e) { leaving = true; base.OnLeave(e); }
