@@ -1028,7 +1028,8 @@ namespace obreRen.NET
             else if (metoda.StartsWith("obreRen.eObieg."))
             {
                 Uruchom(metoda, parametry, mode,
-                    new obreRen.eObieg.Helpers.TypeResolver());
+                    new obreRen.eObieg.Helpers.TypeResolver(),
+                    new obreRen.Slowniki.Helpers.TypeResolver());
             }
             else if (metoda.StartsWith("obreRen.FP."))
             {
@@ -1038,7 +1039,8 @@ namespace obreRen.NET
             else if (metoda.StartsWith("obreRen.Raporty."))
             {
                 Uruchom(metoda, parametry, mode,
-                    new obreRen.Raporty.Helpers.TypeResolver());
+                    new obreRen.Raporty.Helpers.TypeResolver(),
+                    new obreRen.Slowniki.Helpers.TypeResolver());
             }
 
             else if (metoda.ToUpper() == "ApiBankWyciagPobierz".ToUpper())

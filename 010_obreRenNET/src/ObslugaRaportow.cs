@@ -579,9 +579,9 @@ namespace obreRen.NET
                 // obreRen.Raporty.FormAbc), or to nothing. Any other name is prefixed, so "Abc"
                 // becomes "obreRen.Raporty.FormAbc".
                 string className = nazwa.StartsWith("Rap") ? nazwa : $"obreRen.Raporty.Form{nazwa}";
-                // Only the report type resolver is used here. Dictionaries also add the resolver
-                // from obreRen.Slowniki.
-                IWindowService service = new WindowService(ParametryFK, new ITypeResolver[] { new TypeResolver() });
+                // The report type resolver is used here, with the resolver from obreRen.Slowniki
+                // for the dictionaries' pickers.
+                IWindowService service = new WindowService(ParametryFK, new ITypeResolver[] { new TypeResolver(), new obreRen.Slowniki.Helpers.TypeResolver() });
                 service.Show(className, parametryFK);
             }
         }

@@ -42,6 +42,27 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void Postings_listing_account_button_opens_the_chart_picker()
+        {
+            Type wybor = null;
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormZestawienieKsiegowan", Start.XmlOkresu()), f =>
+            {
+                EventHandler idle = null;
+                idle = (s, e) =>
+                {
+                    var okno = Application.OpenForms.Cast<Form>().LastOrDefault(o => o.Visible);
+                    if (okno == null || okno == f) return;
+                    Application.Idle -= idle;
+                    wybor = okno.GetType();
+                    okno.Close();
+                };
+                Application.Idle += idle;
+                Kontrolki(Kontrolki(f).OfType<UCKontaWybor>().Single()).OfType<Button>().Single(b => b.Text == "Konto").PerformClick();
+            });
+            Assert.Equal(typeof(FormPlanKontWybor), wybor);   // not the message "Niepoprawny parametr: obreRen.Slowniki.PlanKontWybor."
+        }
+
+        [Fact]
         public void Users_screen_details_show_the_first_row_on_opening()
         {
             Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.FK.Uzytkownicy.FormMUzytkownicy", Start.Xml("@P_ID_FIRMY", "1")), f =>
