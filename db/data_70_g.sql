@@ -26,9 +26,9 @@ INSERT INTO efakt_sciezki (id_sciezki, id_firmy, nazwa, opis, komentarz, id_reje
                            widoczne_kolumny, id_mpz_domyslny, efs_eksport_do_excel, id_utworzyl) VALUES
     (1, 1, 'Koszty administracyjne', 'Faktury za materiały biurowe i usługi', 'Akceptuje kierownik administracji', 2, 'FZ', '402', NULL, 'T', 'NETTO,VAT,BRUTTO', 1, true, 2),
     (2, 1, 'Media', 'Energia, woda, telekomunikacja', NULL, 2, 'FZ', '401', 'K00005', 'T', 'NETTO,BRUTTO', 1, true, 2),
-    (3, 1, 'Licencje IT', 'Oprogramowanie i licencje', 'Rozliczane w walucie', 3, 'FZ', '402', 'K00006', 'N', NULL, 2, false, 1);
-INSERT INTO efakt_sciezki (id_sciezki, id_firmy, nazwa, opis, id_rejestru, symbol_dokumentu, czy_aktywna, id_utworzyl) VALUES
-    (4, 1, 'Archiwalna', 'Ścieżka wycofana', 2, 'FZ', 'N', 1);
+    (3, 1, 'Licencje IT', 'Oprogramowanie i licencje', 'Rozliczane w walucie', 3, 'FZ', '402', 'K00006', 'N', 'NETTO,BRUTTO,TERMIN', 2, false, 1);
+INSERT INTO efakt_sciezki (id_sciezki, id_firmy, nazwa, opis, id_rejestru, symbol_dokumentu, czy_aktywna, widoczne_kolumny, id_utworzyl) VALUES
+    (4, 1, 'Archiwalna', 'Ścieżka wycofana', 2, 'FZ', 'N', 'BRUTTO', 1);
 SELECT setval('efakt_sciezki_id_sciezki_seq', 4);
 -- the extra columns a path may show in the registry (FormSSciezkiEdycja)
 INSERT INTO slownik (grupa, wartosc, nazwa, opis, sort) VALUES

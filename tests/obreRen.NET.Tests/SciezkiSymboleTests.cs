@@ -1,16 +1,23 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using obreRen.BOL.Slowniki;
 using obreRen.eObieg.BOL;
+using obreRen.Utils;
+using obreRen.Utils.Services;
 using Xunit;
 using static obreRen.NET.Tests.Start;
 
 namespace obreRen.NET.Tests
 {
     /// <summary>
-    /// The e-invoice paths dictionary lists the inactive paths too (to turn one on again), and a symbol picker given a register
-    /// kind offers the symbols of that side's documents (db/30_bc_slowniki.sql rap_s_dokumentow).
+    /// The e-invoice paths dictionary lists the inactive paths too (to turn one on again) and its editor opens the example paths
+    /// with their saved columns ticked, and a symbol picker given a register kind offers the symbols of that side's documents
+    /// (db/30_bc_slowniki.sql rap_s_dokumentow).
     /// </summary>
     public class SciezkiSymboleTests
     {
@@ -22,6 +29,48 @@ namespace obreRen.NET.Tests
                 var sciezki = Pole<BindingSource>(Pole<Control>(f, "ucEFaktSciezkiLista"), "bsLista").List.Cast<EFaktSciezka>();
                 Assert.Contains(sciezki, s => s.Nazwa == "Archiwalna" && s.Czy_Aktywna == "N");
             });
+        }
+
+        class Komunikaty : IDialogService
+        {
+            public readonly List<string> Lista = new List<string>();
+            public void ShowInformation(string text) => Lista.Add(text);
+            public void ShowWarning(string text) => Lista.Add(text);
+            public void ShowError(string text, string details = null) => Lista.Add(text);
+            public bool Confirm(string text, DialogButtons dialogButtons = DialogButtons.YesNo) { Lista.Add(text); return false; }
+        }
+
+        [Fact]
+        public void Edytuj_opens_the_example_paths_with_their_saved_columns_ticked()
+        {
+            var komunikaty = new Komunikaty();
+            var zaznaczone = new Dictionary<string, List<string>>();
+            Ekran(() => Bramka().WykonajMetode("obreRen.eObieg.FormSSciezki", XmlOkresu()), f =>
+            {
+                typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, komunikaty);
+                var lista = Pole<Control>(f, "ucEFaktSciezkiLista");
+                var bs = Pole<BindingSource>(lista, "bsLista");
+                foreach (var nazwa in new[] { "Licencje IT", "Archiwalna" })
+                {
+                    bs.Position = bs.List.Cast<EFaktSciezka>().ToList().FindIndex(s => s.Nazwa == nazwa);
+                    EventHandler idle = null;
+                    idle = (s, e) =>
+                    {
+                        var edycja = Application.OpenForms.OfType<obreRen.eObieg.FormSSciezkiEdycja>().FirstOrDefault(o => o.Visible);
+                        if (edycja == null) return;
+                        Application.Idle -= idle;
+                        zaznaczone[nazwa] = Pole<BindingSource>(edycja, "bsDK").List.Cast<object>().Where(k => (bool)k.GetType().GetProperty("Checked").GetValue(k))
+                            .Select(k => (string)k.GetType().GetProperty("Wartosc").GetValue(k)).ToList();
+                        edycja.DialogResult = DialogResult.Cancel;
+                    };
+                    Application.Idle += idle;
+                    Pole<Button>(lista, "btnEdytuj").PerformClick();
+                    Application.Idle -= idle;
+                }
+            });
+            Assert.Empty(komunikaty.Lista);
+            foreach (var nazwa in new[] { "Licencje IT", "Archiwalna" })
+                Assert.Equal(Skalar("SELECT widoczne_kolumny FROM efakt_sciezki WHERE nazwa = @n", new SqlParameter("@n", nazwa)).ToString().Split(','), zaznaczone[nazwa]);
         }
 
         [Fact]
