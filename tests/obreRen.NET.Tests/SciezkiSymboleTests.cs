@@ -3,12 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using obreRen.BOL.Slowniki;
 using obreRen.eObieg.BOL;
-using obreRen.Utils;
-using obreRen.Utils.Services;
 using Xunit;
 using static obreRen.NET.Tests.Start;
 
@@ -31,23 +28,13 @@ namespace obreRen.NET.Tests
             });
         }
 
-        class Komunikaty : IDialogService
-        {
-            public readonly List<string> Lista = new List<string>();
-            public void ShowInformation(string text) => Lista.Add(text);
-            public void ShowWarning(string text) => Lista.Add(text);
-            public void ShowError(string text, string details = null) => Lista.Add(text);
-            public bool Confirm(string text, DialogButtons dialogButtons = DialogButtons.YesNo) { Lista.Add(text); return false; }
-        }
-
         [Fact]
         public void Edytuj_opens_the_example_paths_with_their_saved_columns_ticked()
         {
-            var komunikaty = new Komunikaty();
+            var komunikaty = new SlownikiRejestryTests.Komunikaty();
             var zaznaczone = new Dictionary<string, List<string>>();
-            Ekran(() => Bramka().WykonajMetode("obreRen.eObieg.FormSSciezki", XmlOkresu()), f =>
+            SlownikiRejestryTests.Ekran("obreRen.eObieg.FormSSciezki", komunikaty, f =>
             {
-                typeof(FormWzorzec).GetField("<MessageBoxService>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, komunikaty);
                 var lista = Pole<Control>(f, "ucEFaktSciezkiLista");
                 var bs = Pole<BindingSource>(lista, "bsLista");
                 foreach (var nazwa in new[] { "Licencje IT", "Archiwalna" })
