@@ -493,10 +493,10 @@ namespace DevExpress.XtraGrid
             e.Control.TextChanged += EditorTextChanged;
             View?.RaiseEditor(true);
         }
-        /// <summary>A click on a button cell is the ButtonEdit's ButtonClick (its first button). Only the left button toggles a check box cell (Mono's flips it on a click of any button).</summary>
+        /// <summary>A click on a button cell is the ButtonEdit's ButtonClick (its first button). Only the left button presses a button cell or toggles a check box cell (Mono's click passes any button to the cell's content).</summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            if (otherButton && Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            if (otherButton && (Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn || Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             base.OnCellContentClick(e);
             PostCheck();
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit be && Columns[e.ColumnIndex] is DataGridViewButtonColumn)
