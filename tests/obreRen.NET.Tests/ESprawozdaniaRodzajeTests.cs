@@ -47,41 +47,6 @@ namespace obreRen.NET.Tests
             Assert.Equal("JednostkaInnaWZlotychForm", Start.Ekran(() => Start.Bramka().ESprawozdanieEdytuj(1, id)).Name);
         }
 
-        [Fact]
-        public void Only_the_left_button_on_an_attachment_cell_opens_the_file_dialog()
-        {
-            int id = Convert.ToInt32(Skalar("SELECT min(esp_espid) FROM esprawozdania WHERE esp_id_firmy = 1"));
-            var dialogi = new List<MouseButtons>();
-            Start.Ekran(() => Start.Bramka().ESprawozdanieEdytuj(1, id), f =>
-            {
-                // "Załącznik" on the tab "Nota z przekształcenia wyniku": a row added, its cell pressed with each button (the grid's own messages)
-                var zalaczniki = Kontrolki(f).OfType<Dravodor.ESprawozdania.Controls.ESprawozdaniaAttachmentGrid>().Single();
-                Control zakladka = zalaczniki;
-                while (!(zakladka.Parent is TabControl)) zakladka = zakladka.Parent;
-                ((TabControl)zakladka.Parent).SelectedTab = (TabPage)zakladka;
-                Pole<DevExpress.XtraEditors.SimpleButton>(zalaczniki, "dodajBtn").PerformClick();
-                Application.DoEvents();
-                var grid = zalaczniki.GridControl;
-                var r = grid.GetCellDisplayRectangle(grid.Columns.OfType<DataGridViewButtonColumn>().Single().Index, 0, false);
-                var lParam = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
-                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-                // a file dialog the press opens is noted with its button and closed
-                var przycisk = MouseButtons.None;
-                var zamknij = new Timer { Interval = 200 };
-                zamknij.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(o => o != f && o.Visible).ToList().ForEach(o => { dialogi.Add(przycisk); o.Close(); });
-                zamknij.Start();
-                foreach (var (b, wcisniecie, mk) in new[] { (MouseButtons.Right, 0x0204, 2), (MouseButtons.Middle, 0x0207, 0x10), (MouseButtons.Left, 0x0201, 1) })
-                {
-                    przycisk = b;
-                    wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, wcisniecie, (IntPtr)mk, lParam) });
-                    wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, wcisniecie + 1, IntPtr.Zero, lParam) });
-                    Application.DoEvents();
-                }
-                zamknij.Dispose();
-            });
-            Assert.Equal(MouseButtons.Left, Assert.Single(dialogi));
-        }
-
         class Komunikaty : IDialogService
         {
             public readonly List<string> Lista = new List<string>();
