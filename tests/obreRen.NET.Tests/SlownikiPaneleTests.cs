@@ -183,6 +183,36 @@ namespace obreRen.NET.Tests
             Ekran("obreRen.eObieg.FormStatusyGM", f => Assert.Equal(new object[] { false, true, false, true }, Pole(Wiersze(f), "ESG_BLOKADA_ZWRACANIA")));
         }
 
+        /// <summary>A double-click on "Blokada zwracania" saves the flipped lock; a second one on the same cell takes it back.</summary>
+        [Fact]
+        public void Gm_status_lock_double_clicked_twice_is_saved_then_taken_back()
+        {
+            const string blokada = "SELECT esg_blokada_zwracania FROM efakt_slownik_statusow_gm WHERE esg_kod = 'ZWR'";
+            Ekran("obreRen.eObieg.FormStatusyGM", f =>
+            {
+                var grid = Kontrolka<DevExpress.XtraGrid.GridControl>(f);
+                var r = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Blokada zwracania").Index, 2, false);
+                var lParam = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
+                var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                // a double-click as the grid gets it: press, release, double-click press, release
+                void DwukrotnieKliknij()
+                {
+                    foreach (var m in new[] { 0x0201, 0x0202, 0x0203, 0x0202 })
+                        wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, m, (IntPtr)(m == 0x0202 ? 0 : 1), lParam) });
+                    Application.DoEvents();
+                }
+                try
+                {
+                    Assert.Equal(false, Skalar(blokada));
+                    DwukrotnieKliknij();
+                    Assert.Equal(true, Skalar(blokada));
+                    DwukrotnieKliknij();
+                    Assert.Equal(false, Skalar(blokada));
+                }
+                finally { Skalar("UPDATE efakt_slownik_statusow_gm SET esg_blokada_zwracania = @b WHERE esg_kod = 'ZWR'", new SqlParameter("@b", false)); }
+            });
+        }
+
         [Fact]
         public void Path_shows_its_details()
         {

@@ -515,16 +515,19 @@ namespace DevExpress.XtraGrid
         /// Mono moves the bound list to a pressed cell's row first, and its answer to that leaves that row alone selected (a Ctrl+click
         /// then switched it off again): a Ctrl+click keeps the rows selected before it and switches the pressed one. A check editor's cell is
         /// toggled by the left button after the view's MouseDown, unless that marked the press Handled (Mono's CellClick comes before it).
+        /// Such a press also leaves no cell editor that Mono opened for it: its value, taken before the view's change, would be written back when the next press ends it.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             var ht = HitTest(e.X, e.Y);
             var before = MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && (ModifierKeys & Keys.Control) != 0 && ht.Type == DataGridViewHitTestType.Cell
                 ? Rows.Cast<DataGridViewRow>().Select(r => r.Selected).ToArray() : null;
+            var edited = IsCurrentCellInEditMode ? CurrentCell : null;
             userSelects = true;
             try { base.OnMouseDown(e); for (int i = 0; before != null && i < before.Length; i++) Rows[i].Selected = before[i] != (i == ht.RowIndex); }
             finally { userSelects = false; }
             var dx = DXMouseEventArgs.GetMouseArgs(e); mainView?.RaiseMouse(true, dx); mouseHandled = dx.Handled;
+            if (mouseHandled && IsCurrentCellInEditMode && CurrentCell != edited) CancelEdit();
             if (!mouseHandled && e.Button == MouseButtons.Left) ToggleCell(ht.RowIndex, ht.ColumnIndex);
         }
         /// <summary>A press the view's MouseDown marked Handled is not acted on by the grid (its check box cell would toggle on the click, under the handler's own change).</summary>
