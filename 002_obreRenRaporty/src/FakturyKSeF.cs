@@ -412,7 +412,7 @@ namespace obreRen.Raporty
                                                                 FakturaXml = faktura, 
                                                                 IdFaktury = rec.Alt_Key_Fak,
                                                                 Rodzajfaktury = rec.Rodzaj_Faktury,
-                                                                TimestampInt = rec.Fsk_Ts_Int,
+                                                                TimestampInt = timestampInt,
                                                                 OdciskPalca = odciskPalca
             };
 
