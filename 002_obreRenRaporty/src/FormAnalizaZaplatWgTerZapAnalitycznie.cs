@@ -68,14 +68,20 @@ namespace obreRen.Raporty
                 PoczKonta = (lueKonta.ItemIndex == 1) ? teKonta.Text : "",
                 Maska = (lueMaskowanie.ItemIndex == 1) ? tbXMaskowanie.Text : "",
                 Sortowanie = (string)lueSortowanie.EditValue,
-                Przedzial_Od = lueZaplaty.ItemIndex == 2 ? (int?)null : int.Parse(teOdDni.Text),
-                Przedzial_Do = lueZaplaty.ItemIndex == 1 ? (int?)int.Parse(teDoDni.Text) : null,
+                Przedzial_Od = lueZaplaty.ItemIndex == 2 ? (int?)null : ParsujDni(teOdDni.Text),
+                Przedzial_Do = lueZaplaty.ItemIndex == 1 ? ParsujDni(teDoDni.Text) : null,
                 IdMpk = "",
                 IdPozDrzewo = lueGrupy.ItemIndex == 0 ? "" : (ucGrupyKthWybor.GrupaKth == null ? "" : ucGrupyKthWybor.GrupaKth.IdPozDrzewoStr()),
                 MpzLista = ucMpzWybor.MpzLista
             };
 
             return wynik;
+        }
+
+        private static int? ParsujDni(string tekst)
+        {
+            int dni;
+            return int.TryParse(tekst, out dni) ? (int?)dni : null;
         }
 
         private string ZwrocOpisZaplaty()
