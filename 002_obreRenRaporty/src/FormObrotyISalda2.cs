@@ -124,7 +124,7 @@ namespace obreRen.Raporty
         {
             // teSalda may hold "." as its decimal point. It is swapped for the current culture's
             // separator so decimal.Parse accepts it, e.g. "1234.56" becomes "1234,56" under a
-            // comma culture. Empty text makes Parse throw.
+            // comma culture. Empty text is taken as 0.
             string Kropka = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
             // In each look-up filter, item index 0 means no filter, and the mask, group or
@@ -143,7 +143,7 @@ namespace obreRen.Raporty
                 Konto = ucKontaWybor.Konto,
                 RodzajKont = (string)lueObroty.EditValue,
                 ZSaldami = (string)lueSalda.EditValue,
-                KwotaWieksza = decimal.Parse(teSalda.Text.Replace(".", Kropka)),
+                KwotaWieksza = String.IsNullOrWhiteSpace(teSalda.Text) ? 0m : decimal.Parse(teSalda.Text.Replace(".", Kropka)),
                 Bilans = (string)lueBilansowe.EditValue,
                 Mpk = (string)lueMPK.EditValue,
                 IdPozDrzewo = lueCzyGrupy.ItemIndex == 0 ? "" : ucGrupyKthWybor.GrupaKth == null ? "" : ucGrupyKthWybor.GrupaKth.IdPozDrzewoStr(),
