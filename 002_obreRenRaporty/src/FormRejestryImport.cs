@@ -67,7 +67,7 @@ namespace obreRen.Raporty
             };
 
             param.ParametryOpis.Add(ucRejestryVat.OpisTekst);
-            param.ParametryOpis.Add("Miesiąc " + Utils.zwrocMiesiac((int)nudMiesiac.Value) + " " + nudRok.Value.ToString());
+            param.ParametryOpis.Add((rbKwartal.Checked ? "Kwartał " + ((int)nudMiesiac.Value).ToString() : "Miesiąc " + Utils.zwrocMiesiac((int)nudMiesiac.Value)) + " " + nudRok.Value.ToString());
 
             System.Collections.Generic.List<RejestryImportDTO> dane = _RaportDAL.Wykonaj(param);
 
