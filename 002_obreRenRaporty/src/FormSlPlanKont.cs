@@ -45,7 +45,7 @@ namespace obreRen.Raporty {
         public override DevExpress.XtraReports.UI.XtraReport UtworzRaport() {
             // The detailed-information option only picks the report layout. The query is the same
             // either way.
-            SlPlanKontParametry filtry = new SlPlanKontParametry { P_Id_Rok = this.Id_Rok, P_Konto = this.tbKonta.Text, P_Czy_Rozkodowac_Uzupelnienia = this.cbRozkodowanie.Checked };
+            SlPlanKontParametry filtry = new SlPlanKontParametry { P_Id_Rok = this.Id_Rok, P_Konto = (this.cmbKonta.SelectedIndex == 0) ? string.Empty : this.tbKonta.Text, P_Czy_Rozkodowac_Uzupelnienia = this.cbRozkodowanie.Checked };
             List<SlPlanKontDTO> lista = _RaportDAL.Wykonaj(filtry);
 
             if (cbInformacjeSzczegolowe.Checked) {
