@@ -274,7 +274,7 @@ public partial class FormWezwanieDoZaplatyNaleznosciPrzedsadowe : obreRen.Raport
             NaKiedy = "WSZYSTKIE",
 
             DniPrzeterminowania = luePrzeterminowanie.ItemIndex == 0 ? null : (int?)Convert.ToInt32(tePrzeterminowanie.EditValue),
-            FiltrStanSprawFaktur = ceFakturyPrzeter.Checked,
+            FiltrStanSprawFaktur = ceSprawyDostawcow.Checked,
             WindIdRodzaju = ceSprawyDostawcow.Checked ? this.tmpWindIdRodzaju : (decimal?)null,
             WindStanySpraw = ceSprawyDostawcow.Checked ? this.tmpWindStanySpraw : "",
             FiltrBezStanu = ceFakturyPrzeter.Checked,
