@@ -82,9 +82,17 @@ namespace obreRen.Raporty
             }
 
             List<XtraReport> xtraReports = new List<XtraReport>();
+            List<EwidencjaFakturDTO> drukowaneFaktury = new List<EwidencjaFakturDTO>();
 
             foreach (var faktura in listaFaktur)
             {
+                // The e-invoice rules of WywolajRaport: an unprinted invoice of a customer who takes
+                // only e-invoices is left out, and an e-invoice is printed only once confirmed.
+                if (faktura.Czy_EFaktury == true && faktura.Czy_Wydrukowana == false)
+                    continue;
+                if (faktura.Czy_EFaktura == true && MessageBox.Show("Czy jesteś pewien że chcesz wydrukować fakturę elektroniczną wysłaną do systemu eFaktury?", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    continue;
+
                 var isCorrected = obreRen.Utils.WyroznikTN.ToBool(faktura.Czy_Korygujaca);
                 var czyWydrukowana = faktura.Czy_Wydrukowana;
                 var czyMoznaZaplata = obreRen.Utils.WyroznikTN.ToBool(faktura.Czy_Mozliwa_Zaplata);
@@ -122,11 +130,12 @@ namespace obreRen.Raporty
                             xtraReports.Add(report);
                         }
                     }
+                    drukowaneFaktury.Add(faktura);
                 }
                 catch (Exception e)
                 {
-                    // A failed invoice is reported and skipped, but it stays in listaFaktur, so it
-                    // is still marked as printed after the batch.
+                    // A failed invoice is reported and skipped, so it is not marked as printed
+                    // after the batch.
                     MessageBox.Show($"{e.Message}","Błąd",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 }
 
@@ -155,7 +164,8 @@ namespace obreRen.Raporty
                 }
 
                 // 5. Wywołanie okna dialogowego drukowania
-                reportPrintTool.PrintDialog();
+                if (reportPrintTool.PrintDialog() != true)
+                    return;
 
                 // 6. Wydrukowanie pozostałych raportów (o ile istnieją) bez wywołania okna dialogowego
                 foreach (XtraReport report in reportsList)
@@ -165,10 +175,10 @@ namespace obreRen.Raporty
                 }
 
                 // zapisywanie informacji o drukowaniu
-                foreach (var faktura in listaFaktur)
+                foreach (var faktura in drukowaneFaktury)
                 {
-                    // Every loaded invoice is marked as printed once all print calls return,
-                    // whether or not each report was actually produced.
+                    // Every invoice whose report was built is marked as printed once all print
+                    // calls return.
                     _EwidencjaFakturDAL.ZapiszFaktDrukowania(faktura.Alt_Key_Fak);
                 }
             }
@@ -180,7 +190,7 @@ namespace obreRen.Raporty
 
         /// <summary>
         /// Opens the print dialog for each invoice in turn; unlike the batch print it accepts a
-        /// single GUID and checks the e-invoice rules first.
+        /// single GUID. It checks the e-invoice rules first.
         /// </summary>
         public void WywolajRaportyZListy(string listaPrzecinkowaGuid)
         {
