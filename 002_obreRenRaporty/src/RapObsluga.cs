@@ -64,7 +64,7 @@ namespace obreRen.Raporty
                 // A single EksportParametry is wrapped in a one-item list so it passes the IList
                 // check; any other result is checked as is.
                 if (raport is XtraReport) ds = ZrodloDanychRaportu((XtraReport)raport);
-                else if (raport is EksportParametry) ds = new List<EksportParametry> { (EksportParametry)raport };
+                else if (raport is EksportParametry) ds = raport = new List<EksportParametry> { (EksportParametry)raport };
                 else ds = raport;
                 if (!PoprawneDaneRaportu(ds)) return null;
                 // Set after validation, so a report with no data never queries the company name.
