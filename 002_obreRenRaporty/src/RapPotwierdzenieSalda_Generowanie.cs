@@ -96,9 +96,8 @@ namespace obreRen.Raporty
             //------------------------
             var serwisiFk = new DAL.obreRenDAL(ParametryFK);
             var dodacStempelPodpisuPDF = serwisiFk.PobierzWD("DODANIE_STEMPLA_PODPISU_KWALIFIKOWANEGO_W_PDF", ParametryFK.IdFirmy);
-            // The stamp is always requested here, and the configured setting read above has no
-            // effect on it.
-            var fStempel = true;
+            // The stamp is requested according to the configured setting read above.
+            var fStempel = dodacStempelPodpisuPDF.ToUpper() == "T";
 
             // Odczytaj z wgenerowanego dokumentu
             var odczyt = _PotwierdzeniaSaldDAL.PotwierdzenieSaldaRekord(psa_Psaid);
