@@ -1099,12 +1099,15 @@ namespace obreRen.Raporty.Raporty
             this.labLp.Borders = BorderSide.Left;
             this.labLp.BorderWidth = 0.5F;
             this.labLp.Dpi = 254F;
+            this.labLp.ExpressionBindings.AddRange(new ExpressionBinding[] {
+            new ExpressionBinding("BeforePrint", "Text", "sumRecordNumber()")});
             this.labLp.Multiline = true;
             this.labLp.Name = "labLp";
             this.labLp.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
             this.labLp.StylePriority.UseBorders = false;
             this.labLp.StylePriority.UseBorderWidth = false;
             this.labLp.StylePriority.UseTextAlignment = false;
+            this.labLp.Summary = new XRSummary { Running = SummaryRunning.Report };
             this.labLp.TextAlignment = TextAlignment.MiddleRight;
             this.labLp.Weight = 0.5153949456465872D;
             // 
