@@ -68,8 +68,7 @@ namespace obreRen.Raporty.Raporty
 
         /// <summary>
         /// The page header prints only on the first page: every later page cancels it. The flag
-        /// lives on the instance, so it is never set back to true once this instance has printed a
-        /// first page.
+        /// lives on the instance and is set back to true each time the report starts printing.
         /// </summary>
         private void PageHeader_BeforePrint(object sender, CancelEventArgs e)
         {
@@ -85,6 +84,7 @@ namespace obreRen.Raporty.Raporty
         public RapKompensataA()
         {
             InitializeComponent();
+            this.BeforePrint += (s, e) => firstPage = true;
         }
 
         /// <summary>
@@ -144,13 +144,14 @@ namespace obreRen.Raporty.Raporty
                     {
                         // Example: the address is at Y 180 and the gap is 30 mm. That puts the
                         // title at 180 + 300 = 480, which is past 440 by 40. The header grows by
-                        // 40, and the description, notes and column header move down by 40 so they
+                        // 40, and the description, notes, header text and column header move down by 40 so they
                         // do not overlap the title.
                         float mm = (labNazwaKth.LocationF.Y + kPP.OdstepOdAdresu_2a * 10) - DOMYSLNA_LOKACJA_TYTULU_Y;
                         this.PageHeader.HeightF += mm;
                         labNazwaA.LocationF = new PointF(0, labNazwaKth.LocationF.Y + kPP.OdstepOdAdresu_2a * 10);
                         labParametry.LocationF = new PointF(0, labParametry.LocationF.Y + mm);
                         xrRichTextN.LocationF = new PointF(0, xrRichTextN.LocationF.Y + mm);
+                        xrLabel1.LocationF = new PointF(0, xrLabel1.LocationF.Y + mm);
                         xrTable1.LocationF = new PointF(0, xrTable1.LocationF.Y + mm);
                     }
                     else
@@ -170,6 +171,7 @@ namespace obreRen.Raporty.Raporty
                         labNazwaA.LocationF = new PointF(0, kPP.OdstepOdGornegoMarginesu_2b * 10);
                         labParametry.LocationF = new PointF(0, labParametry.LocationF.Y + mm);
                         xrRichTextN.LocationF = new PointF(0, xrRichTextN.LocationF.Y + mm);
+                        xrLabel1.LocationF = new PointF(0, xrLabel1.LocationF.Y + mm);
                         xrTable1.LocationF = new PointF(0, xrTable1.LocationF.Y + mm);
                     }
                     else
