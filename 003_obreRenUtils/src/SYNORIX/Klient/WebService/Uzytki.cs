@@ -40,7 +40,14 @@ namespace SYNORIX.Klient.WebService
             // Close flushes the writer into the StringBuilder, so the builder is read only after
             // it.
             nsWriter.Close();
-            return sbXmlToString.ToString();
+            string wynik = sbXmlToString.ToString();
+            if (pominNaglowekXML && wynik.StartsWith("<?xml", StringComparison.Ordinal))
+            {
+                int koniecNaglowka = wynik.IndexOf("?>", StringComparison.Ordinal);
+                if (koniecNaglowka >= 0)
+                    wynik = wynik.Substring(koniecNaglowka + 2).TrimStart();
+            }
+            return wynik;
         }
 
         /// <summary>
