@@ -37,9 +37,9 @@ namespace WykazPodatnikowVat
                 // ServicePointManager connection in the process.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 var bl = RestService.For<ICheckNIP>(Client);
-                // Blocks on .Result inside an async method, so any request failure surfaces as an
-                // AggregateException rather than the inner exception.
-                var response = bl.GetCompany(nip, nrKonta, data).Result; //call API method    
+                // Awaits the request, so any request failure surfaces as the inner exception
+                // itself.
+                var response = await bl.GetCompany(nip, nrKonta, data); //call API method    
                 // Its returned string is discarded; the call matters only because it throws on a
                 // non-success status.
                 await ObsluzWynik(response);

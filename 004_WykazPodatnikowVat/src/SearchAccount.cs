@@ -44,8 +44,8 @@ namespace WykazPodatnikowVat
                 // Forces TLS 1.2 for the whole process, not just this request.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 var bl = RestService.For<ISearchAccount>(client);
-                // Synchronous wait inside async code; faults arrive wrapped in AggregateException.
-                var response = bl.GetCompany(accoun, data).Result; //call API method    
+                // Awaits the request; faults arrive as the inner exception itself.
+                var response = await bl.GetCompany(accoun, data); //call API method    
                 // Used only to throw on failure; the body it returns is ignored and read again
                 // below.
                 await ObsluzWynik(response);

@@ -44,9 +44,9 @@ namespace WykazPodatnikowVat
                 // to TLS 1.2.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 var bl = RestService.For<ISearchAccounts>(client);
-                // Blocks on .Result; errors come wrapped in AggregateException and the calling
-                // thread waits for the response.
-                var response = bl.GetCompany(accouns, data).Result; //call API method    
+                // Awaits the request; errors surface as the inner exception and the calling
+                // thread is not held for the response.
+                var response = await bl.GetCompany(accouns, data); //call API method    
                 // Throws on a non-success status; the returned string is discarded and the body is
                 // read again below.
                 await ObsluzWynik(response);

@@ -44,8 +44,8 @@ namespace WykazPodatnikowVat
                 // Changes the protocol for the whole process to TLS 1.2 only.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 var bl = RestService.For<ISearchNIP>(client);
-                // Blocks on .Result; faults surface as AggregateException.
-                var response = bl.GetCompany(nip, data).Result; //call API method    
+                // Awaits the request; faults surface as the inner exception itself.
+                var response = await bl.GetCompany(nip, data); //call API method    
                 // Throws on a non-success status; its result is not used.
                 await ObsluzWynik(response);
                 string result = await response.Content.ReadAsStringAsync();

@@ -42,8 +42,8 @@ namespace WykazPodatnikowVat
             {
                 // Process-wide switch to TLS 1.2 only.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-                // Blocks on .Result, so network faults arrive as AggregateException.
-                var response = RestService.For<ISearchNIPS>(client).GetCompany(nip, data).Result;
+                // Awaits the request, so network faults arrive as the inner exception itself.
+                var response = await RestService.For<ISearchNIPS>(client).GetCompany(nip, data);
                 string result = await response.Content.ReadAsStringAsync();
                 resultJson = result;
                 return resultJson;

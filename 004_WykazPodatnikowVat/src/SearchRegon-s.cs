@@ -41,8 +41,8 @@ namespace WykazPodatnikowVat
             {
                 // Global TLS 1.2 setting that affects all connections in the process.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-                // Blocks on .Result; exceptions come wrapped in AggregateException.
-                var response = RestService.For<ISearchRegons>(client).GetCompany(regons, data).Result;
+                // Awaits the request; exceptions surface as the inner exception itself.
+                var response = await RestService.For<ISearchRegons>(client).GetCompany(regons, data);
 
                 string result = await response.Content.ReadAsStringAsync();
                 resultJson = result;

@@ -42,8 +42,8 @@ namespace WykazPodatnikowVat
             {
                 // Sets TLS 1.2 only for every ServicePointManager connection in the process.
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-                // Waits synchronously; failures are wrapped in AggregateException.
-                var response = RestService.For<ISearchRegon>(client).GetCompany(regon, data).Result;
+                // Awaits the request; failures surface as the inner exception itself.
+                var response = await RestService.For<ISearchRegon>(client).GetCompany(regon, data);
                                                
                 string result = await response.Content.ReadAsStringAsync();
                 resultJson = result;
