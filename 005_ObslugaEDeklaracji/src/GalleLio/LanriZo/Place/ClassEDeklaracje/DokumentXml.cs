@@ -681,7 +681,7 @@ namespace GalleLio.LanriZo.Place.ClassEDeklaracje
                             }
                             catch (Exception ex)
                             {
-                                err = "Błąd podczas sprawdzania dokumentu XML (XmlReader): " + ex.Message;
+                                komunikatyWalidacji = komunikatyWalidacji + "Błąd podczas sprawdzania dokumentu XML (XmlReader): " + ex.Message;
                                 wynikSprawdzenia = false;
                             }
                         }
@@ -692,8 +692,8 @@ namespace GalleLio.LanriZo.Place.ClassEDeklaracje
                         }
                     }
                 }
-                // This line overwrites the err set by the inner catch. Its message is lost,
-                // although wynikSprawdzenia stays false.
+                // err receives the collected messages, including any error recorded by the inner
+                // catch.
                 err = komunikatyWalidacji;
             }
             catch (Exception ex)
