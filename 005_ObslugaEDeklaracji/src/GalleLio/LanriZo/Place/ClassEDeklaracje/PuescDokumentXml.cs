@@ -54,6 +54,7 @@ namespace GalleLio.LanriZo.Place.ClassEDeklaracje
             }
 
             document = wczytany;
+            this.nazwaPliku = nazwaPliku;
             this.idDeklaracji = new Guid(idDeklaracji);
             this.signatureId = signatureId;
             this.uriSignatureId = uriSignatureId;
