@@ -63,14 +63,14 @@ namespace ObslugaEDeklaracji.PUESC {
         [System.ServiceModel.OperationContractAttribute(Action="GetNextDocumentSisc", ReplyAction="*")]
         System.Threading.Tasks.Task<GetNextDocumentResponse1> GetNextDocumentSiscAsync(GetNextDocumentSiscRequest1 request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="GetNextDocumentSisc", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="GetDocuments", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(errorType))]
-        [System.ServiceModel.FaultContractAttribute(typeof(businessErrorFault), Action="GetNextDocumentSisc", Name="businessErrorFault")]
-        [System.ServiceModel.FaultContractAttribute(typeof(techErrorFault), Action="GetNextDocumentSisc", Name="techErrorFault")]
+        [System.ServiceModel.FaultContractAttribute(typeof(businessErrorFault), Action="GetDocuments", Name="businessErrorFault")]
+        [System.ServiceModel.FaultContractAttribute(typeof(techErrorFault), Action="GetDocuments", Name="techErrorFault")]
         GetDocumentsResponse1 GetDocuments(GetDocumentsRequest1 request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="GetNextDocumentSisc", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="GetDocuments", ReplyAction="*")]
         System.Threading.Tasks.Task<GetDocumentsResponse1> GetDocumentsAsync(GetDocumentsRequest1 request);
     }
 
