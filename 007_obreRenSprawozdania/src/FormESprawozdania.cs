@@ -22,6 +22,8 @@ namespace obreRen.Sprawozdania
         public FormESprawozdania(bool wybor) : this()
         {
             ucESprawozdaniaLista.Wybor = wybor;
+            btnWybierz.Visible = wybor;
+            btnWybierz.DialogResult = DialogResult.OK;
         }
 
         public int? Lp { private get; set; }
