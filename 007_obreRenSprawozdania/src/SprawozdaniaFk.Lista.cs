@@ -297,6 +297,9 @@ namespace obreRen.Sprawozdania
           }
           else
           {
+            if (!JestPrawoDoSprawozdania(OperacjaDB.Usuwanie, sprawozdanie))
+              return;
+
             var wynik = MessageBoxService.Confirm("Czy na pewno chcesz usunąć dane Xlsx dla wybranej analizy ?");
             if (wynik == true)
             {
