@@ -126,8 +126,20 @@ namespace obreRen.Sprawozdania
                 wb.Workbook.DefinedNames.Clear();
 
                 // Name lookups in both workbooks throw if a sheet is missing. The target name is
-                // checked by the callers, but the source sheet name is never checked. Formulas
+                // checked by the callers, and the source sheet name is checked here. Formulas
                 // that become invalid after the copy are removed rather than left as errors.
+                if (!wb.Workbook.Worksheets.Contains(arkusz.ZrodloDanychNazwaArkusza))
+                {
+                    System.Windows.Forms.MessageBox.Show(
+                        $"Brak arkusza źródłowego o nazwie {"\""}{arkusz.ZrodloDanychNazwaArkusza}{"\""} w sprawozdaniu {"\""}{arkusz.ZrodloDanychNazwaSprawozdania}{"\""}.",
+                        MessageCaption.ERROR,
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Stop
+                    );
+
+                    return;
+                }
+
                 this.WorkbookService.Worksheets[arkusz.Nazwa].CopyFrom(wb.Workbook.Worksheets[arkusz.ZrodloDanychNazwaArkusza],
                     new DevExpress.Spreadsheet.WorksheetCopyOptions()
                     {
