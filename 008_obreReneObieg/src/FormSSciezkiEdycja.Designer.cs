@@ -153,6 +153,7 @@ namespace obreRen.eObieg
             }
 
             _Sciezka.Id_Grupy_Kth_Splitpayment = ucGrupyKthWybor.GrupaKth?.IdPozDrzewo;
+            _Sciezka.Id_Dostawcy = ucKontrahenciWybor.SYNORIX == "" ? null : ucKontrahenciWybor.SYNORIX;
 
             if (ucMpzWybor.Visible)
             {
