@@ -735,12 +735,14 @@ namespace obreRen.NET
         {
             Poczta poczta = new Poczta(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
             poczta.PocztaWyslij(temat, tresc, adresEMail, adresEMailOd, zalaczniki);
+            zalaczniki.Clear();
         }
 
         public void MailWyslijHtml(string temat, string tresc, string adresEMail, string adresEMailOd)
         {
             Poczta poczta = new Poczta(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
             poczta.PocztaWyslijHtml(temat, tresc, adresEMail, adresEMailOd, zalaczniki);
+            zalaczniki.Clear();
         }
 
         public void MailDodajZalacznik(string zalacznik)
