@@ -28,9 +28,10 @@ namespace obreRen.NET
             // moment onward.
             String od = "2021-03-03T13:38:11.253";
 
-            // _wynik and _informacjaTechniczna are not checked; _dane is passed on whatever they
-            // contain.
+            // When _wynik reports failure, _informacjaTechniczna is raised and _dane is not passed on.
             synorix.ZwrocDane(od, out _wynik, out _informacjaTechniczna, out _dane);
+            if (!_wynik)
+                throw new Exception(_informacjaTechniczna);
 
             string _informacjaregreturned;
             fkdal.WykonajXmlWeWy(_dane, out _informacjaregreturned);
