@@ -24,8 +24,8 @@ namespace obreRen.NET
         private int wersjaSchematu;
 
         /// <summary>
-        /// Holds paths across calls on one instance; each PobierzJpk adds to it and never clears
-        /// it.
+        /// Holds paths of the current package; each PobierzJpk clears it and adds the package
+        /// files.
         /// </summary>
         private List<string> listaPlikowa = new List<string>();
 
@@ -41,6 +41,7 @@ namespace obreRen.NET
             if (!Directory.Exists(katalogTmp))
                 Directory.CreateDirectory(katalogTmp);
 
+            listaPlikowa.Clear();
             List<JpkPlikiDTO> pliki = jpkdal.PobierzPlikii(idPakietu);
             // An empty package leaves the name and schema fields unset, so the caller has to stop
             // here.
