@@ -262,7 +262,10 @@ namespace obreRen.Services
 				{
 					listaRachunkowZwroconychPrzezApi.Add(acc);
 					if (rachunekBankowy == acc)
+					{
+						wynik.Wirtualne = false;
 						Console.WriteLine(acc + " - Odnaleziono");
+					}
 					else
 						Console.WriteLine(acc);
 				}
