@@ -30,7 +30,7 @@ namespace obreRen.FP.NotyOU
             {
                 // A new note takes today as its issue date only when the register year and month
                 // are the current ones. Otherwise it takes the last day of the month before the
-                // register month, e.g. register month 5 gives 30 April of the current year.
+                // register month, e.g. register month 5 gives 30 April of the register year.
                 if (ParametryFK.RokEwidencji == DateTime.Now.Year && ParametryFK.MiesiacEwidencji == DateTime.Now.Month)
                     ((NotaOU_DTO)bsRekord.Current).Data_Wystawienia = DateTime.Now.Date;
                 else
@@ -38,9 +38,9 @@ namespace obreRen.FP.NotyOU
                     // Month 1 wraps to 31 December of the previous year, because month 0 is not a
                     // valid month for the DateTime constructor.
                     if (ParametryFK.MiesiacEwidencji == 1)
-                        ((NotaOU_DTO)bsRekord.Current).Data_Wystawienia = new DateTime(DateTime.Now.Year - 1, 12, DateTime.DaysInMonth(DateTime.Now.Year - 1, 12));
+                        ((NotaOU_DTO)bsRekord.Current).Data_Wystawienia = new DateTime(ParametryFK.RokEwidencji - 1, 12, DateTime.DaysInMonth(ParametryFK.RokEwidencji - 1, 12));
                     else
-                        ((NotaOU_DTO)bsRekord.Current).Data_Wystawienia = new DateTime(DateTime.Now.Year, ParametryFK.MiesiacEwidencji - 1, DateTime.DaysInMonth(DateTime.Now.Year, ParametryFK.MiesiacEwidencji - 1));
+                        ((NotaOU_DTO)bsRekord.Current).Data_Wystawienia = new DateTime(ParametryFK.RokEwidencji, ParametryFK.MiesiacEwidencji - 1, DateTime.DaysInMonth(ParametryFK.RokEwidencji, ParametryFK.MiesiacEwidencji - 1));
                 }
                     
                 ((NotaOU_DTO)bsRekord.Current).Mpz_Kod = ParametryFK.MpzKod;
