@@ -201,8 +201,8 @@ namespace obreRen.FP.NotyOU.UC
         }
 
         /// <summary>
-        /// Removing acceptance does not check for a transfer order or a payout approval. Only
-        /// cancellation and missing acceptance are checked.
+        /// Removing acceptance is refused while the note has a transfer order or a payout
+        /// approval. Those steps must be undone first.
         /// </summary>
         private void usuńAkceptacjęNotyToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -221,6 +221,12 @@ namespace obreRen.FP.NotyOU.UC
             if (((DAL.NotyOU.BOL.NotaOU_DTO)bsLista.Current).Id_Zaakceptowal == null)
             {
                 this.MessageBoxService.ShowInformation("Nota nie jest zaakceptowana!");
+                return;
+            }
+
+            if (((DAL.NotyOU.BOL.NotaOU_DTO)bsLista.Current).Id_Wydal_Dyspozycje_Przelewu != null || ((DAL.NotyOU.BOL.NotaOU_DTO)bsLista.Current).Id_Zatwierdzil != null)
+            {
+                this.MessageBoxService.ShowInformation("Nota ma dyspozycję przelewu lub jest zatwierdzona do wypłaty!");
                 return;
             }
 
