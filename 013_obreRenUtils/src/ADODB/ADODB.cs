@@ -50,6 +50,7 @@ namespace ADODB
 	[ComImport]
 	[DefaultMember("Fields")]
 	[Guid("00001556-0000-0010-8000-00AA006D2EA4")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeIdentifier]
 	public interface _Recordset : Recordset21 {
 	    /// <summary>
