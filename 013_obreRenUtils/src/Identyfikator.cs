@@ -65,14 +65,16 @@ namespace obreRen.Utils
             else if (rodzaj == Rodzaj.NRB)
             {
                 // Spaces are removed anywhere, so grouped account numbers are accepted; a valid
-                // number has exactly 26 characters.
+                // number has exactly 26 digits.
                 identyfikator = identyfikator.Trim().Replace(" ", "");
-                if (identyfikator.Length == 26)
+                if (identyfikator.Length == 26 && identyfikator.All(c => c >= '0' && c <= '9'))
                     return SprawdzLiczbeKontrolnaNRB(identyfikator);
                 else
                     return false;
             }
             #endregion
+
+            if (!identyfikator.All(c => c >= '0' && c <= '9')) return false;
 
             for (int i = 0; i < wagi.Length; i++)
             {
