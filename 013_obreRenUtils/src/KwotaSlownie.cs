@@ -125,9 +125,9 @@ namespace obreRen.Utils
                     {
                         waluta = " złote";
                     }
-                    // Exactly one unit in the lowest group takes the singular, so 1001 reads
-                    // "tysiąc jeden złoty".
-                    if (kwo[0] == 1) waluta = " złoty";
+                    // Only an amount of exactly one unit takes the singular, so 1001 reads
+                    // "tysiąc jeden złotych".
+                    if (kwo[0] == 1 && kwo[1] == 0 && kwo[2] == 0 && kwo[3] == 0) waluta = " złoty";
                 }
                 else
                 {

@@ -11,7 +11,7 @@ namespace obreRen.Utils.Tests
         [InlineData("1234.56", " jeden tysiąc dwieście trzydzieści cztery złote pięćdziesiąt sześć groszy")]
         [InlineData("22000", " dwadzieścia dwa tysiące złotych zero groszy")]
         [InlineData("12000", " dwanaście tysięcy złotych zero groszy")]
-        [InlineData("1001.01", " jeden tysiąc jeden złoty jeden grosz")]
+        [InlineData("1001.01", " jeden tysiąc jeden złotych jeden grosz")]
         [InlineData("0.05", " zero złotych pięć groszy")]
         public void Konwertuj_OdmieniaKwoteSlownie(string kwota, string oczekiwane)
         {
