@@ -98,7 +98,10 @@ namespace obreRen.Uzytki.DAL
             try
             {
                 if (_sqlTransaction != null)
+                {
+                    _cmd.Connection = _sqlTransaction.Connection;
                     _cmd.Transaction = _sqlTransaction;
+                }
                 else
                     _cmd.Connection = _sqlConnection;
 
