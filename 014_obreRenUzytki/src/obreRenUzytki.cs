@@ -132,12 +132,14 @@ namespace obreRen.Uzytki
 
         public string ZwrocConnStr(string serwer, string baza, string uzytkownik)
         {
-            SqlConnection c = new SqlConnection(ZwrocConnStr(serwer, baza));
             int _id = -1;
             string _haslo = string.Empty;
-            c.Open();
-            SqlZwrocUzytkownika(c, uzytkownik, ref _id, ref _haslo);
-            c.Close();
+            using (SqlConnection c = new SqlConnection(ZwrocConnStr(serwer, baza)))
+            {
+                c.Open();
+                SqlZwrocUzytkownika(c, uzytkownik, ref _id, ref _haslo);
+                c.Close();
+            }
             return "Data Source=" + serwer + ";Initial Catalog=" + baza + ";Integrated Security=False; user=" + ZwrocLoginUzytkownikaSerwera() + "; pwd=" + ZwrocHasloUzytkownikaSerwera() + ";Application Name=" + _id + ":" + uzytkownik + ":" + System.AppDomain.CurrentDomain.FriendlyName;
         }
 
