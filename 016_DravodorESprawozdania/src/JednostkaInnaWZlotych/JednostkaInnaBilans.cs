@@ -46,7 +46,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 			this.jednostkaInnaBilansAktywaB1.LoadData(bilans.Aktywa.Aktywa_B, czyJednostkaMala);
 			this.jednostkaInnaBilansAktywaC1.LoadData(bilans.Aktywa.Aktywa_C, czyJednostkaMala);
 			this.jednostkaInnaBilansAktywaD1.LoadData(bilans.Aktywa.Aktywa_D, czyJednostkaMala);
-			this.jednostkaInnaBilansAktywaRazem1.LoadData(bilans.Aktywa, false);
+			this.jednostkaInnaBilansAktywaRazem1.LoadData(bilans.Aktywa, czyJednostkaMala);
 
 			this.jednostkaInnaBilansPasywaA1.LoadData(bilans.Pasywa.Pasywa_A, czyJednostkaMala);
 			this.jednostkaInnaBilansPasywaB1.LoadData(bilans.Pasywa.Pasywa_B, czyJednostkaMala);
