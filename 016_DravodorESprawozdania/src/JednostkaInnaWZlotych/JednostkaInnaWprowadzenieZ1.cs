@@ -40,6 +40,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
                 else
                 {
                     this.adresPrzedsiebiorcyZagranicznegoLayoutControlGroup.Enabled = true;
+                    adresPrzedsiebiorcyZagranicznegoLayoutControlGroup.CustomHeaderButtons[0].Properties.Checked = true;
                     UstawBindowanieAdresuZagranicznego();
                 }
             }
@@ -84,6 +85,12 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
                 }
                 // These bindings point at the address object itself, not at a path through the
                 // binding source, so they must be rebuilt whenever that object is replaced.
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoMiejscowoscTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodPocztowyTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodKrajuImageComboBoxEdit.DataBindings.Clear();
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "Ulica"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrDomu"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrLokalu"));
