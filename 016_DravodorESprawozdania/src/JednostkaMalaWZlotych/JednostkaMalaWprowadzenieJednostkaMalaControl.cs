@@ -153,6 +153,8 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 				return;
 			}
 			this.dane = dane;
+			adresZagraniczny = null;
+			czasTrwaniaDzialalnosci = null;
 			this.jednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMalaBindingSource.Clear();
 			if (dane != null)
 			{
