@@ -74,8 +74,8 @@ namespace obreRen.JPK
             string xMessage = null, aTytulKorekty, aOpis, aTypJPK, aJakDeklaracja = null, aKorekta;
             int aMCPoczatek, aMCKoniec;
             // Periods of 2020 before October are refused. In quarterly mode the control holds a
-            // quarter (1 to 4), so every 2020 quarter is refused.
-            if (nudRok.Value == 2020 && nudMiesiac.Value < 10)
+            // quarter (1 to 4), so it is compared by the last month of that quarter.
+            if (nudRok.Value == 2020 && (rbM.Checked ? nudMiesiac.Value : nudMiesiac.Value * 3) < 10)
             {
                 this.MessageBoxService.ShowInformation("Dla danego okresu nie można wygenerować JPK.");
                 return;
