@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace obreRen.BOL.Slowniki
 {
@@ -13,9 +14,11 @@ namespace obreRen.BOL.Slowniki
         /// two Key attributes.
         /// </summary>
         [Key]
+        [Column(Order = 0)]
         public DateTime Data { get; set; }
 
         [Key]
+        [Column(Order = 1)]
         public string Symbol_Waluty { get; set; }
 
         public decimal Kurs { get; set; }
