@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using obreRen.Utils;
 
 namespace obreRen.BOL.Slowniki
@@ -29,11 +30,12 @@ namespace obreRen.BOL.Slowniki
         #region Właściwości
 
         /// <summary>
-        /// The key is the company id alone; Symbol_Dokumentu is not part of it.
+        /// The key is the company id together with Symbol_Dokumentu.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 0)]
         public decimal Id_Firmy { get; set; }
 
+        [Key, Column(Order = 1)]
         public string Symbol_Dokumentu { get; set; }
 
         public string Grupa { get; set; }
