@@ -30,11 +30,13 @@ namespace obreRen.BOL.Slowniki
         }
 
         /// <summary>
-        /// Only Id_Firmy carries the Key attribute, so Id_Mpz is not part of the key as declared
-        /// here.
+        /// Id_Firmy and Id_Mpz together form the key, in that order.
         /// </summary>
         [System.ComponentModel.DataAnnotations.Key]
+        [System.ComponentModel.DataAnnotations.Schema.Column(Order = 0)]
         public decimal Id_Firmy { get; set; }
+        [System.ComponentModel.DataAnnotations.Key]
+        [System.ComponentModel.DataAnnotations.Schema.Column(Order = 1)]
         public decimal Id_Mpz { get; set; }
         public decimal? Id_Firmy_Przodka { get; set; }
         public decimal? Id_Mpz_Przodka { get; set; }
