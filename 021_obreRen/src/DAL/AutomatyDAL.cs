@@ -191,7 +191,7 @@ namespace obreRen.DAL
                 new SqlParameter("@P_ID_ZAPLATY", DBNull.Value),
                 new SqlParameter("@P_DATA_POTW_KOR_KLIENT", DBNull.Value),
                 new SqlParameter("@P_ID_UZYTKOWNIKA", DBNull.Value),
-                new SqlParameter("@P_VAT_DODATNI_WYSWIETL_BLAD", SqlDbType.BigInt),
+                new SqlParameter("@P_VAT_DODATNI_WYSWIETL_BLAD", SqlDbType.BigInt) { Value = DBNull.Value },
                 new SqlParameter("@P_ID_DOK_EARCH", DBNull.Value)
             );
 
