@@ -125,12 +125,11 @@ namespace obreRen.DAL.Faktury
                     new SqlParameter("@P_TYP", fDaty.Typ),
                     p1, p2, p3, p4);
             cmd.Execute();
-            // The casts throw if the procedure leaves a parameter as DBNull, because DBNull cannot
-            // be cast to string or DateTime?.
-            fDaty.CzyKorygujaca = (string)p1.Value;
-            fDaty.DataWystawienia = (DateTime?)p2.Value;
-            fDaty.DataSprzedazy = (DateTime?)p3.Value;
-            fDaty.DataWystawieniaDuplikatu = (DateTime?)p4.Value;
+            // A parameter the procedure leaves as DBNull is read back as null.
+            fDaty.CzyKorygujaca = p1.Value as string;
+            fDaty.DataWystawienia = p2.Value as DateTime?;
+            fDaty.DataSprzedazy = p3.Value as DateTime?;
+            fDaty.DataWystawieniaDuplikatu = p4.Value as DateTime?;
         }
 
         /// <summary>
