@@ -102,14 +102,14 @@ namespace obreRen.DAL.ImportZacisze
                 sdr.SetNullableDecimal(15, d.WartoscVATZaTowary);
                 sdr.SetNullableDecimal(16, d.WartoscSprzedazyTowarowNetto);
                 sdr.SetNullableDecimal(17, d.DoZaplaty);
-                // These fields have no "?? String.Empty" guard, unlike the text fields above, so a
-                // null here reaches SetString as null.
-                sdr.SetString(18, d.JPK_VAT_GTU);
-                sdr.SetString(19, d.JPK_VAT_Procedura);
-                sdr.SetString(20, d.JPK_VAT_Typdok);
+                // These fields have the same "?? String.Empty" guard as the text fields above, so a
+                // null here reaches SetString as an empty string.
+                sdr.SetString(18, d.JPK_VAT_GTU ?? String.Empty);
+                sdr.SetString(19, d.JPK_VAT_Procedura ?? String.Empty);
+                sdr.SetString(20, d.JPK_VAT_Typdok ?? String.Empty);
                 // A missing Zaliczkowa is sent as 0, never as NULL.
                 sdr.SetInt32(21, d.Zaliczkowa ?? 0);
-                sdr.SetString(22, d.NumerKontrahenta);
+                sdr.SetString(22, d.NumerKontrahenta ?? String.Empty);
                 sdr.SetNullableDecimal(23, d.WartoscKorektyVATTowarowNaVATPelny);
                 sdr.SetNullableDecimal(24, d.WartoscKorektyVATTowarowNaVATObnizony);
                 sdr.SetNullableDecimal(25, d.WartoscUslugNaVATPelny);
