@@ -88,15 +88,15 @@ namespace obreRen.DAL.ImportZacisze
                 sdr.SetNullableDecimal(5, d.KwotaCzekiem);
                 sdr.SetNullableDecimal(6, d.KwotaGotowka);
                 sdr.SetNullableInt(7, d.NumerKasy);
-                // From here to K15 the strings have no "?? String.Empty" guard, unlike K1 and
+                // From here to K15 the strings also fall back to String.Empty, like K1 and
                 // K3..K5.
-                sdr.SetString(8, d.KontoKasowe);
+                sdr.SetString(8, d.KontoKasowe ?? String.Empty);
                 sdr.SetNullableDecimal(9, d.KwotaZaPAdo450);
-                sdr.SetString(10, d.Sygnatura);
-                sdr.SetString(11, d.DokZrodlo);
-                sdr.SetString(12, d.NazwaKl);
+                sdr.SetString(10, d.Sygnatura ?? String.Empty);
+                sdr.SetString(11, d.DokZrodlo ?? String.Empty);
+                sdr.SetString(12, d.NazwaKl ?? String.Empty);
                 sdr.SetNullableInt(13, d.NrSymf );
-                sdr.SetString(14, d.NumerKontrahenta);                
+                sdr.SetString(14, d.NumerKontrahenta ?? String.Empty);                
                 // K16..K50 are unused for cash documents and stay empty to match the 50-column
                 // shape.
                 sdr.SetString(15, String.Empty);
