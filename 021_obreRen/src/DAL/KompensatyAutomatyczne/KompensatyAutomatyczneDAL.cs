@@ -165,8 +165,8 @@ namespace obreRen.DAL.KompensatyAutomatyczne
                 Parameter("@P_KONFIGURACJA", null, SqlDbType.Xml, out var konfiguracja)
                 );
             sp.Execute();
-            // A null output arrives as DBNull, which this string cast does not accept.
-            return (string)konfiguracja.Value;
+            // A null output arrives as DBNull and is returned as an empty string.
+            return konfiguracja.Value == DBNull.Value ? string.Empty : (string)konfiguracja.Value;
         }
 
         /// <summary>
