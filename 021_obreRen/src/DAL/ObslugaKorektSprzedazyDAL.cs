@@ -60,7 +60,7 @@ namespace obreRen.DAL
             sql.Execute();
             // Read only after Execute, since output parameters are filled once the command has
             // run.
-            komunikat = (string)komunikatOut.Value;
+            komunikat = Convert.ToString(komunikatOut.Value);
         }
 
         /// <summary>
