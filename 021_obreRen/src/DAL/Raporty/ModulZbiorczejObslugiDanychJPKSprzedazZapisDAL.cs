@@ -139,10 +139,9 @@ namespace obreRen.DAL.Raporty
                 datarecord.SetBoolean        (27, itemDTO.DDJ_B_SPV_DOSTAWA);
                 datarecord.SetBoolean        (28, itemDTO.DDJ_B_MPV_PROWIZJA);
                 datarecord.SetBoolean        (29, itemDTO.DDJ_MPP);
-                // .Value is read without a HasValue check, so a null margin amount throws
-                // InvalidOperationException and stops the whole save. The value is sent as
+                // A missing margin amount is sent as SQL NULL. The value is sent as
                 // Decimal(18,2).
-                datarecord.SetDecimal        (30, itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.Value);
+                datarecord.SetSqlDecimal     (30, (itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.HasValue) ? itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.Value : System.Data.SqlTypes.SqlDecimal.Null);
                 // A missing country id is sent as SQL NULL instead of a default number.
                 datarecord.SetSqlInt32       (31, (itemDTO.DDJ_ID_KRAJU.HasValue) ? itemDTO.DDJ_ID_KRAJU.Value : System.Data.SqlTypes.SqlInt32.Null);
                 datarecord.SetBoolean        (32, itemDTO.DDJ_WSTO_EE);
