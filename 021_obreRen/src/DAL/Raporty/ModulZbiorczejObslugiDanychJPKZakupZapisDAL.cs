@@ -81,8 +81,8 @@ namespace obreRen.DAL.Raporty
                 // Null or empty becomes an empty string, and the value must fit VarChar(6).
                 datarecord.SetString(2, (string.IsNullOrEmpty(itemDTO.RZK_JPK_DOKUMENT_ZAKUPU)) ? "" : itemDTO.RZK_JPK_DOKUMENT_ZAKUPU);
                 datarecord.SetBoolean(3, itemDTO.RZK_JPK_MPP);
-                // A null margin amount throws InvalidOperationException here and stops the save.
-                datarecord.SetDecimal(4, itemDTO.RZK_JPK_ZAKUP_VAT_MARZA.Value);
+                // A null margin amount is sent as NULL.
+                datarecord.SetSqlDecimal(4, (itemDTO.RZK_JPK_ZAKUP_VAT_MARZA.HasValue) ? itemDTO.RZK_JPK_ZAKUP_VAT_MARZA.Value : System.Data.SqlTypes.SqlDecimal.Null);
                 datarecord.SetSqlInt32(5, (itemDTO.RZK_JPK_ID_KRAJU.HasValue) ? itemDTO.RZK_JPK_ID_KRAJU.Value : System.Data.SqlTypes.SqlInt32.Null);
 
 
