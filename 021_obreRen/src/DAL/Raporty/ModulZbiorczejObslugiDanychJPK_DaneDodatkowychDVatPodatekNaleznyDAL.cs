@@ -174,8 +174,8 @@ namespace obreRen.DAL.Raporty
                 datarecord.SetBoolean        (27, itemDTO.DDJ_B_SPV_DOSTAWA);
                 datarecord.SetBoolean        (28, itemDTO.DDJ_B_MPV_PROWIZJA);
                 datarecord.SetBoolean        (29, itemDTO.DDJ_MPP);
-                // A null margin amount throws InvalidOperationException before anything is sent.
-                datarecord.SetDecimal        (30, itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.Value);
+                // A null margin amount is sent as NULL.
+                if (itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.HasValue) datarecord.SetDecimal(30, itemDTO.DDJ_SPRZEDAZ_VAT_MARZA.Value); else datarecord.SetDBNull(30);
                 datarecord.SetSqlInt32       (31, (itemDTO.DDJ_ID_KRAJU.HasValue) ? itemDTO.DDJ_ID_KRAJU.Value : System.Data.SqlTypes.SqlInt32.Null);
 
 
