@@ -61,35 +61,35 @@ namespace obreRen.DAL.Raporty
             wynik.Pozycje = cmd.GetListEF<IntrastatPozDTO>();
 
 			// The hard casts throw InvalidCastException if the procedure leaves an int, DateTime
-			// or decimal output as DBNull. String casts also throw on DBNull, because DBNull is
-			// not a string.
+			// or decimal output as DBNull. String outputs are read with "as", so DBNull becomes
+			// null.
 			wynik.Naglowek = new List<IntrastatNagDTO>(){new IntrastatNagDTO{
-				Email_Zwrotny = (string)out_Email_Zwrotny.Value,     //varchar(1000)
-				Numer_Wlasny = (string)out_Numer_Wlasny.Value,     //varchar(100)
+				Email_Zwrotny = out_Email_Zwrotny.Value as string,     //varchar(1000)
+				Numer_Wlasny = out_Numer_Wlasny.Value as string,     //varchar(100)
 				Rok = (int)out_Rok.Value,     //int
 				Miesiac = (int)out_Miesiac.Value,     //int
 				Nr_Zgloszenia = (int)out_Nr_Zgloszenia.Value,     //int
 				Wersja = (int)out_Wersja.Value,     //int
-				Miejscowosc = (string)out_Miejscowosc.Value,     //varchar(100)
+				Miejscowosc = out_Miejscowosc.Value as string,     //varchar(100)
 				Data = (DateTime)out_Data.Value,     //datetime
-				Rodzaj_Deklaracji = (string)out_Rodzaj_Deklaracji.Value,     //varchar(10)
-				Kod_Uc = (string)out_Kod_Uc.Value,     //varchar(6)
-				Odbiorca = (string)out_Odbiorca.Value,     //varchar(8000)
-				Odbiorca_Adres = (string)out_Odbiorca_Adres.Value,     //varchar(8000)
-				Odbiorca_Nip = (string)out_Odbiorca_Nip.Value,     //varchar(13)
-				Odbiorca_Regon = (string)out_Odbiorca_Regon.Value,     //varchar(14)
-				Przedstawiciel = (string)out_Przedstawiciel.Value,     //varchar(8000)
-				Przedstawiciel_Adres = (string)out_Przedstawiciel_Adres.Value,     //varchar(8000)
-				Przedstawiciel_Nip = (string)out_Przedstawiciel_Nip.Value,     //varchar(13)
-				Przedstawiciel_Regon = (string)out_Przedstawiciel_Regon.Value,     //varchar(14)
+				Rodzaj_Deklaracji = out_Rodzaj_Deklaracji.Value as string,     //varchar(10)
+				Kod_Uc = out_Kod_Uc.Value as string,     //varchar(6)
+				Odbiorca = out_Odbiorca.Value as string,     //varchar(8000)
+				Odbiorca_Adres = out_Odbiorca_Adres.Value as string,     //varchar(8000)
+				Odbiorca_Nip = out_Odbiorca_Nip.Value as string,     //varchar(13)
+				Odbiorca_Regon = out_Odbiorca_Regon.Value as string,     //varchar(14)
+				Przedstawiciel = out_Przedstawiciel.Value as string,     //varchar(8000)
+				Przedstawiciel_Adres = out_Przedstawiciel_Adres.Value as string,     //varchar(8000)
+				Przedstawiciel_Nip = out_Przedstawiciel_Nip.Value as string,     //varchar(13)
+				Przedstawiciel_Regon = out_Przedstawiciel_Regon.Value as string,     //varchar(14)
 				Laczna_Wartsc_Fv = (decimal)out_Laczna_Wartsc_Fv.Value,     //decimal(18,2)
 				Laczna_Wartsc_Statystyczna_Fv = (decimal)out_Laczna_Wartsc_Statystyczna_Fv.Value,     //decimal(18,2)
 				Laczna_Liczbapozycji = (int)out_Laczna_Liczbapozycji.Value,     //int
-				Wypelniajacy = (string)out_Wypelniajacy.Value,     //varchar(8000)
-				Wypelniajacy_Telefon = (string)out_Wypelniajacy_Telefon.Value,     //varchar(100)
-				Wypelniajacy_Fax = (string)out_Wypelniajacy_Fax.Value,     //varchar(100)
-				Wypelniajacy_Email = (string)out_Wypelniajacy_Email.Value,     //varchar(1000)
-				Wypelniajacy_Nr_Wpisu = (string)out_Wypelniajacy_Nr_Wpisu.Value     //varchar(100)
+				Wypelniajacy = out_Wypelniajacy.Value as string,     //varchar(8000)
+				Wypelniajacy_Telefon = out_Wypelniajacy_Telefon.Value as string,     //varchar(100)
+				Wypelniajacy_Fax = out_Wypelniajacy_Fax.Value as string,     //varchar(100)
+				Wypelniajacy_Email = out_Wypelniajacy_Email.Value as string,     //varchar(1000)
+				Wypelniajacy_Nr_Wpisu = out_Wypelniajacy_Nr_Wpisu.Value as string     //varchar(100)
 
 			    }};
 
