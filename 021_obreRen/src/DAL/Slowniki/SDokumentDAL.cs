@@ -101,7 +101,7 @@ namespace obreRen.DAL.Slowniki
                  Parameter("@P_ID_UZYTKOWNIKA", ParametryFK.IdUzytkownikaFK),
                  Parameter("@OPERACJA", ToString(operacjaDB)),
                  Parameter("@ID_FIRMY", ParametryFK.IdFirmy),
-                 Parameter("@SYMBOL_DOKUMENTU_STARY", operacjaDB == OperacjaDB.Modyfikuj ? sDokument.Symbol_Dokumentu : Symbol_Dokumentu_Stary),
+                 Parameter("@SYMBOL_DOKUMENTU_STARY", Symbol_Dokumentu_Stary),
                  Parameter("@GRUPA", sDokument.Grupa),
                  Parameter("@OPIS", sDokument.Opis),
                  ID_KONTA,
