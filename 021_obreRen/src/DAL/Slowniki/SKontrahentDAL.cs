@@ -225,7 +225,7 @@ namespace obreRen.DAL.Slowniki
 
             // Only "SELECT" returns a value; every other mode returns null, so callers cannot tell
             // a stored null from a write.
-            return (tryb == "SELECT") ? (string)pOunt.Value : null;
+            return (tryb == "SELECT") ? pOunt.Value as string : null;
         }
 
         //Obsługa pola blokada płatności
