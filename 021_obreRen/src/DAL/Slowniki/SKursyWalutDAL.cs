@@ -47,8 +47,8 @@ namespace obreRen.DAL.Slowniki
 
         public void WykonajKW(OperacjaDB operacjaDB,  SKursyWalut sKursyWalut)
         {
-            // The rate id goes in and out, but unlike other batch methods it is never read back,
-            // so an added rate's object keeps its old id.
+            // The rate id goes in and out and is read back after execution,
+            // so an added rate's object gets its new id.
             SqlParameter pOunt = db.OutParameter("@P_ID_KURSU", (int)sKursyWalut.Id_Kursu, System.Data.SqlDbType.Int);
 
             SqlCommandHelper sp = db.StoredProc("BATCH_KURSY_WALUT",
@@ -67,6 +67,9 @@ namespace obreRen.DAL.Slowniki
             );
 
             sp.Execute();
+
+            if (pOunt.Value != null && pOunt.Value != DBNull.Value)
+                sKursyWalut.Id_Kursu = Convert.ToInt32(pOunt.Value);
         }
 
         public void WykonajDW(OperacjaDB operacjaDB, SWaluty sWaluty)
