@@ -93,9 +93,9 @@ namespace obreRen.DAL.Slowniki
                                                 " WHERE ID_FIRMY = @P_ID_FIRMY",
                                                     new SqlParameter("@P_ID_FIRMY", id_firmy)
                                                 );
-            // The cast assumes the column is decimal; a NULL from a company with no accounts would
-            // make GetDecimal throw rather than leave -1.
-            command.ReadAll(record => wynik = (int)record.GetDecimal(0));
+            // The cast assumes the column is decimal; a NULL from a company with no accounts is
+            // skipped, so -1 is left.
+            command.ReadAll(record => { if (!record.IsDBNull(0)) wynik = (int)record.GetDecimal(0); });
             return wynik;
         }
 
