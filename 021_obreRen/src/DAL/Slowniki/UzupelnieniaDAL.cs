@@ -53,7 +53,7 @@ namespace obreRen.DAL.Slowniki
         Symbol = (String)record["SYMBOL"],
         Nazwa = (String)record["NAZWA"],
         RokNazwa = (String)record["ROK_NAZWA"],
-        Aktywny = (Boolean?)record["AKTYWNY"]
+        Aktywny = record["AKTYWNY"] is DBNull ? null : (Boolean?)record["AKTYWNY"]
       });
     }
 
