@@ -170,7 +170,7 @@ namespace obreRen.DAL
 
             context.StoredProc("modyfikuj_rejestr_sprzedazy",              
                     Parameter("@ID_REJESTRU_ALT", idRejestruAlt,SqlDbType.UniqueIdentifier),
-                    Parameter("@ID_ROK", ParametryFK.IdRok, SqlDbType.Int),
+                    Parameter("@ID_ROK", idRok, SqlDbType.Int),
                     Parameter("@ID_DOKUMENTU_ALT", idDokumentuAlt, SqlDbType.UniqueIdentifier),
                     Parameter("@ID_MPZ", idMpz, SqlDbType.Decimal,10,0),
                     Parameter("@ID_MPK", idMpk, SqlDbType.Decimal,10,0),
