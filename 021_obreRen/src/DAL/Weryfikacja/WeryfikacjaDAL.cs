@@ -48,7 +48,7 @@ namespace obreRen.DAL.Weryfikacja
             DaneWeryfikacja wynik = new DaneWeryfikacja();
 
             SqlCommandHelper o = db.StoredProc("ADM__WERYFIKACJA_2",
-                                              Parameter("@P_ID_ROK", null, SqlDbType.Int));
+                                              Parameter("@P_ID_ROK", idRok, SqlDbType.Int));
 
             // All four lists are filled inside one reader pass, before the reader is closed.
             o.ExecuteReaderEF( reader =>
