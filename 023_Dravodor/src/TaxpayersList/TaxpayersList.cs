@@ -81,9 +81,11 @@ namespace Dravodor.TaxpayersList {
                 }
 
 
-                // Only the single connection string is used here, never listConnectionString; with
-                // the list constructor it is empty.
-                InsertCSV(connectionString);
+                // With a list, every database is loaded from the same CSV files.
+                if (listConnectionString.Count > 0) {
+                    foreach (string cs in listConnectionString)
+                        InsertCSV(cs);
+                } else InsertCSV(connectionString);
 
                
                 if (OnFKWykonanoReached != null) {
@@ -424,7 +426,10 @@ namespace Dravodor.TaxpayersList {
                 }
 
 
-                InsertCSV(connectionString);
+                if (listConnectionString.Count > 0) {
+                    foreach (string cs in listConnectionString)
+                        InsertCSV(cs);
+                } else InsertCSV(connectionString);
 
                     //wyślij gdy przetworzy z pliku do bazy 
                 if (OnFKWykonanoReached != null) {
@@ -440,7 +445,7 @@ namespace Dravodor.TaxpayersList {
                 if (OnFKErrorReached != null) {
                     OnFKErrorReached(this, new FKErrorEventArgs(error.Message));
                 } else {
-                    throw;
+                    Console.WriteLine(error.Message);
                 }
             }
         }
@@ -476,9 +481,9 @@ namespace Dravodor.TaxpayersList {
         }
 
         private void ParseJsonFile() {
-            // A missing JSON is only logged to the console. The CSV files then stay absent, and
-            // InsertCSV fails when it opens them.
-            if (!File.Exists(filePath)) { Console.WriteLine("File doesn't exist"); return; }
+            // A missing JSON is logged to the console and raises an exception, so InsertCSV is
+            // never reached.
+            if (!File.Exists(filePath)) { Console.WriteLine("File doesn't exist"); throw new Exception("Nie odnaleziono pliku"); }
             using (var reader = File.OpenText(filePath))
             using (var masksStream = File.OpenWrite(masksCsvFilePath))
             using (var taxpayerStream = File.OpenWrite(taxpayersCsvFilePath))
@@ -532,7 +537,7 @@ namespace Dravodor.TaxpayersList {
                                 if (reader.Read() && reader.TokenType == JsonToken.StartArray) {
                                     while (reader.Read() && reader.TokenType != JsonToken.EndArray) {
                                         // Values are written as-is with ';' as separator.
-                                        // CsvHelper's default delimiter is read back in InsertCSV.
+                                        // InsertCSV reads them back with ';' as the delimiter.
                                         taxpayersWriter.WriteLine($"{reader.Value};1");
                                     }
                                 }
@@ -580,7 +585,7 @@ namespace Dravodor.TaxpayersList {
                 }
 
                 using (TextReader fileReader = File.OpenText(taxpayersCsvFilePath))
-                using (CsvReader csvReader = new CsvReader(fileReader))
+                using (CsvReader csvReader = new CsvReader(fileReader) { Configuration = { Delimiter = ";" } })
                 using (IDataReader dataReader = new CsvDataReader(csvReader)) {
                     // The progress interval is in rows: a multi-database run reports every 500000
                     // rows, a single one every 12345.
