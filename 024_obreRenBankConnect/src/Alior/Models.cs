@@ -294,7 +294,7 @@ namespace obreRen.BankConnect.Alior {
             if (string.IsNullOrEmpty(rachunek))
                 return "";
 
-            if (rachunek.Length < 26)
+            if (rachunek.Length != 26)
                 return rachunek;
 
             return string.Format("{0} {1} {2} {3} {4} {5} {6}",
