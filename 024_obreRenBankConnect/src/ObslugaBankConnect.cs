@@ -559,9 +559,9 @@ namespace obreRen.BankConnect
 
             // Builds one payment instruction per transfer, each holding a single transaction, and
             // this is the collection that gets sent.
-            var paymentInstuctions = przelewy.Select(p => new PaymentInstructionInformation3()
+            var paymentInstuctions = przelewy.Select((p, i) => new PaymentInstructionInformation3()
             {
-                PmtInfId = "PaymentInstructionInformation3.Single", //bez tego ID – nie będą nadawane unikalne ID do platnosci w systemie Alior Bank!
+                PmtInfId = "PaymentInstructionInformation3.Single_" + (i + 1).ToString(), //bez tego ID – nie będą nadawane unikalne ID do platnosci w systemie Alior Bank!
                 PmtMtd = PaymentMethod3Code.TRF,
                 ReqdExctnDt = DateTime.Now,
                 Dbtr = new PartyIdentification32()
