@@ -306,7 +306,7 @@ namespace obreRen.BankConnect
                 });
 
             //PaymentInstructionInformation3List
-            string pmtInfId = "DT_" + DateTime.Now.ToString("yyyyMMdd_hhmmss");
+            string pmtInfId = "DT_" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
             // All transfers go into a single payment instruction, so NbOfTxs in the header equals
             // the number of transactions in it. The Select above is lazy and only runs at
             // CdtTrfTxInf's ToArray. For each transfer with SplitPayment equal to 1, the local

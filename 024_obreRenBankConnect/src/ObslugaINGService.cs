@@ -316,9 +316,9 @@ namespace obreRen.BankConnect
                 InstrForDbtrAgt = "SEND"
             });
 
-            // Same 12-hour "hh" format with one-second resolution as the other request ids, so two
-            // batches in the same second share one PmtInfId.
-            var pmtInfId = "DT_" + DateTime.Now.ToString("yyyyMMdd_hhmmss");
+            // A 24-hour "HH" clock with one-second resolution, so two batches in the same second
+            // share one PmtInfId.
+            var pmtInfId = "DT_" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
             var pmtInf = new List<BI.PaymentInstructionInformation3>()
             {
                 new BI.PaymentInstructionInformation3()
