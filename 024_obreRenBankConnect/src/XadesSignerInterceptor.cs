@@ -204,7 +204,8 @@ namespace obreRen.BankConnect
             // This must run after the Document replace. Children that inherit the default
             // namespace then serialize the same as before, and the explicit declaration on
             // CstmrCdtTrfInitn would only repeat it.
-            xmlDokument = xmlDokument.Replace("<CstmrCdtTrfInitn xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.001.001.03\">", "<CstmrCdtTrfInitn>");
+            if (xmlDokument.Contains("<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.001.001.03\">"))
+                xmlDokument = xmlDokument.Replace("<CstmrCdtTrfInitn xmlns=\"urn:iso:std:iso:20022:tech:xsd:pain.001.001.03\">", "<CstmrCdtTrfInitn>");
 
             fileName = rootFolder + string.Format("{0:yyyy-MM-dd_hh-mm-ss-fff}_przed_podpisem_2.xml", DateTime.Now);
             File.WriteAllText(fileName, xmlDokument);
