@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
+using System.Text;
 using System.Xml;
 
 namespace SignerLibrary
@@ -71,14 +72,31 @@ namespace SignerLibrary
         {
             var stream = new MemoryStream();
             // The writer is only flushed, not disposed, because disposing it would also close the
-            // MemoryStream being returned. It writes UTF-8 without a byte order mark.
-            var writer = new StreamWriter(stream);
+            // MemoryStream being returned. It writes the encoding named in the XML declaration,
+            // or UTF-8 without a byte order mark when none is named.
+            var writer = new StreamWriter(stream, DeclaredEncoding(s));
             writer.Write(s);
             writer.Flush();
             // The position is rewound so the reader starts at the first byte rather than at the
             // end of the stream.
             stream.Position = 0;
             return stream;
+        }
+
+        private static Encoding DeclaredEncoding(string s)
+        {
+            using (XmlReader reader = XmlReader.Create(new StringReader(s), new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
+            {
+                if (reader.Read() && reader.NodeType == XmlNodeType.XmlDeclaration)
+                {
+                    string name = reader.GetAttribute("encoding");
+                    if (!string.IsNullOrEmpty(name))
+                    {
+                        return Encoding.GetEncoding(name);
+                    }
+                }
+            }
+            return new UTF8Encoding(false);
         }
 
         private static MemoryStream GenerateStreamFromXml(XmlDocument xml)
@@ -246,8 +264,8 @@ namespace SignerLibrary
             parameters.SignaturePackaging = SignaturePackaging.ENVELOPED;
 
             SignatureXPathExpression expr1 = new SignatureXPathExpression();
-            // The raw element name is passed through as the XPath expression for the transform.
-            expr1.XPathExpression = elementToSign;
+            // The transform keeps the named element (by local name) and everything inside it.
+            expr1.XPathExpression = "ancestor-or-self::*[local-name() = '" + elementToSign + "']";
             parameters.XPathTransformations.Add(expr1);
             parameters.SigningDate = DateTime.Now;
 
