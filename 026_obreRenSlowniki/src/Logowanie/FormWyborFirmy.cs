@@ -64,6 +64,10 @@ namespace obreRen.Slowniki.Logowanie
         {
             FirmaDTO firmaDTO = (FirmaDTO)this.bsListaM.Current;
             MpzDTO mpzDTO = (MpzDTO)this.bsListaD.Current;
+            if (firmaDTO == null || mpzDTO == null)
+            {
+                return;
+            }
             // Ids are narrowed to int to fit ParametryFK.
             base.ParametryFK.IdFirmy = (int)firmaDTO.Id_Firmy;
             base.ParametryFK.IdMpz = (int)mpzDTO.Id_Mpz;
