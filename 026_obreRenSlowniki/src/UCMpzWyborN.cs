@@ -77,6 +77,7 @@ namespace obreRen.Slowniki
                 {
                     edbKod.EditValue = "";
                     edbNazwa.EditValue = "";
+                    _MpzLista.Clear();
                 }
             }
         }
