@@ -70,6 +70,11 @@ namespace obreRen.Slowniki
                 // A missing subgroup id is passed as 0 rather than null.
                 luePodgrupa.EditValue = sDokument.Id_Podgrupy == null ? 0 : sDokument.Id_Podgrupy;
             }
+            else
+            {
+                luePodgrupa.Properties.DataSource = null;
+                luePodgrupa.EditValue = null;
+            }
             
             checkEdit1.Checked = sDokument.F_PrzelewObs;
             checkEdit2.Checked = sDokument.F_TransakcjaObs;
