@@ -45,6 +45,9 @@ namespace obreRen.Slowniki {
 
         private void sbPartnerzy_Click(object sender, EventArgs e) {
             // Both arguments come from the current record, so one must be selected.
+            if (bsLista.Current == null) {
+                return;
+            }
             using (FormSMpzPartnerzy f = new FormSMpzPartnerzy(((SMpz)bsLista.Current).Id_Mpz, ((SMpz)bsLista.Current).Nazwa)) {
                 f.Konfiguruj(ParametryFK);
                 f.ShowDialog();
