@@ -26,13 +26,18 @@ namespace Dravodor.ESprawozdania
                 List<string> returnList = new List<string>();
 
                 int charCount = 0;
+                int lineNo = 0;
                 
-                // Each word adds its length plus one to a running count, and the group is that
-                // count divided by maxLineLength. With max 10 and words of 4,4,4: counts 5,10,15
-                // give groups 0,1,1, so lines can break early or exceed max; a word longer than
+                // Words are added to the current line while the line, with separating spaces,
+                // fits in maxLineLength; otherwise a new line starts. A word longer than
                 // max stays whole.
                 IEnumerable<string> groupedWords = tekst.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                    .GroupBy(w => (charCount += (w.Length + 1)) / maxLineLength)
+                    .GroupBy(w =>
+                    {
+                        if (charCount > 0 && charCount + 1 + w.Length > maxLineLength) { lineNo++; charCount = 0; }
+                        charCount += (charCount > 0 ? 1 : 0) + w.Length;
+                        return lineNo;
+                    })
                     .Select(g => string.Join(" ", g));
 
                 foreach (string elem in groupedWords)
