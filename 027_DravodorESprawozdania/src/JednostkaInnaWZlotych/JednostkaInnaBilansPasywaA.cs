@@ -133,8 +133,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
       // behind.
       if (txt.DataBindings.Count > 0)
         txt.DataBindings[0].WriteValue();
-      // This throws if LoadData was never given a data object, because dane is then null.
-      dane.PrzeliczPasywaA();
+      // Nothing is recalculated if LoadData was never given a data object, because dane is then null.
+      if (dane != null)
+        dane.PrzeliczPasywaA();
       // The argument false means only values are refreshed, not the schema. This redraws every
       // bound field, including the calculated totals that the user did not edit.
       bilansJednostkaInnaPasywaBindingSource.ResetBindings(false);
