@@ -38,11 +38,14 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
          this.RZiSPor = RZiSPor;
          jednostkaInnaRZiSKalkulacyjny1.LoadData(RZiSKalk, ReadOnly);  
          jednostkaInnaRZiSPorownawczy1.LoadData(RZiSPor, ReadOnly);  
-         // The mask is applied only when amounts are in thousands; a later call with false does
-         // not reset a mask set earlier.
+         // The mask is set on every call, so a later call with false resets a mask set earlier.
          if (ustawienia.CzyWTysiacach)
          {
             UIUtils.UstawMaskeTextEdit(this, ustawienia.CzyWTysiacach);
+         }
+         else
+         {
+            UIUtils.UstawMaskeTextEdit(this, false);
          }
          UIUtils.UstawZdarzenieKeyDown(this);
          UIUtils.WylaczScrollDlaTextEditRecursive(this);
