@@ -34,12 +34,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
         public void LoadData(JednostkaInnaWprowadzenieDoSprawozdaniaFinansowego dane, JednostkaInnaSettings ustawienia, Boolean ReadOnly)
 
         {
-            // Controls are only ever switched to read-only here; passing false never makes them
-            // editable again.
-            if (ReadOnly == true)
-            {
-                SetReadOnlyOnAllControls(this, ReadOnly);
-            }
+            // Controls are switched to the requested read-only state on every call.
+            SetReadOnlyOnAllControls(this, ReadOnly);
 
 
             // A repeated call with the object already bound returns here, so the read-only switch
@@ -68,6 +64,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
                 else
                 {
                     adresPrzedsiebiorcyZagranicznegoLayoutControlGroup.Enabled = true;
+                    this.adresPrzedsiebiorcyZagranicznegoLayoutControlGroup.CustomHeaderButtons[0].Properties.Checked = true;
                     UstawBindowanieAdresuZagranicznego();
                 }
             }
@@ -108,6 +105,12 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
                 
                 // These bindings point at the address object itself, not at the binding source, so
                 // they must be cleared and rebuilt whenever that object is replaced.
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoMiejscowoscTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodPocztowyTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodKrajuImageComboBoxEdit.DataBindings.Clear();
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "Ulica"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrDomu"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrLokalu"));
