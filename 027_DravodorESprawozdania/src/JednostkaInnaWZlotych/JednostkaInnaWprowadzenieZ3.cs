@@ -102,12 +102,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
 
         public void LoadData(JednostkaInnaWprowadzenieDoSprawozdaniaFinansowego dane, JednostkaInnaSettings ustawienia, bool ReadOnly)
         {
-            // Read-only is only ever switched on here. A later call with ReadOnly false leaves
+            // Read-only is applied on every call. A later call with ReadOnly false unlocks
             // controls locked by an earlier call.
-            if (ReadOnly)
-            {
-                SetReadOnlyOnAllControls(this, ReadOnly);
-            }
+            SetReadOnlyOnAllControls(this, ReadOnly);
             // If the binding source already holds this same object, the method returns before
             // rebinding. The grid and the P_6 group then keep their current state, although the
             // read-only pass above has already run.
@@ -129,9 +126,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
                 if (this.dane.P_6 == null)
                 {
                     p6WprowadzenieLayoutControlGroup.Enabled = false;
-                    // The bindings are added, never replaced. UstawBindowanieP6Wprowadzenie adds a
-                    // fresh Binding on each call, so adding the same EditValue binding twice to
-                    // one control throws. Clear them first if this path is reached more than once.
+                    // The bindings are replaced, not stacked. UstawBindowanieP6Wprowadzenie clears
+                    // existing bindings before adding a fresh Binding on each call, so this path
+                    // may be reached more than once.
                     UsunBindowanieP6Wprowadzenie();
                 }
                 else
@@ -196,6 +193,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
                 {
                     dane.P_6 = new JednostkaInnaWprowadzenieDoSprawozdaniaFinansowegoP_6();
                 }
+                P_6P_6ACheckEdit.DataBindings.Clear();
+                P_6P_6BTextEdit.DataBindings.Clear();
                 P_6P_6ACheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", dane.P_6, "P_6A"));
                 P_6P_6BTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", dane.P_6, "P_6B"));
 
