@@ -289,6 +289,7 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych {
             IA.IA_5.IA_5_5.KwotaA = IA.IA_5.IA_5_4.KwotaA + IA.IA_5.IA_5_4.IA_5_4_1.KwotaA + IA.IA_5.IA_5_4.IA_5_4_2.KwotaA;
             IA.IA_5.IA_5_5.KwotaB = IA.IA_5.IA_5_4.KwotaB + IA.IA_5.IA_5_4.IA_5_4_1.KwotaB + IA.IA_5.IA_5_4.IA_5_4_2.KwotaB;
             IA.IA_5.IA_5_5.KwotaB1 = IA.IA_5.IA_5_4.KwotaB1 + IA.IA_5.IA_5_4.IA_5_4_1.KwotaB1 + IA.IA_5.IA_5_4.IA_5_4_2.KwotaB1;
+            PrzeliczIA_56();
         }
 
         internal void PrzeliczIA_55_A()
