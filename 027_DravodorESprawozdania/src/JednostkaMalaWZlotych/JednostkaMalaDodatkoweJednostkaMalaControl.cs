@@ -19,6 +19,7 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
     public partial class JednostkaMalaDodatkoweJednostkaMalaControl : XtraUserControl, IEsprawozdanieDataLayoutControl
     {
         private BindingList<TInformacjaDodatkowa> dodatkoweInformacjeIObjasnienia = new BindingList<TInformacjaDodatkowa>();
+        private bool isReadOnly;
         private string headerText = "Rozliczenie różnicy pomiędzy podstawą opodatkowania a wynikiem finansowym (zyskiem, stratą) brutto";
 
         public JednostkaMalaDodatkoweJednostkaMalaControl()
@@ -75,13 +76,10 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
         public void LoadData(JednostkaMalaDodatkoweInformacjeIObjasnieniaJednostkaMala dane, bool czyWTysiacach, bool ReadOnly)
         {
             // Read-only is applied before the early return, so it also reaches data that is
-            // already bound. Passing false leaves the current read-only state of the controls as
-            // it is.
-            if (ReadOnly)
-            {
-                SetReadOnlyOnAllControls(this, ReadOnly);
-                this.DodatkoweInformacjeIObjasnieniaGrid.Enabled = !ReadOnly;
-            }
+            // already bound. Passing false clears a read-only state left by an earlier load.
+            isReadOnly = ReadOnly;
+            SetReadOnlyOnAllControls(this, ReadOnly);
+            this.DodatkoweInformacjeIObjasnieniaGrid.Enabled = !ReadOnly;
             // If this same object is already the binding source's item, the load stops here, which
             // keeps the grids and their edits from being rebuilt.
             if (dane != null && jednostkaMalaDodatkoweInformacjeIObjasnieniaJednostkaMalaBindingSource.Contains(dane))
@@ -90,6 +88,7 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
             }
 
             this.dane = dane;
+            informacjaDodatkowaDotyczacaPodatkuDochodowego = null;
 
             // The check boxes are set before the binding source is refilled, so the editability
             // pass sees the new dane's section, or the lack of one.
@@ -143,6 +142,25 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
 
                     pozycjaUzytkownika_P_ID_9 = ConvertToBindingList(dane.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_9.PozycjaUzytkownika);
                     InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_9PozycjaUzytkownikaGridControl.HeightChanged += new EventHandler<HeightChangedArgs>(grid_HeightChanged);
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_9PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_9, czyWTysiacach, ReadOnly);
+                }
+                else
+                {
+                    pozycjaUzytkownika_P_ID_2 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_2PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_2, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_3 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_3PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_3, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_4 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_4PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_4, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_5 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_5PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_5, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_6 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_6PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_6, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_7 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_7PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_7, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_8 = new BindingList<KwotaOkresUzytkownikaInformacjiDodatkowejItem>();
+                    InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_8PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_8, czyWTysiacach, ReadOnly);
+                    pozycjaUzytkownika_P_ID_9 = new BindingList<PozycjaUzytkownikaInformacjiDodatkowejItem>();
                     InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_9PozycjaUzytkownikaGridControl.LoadData(pozycjaUzytkownika_P_ID_9, czyWTysiacach, ReadOnly);
                 }
             }
@@ -458,7 +476,7 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych
                             }
                             else if (itemControl.Control is CheckEdit)
                             {
-                                ((itemControl.Control as CheckEdit)).Properties.ReadOnly = InformacjaDodatkowaButton.Checked;
+                                ((itemControl.Control as CheckEdit)).Properties.ReadOnly = isReadOnly || InformacjaDodatkowaButton.Checked;
                             }
                             else if (itemControl.Control is ESprawozdaniaGrid)
                             {
