@@ -167,7 +167,7 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
 
         private void BindComponents()
         {
-            UIUtils.UpdateEnumDescriptions<TNaglowekSprawozdaniaFinansowegoJednostkaMikroWTysiacachWariantSprawozdania>(this.WariantSprawozdaniaImageComboBoxEdit);
+            UIUtils.UpdateEnumDescriptions<TNaglowekSprawozdaniaFinansowegoJednostkaMikroWZlotychWariantSprawozdania>(this.WariantSprawozdaniaImageComboBoxEdit);
         }
         #endregion
 
@@ -175,12 +175,13 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
         private void OkresOdDateEdit_EditValueChanged(object sender, EventArgs e)
         {
             // WriteValue pushes the picked date into dane before the event is raised, so listeners
-            // read the new OkresOd and not the previous value. This reads this.dane, so LoadData
-            // must have been given a non-null object before the editor's value changes.
+            // read the new OkresOd and not the previous value. This reads this.dane, so nothing
+            // is raised while LoadData has been given null.
             if (this.OkresOdDateEdit.DataBindings.Count > 0)
                 this.OkresOdDateEdit.DataBindings[0].WriteValue();
 
-            this.OnOkresOdChanged(this.dane.OkresOd);
+            if (this.dane != null)
+                this.OnOkresOdChanged(this.dane.OkresOd);
         }
 
         private void OkresDoDateEdit_EditValueChanged(object sender, EventArgs e)
@@ -190,7 +191,8 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
             if (this.OkresDoDateEdit.DataBindings.Count > 0)
                 this.OkresDoDateEdit.DataBindings[0].WriteValue();
             
-            this.OnOkresDoChanged(this.dane.OkresDo);
+            if (this.dane != null)
+                this.OnOkresDoChanged(this.dane.OkresDo);
         }
         #endregion
 
