@@ -100,10 +100,10 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
                 SetReadOnlyOnAllControls(this, ReadOnly);
             }
 
-            // Returns early when the same settings or data object is already in a binding source,
+            // Returns early when the same settings and data objects are already in the binding sources,
             // so a repeated call does not rebind the lookup or replace PozycjaF. The read-only
             // switch above still applies on a repeated call, because it runs before this check.
-            if (ustawieniaBindingSource.Contains(ustawienia) || rZiSJednostkaMikroBindingSource.Contains(dane))
+            if (ustawieniaBindingSource.Contains(ustawienia) && rZiSJednostkaMikroBindingSource.Contains(dane))
                 return;
 
             if (dane == null)
@@ -119,6 +119,7 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
                 rZiSJednostkaMikroBindingSource.DataSource = dane;
 
             //ZARZĄDZANIE OPCJAMI
+            lueMikroRZiSWariant.DataBindings.Clear();
             UIUtils.BindEnumToLookupEdit<MikroWariantRZiS>(lueMikroRZiSWariant, ustawieniaBindingSource, nameof(JednostkaMikroSettings.MikroWariantRZiS));
 
             // Reads ustawienia without a null check, although the assignment above allows it to be
