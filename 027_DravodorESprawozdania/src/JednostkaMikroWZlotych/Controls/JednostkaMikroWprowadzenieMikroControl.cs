@@ -205,6 +205,12 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
                 // The text fields bind straight to the address object. Replacing that object later
                 // leaves these bindings on the old instance until they are cleared and added
                 // again.
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoMiejscowoscTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodPocztowyTextEdit.DataBindings.Clear();
+                P_1P_1BAdresPrzedsiebiorcyZagranicznegoKodKrajuLookUpEdit.DataBindings.Clear();
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoUlicaTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "Ulica"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrDomuTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrDomu"));
                 P_1P_1BAdresPrzedsiebiorcyZagranicznegoNrLokaluTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_1.P_1B.AdresPrzedsiebiorcyZagranicznego, "NrLokalu"));
@@ -268,6 +274,8 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
                     dane.P_2.DataOd = DateTime.Today;
                     dane.P_2.Item = string.Empty;
                 }
+                P_2DataOdDateEdit.DataBindings.Clear();
+                P_2ItemTextEdit.DataBindings.Clear();
                 P_2DataOdDateEdit.DataBindings.Add(new Binding("EditValue", dane.P_2, "DataOd"));
                 P_2ItemTextEdit.DataBindings.Add(new Binding("EditValue", dane.P_2, "Item"));
 
