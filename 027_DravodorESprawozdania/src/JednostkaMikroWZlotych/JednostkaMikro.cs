@@ -186,6 +186,7 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
             KwotaA = Pasywa_A.KwotaA + Pasywa_B.KwotaA;
             KwotaB = Pasywa_A.KwotaB + Pasywa_B.KwotaB;
             KwotaB1 = Pasywa_A.KwotaB1 + Pasywa_B.KwotaB1;
+            KwotaB1Specified = Pasywa_A.KwotaB1Specified || Pasywa_B.KwotaB1Specified;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
@@ -268,6 +269,7 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych {
             KwotaA = Aktywa_A.KwotaA + Aktywa_B.KwotaA + Aktywa_C.KwotaA + Aktywa_D.KwotaA;
             KwotaB = Aktywa_A.KwotaB + Aktywa_B.KwotaB + Aktywa_C.KwotaB + Aktywa_D.KwotaB;
             KwotaB1 = Aktywa_A.KwotaB1 + Aktywa_B.KwotaB1 + Aktywa_C.KwotaB1 + Aktywa_D.KwotaB1;
+            KwotaB1Specified = Aktywa_A.KwotaB1Specified || Aktywa_B.KwotaB1Specified || Aktywa_C.KwotaB1Specified || Aktywa_D.KwotaB1Specified;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
