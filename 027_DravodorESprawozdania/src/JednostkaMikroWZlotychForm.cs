@@ -805,10 +805,11 @@ namespace Dravodor.ESprawozdania
                     }
                     break;
                 case RodzajInformacjiDodatkowych.JednostkaMikro:
-                    // The micro notes are bound directly to Item3, so no copy is needed. Only
-                    // BeforeSave is run.
-                    var dodatkoweMikro = jednostkaMikro.Item3 as JednostkaMikroInformacjeUzupelniajaceDoBilansuJednostkaMikro;
+                    // The micro notes are bound directly to their data source, so no copy is
+                    // needed. BeforeSave is run and the source is put back on Item3.
+                    var dodatkoweMikro = dodatkoweMikroDataSource;
                     dodatkoweMikro.RunMethodFromInterfaceRecursive<ICalculationEntity>("BeforeSave");
+                    jednostkaMikro.Item3 = dodatkoweMikro;
                     break;
                 case RodzajInformacjiDodatkowych.JednostkaMala:
                     if (dodatkoweMalaDataSource != null)
@@ -890,6 +891,10 @@ namespace Dravodor.ESprawozdania
                         wprowadzenieMikro = this.wprowadzenieMikroDataSource = jednostkaMikro.Item as JednostkaMikroInformacjeOgolneJednostkaMikro;
                         this.wprowadzenieMikroDataSource.RunMethodFromInterfaceRecursive<ICalculationEntity>("AfterLoad");
                         this.jednostkaMikroWprowadzenieMikro1.LoadData(this.wprowadzenieMikroDataSource, ustawienia, ReadOnly);
+                    }
+                    else
+                    {
+                        jednostkaMikro.Item = this.wprowadzenieMikroDataSource;
                     }
                     break;
                 case RodzajWprowadzenia.JednostkaInna:
@@ -1096,10 +1101,14 @@ namespace Dravodor.ESprawozdania
                 jednostkaInnaRZiS = jednostkaMikro.Item2 as JednostkaMikroWZlotych.RZiSJednostkaInna;
                 rzisInnaDataSource = new JednostkaInnaWZlotych.RZiSJednostkaInna();
             }
+            else if (jednostkaInnaRZiS == null)
+            {
+                return;
+            }
 
             // jednostkaInnaRZiS is only assigned in the branches above. If rzisInnaDataSource
-            // already existed, it still holds the value of the Item2 cast made before the if, and
-            // that cast must succeed.
+            // already existed, it still holds the value of the Item2 cast made before the if; when
+            // that cast fails, the sources from the earlier call are kept as they are.
             if (jednostkaInnaRZiS.Item is RZiSJednostkaInnaRZiSKalk)
             {
                 var rZiSJednostkaInnaRZiSKalk = jednostkaInnaRZiS.Item as RZiSJednostkaInnaRZiSKalk;
@@ -1419,6 +1428,10 @@ namespace Dravodor.ESprawozdania
                     {
                         bilansMala.SetPropertySpecifiedRecursive("KwotaB1", opcja);
                     }
+                    if (bilansMalaDataSource != null)
+                    {
+                        bilansMalaDataSource.SetPropertySpecifiedRecursive("KwotaB1", opcja);
+                    }
                     break;
             }
 
@@ -1461,6 +1474,10 @@ namespace Dravodor.ESprawozdania
                         // Item is dereferenced without a check, so the small layout must hold a
                         // variant here.
                         rzisMala.Item.SetPropertySpecifiedRecursive("KwotaB1", opcja);
+                    }
+                    if (rzisMalaDataSource != null)
+                    {
+                        rzisMalaDataSource.Item.SetPropertySpecifiedRecursive("KwotaB1", opcja);
                     }
                     break;
             }
