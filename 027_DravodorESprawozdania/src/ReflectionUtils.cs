@@ -135,6 +135,9 @@ namespace Dravodor.ESprawozdania
 
             foreach (var pClsProperty in pClsType.GetProperties())
             {
+                if (!pClsProperty.CanWrite)
+                    continue;
+
                 // utworzenie wszystkich klas jako obiektu
                 if (pClsProperty.PropertyType.IsValueType)
                 {
