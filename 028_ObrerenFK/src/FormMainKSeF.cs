@@ -320,7 +320,7 @@ namespace obreRen.FK
 
             // DateTime.MinValue stands for "no payment term" when the invoice lists none. Only the
             // first term is used.
-            deTerminZaplaty.DateTime = daneFaktury.Fa.Platnosc.TerminPlatnosci?[0].Termin ?? DateTime.MinValue;
+            deTerminZaplaty.DateTime = daneFaktury.Fa.Platnosc?.TerminPlatnosci?[0].Termin ?? DateTime.MinValue;
 
             // Item holds either a billing period or a single date. A period leaves deDataOb
             // untouched.
@@ -339,7 +339,7 @@ namespace obreRen.FK
 
             // Only the first payment item is checked. Other item types leave the payment form
             // unset.
-            if (daneFaktury.Fa.Platnosc.Items1?[0] is TFormaPlatnosci)
+            if (daneFaktury.Fa.Platnosc?.Items1?[0] is TFormaPlatnosci)
             {
                 // dodajemy 1 ze względów technicznych (inaczej znajduje wartość SPG_Wartosc=0;
                 lueFormaPlatnosci.EditValue = ((int)(daneFaktury.Fa.Platnosc.Items1?[0]) + 1);
@@ -612,7 +612,7 @@ namespace obreRen.FK
             _RejestrZakupuKSeFParametry.PozycjeRejestruZakupuXML = string.Empty;
             _RejestrZakupuKSeFParametry.Symulacja = false;
             _RejestrZakupuKSeFParametry.RodzajRejestru = "RZK";
-            _RejestrZakupuKSeFParametry.SplitPayment = false;
+            _RejestrZakupuKSeFParametry.SplitPayment = ceSplitPayment.Checked;
 
             _RejestrZakupuKSeFParametry.SYNORIX = ucKontrahenciWybor.SYNORIX;
             _RejestrZakupuKSeFParametry.DataWystawieniaRejestru = deDataWystawienia.DateTime;
