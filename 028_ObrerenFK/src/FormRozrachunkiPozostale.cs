@@ -398,9 +398,8 @@ namespace obreRen.FK
             // saved straight away for the focused record.
             if (e.Column.Caption == "Uwagi")
             {
-                // If the edited value is null, e.Value.ToString() throws before the try block, so
-                // that error is not caught.
-                string uwagi = e.Value.ToString();
+                // A null edited value (cleared cell) is saved as an empty string.
+                string uwagi = Convert.ToString(e.Value);
                 try
                 {
                     _RozrachunkiPozostaleDAL.ZapiszUwagi(((RozrachunkiPozostaleDTO)bsListaM.Current).Rpo_Rpoid, uwagi);
