@@ -612,7 +612,7 @@ namespace obreRen.FK.JPKDane
             // 
             // teVATMarza
             // 
-            this.teVATMarza.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.bsRekord, "DDJ_SPRZEDAZ_VAT_MARZA", true));
+            this.teVATMarza.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsRekord, "DDJ_SPRZEDAZ_VAT_MARZA", true));
             this.teVATMarza.Location = new System.Drawing.Point(777, 9);
             this.teVATMarza.Name = "teVATMarza";
             this.teVATMarza.Size = new System.Drawing.Size(100, 20);
