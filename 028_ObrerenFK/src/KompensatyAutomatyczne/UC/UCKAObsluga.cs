@@ -138,7 +138,7 @@ namespace obreRen.FK.KompensatyAutomatyczne.UC
                 // removing a row shifts the handles of the rows after it.
                 while (gridView1.GetSelectedRows().Count() > 0)
                 {
-                    bsTMain.RemoveAt(gridView1.GetSelectedRows()[0]);
+                    bsTMain.Remove(gridView1.GetRow(gridView1.GetSelectedRows()[0]));
                 }
             }
         }
@@ -243,6 +243,7 @@ namespace obreRen.FK.KompensatyAutomatyczne.UC
             var row = (KompensataRozrachunkiA)view.GetRow(e.RowHandle);
 
             zmianaFl = true;
+            PrzeliczSumy();
         }
 
         private void gridView3_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -251,6 +252,7 @@ namespace obreRen.FK.KompensatyAutomatyczne.UC
             KompensataRozrachunkiA row = (KompensataRozrachunkiA)view.GetRow(e.RowHandle);
 
             zmianaFl = true;
+            PrzeliczSumy();
         }
 
         /// <summary>
