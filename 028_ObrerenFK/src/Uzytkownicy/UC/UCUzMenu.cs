@@ -481,9 +481,8 @@ namespace obreRen.FK.Uzytkownicy.UC
     /// </summary>
     private void OdswiezGMenu()
     {
-      // Unlike bsLista_CurrentChanged, this does not check Id_Menu.HasValue. A current row without
-      // an Id_Menu makes .Value throw.
-      if (bsLista.Current == null)
+      // Like bsLista_CurrentChanged, a current row without an Id_Menu is not queried.
+      if (bsLista.Current == null || !((UPrawaMenu)bsLista.Current).Id_Menu.HasValue)
         return;
       //Prawa przycisków
       if (Master is UGrupa)
