@@ -158,6 +158,7 @@ namespace Dravodor.ObslugaKSeF.ObslugaKSeFClientDll
                 }
                 catch { }
 
+                UsunProcesZListyProcesow(_Proces);
                 _Proces?.Dispose();
             }
         }
