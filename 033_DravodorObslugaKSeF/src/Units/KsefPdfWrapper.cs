@@ -67,8 +67,9 @@ namespace Dravodor.ObslugaKSeF.Units
 
                 process.Start();
 
+                var errorTask = process.StandardError.ReadToEndAsync();
                 string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
+                string error = errorTask.Result;
 
                 // The exit code is not checked. Success is judged only by the output file existing
                 // and not being empty.
