@@ -43,6 +43,7 @@ namespace Dravodor.ObslugaKSeF.UserControls
             // Stops the page from being replaced, for example by a click on a link inside the
             // invoice HTML.
             this.webBrowser_html.AllowNavigation = false;
+            this.webBrowser_html.DocumentCompleted += (s, e) => this.webBrowser_html.AllowNavigation = false;
             // A file dropped onto the control is not opened in its place.
             this.webBrowser_html.AllowWebBrowserDrop = false;
         }
@@ -79,6 +80,7 @@ namespace Dravodor.ObslugaKSeF.UserControls
             {
                 _html = value;
                 // Each assignment replaces the whole page shown on the HTML tab.
+                this.webBrowser_html.AllowNavigation = true;
                 this.webBrowser_html.DocumentText = _html;
             }
         }
