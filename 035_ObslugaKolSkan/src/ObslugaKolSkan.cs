@@ -291,11 +291,11 @@ namespace ObslugaKolSkan
                 strona2 = plik2;
                 
                 // The two pages are also written to fixed file names under d:\Skany.
-                // File.WriteAllBytes throws if plik1 or plik2 is null, for example when the
-                // archive holds a single page, and that surfaces as -13.
+                // The second file is written only when the archive holds a second page.
                 File.WriteAllBytes(@"d:\Skany\1.bmp", plik1);
                 
-                File.WriteAllBytes(@"d:\Skany\2.bmp", plik2);
+                if (plik2 != null)
+                    File.WriteAllBytes(@"d:\Skany\2.bmp", plik2);
                 
                 // The preview window is shown modeless. The method returns 0 while the window
                 // stays open.
@@ -785,6 +785,8 @@ namespace ObslugaKolSkan
                 int i = 0;
                 _iloscStron = 0;
                 listaStron.Clear();
+                plik1 = null;
+                plik2 = null;
 
 
                 foreach (ZipEntry zipEntry in zf)
