@@ -87,6 +87,30 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void Turnover_report_takes_an_emptied_balance_threshold_as_zero()
+        {
+            IList dane = null;
+            Start.Ekran(() => Start.Bramka().WykonajMetode("RapObrotyISalda2", Start.XmlOkresu()),
+                f => { Start.Pole<DevExpress.XtraEditors.TextEdit>(f, "teSalda").Text = ""; dane = Dane(f); });
+            Assert.NotEmpty(dane);
+        }
+
+        [Fact]
+        public void Chart_of_accounts_for_all_accounts_ignores_the_prefix_typed_before()
+        {
+            IList dane = null;
+            Start.Ekran(() => Start.Bramka().WykonajMetode("obreRen.Raporty.FormSlPlanKont", Start.XmlOkresu()), f =>
+            {
+                var wybor = Start.Pole<ComboBox>(f, "cmbKonta");
+                wybor.SelectedIndex = 1;
+                Start.Pole<TextBox>(f, "tbKonta").Text = "130";
+                wybor.SelectedIndex = 0;
+                dane = Dane(f);
+            });
+            Assert.Contains(dane.Cast<SlPlanKontDTO>(), w => w.Konto.StartsWith("200"));
+        }
+
+        [Fact]
         public void Closing_balance_is_the_turnover_with_opening_balance()
         {
             var wiersze = Raport("obreRen.Raporty.FormBilansZamkniecia").Cast<BilansZamknieciaDTO>().ToList();
