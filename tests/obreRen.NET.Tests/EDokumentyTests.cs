@@ -135,6 +135,31 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void The_path_editor_keeps_the_supplier_chosen_in_its_picker_and_no_supplier_stays_null()
+        {
+            Otworz("obreRen.eObieg.FormEFakturySciezki", f =>
+            {
+                var sciezki = new SSciezkiDAL(Parametry(f)).ZwrocListe(true);
+                var media = sciezki.Single(s => s.Nazwa == "Media");                                   // supplier K00005
+                var koszty = sciezki.Single(s => s.Nazwa == "Koszty administracyjne");                  // no supplier
+                var zatwierdz = typeof(FormWzorzecEdycja).GetMethod("Zatwierdz", Wszystkie);
+                using (var edycja = new obreRen.eObieg.FormSSciezkiEdycja())
+                {
+                    edycja.Konfiguruj(Parametry(f), OperacjaDB.Update, media);
+                    Pole<obreRen.Slowniki.UCKontrahenciWybor>(edycja, "ucKontrahenciWybor").SYNORIX = "K00006";
+                    zatwierdz.Invoke(edycja, null);
+                    Assert.Equal("K00006", media.Id_Dostawcy);
+                }
+                using (var edycja = new obreRen.eObieg.FormSSciezkiEdycja())
+                {
+                    edycja.Konfiguruj(Parametry(f), OperacjaDB.Update, koszty);
+                    zatwierdz.Invoke(edycja, null);
+                    Assert.Null(koszty.Id_Dostawcy);
+                }
+            });
+        }
+
+        [Fact]
         public void Export_by_paths_gives_the_documents_of_the_chosen_paths_with_their_cost_split()
         {
             Otworz("EksportDokumentowWgSciezek", f =>
