@@ -37,6 +37,8 @@ namespace obreRen.Utils.Tests
         [InlineData(Identyfikator.Rodzaj.REGON, "123456786", false)]
         [InlineData(Identyfikator.Rodzaj.NRB, "61109010140000071219812874", true)]
         [InlineData(Identyfikator.Rodzaj.Bank, "61109010140000071219812875", false)]
+        [InlineData(Identyfikator.Rodzaj.NIP, "123-456-32-1A", false)]
+        [InlineData(Identyfikator.Rodzaj.Bank, "PL109010140000071219812874", false)]
         public void Sprawdz_WeryfikujeCyfreKontrolna(Identyfikator.Rodzaj rodzaj, string identyfikator, bool poprawny)
         {
             Assert.Equal(poprawny, Identyfikator.Sprawdz(rodzaj, identyfikator));
