@@ -112,6 +112,7 @@ namespace obreRen.FP.Tests
             yield return new object[] { "akceptacjaNotyToolStripMenuItem_Click", Nota(anulowal: 3), "Nota została anulowana nie można jej edytować." };
             yield return new object[] { "akceptacjaNotyToolStripMenuItem_Click", Nota(), "Nota jest już zaakceptowana!" };
             yield return new object[] { "usuńAkceptacjęNotyToolStripMenuItem_Click", Nota(zaakceptowal: null), "Nota nie jest zaakceptowana!" };
+            yield return new object[] { "usuńAkceptacjęNotyToolStripMenuItem_Click", Nota(dyspozycja: 2), "Nota ma dyspozycję przelewu lub jest zatwierdzona do wypłaty!" };
             yield return new object[] { "dyspozycjaPrzelewuToolStripMenuItem_Click", Nota(zaakceptowal: null), "Nota nie jest zaakceptowana!" };
             yield return new object[] { "dyspozycjaPrzelewuToolStripMenuItem_Click", Nota(dyspozycja: 2), "Nota ma już dyspozycję przelewu!" };
             yield return new object[] { "dyspozycjaPrzelewuToolStripMenuItem_Click", Nota(ou: "O"), "Dyspozycja przelewu możliwa wyłącznie dla noty uznaniowej!" };
