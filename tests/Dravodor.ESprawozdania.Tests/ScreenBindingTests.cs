@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls;
+using Inna = Dravodor.ESprawozdania.JednostkaInnaWZlotych;
 using Xunit;
 
 namespace Dravodor.ESprawozdania.Tests
@@ -26,6 +27,28 @@ namespace Dravodor.ESprawozdania.Tests
                 edytor.EditValue = 77m;
                 edytor.DataBindings[0].WriteValue();
                 Assert.Equal(77m, dane.Aktywa.Aktywa_A.KwotaA);
+            }
+        }
+
+        [Fact]
+        public void EquityLossEditReachesClosingEquity()
+        {
+            using (var okno = new System.Windows.Forms.Form())
+            {
+                var ekran = new Inna.JednostkaInnaKapitalEtap2();
+                okno.Controls.Add(ekran);
+                okno.Show();
+                var dane = ReflectionUtils.CreateNew<Inna.ZestZmianWKapitaleJednostkaInna>();
+                ekran.LoadData(dane, false, false);
+                var edytor = (TextEdit)ekran.Controls.Find("IAIA_5IA_5_4IA_5_4_1KwotaATextEdit", true)[0];
+
+                // An increase of the loss brought forward lowers the closing retained result and the closing equity.
+                edytor.EditValue = 40m;
+
+                Assert.Equal(40m, dane.IA.IA_5.IA_5_5.KwotaA);
+                Assert.Equal(40m, dane.IA.IA_5.IA_5_6.KwotaA);
+                Assert.Equal(-40m, dane.IA.IA_5.IA_5_7.KwotaA);
+                Assert.Equal(-40m, dane.II.KwotaA);
             }
         }
     }
