@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Linq;
 using Dravodor.ESprawozdania.Common;
 using Xunit;
 using Mikro = Dravodor.ESprawozdania.JednostkaMikroWZlotych;
@@ -80,6 +81,29 @@ namespace Dravodor.ESprawozdania.Tests
             b.PrzeliczB();
 
             Assert.Equal(10.5m, b.KwotaB);
+        }
+
+        [Fact]
+        public void BeforeSaveSplitsALongDescriptionIntoPartsOfAtMost3500CharactersAndAfterLoadRejoinsIt()
+        {
+            var zdania = new[]
+            {
+                "Sprawozdanie finansowe sporządzono przy założeniu kontynuowania działalności gospodarczej.",
+                "Spółka prowadzi działalność gospodarczą w zakresie usług księgowych i doradztwa podatkowego.",
+                "Wartości niematerialne i prawne wyceniono według cen nabycia pomniejszonych o odpisy amortyzacyjne.",
+            };
+            string opis = string.Join(" ", Enumerable.Range(0, 111).Select(i => zdania[i % 3]));
+            var informacje = new Mikro.JednostkaMikroInformacjeOgolneJednostkaMikro
+            {
+                PozycjeUzytkownikaSimple = new BindingList<Mikro.PozycjaUzytkownikaSimple> { new Mikro.PozycjaUzytkownikaSimple { NazwaPozycji = "Zasady", OpisPozycji = opis } }
+            };
+
+            ((ICalculationEntity)informacje).BeforeSave();
+
+            var czesci = Assert.Single(informacje.P_7).Opis;
+            Assert.All(czesci, czesc => Assert.True(czesc.Length <= 3500, "part of " + czesc.Length + " characters"));
+            ((ICalculationEntity)informacje).AfterLoad();
+            Assert.Equal(opis, Assert.Single(informacje.PozycjeUzytkownikaSimple).OpisPozycji);
         }
     }
 }
