@@ -281,6 +281,18 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void An_added_rate_keeps_its_new_id_so_a_delete_of_the_same_object_removes_it()
+        {
+            var dal = new SKursyWalutDAL(Parametry());
+            var bank = new Guid("b0000000-0000-4000-8000-000000000005");
+            var kurs = new SKursyWalut { Symbol_Waluty = "USD", Od_Dnia = new DateTime(2001, 2, 4), Kurs_NBP = 4.02m, Kurs_Kupna = 4m, Id_Banku = bank };
+            dal.WykonajKW(OperacjaDB.Insert, kurs);
+            Assert.Equal(dal.ZwrocListeKursyWalut("USD", bank).Single(k => k.Od_Dnia == kurs.Od_Dnia).Id_Kursu, kurs.Id_Kursu);
+            dal.WykonajKW(OperacjaDB.Delete, kurs);
+            Assert.DoesNotContain(dal.ZwrocListeKursyWalut("ALL", bank), k => k.Od_Dnia == kurs.Od_Dnia);
+        }
+
+        [Fact]
         public void Bank_picker_returns_the_chosen_bank()
         {
             SBank pierwszy = null;
