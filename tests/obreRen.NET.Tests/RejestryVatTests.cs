@@ -179,6 +179,20 @@ namespace obreRen.NET.Tests
         }
 
         [Fact]
+        public void JPK_sales_row_with_its_margin_cleared_is_saved()
+        {
+            var parametry = new ModulZbiorczejObslugiDanychJPKSprzedazParametry { Rok = Rok, Miesiac = 5, OkresEwidencji = 1, MpzLista = new List<obreRen.BOL.Slowniki.Mpz>() };
+            var wiersz = new ModulZbiorczejObslugiDanychJPKSprzedazDAL(Parametry()).Wykonaj(parametry).First(w => !w.Transakcja.StartsWith("WDT/1/"));
+            wiersz.DDJ_Gtu_07 = true;
+            wiersz.DDJ_SPRZEDAZ_VAT_MARZA = null;
+            new ModulZbiorczejObslugiDanychJPKSprzedazZapisDAL(Parametry()).WykonajZapis(new ModulZbiorczejObslugiDanychJPKSprzedazZapisParametry
+                { IdUzytkownika = 1, ModulZbiorczejObslugiDanychJPKSprzedazDTO_Lista = new List<ModulZbiorczejObslugiDanychJPKSprzedazDTO> { wiersz } });
+            var po = new ModulZbiorczejObslugiDanychJPKSprzedazDAL(Parametry()).Wykonaj(parametry).First(w => w.ID_REJESTRU_ALT == wiersz.ID_REJESTRU_ALT);
+            Assert.True(po.DDJ_Gtu_07);
+            Assert.Equal(0m, po.DDJ_SPRZEDAZ_VAT_MARZA);
+        }
+
+        [Fact]
         public void Purchase_JPK_log_from_the_start_shows_the_entrys_history()
         {
             var id = Start.Skalar("SELECT r.id_rejestru_alt::text FROM rejestry_zakupu r JOIN dane_dodatkowe_jpk_zakupy_log l ON l.id_rejestru_alt = r.id_rejestru_alt LIMIT 1").ToString();
