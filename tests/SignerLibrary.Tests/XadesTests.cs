@@ -68,6 +68,20 @@ namespace SignerLibrary.Tests
         }
 
         [Fact]
+        public void Enveloped_signature_of_a_named_element_digests_that_element_in_its_namespace()
+        {
+            string Skrot(string xml)
+            {
+                Assert.True(new SignerLibrary().AddEnvelopedSignature(xml, "Dane", Certyfikat.ZKluczem, out var podpisany));
+                var doc = Wczytaj(podpisany);
+                return doc.SelectSingleNode("//ds:Reference[@URI='']/ds:DigestValue", Ns(doc)).InnerText;
+            }
+
+            // the amount inside Dane is signed: another amount gives another digest
+            Assert.NotEqual(Skrot(Xml), Skrot(Xml.Replace("100.00", "999.00")));
+        }
+
+        [Fact]
         public void Signing_is_refused_without_a_usable_certificate_element_or_file()
         {
             var s = new SignerLibrary();
