@@ -76,11 +76,11 @@ namespace ObslugaKolSkan.Tests
             });
         }
 
-        static (int wynik, int ilosc, object s1, object s2, string blad) Pobierz(byte[] paczka)
+        static (int wynik, int ilosc, object s1, object s2, string blad) Pobierz(byte[] paczka, cObslugaKolSkan kolSkan = null)
         {
             var serwer = Serwer(paczka);
             string blad = null;
-            int wynik = new cObslugaKolSkan().SkanZestawieniaKorekt("127.0.0.1", "{APL}", "haslo", "jan", 5, out int ilosc, out object s1, out object s2, ref blad);
+            int wynik = (kolSkan ?? new cObslugaKolSkan()).SkanZestawieniaKorekt("127.0.0.1", "{APL}", "haslo", "jan", 5, out int ilosc, out object s1, out object s2, ref blad);
             serwer.Wait(5000);
             return (wynik, ilosc, s1, s2, blad);
         }
@@ -94,6 +94,18 @@ namespace ObslugaKolSkan.Tests
             Assert.Equal(3, w.ilosc);
             Assert.Equal(Strona(1), (byte[])w.s1);
             Assert.Equal(Strona(3), (byte[])w.s2);
+        }
+
+        [Fact]
+        public void DokumentJednostronicowy_PoDwustronicowym_NieMaDrugiejStrony()
+        {
+            var kolSkan = new cObslugaKolSkan();
+            Pobierz(Paczka(HasloZip, Strona(1), Strona(2)), kolSkan);
+
+            var w = Pobierz(Paczka(HasloZip, Strona(3)), kolSkan);
+            Assert.Equal((0, 1), (w.wynik, w.ilosc));
+            Assert.Equal(Strona(3), (byte[])w.s1);
+            Assert.Null(w.s2);
         }
 
         [Fact]
