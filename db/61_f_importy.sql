@@ -1,4 +1,4 @@
--- Area F, part 2 (issue 31): bank statement files (Elixir, MT940) imported, listed and booked as bank statement documents with
+-- Area F, part 2: bank statement files (Elixir, MT940) imported, listed and booked as bank statement documents with
 -- their postings and settlements, contractors assigned to their accounts; JPK_FA, car-wash and Flotex files read into the
 -- sales/purchase registers; the Excel import; debt collection (cases, alerts, payment demands, the automatic demands of the
 -- scheduler); the UOKiK payment-delay reports. Also the value lists of SLOWNIK that screens and dictionaries read.

@@ -1,4 +1,4 @@
--- Area F, issue 68: the automatic debt-collection configurations (WIND_AUTOMATYCZNA, tables in db/61_f_importy.sql) added,
+-- Area F: the automatic debt-collection configurations (WIND_AUTOMATYCZNA, tables in db/61_f_importy.sql) added,
 -- edited, copied and deleted from their list, and a configuration's rule set (its XML) read back as the editor's nodes.
 
 -- a new configuration of the company: its name and rule set (XML), the new id in p_wauid

@@ -1,4 +1,4 @@
--- Area G part 2 (issue 33): e-financial statements (eSprawozdania and their attachments), FK statements on workbooks
+-- Area G part 2: e-financial statements (eSprawozdania and their attachments), FK statements on workbooks
 -- with the FK_* account functions (Sprawozdania: sheets, history, rights, links to e-statement and declaration fields)
 -- and JPK packages with their files and declaration. PostgreSQL dialect, conventions in stubs/SqlServer/README.md.
 

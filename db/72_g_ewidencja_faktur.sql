@@ -1,4 +1,4 @@
--- Area G, the domestic sales-invoice register (obreRen.Faktury.FormEwidencjaFaktur, issue 38): the list of sales invoices,
+-- Area G, the domestic sales-invoice register (obreRen.Faktury.FormEwidencjaFaktur): the list of sales invoices,
 -- the invoices chosen for eArchiwum, and their KSeF FA(3) XML (on ksef_faktura_xml of 70_g_edokumenty.sql).
 -- PostgreSQL dialect for the SQL Server stand-in (stubs/SqlServer/README.md); on the base tables of 05_ksiegi.sql.
 

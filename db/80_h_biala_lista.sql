@@ -1,4 +1,4 @@
--- Area H, white list VAT (issue 34): the day's flat file as loaded (hashes, masks, load log), the checks of the
+-- Area H, white list VAT: the day's flat file as loaded (hashes, masks, load log), the checks of the
 -- contractors' accounts (API answers, flat-file checks) kept per account, the API call log, transfer batches whose payees
 -- are checked, and the VAT status store's writes (status_vat is in 10_start.sql).
 

@@ -1,4 +1,4 @@
--- Area H, banks (issue 35): the banks' web services the company's accounts use (BANKI_WS_DANE), the log of every call
+-- Area H, banks: the banks' web services the company's accounts use (BANKI_WS_DANE), the log of every call
 -- (LOG_API_BANK_DODAJ), statements fetched through the APIs and mass-payment (Elixir) reports turned into bank statement
 -- documents with postings and settlements (IMPORTUJ__MT940_2, IMPORT_API_WB_VAT, IMPORTUJ__ELIXIR), the transfer batches'
 -- lists and sending (LIST_PRZELEWY, PRZELEWY_*), the account history (API_BANK_HISTORIA_RACHUNKU) and the statement

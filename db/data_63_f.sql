@@ -1,4 +1,4 @@
--- Example data of issue 68 for company 1 (after db/data_61_f.sql): a second automatic demand configuration, on no scheduler
+-- Example data of the debt-collection configurations for company 1 (after db/data_61_f.sql): a second automatic demand configuration, on no scheduler
 -- trigger yet: the contractors of the group Handel but for K00003, on account 200, items more than 30 days
 -- overdue, a contractor's overdue balance of at least 500
 INSERT INTO wind_automatyczna (id_firmy, wau_nazwa, wau_konfiguracja, wau_id_utworzyl, wau_data_utworzenia)

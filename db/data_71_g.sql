@@ -1,4 +1,4 @@
--- Example rows of area G part 2 (issue 33) for company 1: e-financial statements with attachments, the e-statement
+-- Example rows of area G part 2 for company 1: e-financial statements with attachments, the e-statement
 -- elements, FK statements on workbooks (balance sheet, profit and loss, a sales analysis with rights and sheets, an
 -- older statement with positions), declaration templates, and one JPK_V7M package for May of the current year whose
 -- XML, files and declaration are built here from the VAT registers of db/data.sql.

@@ -1,4 +1,4 @@
--- Example rows of area H, white list VAT (issue 34), loaded after data.sql: the addresses of the white list stand-in
+-- Example rows of area H, white list VAT, loaded after data.sql: the addresses of the white list stand-in
 -- (stubs/BialaLista), BETA's virtual account, a transfer batch of company 1 to contractors on and off the list, and
 -- earlier checks of the accounts.
 

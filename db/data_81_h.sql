@@ -1,4 +1,4 @@
--- Example rows of area H, banks (issue 35), loaded after data.sql: the banks' web services (the stand-in stubs/Banki on
+-- Example rows of area H, banks, loaded after data.sql: the banks' web services (the stand-in stubs/Banki on
 -- https://127.0.0.1:18443, the client certificate's thumbprint), the company's accounts at Alior, BNP Paribas and ING with
 -- their ledger accounts and statement symbols, and a transfer batch ready to send from each.
 

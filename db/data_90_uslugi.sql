@@ -1,4 +1,4 @@
--- Settings for the stand-ins of stubs/Uslugi (issue 36): the NBP rate API's address (020 ApiNbp reads NBP_ADRES_API) and
+-- Settings for the stand-ins of stubs/Uslugi: the NBP rate API's address (020 ApiNbp reads NBP_ADRES_API) and
 -- the RUA usage-statistics service (010 ObslugaRUA: switch, call limit, address, login). Company-wide rows (id_firmy NULL).
 INSERT INTO wartosci_domyslne (nazwa, wartosc, typ) VALUES
     ('NBP_ADRES_API', 'http://127.0.0.1:18444/api/exchangerates/rates/a/', 'ftString'),

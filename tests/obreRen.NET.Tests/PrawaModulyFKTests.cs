@@ -17,7 +17,7 @@ using static obreRen.NET.Tests.Start;
 namespace obreRen.NET.Tests
 {
     /// <summary>
-    /// Issue 43 from the start: users' menu, MPZ and MPK rights, re-posting other settlements, interest notes' texts, sales
+    /// From the start: users' menu, MPZ and MPK rights, re-posting other settlements, interest notes' texts, sales
     /// corrections' agreement date, JPK verification, eObieg's contractor look-up and path editor, eArchiwum's "Status FK".
     /// Tests that write put back what they changed.
     /// </summary>
@@ -80,7 +80,7 @@ namespace obreRen.NET.Tests
             });
         }
 
-        /// <summary>Issue 58 item 1: the MPK tab lists the MPZ rows with a parent; a double-click gives or takes away the right to that row in MPZ_PRAWA, which the MPK/MPZ tab's users read.</summary>
+        /// <summary>The MPK tab lists the MPZ rows with a parent; a double-click gives or takes away the right to that row in MPZ_PRAWA, which the MPK/MPZ tab's users read.</summary>
         [Fact]
         public void Users_screen_mpk_tab_double_click_gives_and_takes_away_the_right_to_the_mpks_mpz_row()
         {
@@ -104,7 +104,7 @@ namespace obreRen.NET.Tests
             });
         }
 
-        /// <summary>Issue 63 item 2: the rights copy's MPK option copies the MPZ_PRAWA rows of MPZ with a parent, which the MPK tab shows.</summary>
+        /// <summary>The rights copy's MPK option copies the MPZ_PRAWA rows of MPZ with a parent, which the MPK tab shows.</summary>
         [Fact]
         public void Users_screen_rights_copy_with_the_mpk_option_copies_what_the_mpk_tab_shows()
         {

@@ -18,7 +18,7 @@ using static obreRen.NET.Tests.Start;
 namespace obreRen.NET.Tests
 {
     /// <summary>
-    /// Report procedures of areas D, E and H (issue 41) from the start, with the choices the issue names, read against the
+    /// Report procedures of areas D, E and H from the start, with the screens' choices, read against the
     /// example ledger (db/data*.sql).
     /// </summary>
     public class RaportyProceduryTests

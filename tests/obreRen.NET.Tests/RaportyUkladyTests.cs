@@ -18,7 +18,7 @@ using static obreRen.NET.Tests.Start;
 namespace obreRen.NET.Tests
 {
     /// <summary>
-    /// Issue 41 from the start: the envelope screen, and the plain report layouts of 002 (Raporty/RaportyProste.cs,
+    /// From the start: the envelope screen, and the plain report layouts of 002 (Raporty/RaportyProste.cs,
     /// UkladProsty.cs) read in the document the report prints, on the example ledger of company 1.
     /// </summary>
     public class RaportyUkladyTests
