@@ -78,7 +78,7 @@ public class requestUPOResponse {
     public string statusOpis;
 }
 
-// The argument types of the gateway's async-completion delegates (declared in PUESC/Reference.2.cs).
+// The argument types of the gateway's async-completion delegates (declared in PUESC/Reference.DocumentHandlingPort.cs).
 
 [System.Runtime.InteropServices.ComVisibleAttribute(false)]
 public class sendDocumentCompletedEventArgs : AsyncCompletedEventArgs {
