@@ -81,11 +81,7 @@ namespace Dravodor.TaxpayersList {
                 }
 
 
-                // With a list, every database is loaded from the same CSV files.
-                if (listConnectionString.Count > 0) {
-                    foreach (string cs in listConnectionString)
-                        InsertCSV(cs);
-                } else InsertCSV(connectionString);
+                InsertCSVDoBaz();
 
                
                 if (OnFKWykonanoReached != null) {
@@ -426,10 +422,7 @@ namespace Dravodor.TaxpayersList {
                 }
 
 
-                if (listConnectionString.Count > 0) {
-                    foreach (string cs in listConnectionString)
-                        InsertCSV(cs);
-                } else InsertCSV(connectionString);
+                InsertCSVDoBaz();
 
                     //wyślij gdy przetworzy z pliku do bazy 
                 if (OnFKWykonanoReached != null) {
@@ -563,6 +556,17 @@ namespace Dravodor.TaxpayersList {
                         break;
                 }
             }
+        }
+
+        /// <summary>
+        /// With a list, every database is loaded from the same CSV files; otherwise the single
+        /// connection string's database.
+        /// </summary>
+        private void InsertCSVDoBaz() {
+            if (listConnectionString.Count > 0) {
+                foreach (string cs in listConnectionString)
+                    InsertCSV(cs);
+            } else InsertCSV(connectionString);
         }
 
         private void InsertCSV(string pConnectionString) {
