@@ -552,6 +552,7 @@ namespace ObslugaKolSkan
             //(do pobrania danych niezbędnych aby połączyć się do konkretnego serwisu FileTransfer.svc)
             BasicHttpBinding binding = new BasicHttpBinding();
             Uri remoteAddress = new Uri(AdresArchiwum);
+            binding.Security.Mode = remoteAddress.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
             EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
             // instancja klienta webserwisu
@@ -606,6 +607,7 @@ namespace ObslugaKolSkan
                 binding.MaxReceivedMessageSize = 1_000_000;
 
                 Uri remoteAddress = new Uri(string.Format(AdresFileTransfer, adres));
+                binding.Security.Mode = remoteAddress.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
                 EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
                 // instancja klienta webserwisu
@@ -1002,6 +1004,7 @@ namespace ObslugaKolSkan
                 // new Uri throws UriFormatException for a relative or empty address. The callers
                 // report that as a download failure.
                 Uri remoteAddress = new Uri(adres);
+                binding.Security.Mode = remoteAddress.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
                 EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
                 // instancja klienta webserwisu
@@ -1045,6 +1048,7 @@ namespace ObslugaKolSkan
                 binding.Name = "BasicHttpBinding_IArchKolSkanService_2";
                 binding.MaxReceivedMessageSize = 1_000_000;
                 Uri remoteAddress = new Uri(string.Format(AdresFileTransfer, adres));
+                binding.Security.Mode = remoteAddress.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
                 EndpointAddress endpoint = new EndpointAddress(remoteAddress);
 
                 // instancja klienta webserwisu
