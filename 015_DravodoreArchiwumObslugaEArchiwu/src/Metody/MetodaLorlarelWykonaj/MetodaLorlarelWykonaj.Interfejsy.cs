@@ -7,7 +7,7 @@ namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaLorlarelW
   /// Input for an XML command. Clients resolve it by this Guid.
   /// </summary>
   [ComVisibleAttribute(true)]
-  [Guid("E553703A-3E7A-4B1E-8317-E49643CEB1C9")]
+  [Guid("377A18C6-658B-47B4-ACC8-50F994085FF3")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface MetodaLorlarelWykonajIntf
   {
