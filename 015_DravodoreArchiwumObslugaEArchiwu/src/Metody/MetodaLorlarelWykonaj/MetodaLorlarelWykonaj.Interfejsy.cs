@@ -24,7 +24,7 @@ namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaLorlarelW
   /// Result interface. Clients resolve it by this Guid and DispId 1.
   /// </summary>
   [ComVisibleAttribute(true)]
-  [Guid("FAE07813-F446-438F-8684-25C51F440560")]
+  [Guid("6C106E41-A833-42EA-BDA5-F6CD0D03CA31")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface MetodaLorlarelWykonajWynikIntf
   {
