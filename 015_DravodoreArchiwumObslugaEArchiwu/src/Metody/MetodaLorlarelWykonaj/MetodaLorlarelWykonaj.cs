@@ -9,7 +9,7 @@ namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaLorlarelW
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("D51E2333-8907-4EB4-9E7B-4057090B437C")]
+    [Guid("1FF45CD0-5398-4C72-B091-12C7EB2678AF")]
     public class MetodaLorlarelWykonaj : MetodaLorlarelWykonajIntf
     {
         public string MetodaXml { get; set; }
