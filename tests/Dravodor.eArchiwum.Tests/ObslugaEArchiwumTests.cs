@@ -133,5 +133,13 @@ namespace Dravodor.eArchiwum.Tests
             Assert.Contains("o protokole 39 nie jest obsługiwana", ex.Message);
             WczytywanieDllZWersjaZZasobow.Inicjalizuj(48, true);
         }
+
+        [Fact]
+        public void Com_types_each_have_their_own_Guid()
+        {
+            var typy = typeof(ObslugaEArchiwumCOM).Assembly.GetTypes().Where(t => t.IsDefined(typeof(System.Runtime.InteropServices.GuidAttribute), false)).ToList();
+            var wspolne = typy.GroupBy(t => t.GUID).Where(g => g.Count() > 1).Select(g => string.Join(", ", g.Select(t => t.Name)));
+            Assert.Empty(wspolne);
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace Dravodor.eArchiwum.ObslugaEArchiwumWersje.Units.Metody.MetodaLorlarelW
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("E7AAFA45-15C5-46C5-BDE6-84C750E559C9")]
+    [Guid("E09AE668-591C-4205-923F-E739C99253E2")]
     public class MetodaLorlarelWykonajWynik : MetodaLorlarelWykonajWynikIntf
     {
         public string WynikXml { get; set; }
