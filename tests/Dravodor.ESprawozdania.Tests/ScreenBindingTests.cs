@@ -51,5 +51,22 @@ namespace Dravodor.ESprawozdania.Tests
                 Assert.Equal(-40m, dane.II.KwotaA);
             }
         }
+
+        [Fact]
+        public void AdditionalNotesScreenEmptiesWhenLoadedWithoutAStatement()
+        {
+            using (var okno = new System.Windows.Forms.Form())
+            {
+                var ekran = new Inna.JednostkaInnaDodatkowe();
+                okno.Controls.Add(ekran);
+                okno.Show();
+                ekran.LoadData(ReflectionUtils.CreateNew<Inna.JednostkaInnaDodatkoweInformacjeIObjasnieniaJednostkaInna>(), false, false);
+
+                ekran.LoadData(null, false, false);
+
+                var siatka = ekran.Controls.Find("P_ID_2eSprawozdaniaGrid", true)[0].Controls.Find("gridControl", true)[0];
+                Assert.Null(((DevExpress.XtraGrid.GridControl)siatka).DataSource);
+            }
+        }
     }
 }
