@@ -52,14 +52,14 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             }
             else
             {
-                P_ID_2eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_2.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_3eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_3.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_4eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_4.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_5eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_5.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_6eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_6.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_7eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_7.PozycjeUzytkowniaWTym, CzyWTysiacach);
-                P_ID_8eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_8.PozycjeUzytkowniaWTym2, CzyWTysiacach);
-                P_ID_9eSprawozdaniaGrid.LoadData(dodatkowe.InformacjaDodatkowaDotyczacaPodatkuDochodowego.P_ID_9.PozycjeUzytkowniaWTym, CzyWTysiacach);
+                P_ID_2eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_3eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_4eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_5eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_6eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_7eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_8eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
+                P_ID_9eSprawozdaniaGrid.LoadData(null, CzyWTysiacach);
             }
         }
 
