@@ -205,12 +205,13 @@ namespace Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls
                 SetReadOnlyOnAllControls(this, ReadOnly);
             }
 
+            // Empties the binding source before the new model is attached. The editors emptied here
+            // still run their handlers against the previous model, so it is replaced only after
+            // this; with a null model the form stays unbound.
+            this.bilansJednostkaMikroBindingSource.Clear();
             // The model reference is kept so the edit handlers can call the recalculation methods
             // on it.
             this.dane = dane;
-            // Empties the binding source before the new model is attached. With a null model the
-            // form stays unbound, and the edit handlers must not fire in that state.
-            this.bilansJednostkaMikroBindingSource.Clear();
             if (this.dane != null)
             {
                 this.bilansJednostkaMikroBindingSource.DataSource = dane;
