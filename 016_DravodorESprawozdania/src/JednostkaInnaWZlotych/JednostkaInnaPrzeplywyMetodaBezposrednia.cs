@@ -35,9 +35,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
         /// </summary>
         public void LoadData(RachPrzeplywowJednostkaInnaPrzeplywyBezp dane)
         {
-            this.dane = dane;
-
             rachPrzeplywowJednostkaInnaPrzeplywyBezpBindingSource.Clear();
+            this.dane = dane;
             // When dane is null, no data source is assigned. The later handlers will still call
             // dane and fail.
             if (dane != null) rachPrzeplywowJednostkaInnaPrzeplywyBezpBindingSource.DataSource = dane;

@@ -75,11 +75,11 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
                 SetReadOnlyOnAllControls(this, ReadOnly);
             }
             
-            // Kept for the edit handlers, which recalculate this same instance.
-            this.dane = dane;
             // Cleared before rebinding so values from the previous model do not remain in the
             // editors.
             this.bilansJednostkaInnaAktywaBindingSource.Clear();
+            // Kept for the edit handlers, which recalculate this same instance.
+            this.dane = dane;
             // The small-entity layout is switched through UIUtils before the data source is set,
             // so the bindings are made against the changed data member.
             if (czyJednostkaMala)

@@ -66,11 +66,11 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             {
                 SetReadOnlyOnAllControls(this, ReadOnly);
             }
-            this.dane = dane;
 
             // Clearing first drops any previously loaded object. When dane is null the binding
             // source stays empty and the editors show no values.
             bilansJednostkaInnaAktywaBindingSource.Clear();
+            this.dane = dane;
             if (dane != null)
             {
                 bilansJednostkaInnaAktywaBindingSource.DataSource = dane;

@@ -59,10 +59,10 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             // Read-only is applied only when requested; passing false does not clear a read-only
             // state set by an earlier call on the same control.
             if (ReadOnly) SetReadOnlyOnAllControls(this, ReadOnly);
-            this.dane = dane;
             // Clearing first means a null argument leaves the panel with no data instead of
             // showing the previous object.
             bilansJednostkaInnaPasywaBindingSource.Clear();
+            this.dane = dane;
             if (dane != null)
             {
                 bilansJednostkaInnaPasywaBindingSource.DataSource = dane;

@@ -246,8 +246,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             if (ReadOnly)
                 SetReadOnlyOnAllControls(this, ReadOnly);
 
-            this.dane = dane;
             zestZmianWKapitaleJednostkaInnaBindingSource.Clear();
+            this.dane = dane;
             if (dane == null)
                 return;
             zestZmianWKapitaleJednostkaInnaBindingSource.DataSource = dane;

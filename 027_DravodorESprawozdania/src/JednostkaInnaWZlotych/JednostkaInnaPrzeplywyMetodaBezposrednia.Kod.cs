@@ -86,10 +86,10 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             {
                 SetReadOnlyOnAllControls(this, ReadOnly);
             }
-            this.dane = dane;
             // Clearing first means a null dane leaves the form unbound instead of showing the
             // previous statement.
             rachPrzeplywowJednostkaInnaPrzeplywyBezpBindingSource.Clear();
+            this.dane = dane;
 
             if (dane != null)
                 rachPrzeplywowJednostkaInnaPrzeplywyBezpBindingSource.DataSource = dane;

@@ -160,8 +160,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
         {
             if (ReadOnly)
                 SetReadOnlyOnAllControls(this, ReadOnly);
-            this.dane = dane;
             rachPrzeplywowJednostkaInnaPrzeplywyPosrBindingSource.Clear();
+            this.dane = dane;
             if (dane != null)
                 rachPrzeplywowJednostkaInnaPrzeplywyPosrBindingSource.DataSource = dane;
         }

@@ -75,8 +75,8 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             // cleared and rebuilt for the same data. Read-only is applied before this check, so it
             // still takes effect on a repeated load.
             if (rZiSJednostkaInnaRZiSKalkBindingSource.Contains(dane)) return;
-        this.dane = dane;
         rZiSJednostkaInnaRZiSKalkBindingSource.Clear();
+        this.dane = dane;
         // With null data the source is left cleared and the dane field is null, so any later edit
         // handler that calls a Przelicz method on dane would throw.
         if (dane != null) rZiSJednostkaInnaRZiSKalkBindingSource.DataSource = dane;

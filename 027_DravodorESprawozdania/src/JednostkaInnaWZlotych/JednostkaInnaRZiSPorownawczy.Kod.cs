@@ -66,10 +66,10 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             if (rZiSJednostkaInnaRZiSPorBindingSource.Contains(dane))
                 return;
           
-            this.dane = dane;
             // When dane is null the source stays empty and the field becomes null, so later edits
             // would throw.
             rZiSJednostkaInnaRZiSPorBindingSource.Clear();
+            this.dane = dane;
 
             if (dane != null)
                 rZiSJednostkaInnaRZiSPorBindingSource.DataSource = dane;
