@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraEditors;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls;
@@ -66,6 +67,27 @@ namespace Dravodor.ESprawozdania.Tests
 
                 var siatka = ekran.Controls.Find("P_ID_2eSprawozdaniaGrid", true)[0].Controls.Find("gridControl", true)[0];
                 Assert.Null(((DevExpress.XtraGrid.GridControl)siatka).DataSource);
+            }
+        }
+
+        /// <summary>Amounts in whole zloty get the "N" mask, amounts in thousands "N0" (the grids "f2" and "f0").</summary>
+        [Fact]
+        public void AmountsInZlotyGetTheZlotyMask()
+        {
+            using (var okno = new System.Windows.Forms.Form())
+            {
+                var dodatkowe = new Inna.JednostkaInnaDodatkowe();
+                okno.Controls.Add(dodatkowe);
+                okno.Show();
+                var dane = ReflectionUtils.CreateNew<Inna.JednostkaInnaDodatkoweInformacjeIObjasnieniaJednostkaInna>();
+                dodatkowe.LoadData(dane, true, false);
+                dodatkowe.LoadData(ReflectionUtils.CreateNew<Inna.JednostkaInnaDodatkoweInformacjeIObjasnieniaJednostkaInna>(), false, false);
+
+                var kwota = (TextEdit)dodatkowe.Controls.Find("InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_2KwotaRBKwotaATextEdit", true)[0];
+                Assert.Equal("N", kwota.Properties.Mask.EditMask);
+                var siatka = (DevExpress.XtraGrid.GridControl)dodatkowe.Controls.Find("P_ID_2eSprawozdaniaGrid", true)[0].Controls.Find("gridControl", true)[0];
+                var kolumna = ((DevExpress.XtraGrid.Views.Grid.GridView)siatka.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.ColumnType == typeof(decimal));
+                Assert.Equal("f2", ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)kolumna.ColumnEdit).Mask.EditMask);
             }
         }
     }

@@ -26,12 +26,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             // Clears the previous statement's binding so a reload does not show stale values.
             jednostkaInnaDodatkoweInformacjeIObjasnieniaJednstkaInnaBindingSource.Clear();
 
-            // Masks are only switched when amounts are in thousands. Passing false leaves the
-            // editors' current masks as they are.
-            if (CzyWTysiacach)
-            {
-                UIUtils.UstawMaskeTextEdit(this, CzyWTysiacach);
-            }
+            // The mask is set on every load, so a load in zloty replaces the thousands mask of an
+            // earlier load.
+            UIUtils.UstawMaskeTextEdit(this, CzyWTysiacach);
 
             if (dodatkowe != null)
             {

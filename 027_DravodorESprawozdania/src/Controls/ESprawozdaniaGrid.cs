@@ -143,12 +143,8 @@ namespace Dravodor.ESprawozdania.Controls
                 SetReadOnlyOnAllControls(this, ReadOnly);
 
             this.gridControl.DataSource = bindingSource;
-            // Nothing in this class sets the mask back to f2, so after a load in thousands the
-            // amounts stay whole numbers.
-            if (czyWTysiacach)
-            {
-                decimalEditRI.Mask.EditMask = "f0";
-            }
+            // Whole numbers in thousands, two decimals in zloty, set on every load.
+            decimalEditRI.Mask.EditMask = czyWTysiacach ? "f0" : "f2";
             
             // The columns come from the bound source, so editors can only be attached after
             // DataSource is set.

@@ -54,12 +54,9 @@ namespace Dravodor.ESprawozdania.JednostkaInnaWZlotych
             // previously loaded statement are not left showing.
             this.jednostkaInnaDodatkoweInformacjeIObjasnieniaJednstkaInnaBindingSource.Clear();
 
-            // The thousands mask is only ever applied here. Passing false does not remove a mask
-            // set by an earlier call.
-            if (CzyWTysiacach)
-            {
-                UIUtils.UstawMaskeTextEdit(this, CzyWTysiacach);
-            }
+            // The mask is set on every load, so a load in zloty replaces the thousands mask of an
+            // earlier load.
+            UIUtils.UstawMaskeTextEdit(this, CzyWTysiacach);
             if (dodatkowe != null)
             {
 
