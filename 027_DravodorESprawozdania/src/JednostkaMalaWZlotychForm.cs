@@ -357,15 +357,12 @@ namespace Dravodor.ESprawozdania
         }
 
         /// <summary>
-        /// The thousands mask is applied only in thousands mode. Key handling and scroll
-        /// suppression are applied in both modes.
+        /// The amount mask (thousands or zloty), key handling and scroll suppression are applied
+        /// in both modes.
         /// </summary>
         private void ZaktualizujKontrolke(Control ctrl)
         {
-            if (CzyWTysiacach)
-            {
-                UIUtils.UstawMaskeTextEdit(ctrl, CzyWTysiacach);
-            }
+            UIUtils.UstawMaskeTextEdit(ctrl, CzyWTysiacach);
 
             UIUtils.UstawZdarzenieKeyDown(ctrl);
 

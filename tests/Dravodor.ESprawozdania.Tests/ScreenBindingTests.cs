@@ -2,6 +2,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych;
 using Dravodor.ESprawozdania.JednostkaMikroWZlotych.Controls;
+using Mala = Dravodor.ESprawozdania.JednostkaMalaWZlotych;
 using Inna = Dravodor.ESprawozdania.JednostkaInnaWZlotych;
 using Xunit;
 
@@ -78,16 +79,20 @@ namespace Dravodor.ESprawozdania.Tests
             {
                 var dodatkowe = new Inna.JednostkaInnaDodatkowe();
                 okno.Controls.Add(dodatkowe);
+                var rzis = new Mala.JednostkaMalaRZiSJednostkaMalaControl();
+                okno.Controls.Add(rzis);
                 okno.Show();
                 var dane = ReflectionUtils.CreateNew<Inna.JednostkaInnaDodatkoweInformacjeIObjasnieniaJednostkaInna>();
                 dodatkowe.LoadData(dane, true, false);
                 dodatkowe.LoadData(ReflectionUtils.CreateNew<Inna.JednostkaInnaDodatkoweInformacjeIObjasnieniaJednostkaInna>(), false, false);
+                rzis.LoadData(ReflectionUtils.CreateNew<Mala.RZiSJednostkaMala>(), false, false);
 
                 var kwota = (TextEdit)dodatkowe.Controls.Find("InformacjaDodatkowaDotyczacaPodatkuDochodowegoP_ID_2KwotaRBKwotaATextEdit", true)[0];
                 Assert.Equal("N", kwota.Properties.Mask.EditMask);
                 var siatka = (DevExpress.XtraGrid.GridControl)dodatkowe.Controls.Find("P_ID_2eSprawozdaniaGrid", true)[0].Controls.Find("gridControl", true)[0];
                 var kolumna = ((DevExpress.XtraGrid.Views.Grid.GridView)siatka.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().First(c => c.ColumnType == typeof(decimal));
                 Assert.Equal("f2", ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)kolumna.ColumnEdit).Mask.EditMask);
+                Assert.Equal("N", ((TextEdit)rzis.Controls.Find("AKwotaATextEdit", true)[0]).Properties.Mask.EditMask);
             }
         }
     }

@@ -115,11 +115,8 @@ namespace Dravodor.ESprawozdania.JednostkaMalaWZlotych {
         }
 
         private void ZaktualizujKontrolke(System.Windows.Forms.Control ctrl) {
-            // The thousands mask is applied only when values are shown in thousands. Otherwise the
-            // editors keep their default mask.
-            if (this.CzyWTysiacach) {
-                UIUtils.UstawMaskeTextEdit(ctrl, CzyWTysiacach);
-            }
+            // Amounts get the thousands mask in thousands and the zloty mask otherwise.
+            UIUtils.UstawMaskeTextEdit(ctrl, CzyWTysiacach);
             UIUtils.UstawZdarzenieKeyDown(ctrl);
             UIUtils.WylaczScrollDlaTextEditRecursive(ctrl);
         }
