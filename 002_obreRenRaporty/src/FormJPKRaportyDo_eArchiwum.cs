@@ -147,12 +147,12 @@ namespace obreRen.Raporty
             }
             finally
             {
-                // This runs whether or not generation throws: the wait window closes, the archive
-                // view opens and the form returns OK.
+                // The wait window closes whether or not generation throws.
                 OknoOczekiwania.Zamknij();
-                ea.eArch_JPK_V7M_Wyswietl(_JPKPakietDTO.Jpk_Jpkid);
-                DialogResult = DialogResult.OK;
             }
+            // Only once every report is archived does the archive view open and the form return OK.
+            ea.eArch_JPK_V7M_Wyswietl(_JPKPakietDTO.Jpk_Jpkid);
+            DialogResult = DialogResult.OK;
         }
 
         private void syncProgressChanged(int progressPercentage)

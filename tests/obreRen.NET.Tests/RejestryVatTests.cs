@@ -243,5 +243,34 @@ namespace obreRen.NET.Tests
                 Start.Skalar("DELETE FROM jpk_pakiety WHERE jpk_jpkid = @id", new SqlParameter("@id", id));
             }
         }
+
+        [Fact]
+        public void JPK_reports_to_eArchiwum_that_cannot_be_archived_leave_the_screen_open_without_OK()
+        {
+            int id = Convert.ToInt32(Start.Skalar("INSERT INTO jpk_pakiety (id_firmy, jpk_typ, jpk_rok, jpk_miesiac_od, jpk_miesiac_do) VALUES (1, 'JPK_V7M', @r, 3, 3) RETURNING jpk_jpkid",
+                new SqlParameter("@r", Rok)));
+            // the company's archive service does not answer
+            Start.Skalar("INSERT INTO wartosci_domyslne (nazwa, wartosc, typ, id_firmy) VALUES ('E_ARCHIWUM_WEBSERVICE', 'http://127.0.0.1:9/iFKeArchiwumWS.asmx', 'ftString', 1)");
+            try
+            {
+                Start.Ekran(() => Bramka(3).WykonajMetode("JPKGenerujRaportyDoeArchiwum", Xml(3, "@P_JPK_ID", id.ToString(), "@P_ROK", Rok.ToString(), "@P_MIESIAC", "3")), f =>
+                {
+                    foreach (RaportDoWygenerowania r in Start.Pole<BindingSource>(f, "bsLista").List)
+                        r.Wybrany = r.Typ == "JPK_V7M";
+                    // "Yes" to the question whether to generate
+                    var pytanie = new Timer { Interval = 100 };
+                    pytanie.Tick += (s, e) => { foreach (var o in Application.OpenForms.Cast<Form>().Where(o => o != f && o.Visible).ToList()) o.DialogResult = DialogResult.Yes; };
+                    pytanie.Start();
+                    try { Assert.ThrowsAny<Exception>(() => ((IButtonControl)Start.Pole<Control>(f, "sbEksportuj")).PerformClick()); }
+                    finally { pytanie.Dispose(); }
+                    Assert.Equal(DialogResult.None, f.DialogResult);
+                });
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM wartosci_domyslne WHERE nazwa = 'E_ARCHIWUM_WEBSERVICE' AND id_firmy = 1");
+                Start.Skalar("DELETE FROM jpk_pakiety WHERE jpk_jpkid = @id", new SqlParameter("@id", id));
+            }
+        }
     }
 }
