@@ -632,11 +632,12 @@ namespace obreRen.Raporty
                 formatka.rbWyborMPK.Checked = this.rbWyborMPK_State;
                 formatka.rbWyborMPZ.Checked = this.rbWyborMPZ_State;
                 formatka.cbMiejscaArchiwizacji.Checked = this.cbMiejscaArchiwizacji_State;
-                formatka.cmbWyborMPKMPZ.SelectedIndex = this.cmbWyborMPKMPZ_State;
                 // Rebinds cmbWyborMPKMPZ to the MPK or MPZ list that matches the restored radio
                 // buttons, since only rbWyborMPK has a handler and setting Checked to its current
-                // value raises no event. The handler ends by selecting index 1.
+                // value raises no event. The handler ends by selecting index 1, so the saved index
+                // is set after it.
                 formatka.rbWyborMPK_CheckedChanged(formatka.rbWyborMPK, null);
+                formatka.cmbWyborMPKMPZ.SelectedIndex = this.cmbWyborMPKMPZ_State;
                 formatka.cmbKontrahent.SelectedIndex = this.cmbKontrahent_State;
                 formatka.ucKontrahenciWybor.SYNORIX = this.ucKontrahenciWybor_State;
                 formatka.cmbGrupaKontrahentow.SelectedIndex = this.cmbGrupaKontrahentow_State;

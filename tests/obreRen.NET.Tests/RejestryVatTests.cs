@@ -272,5 +272,20 @@ namespace obreRen.NET.Tests
                 Start.Skalar("DELETE FROM jpk_pakiety WHERE jpk_jpkid = @id", new SqlParameter("@id", id));
             }
         }
+
+        [Fact]
+        public void Purchase_register_parameters_read_back_from_the_archive_keep_all_MPK()
+        {
+            Start.Ekran(() => Bramka(6).WykonajMetode("RapRejestryZakupuIndywidualnieIZbiorczo", Xml(6)), f =>
+            {
+                var mpk = Start.Pole<ComboBox>(f, "cmbWyborMPKMPZ");
+                mpk.SelectedIndex = 0;                                                              // all MPK
+                var stan = new FormRejestryZakupuIndywidualnieIZbiorczo.StateOfControls();
+                stan.WczytajParametryDoOiektu((FormRejestryZakupuIndywidualnieIZbiorczo)f);
+                mpk.SelectedIndex = 1;
+                stan.PrzeniesParametryNaFormatke((FormRejestryZakupuIndywidualnieIZbiorczo)f);
+                Assert.Equal(0, mpk.SelectedIndex);
+            });
+        }
     }
 }
