@@ -263,17 +263,27 @@ namespace obreRen.Raporty.Raporty {
                     }
                     else
                     {
-                        // The name text splits on single spaces into surname, first name and birth
-                        // date, the order PrzypiszDane prints for an individual. Fewer than three
-                        // words throws IndexOutOfRangeException. The date is parsed in the current
-                        // culture.
-                        string[] words = tempNazwa.Split(' ');
-                        deklaracja.Naglowek.WariantFormularza = 2;
-                        deklaracja.Podmiot1.Item = new ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2();
-                        (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).NIP = tempNipText;
-                        (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).Nazwisko = words[0];
-                        (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).ImiePierwsze = words[1];
-                        (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).DataUrodzenia = Convert.ToDateTime(words[2]);
+                        try
+                        {
+                            // The name text splits on single spaces into surname, first name and
+                            // birth date, the order PrzypiszDane prints for an individual. The date
+                            // is parsed in the current culture, before anything is replaced: fewer
+                            // than three words or a bad date throw, the catch shows it and the
+                            // declaration stays as it was.
+                            string[] words = tempNazwa.Split(' ');
+                            DateTime dataUrodzenia = Convert.ToDateTime(words[2]);
+                            deklaracja.Naglowek.WariantFormularza = 2;
+                            deklaracja.Podmiot1.Item = new ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2();
+                            (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).NIP = tempNipText;
+                            (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).Nazwisko = words[0];
+                            (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).ImiePierwsze = words[1];
+                            (deklaracja.Podmiot1.Item as ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2).DataUrodzenia = dataUrodzenia;
+                        }
+                        catch (Exception ex)
+                        {
+
+                            System.Windows.Forms.MessageBox.Show("Błąd konwersji " + ex.Message);
+                        }
 
                     }
                 }
