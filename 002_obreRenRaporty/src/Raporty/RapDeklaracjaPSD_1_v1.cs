@@ -396,13 +396,22 @@ namespace obreRen.Raporty.Raporty {
                 {
                     if (deklaracja.Podmiot1.Item is ClassPSD1.psd_1_v2.TIdentyfikatorOsobyFizycznej2 osFiz)
                     {
-                        string[] words = f.MemoText.Split(' ');
-                        osFiz.Nazwisko = words[0];
-                        osFiz.ImiePierwsze = words[1];
-                        // This needs the same three words as when switching to an individual.
-                        // Fewer words throw, and a bad date throws FormatException from
-                        // Convert.ToDateTime.
-                        osFiz.DataUrodzenia = Convert.ToDateTime(words[2]);
+                        try
+                        {
+                            string[] words = f.MemoText.Split(' ');
+                            // This needs the same three words as when switching to an individual.
+                            // The date is parsed first: fewer words or a bad date throw before any
+                            // part of the name changes, and the catch shows it.
+                            DateTime dataUrodzenia = Convert.ToDateTime(words[2]);
+                            osFiz.Nazwisko = words[0];
+                            osFiz.ImiePierwsze = words[1];
+                            osFiz.DataUrodzenia = dataUrodzenia;
+                        }
+                        catch (Exception ex)
+                        {
+
+                            System.Windows.Forms.MessageBox.Show("Błąd konwersji " + ex.Message);
+                        }
 
                     }
                     if (deklaracja.Podmiot1.Item is ClassPSD1.psd_1_v2.TIdentyfikatorOsobyNiefizycznej osNieFiz)
