@@ -370,9 +370,10 @@ namespace obreRen.Raporty.Raporty {
 
                     try
                     {
-                        ClassPSD1.psd_1_v2.TKodUS kod;
-                        // The typed code gets the "Item" prefix that lbl6 strips when printing.
-                        Enum.TryParse("Item" + f.MemoText, out kod);
+                        // The typed code gets the "Item" prefix that lbl6 strips when printing. A
+                        // code that is not a member throws, so the catch shows it and KodUrzedu keeps
+                        // its old value.
+                        ClassPSD1.psd_1_v2.TKodUS kod = (ClassPSD1.psd_1_v2.TKodUS)Enum.Parse(typeof(ClassPSD1.psd_1_v2.TKodUS), "Item" + f.MemoText);
                         deklaracja.Naglowek.KodUrzedu = kod;
 
                     }
