@@ -70,8 +70,8 @@ namespace obreRen.Utils.DB
 
             switch (entry.State)
             {
-                // Setting Unchanged restores original values only in the tracker; properties
-                // already changed in memory stay as they are.
+                // Setting Unchanged on a Modified entry writes the original values back to the
+                // entity's properties as well (EF6), so the edits are undone.
                 case EntityState.Modified:
                     {
                         entry.State = EntityState.Unchanged;
