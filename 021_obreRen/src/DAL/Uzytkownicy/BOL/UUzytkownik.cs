@@ -10,7 +10,6 @@ namespace obreRen.DAL.Uzytkownicy.BOL
     public class UUzytkownik
     {
 
-        [Key]
         public string Imie { get; set; }
 
         public string Nazwisko { get; set; }
@@ -22,6 +21,7 @@ namespace obreRen.DAL.Uzytkownicy.BOL
         /// </summary>
         public string Uzytkownik { get; set; }
 
+        [Key]
         public decimal Id_Uzytkownika { get; set; }
 
 
