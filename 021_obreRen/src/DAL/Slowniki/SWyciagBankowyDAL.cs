@@ -72,8 +72,8 @@ namespace obreRen.DAL.Slowniki
                                   ? new SqlParameter("@P_ID_BANKIWS", System.DBNull.Value)
                                   : new SqlParameter("@P_ID_BANKIWS", rekord.IWB_Bawid);
 
-      // Only modification goes to the edit procedure; every other operation, including delete,
-      // falls through to the add procedure.
+      // Modification goes to the edit procedure and delete to the delete procedure; every other
+      // operation falls through to the add procedure.
       if (operacjaDB == OperacjaDB.modyfikuj)
       {
         SqlCommandHelper sql = db.StoredProc("LIST_IMPORT_WB_EDYTUJ",
@@ -100,6 +100,12 @@ namespace obreRen.DAL.Slowniki
                           Parameter("@P_IWB_WARUNEK", rekord.Iwb_Warunek),
                           Parameter("@P_IWB_WARUNEK_LACZENIA", rekord.Iwb_Warunek_Laczenia),
                           Parameter("@P_IWB_POWIAZANIE", rekord.Iwb_Powiazanie));
+        sql.Execute();
+      }
+      else if (operacjaDB == OperacjaDB.usun)
+      {
+        SqlCommandHelper sql = db.StoredProc("LIST_IMPORT_WB_USUN",
+                          Parameter("@P_IWBID", rekord.IWB_Iwbid));
         sql.Execute();
       }
       else
