@@ -184,5 +184,30 @@ namespace obreRen.NET.Tests
                 System.IO.File.Delete(plik);
             }
         }
+
+        [Fact]
+        public void A_new_e_statement_is_stored_with_the_period_and_year_of_its_header()
+        {
+            int id = 0;
+            var xml = (string)Start.Skalar("SELECT esp_dane FROM esprawozdania WHERE esp_id_firmy = 1 AND esp_wersja = 2 AND esp_rok = @r", new SqlParameter("@r", Rok - 1));
+            try
+            {
+                Otworz("obreRen.FP.ModulESpr.FormModulESpr", f =>
+                {
+                    var obsluga = Pole<object>(Pole<object>(f, "ucESprPozycje"), "_ObslugaeSprawozdania");
+                    var v3 = Activator.CreateInstance(obsluga.GetType().Assembly.GetType("obreRen.FP.ModulESpr.eSprawozdania_v3"), Pole<ParametryFK>(obsluga, "ParametryFK"));
+                    // the first save of a new statement from the editor, its header giving last year's period
+                    var zapis = v3.GetType().GetMethod("es_XmlSaved", Wszystkie);
+                    zapis.Invoke(v3, new[] { null, Activator.CreateInstance(zapis.GetParameters()[1].ParameterType, xml, true, null) });
+                    id = Pole<int>(v3, "idSprawozdania");
+                });
+                Assert.Equal($"{Rok - 1}-01-01/{Rok - 1}-12-31/{Rok - 1}", Start.Skalar(
+                    "SELECT esp_okres_od::date || '/' || esp_okres_do::date || '/' || esp_rok FROM esprawozdania WHERE esp_espid = @id", new SqlParameter("@id", id)));
+            }
+            finally
+            {
+                Start.Skalar("DELETE FROM esprawozdania WHERE esp_espid = @id", new SqlParameter("@id", id));
+            }
+        }
     }
 }

@@ -2,6 +2,8 @@ using Dravodor.ESprawozdania;
 using obreRen.DAL;
 using obreRen.Utils;
 using System;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace obreRen.FP.ModulESpr
 {
@@ -46,12 +48,17 @@ namespace obreRen.FP.ModulESpr
         private void es_XmlSaved(object sender, SaveXmlEventArgs e)
         {
             eSprawozdaniaDAL db = new eSprawozdaniaDAL(ParametryFK);
-            DateTime rozpoczecieOkresuSprawozdawczego = DateTime.Now;
-            DateTime zakonczenieOkresuSprawozdawczego = DateTime.Now;
             // The first save inserts and stores the new id via out; later saves in the same
             // session modify that row.
             if (idSprawozdania == 0)
-                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)2019, e.Xml, out idSprawozdania);
+            {
+                // The period is the one in the statement's header (Naglowek/OkresOd, OkresDo), and
+                // the year is the year the period ends in.
+                XElement naglowek = XElement.Parse(e.Xml).Elements().First(x => x.Name.LocalName == "Naglowek");
+                DateTime rozpoczecieOkresuSprawozdawczego = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresOd");
+                DateTime zakonczenieOkresuSprawozdawczego = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresDo");
+                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)zakonczenieOkresuSprawozdawczego.Year, e.Xml, out idSprawozdania);
+            }
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
 
