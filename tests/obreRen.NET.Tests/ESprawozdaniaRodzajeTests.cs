@@ -34,6 +34,9 @@ namespace obreRen.NET.Tests
             var bramka = Start.Bramka();
             Start.Ekran(() => bramka.ESprawozdanieDodaj(4, 1, out id), f => Klik(f, "saveButton"));
             Assert.Equal("JednostkaMalaWTys", Skalar("SELECT g71_kod_esprawozdania(esp_dane) FROM esprawozdania WHERE esp_espid = @p0", id));
+            // stored with the period of its header, which a new statement's editor starts at today, and that period's year
+            Assert.Equal($"{DateTime.Today:yyyy-MM-dd}/{DateTime.Today:yyyy-MM-dd}/{DateTime.Today.Year}", Skalar(
+                "SELECT esp_okres_od::date || '/' || esp_okres_do::date || '/' || esp_rok FROM esprawozdania WHERE esp_espid = @p0", id));
 
             var typ = Start.Ekran(() => bramka.ESprawozdanieEdytuj(1, id), f => Klik(f, "saveButton"));
             Assert.Equal("JednostkaMalaWZlotychForm", typ.Name);
