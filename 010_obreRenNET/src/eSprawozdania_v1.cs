@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 namespace obreRen.NET
 {
@@ -61,14 +60,7 @@ namespace obreRen.NET
             obreRen.DAL.eSprawozdaniaDAL db = new obreRen.DAL.eSprawozdaniaDAL(Serwer, Baza, Uzytkownik, Haslo, UzytkownikFK);
 
             if (idSprawozdania == 0)
-            {
-                // The period is the one in the statement's header (Naglowek/OkresOd, OkresDo), and
-                // the year is the year the period ends in.
-                System.Xml.Linq.XElement naglowek = System.Xml.Linq.XElement.Parse(e.Xml).Elements().First(x => x.Name.LocalName == "Naglowek");
-                DateTime okresOd = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresOd");
-                DateTime okresDo = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresDo");
-                db.ESprawozdaniaDodaj(idFirmy, okresOd, okresDo, okresDo.Year, e.Xml, out idSprawozdania);
-            }
+                db.ESprawozdaniaDodaj(idFirmy, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
         }

@@ -2,8 +2,6 @@ using Dravodor.ESprawozdania;
 using obreRen.DAL;
 using obreRen.Utils;
 using System;
-using System.Linq;
-using System.Xml.Linq;
 
 namespace obreRen.FP.ModulESpr
 {
@@ -50,14 +48,7 @@ namespace obreRen.FP.ModulESpr
             // The first save inserts and stores the new id via out; later saves in the same
             // session modify that row.
             if (idSprawozdania == 0)
-            {
-                // The period is the one in the statement's header (Naglowek/OkresOd, OkresDo), and
-                // the year is the year the period ends in.
-                XElement naglowek = XElement.Parse(e.Xml).Elements().First(x => x.Name.LocalName == "Naglowek");
-                DateTime rozpoczecieOkresuSprawozdawczego = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresOd");
-                DateTime zakonczenieOkresuSprawozdawczego = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresDo");
-                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, rozpoczecieOkresuSprawozdawczego, zakonczenieOkresuSprawozdawczego, (decimal)zakonczenieOkresuSprawozdawczego.Year, e.Xml, out idSprawozdania);
-            }
+                db.ESprawozdaniaDodaj(ParametryFK.IdFirmy, e.Xml, out idSprawozdania);
             else
                 db.ESprawozdaniaModyfikuj(idSprawozdania, e.Xml);
 

@@ -32,6 +32,18 @@ namespace obreRen.DAL
         public eSprawozdaniaDAL(ParametryFK parametry) : base(parametry) { }
 
 
+        /// <summary>
+        /// A new statement, stored with the period of its header (Naglowek/OkresOd, OkresDo) and the
+        /// year that period ends in.
+        /// </summary>
+        public void ESprawozdaniaDodaj(decimal idFirmy, string dane, out int idSprawozdania)
+        {
+            System.Xml.Linq.XElement naglowek = System.Xml.Linq.XElement.Parse(dane).Elements().First(x => x.Name.LocalName == "Naglowek");
+            DateTime okresOd = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresOd");
+            DateTime okresDo = (DateTime)naglowek.Elements().First(x => x.Name.LocalName == "OkresDo");
+            ESprawozdaniaDodaj(idFirmy, okresOd, okresDo, okresDo.Year, dane, out idSprawozdania);
+        }
+
         public void ESprawozdaniaDodaj(decimal idFirmy, DateTime okresOd, DateTime okresDo, decimal rok, string dane, out int idSprawozdania)
         {
             SqlParameter outId = db.OutParameter("@P_ID_SPRAWOZDANIA", SqlDbType.Int);
