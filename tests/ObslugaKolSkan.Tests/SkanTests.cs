@@ -12,17 +12,11 @@ namespace ObslugaKolSkan.Tests
 {
     /// <summary>
     /// A branch server's FileTransfer service is answered on 127.0.0.1:53602 (the port the module adds to the server's
-    /// address; KOLSKAN_PORT names another) with an MTOM message carrying the document's AES-encrypted zip.
+    /// address) with an MTOM message carrying the document's AES-encrypted zip.
     /// </summary>
     public class SkanTests
     {
         const string HasloZip = "ZIP_PASSWORD_PLACEHOLDER";
-        static readonly string Port = Environment.GetEnvironmentVariable("KOLSKAN_PORT") ?? "53602";
-
-        public SkanTests()
-        {
-            cObslugaKolSkan.AdresFileTransfer = "http://{0}:" + Port + "/FileTransfer";
-        }
 
         static byte[] Strona(int n) => Enumerable.Range(0, 64).Select(i => (byte)(i * n)).ToArray();
 
@@ -49,7 +43,7 @@ namespace ObslugaKolSkan.Tests
         static Task Serwer(byte[] paczka)
         {
             var http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + Port + "/FileTransfer/");
+            http.Prefixes.Add("http://127.0.0.1:53602/FileTransfer/");
             http.Start();
             return Task.Run(() =>
             {
